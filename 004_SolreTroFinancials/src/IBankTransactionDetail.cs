@@ -1,0 +1,16 @@
+using SolreTro.Annotations.Attributes;
+using System.CodeDom.Compiler;
+using SolreTro.DataTypes;
+using SolreTro.Project;
+
+namespace SolreTro.Financials
+{
+    /// <summary>
+    /// The generated entity interface for the <see cref="BankTransactionDetail"/> entity.
+    /// </summary>
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public interface IBankTransactionDetail : IKeyedObjectBase, ISummaryMoneyObject, IUserCreatable
+    {
+        IMoney Amount { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace SolreTro.Windows.Word.FormatProviders
+{
+    /// <summary>
+    /// Which name is shown for a file item; None shows no name.
+    /// </summary>
+    public enum FileItemNameType
+    {
+        TagName = 0,
+        FileName = 1,
+        FileDescription = 2,
+        None = 3
+    }
+}

@@ -1,0 +1,21 @@
+namespace SolreTro.AI.Framework.Events
+{
+	/// <summary>
+	/// AI operations that can be requested.
+	/// </summary>
+	public enum AIOperation
+    {
+        /// <summary>
+        /// Values are explicit; keep them fixed if they are stored or sent as numbers.
+        /// </summary>
+        Rewrite = 0,
+        Summarize = 1,
+        Expand = 2,
+        Translate = 3,
+        ExtractKeyPoints = 4,
+        AnalyzeSentiment = 5,
+        GenerateQuestions = 6,
+        DocumentSummary = 7,
+        Custom = 8
+    }
+}

@@ -1,0 +1,19 @@
+using SolreTro.Platform.Workflow;
+using System;
+using UserControl = SolreTro.Windows.Controls.UserControl;
+
+namespace Obnonor.UIModule.ViewModels
+{
+    /// <summary>
+    /// Enum for overlay visibility
+    /// </summary>
+    public enum OverlayVisibility
+    {
+        /// <summary>
+        /// Covers the whole window, where VisibleContentArea covers only the content area.
+        /// </summary>
+        VisibleFullScreen,
+        VisibleContentArea,
+        Hidden
+    }
+}

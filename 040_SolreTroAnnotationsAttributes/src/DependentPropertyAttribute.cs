@@ -1,0 +1,18 @@
+using System;
+
+namespace SolreTro.Annotations.Attributes
+{
+    /// <summary>
+    /// Several may sit on one member, one per dependent property name.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = true)]
+    public class DependentPropertyAttribute : Attribute
+    {
+        public DependentPropertyAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; set; }
+    }
+}

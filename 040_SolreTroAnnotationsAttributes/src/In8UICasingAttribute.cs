@@ -1,0 +1,21 @@
+using System;
+
+namespace SolreTro.Annotations.Attributes
+{
+	public class In8UICasingAttribute : Attribute
+	{
+		/// <summary>
+		/// Defaults to None (0) when not set.
+		/// </summary>
+		public StringCasingType CasingType { get; set; }
+	}
+
+	public enum StringCasingType
+	{
+		None = 0,
+
+		Upper = 1,
+		Lower = 2,
+		UpperAndLower = 3
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace SolreTro.Annotations.Attributes
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = false)]
+    public class SourcePropertyAttribute : Attribute
+    {
+        /// <summary>
+        /// Takes a single name per member.
+        /// </summary>
+        public SourcePropertyAttribute(String name)
+        {
+            this.Name = name;
+        }
+
+        public String Name { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using SolreTro.Annotations.Attributes;
+using SolreTro.Entities;
+using SolreTro.Entities.Helpers;
+using SolreTro.Platform.Interfaces.Internal;
+using SolreTro.DataTypes.ExtensionMethods;
+using SolreTro.Entities.Properties;
+
+namespace SolreTro.Entities {
+    #region IBusiness
+    /// <summary>
+    /// Generated business record. It adds Tin to the members it gets from IPersonBusiness.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
+    public interface IBusiness : SolreTro.DataTypes.IKeyedObjectBase, IPersonBusiness, IEntity, IDeconflictionEntity, SolreTro.Project.IUserCreatable {
+
+        string Tin {get; set;}
+    }
+    #endregion
+}

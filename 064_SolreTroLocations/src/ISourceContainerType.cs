@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using SolreTro.Annotations.Attributes;
+using SolreTro.DataTypes;
+using SolreTro.Project;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+namespace SolreTro.Locations{
+    /// <summary>
+    /// Represents a meta model for Source Container Type.
+    /// </summary>
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    [SuppressMessage("ReSharper", "InconsistentNaming")]
+    [SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "This would be breaking API.")]
+    [SuppressMessage("CodeQuality","IDE0079:Remove unnecessary suppression", Justification = "Some are needed for generated and some not")]
+    [SuppressMessage("CodeQuality","IDE0051:Remove unused private member", Justification = "Some things we generate are not used and that is ok")]
+    public interface ISourceContainerType : IKeyedObjectBase
+    {
+        /// <summary>Backing store for Description.</summary>
+        string Description
+        {
+            get; set;
+        }
+    }
+}

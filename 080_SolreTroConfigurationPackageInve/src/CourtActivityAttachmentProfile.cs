@@ -1,0 +1,41 @@
+namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping;
+
+using AutoMapper;
+using SolreTro.ConfigurationPackage.Investigation.Dto;
+using SolreTro.DataTypes;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+[GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+public class CourtActivityAttachmentProfile
+	: Profile
+{
+	public CourtActivityAttachmentProfile()
+	{
+		#region Override CreateMap
+		CreateMap<CourtActivityAttachment, CourtActivityAttachmentViewModel>()
+			#region DTO extended properties
+			#endregion
+			#region Concrete properties
+			#endregion
+			#region Collection properties
+			#endregion
+			#region Reversed Links
+			.ReverseMap()
+			#endregion
+			#region Link properties
+			.ForPath(vm => vm.ChargedEntityLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/ChargedEntity", (object)vm.Id) }))
+			.ForPath(vm => vm.CourtActivityAttachmentTypeLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/CourtActivityAttachmentType", (object)vm.Id) }))
+			.ForPath(vm => vm.DocumentLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Document", (object)vm.Id) }))
+			.ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Entities", (object)vm.Id) } }))
+			.ForPath(vm => vm.JurorLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Juror", (object)vm.Id) }))
+			.ForPath(vm => vm.JurorQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/JurorQuestion", (object)vm.Id) }))
+			.ForPath(vm => vm.TestifyingWitnessQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TestifyingWitnessQuestion", (object)vm.Id) }))
+			.ForPath(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TrialJurySelection", (object)vm.Id) }))
+			#endregion
+			#region Generic properties
+			#endregion
+			;
+		#endregion
+	}
+}

@@ -1,0 +1,38 @@
+using SolreTro.ConfigurationPackage.Investigation.ViewModel;
+using DtoInvestigationConfig = SolreTro.ConfigurationPackage.Investigation.Dto;
+using ViewModelInvestigationConfig = SolreTro.ConfigurationPackage.Investigation.ViewModel;
+
+namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
+{
+	using DataTypes;
+	using DataTypes.ViewModel;
+	using Entities.ViewModel;
+	using Financials.ViewModel;
+	using global::AutoMapper;
+	using System.CodeDom.Compiler;
+	using System.Runtime;
+
+	[GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public class JurorProfile : Profile
+    {
+        public JurorProfile()
+        {
+			CreateMap<DtoInvestigationConfig::Juror, JurorViewModel>()
+				.ReverseMap()
+				.ForPath(vm => vm.CourtActivityAttachmentLinks, dto => dto.MapFrom<Links>(vm =>
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/CourtActivityAttachments", (object)vm.Id) } }))
+				.ForPath(vm => vm.JurorQuestionnaireAnswerLinks, dto => dto.MapFrom<Links>(vm =>
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorQuestionnaireAnswers", (object)vm.Id) } }))
+				.ForPath(vm => vm.JurorReasonToExcuseLinks, dto => dto.MapFrom<Links>(vm =>
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorReasonToExcuses", (object)vm.Id) } }))
+				.ForPath(vm => vm.JurorStatusLink, dto => dto.MapFrom<Link>(vm =>
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorStatus", (object)vm.Id) }))
+				.ForPath(vm => vm.JurorVerdictLink, dto => dto.MapFrom<Link>(vm =>
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorVerdict", (object)vm.Id) }))
+				.ForPath(vm => vm.TrialJuryLink, dto => dto.MapFrom<Link>(vm =>
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJury", (object)vm.Id) }))
+				.ForPath(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom<Link>(vm =>
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJurySelection", (object)vm.Id) }));
+		}
+    }
+}

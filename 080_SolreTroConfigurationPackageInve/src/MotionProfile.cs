@@ -1,0 +1,64 @@
+using System;
+using AutoMapper;
+using SolreTro.ConfigurationPackage.Investigation.Dto;
+using SolreTro.DataTypes;
+using SolreTro.DataTypes.ViewModel;
+using System.CodeDom.Compiler;
+
+namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
+{
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public class MotionProfile : Profile
+    {
+        public MotionProfile()
+        {
+            CreateMap<Motion, MotionViewModel>()
+                .ForMember(vm => vm.DateCompleted, 
+                    opt => opt.MapFrom((dto, vm, destMember, context) => 
+                        dto.DateCompleted != null 
+                            ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.DateCompleted) 
+                            : null))
+                .ForMember(vm => vm.DateDue, 
+                    opt => opt.MapFrom((dto, vm, destMember, context) => 
+                        dto.DateDue != null 
+                            ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.DateDue) 
+                            : null))
+                .ForMember(vm => vm.DateFiled, 
+                    opt => opt.MapFrom((dto, vm, destMember, context) => 
+                        dto.DateFiled != null 
+                            ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.DateFiled) 
+                            : null))
+                .ForMember(vm => vm.HearingDate, 
+                    opt => opt.MapFrom((dto, vm, destMember, context) => 
+                        dto.HearingDate != null 
+                            ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.HearingDate) 
+                            : null))
+                .ForMember(vm => vm.ResponseDate, 
+                    opt => opt.MapFrom((dto, vm, destMember, context) => 
+                        dto.ResponseDate != null 
+                            ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.ResponseDate) 
+                            : null))
+                .ReverseMap()
+                .ForPath(dto => dto.AssignedToUserLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/AssignedToUser", (object)vm.Id) }))
+                .ForPath(dto => dto.CourtActivityParticipantLinks, 
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/CourtActivityParticipants", (object)vm.Id) }}))
+                .ForPath(dto => dto.DocumentPageAnnotationBaseLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/DocumentPageAnnotationBase", (object)vm.Id) }))
+                .ForPath(dto => dto.MotionHearingLinks, 
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionHearings", (object)vm.Id) }}))
+                .ForPath(dto => dto.MotionRulingTypeLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionRulingType", (object)vm.Id) }))
+                .ForPath(dto => dto.MotionTypeLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionType", (object)vm.Id) }))
+                .ForPath(dto => dto.PrimaryMotionLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/PrimaryMotion", (object)vm.Id) }))
+                .ForPath(dto => dto.PriorityLink, 
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/Priority", (object)vm.Id) }))
+                .ForPath(dto => dto.RelatedMotionLinks, 
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/RelatedMotions", (object)vm.Id) }}))
+                .ForPath(dto => dto.TestifyingWitnessLinks, 
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/TestifyingWitnesses", (object)vm.Id) }}));
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Linq.Expressions;
+using AutoMapper;
+using SolreTro.ConfigurationPackage.Investigation.Dto;
+using SolreTro.DataTypes;
+using SolreTro.DataTypes.ViewModel;
+using SolreTro.Documents.ViewModel;
+using SolreTro.Entities.ViewModel;
+using SolreTro.Financials.ViewModel;
+
+namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
+{
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public class PleaOfferProfile : Profile
+    {
+        public PleaOfferProfile() 
+        {
+            CreateMap<PleaOffer, PleaOfferViewModel>()
+            .ReverseMap()
+                    .ForPath(
+                        vm => vm.ChargedEntityPleaOfferLinks, 
+                        dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/PleaOffers/{0}/ChargedEntityPleaOffers", vm.Id) } }))
+                    .ForPath(
+                        vm => vm.SentencingLinks, 
+                        dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/PleaOffers/{0}/Sentencings", vm.Id) } }));
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using AutoMapper;
+using SolreTro.ConfigurationPackage.Investigation.Dto;
+using SolreTro.DataTypes;
+using System.CodeDom.Compiler;
+
+namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
+{
+	[GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+	public class TestifyingWitnessEvidenceProfile : Profile
+	{
+		public TestifyingWitnessEvidenceProfile()
+		{
+			this.CreateMap<TestifyingWitnessEvidence, TestifyingWitnessEvidenceViewModel>()
+				.ReverseMap();
+		}
+
+	}
+}

@@ -1,0 +1,36 @@
+#nullable enable
+#pragma warning disable 0105
+
+namespace SolreTro.Documents.ViewModel.Mapping {
+    using AutoMapper;
+
+    /// <summary>
+    /// Profile for AutoMapping data types for the SolreTro.Documents.Dto.DocumentPageAnnotationRectangle
+    /// domain object.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
+    public class DocumentPageAnnotationRectangleProfile : Profile {
+        /// <summary>
+        /// Constructor for the DocumentPageAnnotationRectangleProfile that is used
+        /// to automatically create a mapping profile for the relevant
+        /// equivalency between domain, view model, et. al. types.
+        /// </summary>
+        public DocumentPageAnnotationRectangleProfile() {
+            CreateMap<Documents.Dto.DocumentPageAnnotationRectangle, DocumentPageAnnotationRectangleViewModel>()
+            .ReverseMap()
+            .ForPath(vm => vm.DashCapLink, dto => dto.MapFrom(vm => new DataTypes.Link {
+                Relationship = "self",
+                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashCap", (object)vm.Id),}))
+            .ForPath(vm => vm.DashStyleLink, dto => dto.MapFrom(vm => new DataTypes.Link {
+                Relationship = "self",
+                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashStyle", (object)vm.Id),}))
+            .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new DataTypes.Link {
+                Relationship = "self",
+                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id),}))
+            .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new DataTypes.Link {
+                Relationship = "self",
+                Href = string.Format("/DocumentPages/{0}/DocumentPage", (object)vm.Id),}));
+        }
+    }
+}
+#nullable restore

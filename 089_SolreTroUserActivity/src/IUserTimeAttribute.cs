@@ -1,0 +1,21 @@
+using Utilities = SolreTro.Project.Utilities;
+#nullable enable
+using System.ComponentModel;
+using SolreTro.DataTypes;
+using SolreTro.Project;
+using SolreTro.Project.UI;
+using DS = System.ComponentModel.DataAnnotations;
+using SolreTro.UserActivity.Properties;
+using Aspect = System;
+using SDCS = System.Diagnostics.CodeAnalysis;
+
+namespace SolreTro.UserActivity
+{
+    [Aspect.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public interface IUserTimeAttribute
+        : SolreTro.DataTypes.IKeyedObjectBase, ITimeAttribute, SolreTro.Project.ITaggable, SolreTro.Project.INoteable, SolreTro.Project.IUserCreatable
+    {
+        string Description { get; set; }
+
+    }
+}

@@ -1,0 +1,13 @@
+namespace SolreTro.Documents.Pdf
+{
+    public enum ConvertedResult
+    {
+        ConvertedToPdf,
+
+        AlreadyAPdf,
+
+        UnableToConvert,
+
+        ConvertedToTiff
+    }
+}

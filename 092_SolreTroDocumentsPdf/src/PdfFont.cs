@@ -1,0 +1,67 @@
+namespace SolreTro.Documents.Pdf;
+
+/// <summary>
+/// Available Adobe PDF fonts
+/// </summary>
+public enum PdfFont
+{
+    /// <summary>
+    /// CourierNew
+    /// </summary>
+    CourierNew,
+
+    /// <summary>
+    /// CourierNewItalic
+    /// </summary>
+    CourierNewItalic,
+
+    /// <summary>
+    /// CourierNewBold
+    /// </summary>
+    CourierNewBold,
+
+    /// <summary>
+    /// CourierNewBoldItalic
+    /// </summary>
+    CourierNewBoldItalic,
+
+    /// <summary>
+    /// Arial
+    /// </summary>
+    Arial,
+
+    /// <summary>
+    /// ArialItalic
+    /// </summary>
+    ArialItalic,
+
+    /// <summary>
+    /// ArialBold
+    /// </summary>
+    ArialBold,
+
+    /// <summary>
+    /// ArialBoldItalic
+    /// </summary>
+    ArialBoldItalic,
+
+    /// <summary>
+    /// TimesRoman
+    /// </summary>
+    TimesRoman,
+
+    /// <summary>
+    /// TimesRomanItalic
+    /// </summary>
+    TimesRomanItalic,
+
+    /// <summary>
+    /// TimesRomanBold
+    /// </summary>
+    TimesRomanBold,
+
+    /// <summary>
+    /// TimesRomanBoldItalic
+    /// </summary>
+    TimesRomanBoldItalic,
+}

@@ -1,0 +1,20 @@
+namespace SolreTro.Documents.Export
+{
+    public enum PdfBankStatementPartArea
+    {
+        Items,
+
+        Balance,
+
+        Other,
+
+        All
+    }
+
+    public enum PdfBankStatementPartGroup
+    {
+        Column,
+
+        Item
+    }
+}

@@ -1,0 +1,24 @@
+using SolreTro.UserActivity.Dto;
+using AutoMapper;
+using System.CodeDom.Compiler;
+using SolreTro.DataTypes;
+using SolreTro.UserActivity.ViewModel.Mapping;
+using System;
+
+namespace SolreTro.UserActivity.ViewModel.Mapping
+{
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public class UserTimeHourProfile : Profile
+    {
+        public UserTimeHourProfile()
+        {
+            CreateMap<UserTimeHour, UserTimeHourViewModel>().ReverseMap()
+                .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (Int32)vm.Id)}}))
+                .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (Int32)vm.Id)}}))
+                .ForPath(vm => vm.TimeAttributeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/TimeAttribute", (Int32)vm.Id) }))
+                .ForPath(vm => vm.UserTimeActivityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeActivities", (Int32)vm.Id)}}))
+                .ForPath(vm => vm.UserTimeHourTypeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeHourType", (Int32)vm.Id) }))
+                .ForPath(vm => vm.UserTimeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTime", (Int32)vm.Id) }));
+        }
+    }
+}

@@ -1,0 +1,913 @@
+namespace SolreTro.ConfigurationPackage.Investigation.Dto.Properties;
+
+public partial class Strings
+  {
+    /// <summary>
+    ///   Strings.resource71C8AFF12C5A1B66AB815B0931A269B99A934D43254D9412216BC187B6DC748B
+    /// </summary>
+    public static string resource71C8AFF12C5A1B66AB815B0931A269B99A934D43254D9412216BC187B6DC748B {
+      get {
+        return ResourceManager.GetString("resource71C8AFF12C5A1B66AB815B0931A269B99A934D43254D9412216BC187B6DC748B", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource71E1911E0E73F80C6A7C6E4C52AC5F7AEEDDCC53AFB16CBA6FCCEEC2924B2B09
+    /// </summary>
+    public static string resource71E1911E0E73F80C6A7C6E4C52AC5F7AEEDDCC53AFB16CBA6FCCEEC2924B2B09 {
+      get {
+        return ResourceManager.GetString("resource71E1911E0E73F80C6A7C6E4C52AC5F7AEEDDCC53AFB16CBA6FCCEEC2924B2B09", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource71F13A432D065CB59D2DCFAAD4EB33356347DF8DA31DF1775CF97526F8287373
+    /// </summary>
+    public static string resource71F13A432D065CB59D2DCFAAD4EB33356347DF8DA31DF1775CF97526F8287373 {
+      get {
+        return ResourceManager.GetString("resource71F13A432D065CB59D2DCFAAD4EB33356347DF8DA31DF1775CF97526F8287373", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource72249B1EBC3082D8EE8C34AE0ACD349F20DCC916D29F99510E12A0855D074B40
+    /// </summary>
+    public static string resource72249B1EBC3082D8EE8C34AE0ACD349F20DCC916D29F99510E12A0855D074B40 {
+      get {
+        return ResourceManager.GetString("resource72249B1EBC3082D8EE8C34AE0ACD349F20DCC916D29F99510E12A0855D074B40", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7225994768F391140244A151F388F682BEBD72820CD77CDE6633BF3141B609EC
+    /// </summary>
+    public static string resource7225994768F391140244A151F388F682BEBD72820CD77CDE6633BF3141B609EC {
+      get {
+        return ResourceManager.GetString("resource7225994768F391140244A151F388F682BEBD72820CD77CDE6633BF3141B609EC", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource723A9483703B65BBE5988F700A267D30C9B4CED76F24030097114BC76BF75E60
+    /// </summary>
+    public static string resource723A9483703B65BBE5988F700A267D30C9B4CED76F24030097114BC76BF75E60 {
+      get {
+        return ResourceManager.GetString("resource723A9483703B65BBE5988F700A267D30C9B4CED76F24030097114BC76BF75E60", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7247D0B61F3EE9082563BE46F8C334ACBAF4ED3D3C834B14EAE0E879DB37861F
+    /// </summary>
+    public static string resource7247D0B61F3EE9082563BE46F8C334ACBAF4ED3D3C834B14EAE0E879DB37861F {
+      get {
+        return ResourceManager.GetString("resource7247D0B61F3EE9082563BE46F8C334ACBAF4ED3D3C834B14EAE0E879DB37861F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource725B48D3A381DB5D68B22F67206859EDEB65E1D982EC710D79AA0A94D3BFE1AC
+    /// </summary>
+    public static string resource725B48D3A381DB5D68B22F67206859EDEB65E1D982EC710D79AA0A94D3BFE1AC {
+      get {
+        return ResourceManager.GetString("resource725B48D3A381DB5D68B22F67206859EDEB65E1D982EC710D79AA0A94D3BFE1AC", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource72713F8BB277F7903DF60DB498BE410210394837946CCD5CE559A82A342BB172
+    /// </summary>
+    public static string resource72713F8BB277F7903DF60DB498BE410210394837946CCD5CE559A82A342BB172 {
+      get {
+        return ResourceManager.GetString("resource72713F8BB277F7903DF60DB498BE410210394837946CCD5CE559A82A342BB172", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource729ACF0DEC10320598ADEB67F7AC0AE37C752BE2BB4B50FE7E25857B21B331D8
+    /// </summary>
+    public static string resource729ACF0DEC10320598ADEB67F7AC0AE37C752BE2BB4B50FE7E25857B21B331D8 {
+      get {
+        return ResourceManager.GetString("resource729ACF0DEC10320598ADEB67F7AC0AE37C752BE2BB4B50FE7E25857B21B331D8", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource72DBA9AEED897E535AAAD185C950C676B6004DFE60B41F25DB72106AF8C135A5
+    /// </summary>
+    public static string resource72DBA9AEED897E535AAAD185C950C676B6004DFE60B41F25DB72106AF8C135A5 {
+      get {
+        return ResourceManager.GetString("resource72DBA9AEED897E535AAAD185C950C676B6004DFE60B41F25DB72106AF8C135A5", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource733279AD75B4AD9EBAC22DA631DC3F0AF8122EE8A45EC01D4B305E7B861E565C
+    /// </summary>
+    public static string resource733279AD75B4AD9EBAC22DA631DC3F0AF8122EE8A45EC01D4B305E7B861E565C {
+      get {
+        return ResourceManager.GetString("resource733279AD75B4AD9EBAC22DA631DC3F0AF8122EE8A45EC01D4B305E7B861E565C", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource73A2BF30F6417AEB812CD9E216963D1E2BAFF1A92267321D69E02E93F789290E
+    /// </summary>
+    public static string resource73A2BF30F6417AEB812CD9E216963D1E2BAFF1A92267321D69E02E93F789290E {
+      get {
+        return ResourceManager.GetString("resource73A2BF30F6417AEB812CD9E216963D1E2BAFF1A92267321D69E02E93F789290E", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource73B8C4545510FB003DE2B98713ADC3B41DD519BE0FDFC47FEC142B7822FF4801
+    /// </summary>
+    public static string resource73B8C4545510FB003DE2B98713ADC3B41DD519BE0FDFC47FEC142B7822FF4801 {
+      get {
+        return ResourceManager.GetString("resource73B8C4545510FB003DE2B98713ADC3B41DD519BE0FDFC47FEC142B7822FF4801", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource73BCF842803C04DFF0942F6FAF3A9E567B24573675343F65C932D44383CF8B64
+    /// </summary>
+    public static string resource73BCF842803C04DFF0942F6FAF3A9E567B24573675343F65C932D44383CF8B64 {
+      get {
+        return ResourceManager.GetString("resource73BCF842803C04DFF0942F6FAF3A9E567B24573675343F65C932D44383CF8B64", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource73DD46C0342065CA9CFB209C9F099AC14C72AA51F0AD55E44A72045B18A1F528
+    /// </summary>
+    public static string resource73DD46C0342065CA9CFB209C9F099AC14C72AA51F0AD55E44A72045B18A1F528 {
+      get {
+        return ResourceManager.GetString("resource73DD46C0342065CA9CFB209C9F099AC14C72AA51F0AD55E44A72045B18A1F528", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7441DF9B3AF9C9A8F76F2D46728AF3648749EDED5DC60235C52A44A478C0619F
+    /// </summary>
+    public static string resource7441DF9B3AF9C9A8F76F2D46728AF3648749EDED5DC60235C52A44A478C0619F {
+      get {
+        return ResourceManager.GetString("resource7441DF9B3AF9C9A8F76F2D46728AF3648749EDED5DC60235C52A44A478C0619F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource744D7CEF3E39D570462E7B0F37BED56E2025C00DD37DBE98EA31F8D901AE5457
+    /// </summary>
+    public static string resource744D7CEF3E39D570462E7B0F37BED56E2025C00DD37DBE98EA31F8D901AE5457 {
+      get {
+        return ResourceManager.GetString("resource744D7CEF3E39D570462E7B0F37BED56E2025C00DD37DBE98EA31F8D901AE5457", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource74516072EC51FFE05B7BE17DEAB2D041B4FEC72481690EA57D0FF018BE6897B4
+    /// </summary>
+    public static string resource74516072EC51FFE05B7BE17DEAB2D041B4FEC72481690EA57D0FF018BE6897B4 {
+      get {
+        return ResourceManager.GetString("resource74516072EC51FFE05B7BE17DEAB2D041B4FEC72481690EA57D0FF018BE6897B4", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource746D8D4D55DA8A16C3A78BB42DED315A3B14356276D0A2F285D77A4FF3221466
+    /// </summary>
+    public static string resource746D8D4D55DA8A16C3A78BB42DED315A3B14356276D0A2F285D77A4FF3221466 {
+      get {
+        return ResourceManager.GetString("resource746D8D4D55DA8A16C3A78BB42DED315A3B14356276D0A2F285D77A4FF3221466", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource748FAC5D02D9FFB93340419FD5C7AE0A5747FA8CDCD6B8970193D0662368870E
+    /// </summary>
+    public static string resource748FAC5D02D9FFB93340419FD5C7AE0A5747FA8CDCD6B8970193D0662368870E {
+      get {
+        return ResourceManager.GetString("resource748FAC5D02D9FFB93340419FD5C7AE0A5747FA8CDCD6B8970193D0662368870E", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource74D1D3B8F3E9D69EFFD64B8C25FF5DE4FB5003B46DEB213E3D9551C0D8DEE5D8
+    /// </summary>
+    public static string resource74D1D3B8F3E9D69EFFD64B8C25FF5DE4FB5003B46DEB213E3D9551C0D8DEE5D8 {
+      get {
+        return ResourceManager.GetString("resource74D1D3B8F3E9D69EFFD64B8C25FF5DE4FB5003B46DEB213E3D9551C0D8DEE5D8", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7544FEED8CEB8A173A36D09D7D051C726633373D230A4B7789748734CC02AA49
+    /// </summary>
+    public static string resource7544FEED8CEB8A173A36D09D7D051C726633373D230A4B7789748734CC02AA49 {
+      get {
+        return ResourceManager.GetString("resource7544FEED8CEB8A173A36D09D7D051C726633373D230A4B7789748734CC02AA49", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource75842D06549B11D47A085B025432BF0F1BF41DF868A1228B580021941BB7D3BC
+    /// </summary>
+    public static string resource75842D06549B11D47A085B025432BF0F1BF41DF868A1228B580021941BB7D3BC {
+      get {
+        return ResourceManager.GetString("resource75842D06549B11D47A085B025432BF0F1BF41DF868A1228B580021941BB7D3BC", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource759837077FD058F21EBE22A78B7E77AB785793611E10C1C25FBA507DEF9E5DC8
+    /// </summary>
+    public static string resource759837077FD058F21EBE22A78B7E77AB785793611E10C1C25FBA507DEF9E5DC8 {
+      get {
+        return ResourceManager.GetString("resource759837077FD058F21EBE22A78B7E77AB785793611E10C1C25FBA507DEF9E5DC8", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource75B9D96C490955BF8949272C5519F22B3E84FA8B5E746A6CF304488B61982562
+    /// </summary>
+    public static string resource75B9D96C490955BF8949272C5519F22B3E84FA8B5E746A6CF304488B61982562 {
+      get {
+        return ResourceManager.GetString("resource75B9D96C490955BF8949272C5519F22B3E84FA8B5E746A6CF304488B61982562", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource75C0445B008EDFEEA2F6F2D4CD1E9D79A627F3213BFCBEB315B5E0CE60F55B07
+    /// </summary>
+    public static string resource75C0445B008EDFEEA2F6F2D4CD1E9D79A627F3213BFCBEB315B5E0CE60F55B07 {
+      get {
+        return ResourceManager.GetString("resource75C0445B008EDFEEA2F6F2D4CD1E9D79A627F3213BFCBEB315B5E0CE60F55B07", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource75DAE1FA5C8C2CAB996DB4A801A3CB3A3267F67233ADC8DAA471EF9611F15A6D
+    /// </summary>
+    public static string resource75DAE1FA5C8C2CAB996DB4A801A3CB3A3267F67233ADC8DAA471EF9611F15A6D {
+      get {
+        return ResourceManager.GetString("resource75DAE1FA5C8C2CAB996DB4A801A3CB3A3267F67233ADC8DAA471EF9611F15A6D", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource75EEFC7A577F90082858DDC423B2420F76DAC4AF1FDF24EF65B3F1A53D9C6840
+    /// </summary>
+    public static string resource75EEFC7A577F90082858DDC423B2420F76DAC4AF1FDF24EF65B3F1A53D9C6840 {
+      get {
+        return ResourceManager.GetString("resource75EEFC7A577F90082858DDC423B2420F76DAC4AF1FDF24EF65B3F1A53D9C6840", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource76179AAFC43C51F3F583ED6DA770553419CE4129499C2466EBACE48D841D0F28
+    /// </summary>
+    public static string resource76179AAFC43C51F3F583ED6DA770553419CE4129499C2466EBACE48D841D0F28 {
+      get {
+        return ResourceManager.GetString("resource76179AAFC43C51F3F583ED6DA770553419CE4129499C2466EBACE48D841D0F28", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7639B707DCD5EEA7361E4BCE82D763872B4FDE1FB2B8EAEF644E04286162EABE
+    /// </summary>
+    public static string resource7639B707DCD5EEA7361E4BCE82D763872B4FDE1FB2B8EAEF644E04286162EABE {
+      get {
+        return ResourceManager.GetString("resource7639B707DCD5EEA7361E4BCE82D763872B4FDE1FB2B8EAEF644E04286162EABE", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource763A4630213B075A8348D7C488385CC7D06686BE20742C95AECB648B412582FD
+    /// </summary>
+    public static string resource763A4630213B075A8348D7C488385CC7D06686BE20742C95AECB648B412582FD {
+      get {
+        return ResourceManager.GetString("resource763A4630213B075A8348D7C488385CC7D06686BE20742C95AECB648B412582FD", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource764DCD1E6A4F3D8F2A29B7F5F2CF808A2E8D76E88566B8F237AF20147B610972
+    /// </summary>
+    public static string resource764DCD1E6A4F3D8F2A29B7F5F2CF808A2E8D76E88566B8F237AF20147B610972 {
+      get {
+        return ResourceManager.GetString("resource764DCD1E6A4F3D8F2A29B7F5F2CF808A2E8D76E88566B8F237AF20147B610972", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource76695E1636CF7CA502759BF306A0C6119D7AE78C049B79053D466D5F6E939E6D
+    /// </summary>
+    public static string resource76695E1636CF7CA502759BF306A0C6119D7AE78C049B79053D466D5F6E939E6D {
+      get {
+        return ResourceManager.GetString("resource76695E1636CF7CA502759BF306A0C6119D7AE78C049B79053D466D5F6E939E6D", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource767C17F9DC9BC24B9FE67DB6BC3C18DC40BBEB22201A6E54C9971F6DEADB255A
+    /// </summary>
+    public static string resource767C17F9DC9BC24B9FE67DB6BC3C18DC40BBEB22201A6E54C9971F6DEADB255A {
+      get {
+        return ResourceManager.GetString("resource767C17F9DC9BC24B9FE67DB6BC3C18DC40BBEB22201A6E54C9971F6DEADB255A", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource768782EEBB98E4117A70035136AA1F3291BA1F16F0F09960AAF4F64C95B84815
+    /// </summary>
+    public static string resource768782EEBB98E4117A70035136AA1F3291BA1F16F0F09960AAF4F64C95B84815 {
+      get {
+        return ResourceManager.GetString("resource768782EEBB98E4117A70035136AA1F3291BA1F16F0F09960AAF4F64C95B84815", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource76C496E87B7FA752AF9110ACFAE8E5C11243C2BE3752F277516CD54F18DD5DD1
+    /// </summary>
+    public static string resource76C496E87B7FA752AF9110ACFAE8E5C11243C2BE3752F277516CD54F18DD5DD1 {
+      get {
+        return ResourceManager.GetString("resource76C496E87B7FA752AF9110ACFAE8E5C11243C2BE3752F277516CD54F18DD5DD1", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource76F2E38CA07D5D8CB66BB5BA6E54289474E09DCC08EE689643099DFABF4D238C
+    /// </summary>
+    public static string resource76F2E38CA07D5D8CB66BB5BA6E54289474E09DCC08EE689643099DFABF4D238C {
+      get {
+        return ResourceManager.GetString("resource76F2E38CA07D5D8CB66BB5BA6E54289474E09DCC08EE689643099DFABF4D238C", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource76F68A75F01ED76F5A02ADA71A3765A38EF2C45BA99106EE5A4BD5678D7BBDD0
+    /// </summary>
+    public static string resource76F68A75F01ED76F5A02ADA71A3765A38EF2C45BA99106EE5A4BD5678D7BBDD0 {
+      get {
+        return ResourceManager.GetString("resource76F68A75F01ED76F5A02ADA71A3765A38EF2C45BA99106EE5A4BD5678D7BBDD0", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource770B37E7F7C2BB7FF3E90626DFA104B65BF346B274E39A115665943CD5C6D827
+    /// </summary>
+    public static string resource770B37E7F7C2BB7FF3E90626DFA104B65BF346B274E39A115665943CD5C6D827 {
+      get {
+        return ResourceManager.GetString("resource770B37E7F7C2BB7FF3E90626DFA104B65BF346B274E39A115665943CD5C6D827", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource779870F5396AF48C5D4D65A82B05F9219F8216BFB966C36F81DEEEF39A546A38
+    /// </summary>
+    public static string resource779870F5396AF48C5D4D65A82B05F9219F8216BFB966C36F81DEEEF39A546A38 {
+      get {
+        return ResourceManager.GetString("resource779870F5396AF48C5D4D65A82B05F9219F8216BFB966C36F81DEEEF39A546A38", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource779E984B5465710FCF1EF2848285A590CF8CAC2C89055BF8DDC18F9175DD017E
+    /// </summary>
+    public static string resource779E984B5465710FCF1EF2848285A590CF8CAC2C89055BF8DDC18F9175DD017E {
+      get {
+        return ResourceManager.GetString("resource779E984B5465710FCF1EF2848285A590CF8CAC2C89055BF8DDC18F9175DD017E", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource77BD25C648FF3CFF86B2A8A8F6CC141053042F233993FE35E842C5F367C8ECF2
+    /// </summary>
+    public static string resource77BD25C648FF3CFF86B2A8A8F6CC141053042F233993FE35E842C5F367C8ECF2 {
+      get {
+        return ResourceManager.GetString("resource77BD25C648FF3CFF86B2A8A8F6CC141053042F233993FE35E842C5F367C8ECF2", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource77F06EA23301D777B033EC5F5306E655DA87755074AF0227AFBC42F55ECB016F
+    /// </summary>
+    public static string resource77F06EA23301D777B033EC5F5306E655DA87755074AF0227AFBC42F55ECB016F {
+      get {
+        return ResourceManager.GetString("resource77F06EA23301D777B033EC5F5306E655DA87755074AF0227AFBC42F55ECB016F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource780C7B1804E502D99223F64D6FE71E73FE4C825778EC6E6A2D5D3556D5985DAF
+    /// </summary>
+    public static string resource780C7B1804E502D99223F64D6FE71E73FE4C825778EC6E6A2D5D3556D5985DAF {
+      get {
+        return ResourceManager.GetString("resource780C7B1804E502D99223F64D6FE71E73FE4C825778EC6E6A2D5D3556D5985DAF", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource780F70086962883C4BD4FA82DE1EFFD7A310727CEB4AEA2B64E126AE93A91DF1
+    /// </summary>
+    public static string resource780F70086962883C4BD4FA82DE1EFFD7A310727CEB4AEA2B64E126AE93A91DF1 {
+      get {
+        return ResourceManager.GetString("resource780F70086962883C4BD4FA82DE1EFFD7A310727CEB4AEA2B64E126AE93A91DF1", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource782268BF898832F13464EFCD154726877DBDD7216DB63BC8515A09BF3E7D7172
+    /// </summary>
+    public static string resource782268BF898832F13464EFCD154726877DBDD7216DB63BC8515A09BF3E7D7172 {
+      get {
+        return ResourceManager.GetString("resource782268BF898832F13464EFCD154726877DBDD7216DB63BC8515A09BF3E7D7172", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource785F8614D781266A43D297A6F93CA6718797E72FD8C7E2EAEFAF3266C8B442D2
+    /// </summary>
+    public static string resource785F8614D781266A43D297A6F93CA6718797E72FD8C7E2EAEFAF3266C8B442D2 {
+      get {
+        return ResourceManager.GetString("resource785F8614D781266A43D297A6F93CA6718797E72FD8C7E2EAEFAF3266C8B442D2", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource78BF161C529FC01782423D9B53E6EE6D78E4B4157082CB657DC830DD338336EF
+    /// </summary>
+    public static string resource78BF161C529FC01782423D9B53E6EE6D78E4B4157082CB657DC830DD338336EF {
+      get {
+        return ResourceManager.GetString("resource78BF161C529FC01782423D9B53E6EE6D78E4B4157082CB657DC830DD338336EF", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5
+    /// </summary>
+    public static string resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5 {
+      get {
+        return ResourceManager.GetString("resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource78FB6382E3B694A8E9CF760D16089E598550C3EE097317B8F28B16FAF944601F
+    /// </summary>
+    public static string resource78FB6382E3B694A8E9CF760D16089E598550C3EE097317B8F28B16FAF944601F {
+      get {
+        return ResourceManager.GetString("resource78FB6382E3B694A8E9CF760D16089E598550C3EE097317B8F28B16FAF944601F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource791FE15110DFE42E2DA277B58F58B6E6B053F22F43EBB64B2C50E3798BF6CC0D
+    /// </summary>
+    public static string resource791FE15110DFE42E2DA277B58F58B6E6B053F22F43EBB64B2C50E3798BF6CC0D {
+      get {
+        return ResourceManager.GetString("resource791FE15110DFE42E2DA277B58F58B6E6B053F22F43EBB64B2C50E3798BF6CC0D", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7938C2CC619DC729B4AF18AE1D2C4006F519B815983AD4BAB6BA1FDB438878A4
+    /// </summary>
+    public static string resource7938C2CC619DC729B4AF18AE1D2C4006F519B815983AD4BAB6BA1FDB438878A4 {
+      get {
+        return ResourceManager.GetString("resource7938C2CC619DC729B4AF18AE1D2C4006F519B815983AD4BAB6BA1FDB438878A4", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource795D5256A22A277551A2615F2A24780531C9206EB16720E08E7DC605991AD2DD
+    /// </summary>
+    public static string resource795D5256A22A277551A2615F2A24780531C9206EB16720E08E7DC605991AD2DD {
+      get {
+        return ResourceManager.GetString("resource795D5256A22A277551A2615F2A24780531C9206EB16720E08E7DC605991AD2DD", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource79E2925FCC708BE5EE5788EA3D912742962FDE106FB95F731D9AA46FF8566701
+    /// </summary>
+    public static string resource79E2925FCC708BE5EE5788EA3D912742962FDE106FB95F731D9AA46FF8566701 {
+      get {
+        return ResourceManager.GetString("resource79E2925FCC708BE5EE5788EA3D912742962FDE106FB95F731D9AA46FF8566701", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7A09E6D2C0D33112DA0FD281A5D1AF59304F077CEB345AF7660F137D72D34880
+    /// </summary>
+    public static string resource7A09E6D2C0D33112DA0FD281A5D1AF59304F077CEB345AF7660F137D72D34880 {
+      get {
+        return ResourceManager.GetString("resource7A09E6D2C0D33112DA0FD281A5D1AF59304F077CEB345AF7660F137D72D34880", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7A255A18BA6C0F59265806689811DCCBAF15CD5B5FDABF617D10CD657681066D
+    /// </summary>
+    public static string resource7A255A18BA6C0F59265806689811DCCBAF15CD5B5FDABF617D10CD657681066D {
+      get {
+        return ResourceManager.GetString("resource7A255A18BA6C0F59265806689811DCCBAF15CD5B5FDABF617D10CD657681066D", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7A381DB6B3935ED12C1E420C64DA9C1C96B5078598D69194756E4C1FCCF1FE69
+    /// </summary>
+    public static string resource7A381DB6B3935ED12C1E420C64DA9C1C96B5078598D69194756E4C1FCCF1FE69 {
+      get {
+        return ResourceManager.GetString("resource7A381DB6B3935ED12C1E420C64DA9C1C96B5078598D69194756E4C1FCCF1FE69", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7A60B43D042EDC74E77C3726237BC0FA29C0E8A2E069F48521AC74FC5231FC15
+    /// </summary>
+    public static string resource7A60B43D042EDC74E77C3726237BC0FA29C0E8A2E069F48521AC74FC5231FC15 {
+      get {
+        return ResourceManager.GetString("resource7A60B43D042EDC74E77C3726237BC0FA29C0E8A2E069F48521AC74FC5231FC15", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7A8C79E143235C05C756CE754866A85955C98C06F200E102EC0C511AB9F99B3B
+    /// </summary>
+    public static string resource7A8C79E143235C05C756CE754866A85955C98C06F200E102EC0C511AB9F99B3B {
+      get {
+        return ResourceManager.GetString("resource7A8C79E143235C05C756CE754866A85955C98C06F200E102EC0C511AB9F99B3B", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7AA3E792CF8ECEEA4AEC5FC8B7AA3C02D47DB128737976896D9A41425456E1E3
+    /// </summary>
+    public static string resource7AA3E792CF8ECEEA4AEC5FC8B7AA3C02D47DB128737976896D9A41425456E1E3 {
+      get {
+        return ResourceManager.GetString("resource7AA3E792CF8ECEEA4AEC5FC8B7AA3C02D47DB128737976896D9A41425456E1E3", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7ACA2ABC899023B5515448BAE9F53E9B73425BBED5D56F31A69DC7AF1D44D36A
+    /// </summary>
+    public static string resource7ACA2ABC899023B5515448BAE9F53E9B73425BBED5D56F31A69DC7AF1D44D36A {
+      get {
+        return ResourceManager.GetString("resource7ACA2ABC899023B5515448BAE9F53E9B73425BBED5D56F31A69DC7AF1D44D36A", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7B316C9357469EF7165B3C7D34735D57D8325A933991738802DC3D85EB79B53A
+    /// </summary>
+    public static string resource7B316C9357469EF7165B3C7D34735D57D8325A933991738802DC3D85EB79B53A {
+      get {
+        return ResourceManager.GetString("resource7B316C9357469EF7165B3C7D34735D57D8325A933991738802DC3D85EB79B53A", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7B5C6EF23D8430146D3CB7EA0A154EC6E62B35C0C01ED3469D7F3B1DAB6EE95E
+    /// </summary>
+    public static string resource7B5C6EF23D8430146D3CB7EA0A154EC6E62B35C0C01ED3469D7F3B1DAB6EE95E {
+      get {
+        return ResourceManager.GetString("resource7B5C6EF23D8430146D3CB7EA0A154EC6E62B35C0C01ED3469D7F3B1DAB6EE95E", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7BC4002EBF8D81284C8D7CE8B4C0563E9090CD379FE0DF41C0B3E61361EF8200
+    /// </summary>
+    public static string resource7BC4002EBF8D81284C8D7CE8B4C0563E9090CD379FE0DF41C0B3E61361EF8200 {
+      get {
+        return ResourceManager.GetString("resource7BC4002EBF8D81284C8D7CE8B4C0563E9090CD379FE0DF41C0B3E61361EF8200", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7BF63F63883C621C250749A9766B8506EA77719B279495D44CDA4B66A95E4CB2
+    /// </summary>
+    public static string resource7BF63F63883C621C250749A9766B8506EA77719B279495D44CDA4B66A95E4CB2 {
+      get {
+        return ResourceManager.GetString("resource7BF63F63883C621C250749A9766B8506EA77719B279495D44CDA4B66A95E4CB2", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7C0E06A98E65853BB3C090253270F204180699F637F695BC441D9A5F3667DA7F
+    /// </summary>
+    public static string resource7C0E06A98E65853BB3C090253270F204180699F637F695BC441D9A5F3667DA7F {
+      get {
+        return ResourceManager.GetString("resource7C0E06A98E65853BB3C090253270F204180699F637F695BC441D9A5F3667DA7F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7C1F1543823BAAC8A3F55289993687E3603934B916AC2F31723D1E04523EB406
+    /// </summary>
+    public static string resource7C1F1543823BAAC8A3F55289993687E3603934B916AC2F31723D1E04523EB406 {
+      get {
+        return ResourceManager.GetString("resource7C1F1543823BAAC8A3F55289993687E3603934B916AC2F31723D1E04523EB406", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7C30BE9F1DB6AC4F20DF7EAFDF88A3B21959BB13E6A6E83B968B8D492BA84059
+    /// </summary>
+    public static string resource7C30BE9F1DB6AC4F20DF7EAFDF88A3B21959BB13E6A6E83B968B8D492BA84059 {
+      get {
+        return ResourceManager.GetString("resource7C30BE9F1DB6AC4F20DF7EAFDF88A3B21959BB13E6A6E83B968B8D492BA84059", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7CA7CD4EA22982C6536612FABED1070C1317BFF560C09692C64714130268CBDA
+    /// </summary>
+    public static string resource7CA7CD4EA22982C6536612FABED1070C1317BFF560C09692C64714130268CBDA {
+      get {
+        return ResourceManager.GetString("resource7CA7CD4EA22982C6536612FABED1070C1317BFF560C09692C64714130268CBDA", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7CF07784E0AC30428D8DC5240909CF79C0778E215A9B6DF0ED2DD81E0D906172
+    /// </summary>
+    public static string resource7CF07784E0AC30428D8DC5240909CF79C0778E215A9B6DF0ED2DD81E0D906172 {
+      get {
+        return ResourceManager.GetString("resource7CF07784E0AC30428D8DC5240909CF79C0778E215A9B6DF0ED2DD81E0D906172", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7CF64E0714E90E29ADC10EBE98B2C574C86D0136BB3D51A1F0369DA8CD29BB36
+    /// </summary>
+    public static string resource7CF64E0714E90E29ADC10EBE98B2C574C86D0136BB3D51A1F0369DA8CD29BB36 {
+      get {
+        return ResourceManager.GetString("resource7CF64E0714E90E29ADC10EBE98B2C574C86D0136BB3D51A1F0369DA8CD29BB36", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7D0E2A67319CDF1F1D2E4663EF35CF697BAE16CEA433095E2CA69D9E85A1B911
+    /// </summary>
+    public static string resource7D0E2A67319CDF1F1D2E4663EF35CF697BAE16CEA433095E2CA69D9E85A1B911 {
+      get {
+        return ResourceManager.GetString("resource7D0E2A67319CDF1F1D2E4663EF35CF697BAE16CEA433095E2CA69D9E85A1B911", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7D2904597384D59E837F55ECF31799B9EB797CDEEC1C33ED0A4EE7A97DD978F5
+    /// </summary>
+    public static string resource7D2904597384D59E837F55ECF31799B9EB797CDEEC1C33ED0A4EE7A97DD978F5 {
+      get {
+        return ResourceManager.GetString("resource7D2904597384D59E837F55ECF31799B9EB797CDEEC1C33ED0A4EE7A97DD978F5", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7D69BFACD144365FEF49E26E7BF4546A78FC8F830B97B931DDB700CB6F4A70BD
+    /// </summary>
+    public static string resource7D69BFACD144365FEF49E26E7BF4546A78FC8F830B97B931DDB700CB6F4A70BD {
+      get {
+        return ResourceManager.GetString("resource7D69BFACD144365FEF49E26E7BF4546A78FC8F830B97B931DDB700CB6F4A70BD", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7DF92CDB41356371560722D2DC484B7092A2B42B1C63E4E66DF65598AF26D5D9
+    /// </summary>
+    public static string resource7DF92CDB41356371560722D2DC484B7092A2B42B1C63E4E66DF65598AF26D5D9 {
+      get {
+        return ResourceManager.GetString("resource7DF92CDB41356371560722D2DC484B7092A2B42B1C63E4E66DF65598AF26D5D9", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7DFF5225C0672A02EDD306377DED021466E196E66E0B1CA0EE63B5420757EBA4
+    /// </summary>
+    public static string resource7DFF5225C0672A02EDD306377DED021466E196E66E0B1CA0EE63B5420757EBA4 {
+      get {
+        return ResourceManager.GetString("resource7DFF5225C0672A02EDD306377DED021466E196E66E0B1CA0EE63B5420757EBA4", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E0C1F343469AB850D1DA28DD6092B3CE4BE44125CF2FD09F99C87A2AC962AA9
+    /// </summary>
+    public static string resource7E0C1F343469AB850D1DA28DD6092B3CE4BE44125CF2FD09F99C87A2AC962AA9 {
+      get {
+        return ResourceManager.GetString("resource7E0C1F343469AB850D1DA28DD6092B3CE4BE44125CF2FD09F99C87A2AC962AA9", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E17628D988CE321E6956754B06E3FC23D6EB682A4E7EF6B68FA280F6B0CE808
+    /// </summary>
+    public static string resource7E17628D988CE321E6956754B06E3FC23D6EB682A4E7EF6B68FA280F6B0CE808 {
+      get {
+        return ResourceManager.GetString("resource7E17628D988CE321E6956754B06E3FC23D6EB682A4E7EF6B68FA280F6B0CE808", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E1B0D5641F2640CE9A953EC231EEA2C27A2A7633F7D3C273E5735E2B30C10B7
+    /// </summary>
+    public static string resource7E1B0D5641F2640CE9A953EC231EEA2C27A2A7633F7D3C273E5735E2B30C10B7 {
+      get {
+        return ResourceManager.GetString("resource7E1B0D5641F2640CE9A953EC231EEA2C27A2A7633F7D3C273E5735E2B30C10B7", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E656444C2D7C28D207C500AE08C78A63728FF885246C350EFA10CEAE1D4A6E5
+    /// </summary>
+    public static string resource7E656444C2D7C28D207C500AE08C78A63728FF885246C350EFA10CEAE1D4A6E5 {
+      get {
+        return ResourceManager.GetString("resource7E656444C2D7C28D207C500AE08C78A63728FF885246C350EFA10CEAE1D4A6E5", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E7B309F7F04A7D6D8E1CA961360CDA8BC6A6AA2FD5086EBD695DD425D72AA3F
+    /// </summary>
+    public static string resource7E7B309F7F04A7D6D8E1CA961360CDA8BC6A6AA2FD5086EBD695DD425D72AA3F {
+      get {
+        return ResourceManager.GetString("resource7E7B309F7F04A7D6D8E1CA961360CDA8BC6A6AA2FD5086EBD695DD425D72AA3F", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7E8CD2056DA73A7FEFB6CD91F4E5D199D08D9058C517B9A2476B1B520324D674
+    /// </summary>
+    public static string resource7E8CD2056DA73A7FEFB6CD91F4E5D199D08D9058C517B9A2476B1B520324D674 {
+      get {
+        return ResourceManager.GetString("resource7E8CD2056DA73A7FEFB6CD91F4E5D199D08D9058C517B9A2476B1B520324D674", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7F1B58564B0C98155319787FBE658611EE631B5AB3E86078D9CD47349172BDF9
+    /// </summary>
+    public static string resource7F1B58564B0C98155319787FBE658611EE631B5AB3E86078D9CD47349172BDF9 {
+      get {
+        return ResourceManager.GetString("resource7F1B58564B0C98155319787FBE658611EE631B5AB3E86078D9CD47349172BDF9", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7F660D3BD924A91B6320296FA92E4EC257498D43D09A95CD38C007CA084FF650
+    /// </summary>
+    public static string resource7F660D3BD924A91B6320296FA92E4EC257498D43D09A95CD38C007CA084FF650 {
+      get {
+        return ResourceManager.GetString("resource7F660D3BD924A91B6320296FA92E4EC257498D43D09A95CD38C007CA084FF650", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7FCCCF7BD191FE1042ACEFEE2EB3230BD790240C09202B589560A96F0B1B519C
+    /// </summary>
+    public static string resource7FCCCF7BD191FE1042ACEFEE2EB3230BD790240C09202B589560A96F0B1B519C {
+      get {
+        return ResourceManager.GetString("resource7FCCCF7BD191FE1042ACEFEE2EB3230BD790240C09202B589560A96F0B1B519C", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7FDB3CCEC0E0D23662EB4C22EB63A64C5873E7C383EFDE354432152EED55C9CE
+    /// </summary>
+    public static string resource7FDB3CCEC0E0D23662EB4C22EB63A64C5873E7C383EFDE354432152EED55C9CE {
+      get {
+        return ResourceManager.GetString("resource7FDB3CCEC0E0D23662EB4C22EB63A64C5873E7C383EFDE354432152EED55C9CE", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource7FFFD8C69C9AB094845E07525DF577977C1654CE652973A1003617D2E103D1CB
+    /// </summary>
+    public static string resource7FFFD8C69C9AB094845E07525DF577977C1654CE652973A1003617D2E103D1CB {
+      get {
+        return ResourceManager.GetString("resource7FFFD8C69C9AB094845E07525DF577977C1654CE652973A1003617D2E103D1CB", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource8010738A2AC3826E9CC74380AA2FAF5A24AE7E2FE2150C94B55734F10ED2B110
+    /// </summary>
+    public static string resource8010738A2AC3826E9CC74380AA2FAF5A24AE7E2FE2150C94B55734F10ED2B110 {
+      get {
+        return ResourceManager.GetString("resource8010738A2AC3826E9CC74380AA2FAF5A24AE7E2FE2150C94B55734F10ED2B110", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource80568FFADAE983D38F87D2D519012D9E39279266DF28090ACBC4B069B0096A16
+    /// </summary>
+    public static string resource80568FFADAE983D38F87D2D519012D9E39279266DF28090ACBC4B069B0096A16 {
+      get {
+        return ResourceManager.GetString("resource80568FFADAE983D38F87D2D519012D9E39279266DF28090ACBC4B069B0096A16", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource806284416F887FECEAC6A87576C675F7AB3FBD5F06DE8253026A855C993D2774
+    /// </summary>
+    public static string resource806284416F887FECEAC6A87576C675F7AB3FBD5F06DE8253026A855C993D2774 {
+      get {
+        return ResourceManager.GetString("resource806284416F887FECEAC6A87576C675F7AB3FBD5F06DE8253026A855C993D2774", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource80CCD89CD4C287F3CA9F3693982E8034544FEFEBA563C974F93482158E8F0737
+    /// </summary>
+    public static string resource80CCD89CD4C287F3CA9F3693982E8034544FEFEBA563C974F93482158E8F0737 {
+      get {
+        return ResourceManager.GetString("resource80CCD89CD4C287F3CA9F3693982E8034544FEFEBA563C974F93482158E8F0737", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource8103DA5ECED4BB7F6FA5CA527B6AB8BEF2F30D8DAEF17CE941FFB4B622CD73B8
+    /// </summary>
+    public static string resource8103DA5ECED4BB7F6FA5CA527B6AB8BEF2F30D8DAEF17CE941FFB4B622CD73B8 {
+      get {
+        return ResourceManager.GetString("resource8103DA5ECED4BB7F6FA5CA527B6AB8BEF2F30D8DAEF17CE941FFB4B622CD73B8", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource8151CA012F13A55B1DA19C187508A7DB5279B8DEFE45222961C0170799C1ED79
+    /// </summary>
+    public static string resource8151CA012F13A55B1DA19C187508A7DB5279B8DEFE45222961C0170799C1ED79 {
+      get {
+        return ResourceManager.GetString("resource8151CA012F13A55B1DA19C187508A7DB5279B8DEFE45222961C0170799C1ED79", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource8169693101A4536C24E384595CCE97FA4740C7529114BEAD65525F5532699597
+    /// </summary>
+    public static string resource8169693101A4536C24E384595CCE97FA4740C7529114BEAD65525F5532699597 {
+      get {
+        return ResourceManager.GetString("resource8169693101A4536C24E384595CCE97FA4740C7529114BEAD65525F5532699597", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource817C65556D8291274889F045E17B371B47F8F0957658275D86C819F2A21CCE78
+    /// </summary>
+    public static string resource817C65556D8291274889F045E17B371B47F8F0957658275D86C819F2A21CCE78 {
+      get {
+        return ResourceManager.GetString("resource817C65556D8291274889F045E17B371B47F8F0957658275D86C819F2A21CCE78", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource81DC9C4ECE5469BC63CC49B037067081A2545F33F3B51FCFAD117D86BB336F98
+    /// </summary>
+    public static string resource81DC9C4ECE5469BC63CC49B037067081A2545F33F3B51FCFAD117D86BB336F98 {
+      get {
+        return ResourceManager.GetString("resource81DC9C4ECE5469BC63CC49B037067081A2545F33F3B51FCFAD117D86BB336F98", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource81E34E20FA0C8BC6991E74BCAF9C0B49D558D377ACBEA73F84244645469AE743
+    /// </summary>
+    public static string resource81E34E20FA0C8BC6991E74BCAF9C0B49D558D377ACBEA73F84244645469AE743 {
+      get {
+        return ResourceManager.GetString("resource81E34E20FA0C8BC6991E74BCAF9C0B49D558D377ACBEA73F84244645469AE743", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource821C038B7A771EAD0558B3113FAEEF905440E63C94858860A5032C4F96F9E119
+    /// </summary>
+    public static string resource821C038B7A771EAD0558B3113FAEEF905440E63C94858860A5032C4F96F9E119 {
+      get {
+        return ResourceManager.GetString("resource821C038B7A771EAD0558B3113FAEEF905440E63C94858860A5032C4F96F9E119", resourceCulture);
+      }
+    }
+    
+    /// <summary>
+    ///   Strings.resource821D51AEF854CDF58D2C80A9D5C4B66B44E6E7759746834236BDF2BB7B63CD49
+    /// </summary>
+    public static string resource821D51AEF854CDF58D2C80A9D5C4B66B44E6E7759746834236BDF2BB7B63CD49 {
+      get {
+        return ResourceManager.GetString("resource821D51AEF854CDF58D2C80A9D5C4B66B44E6E7759746834236BDF2BB7B63CD49", resourceCulture);
+      }
+    }
+
+    /// <summary>
+    ///   Strings.resource8268A2AF5245C97EF1E6423F4DC1C7CBE202B94D9F2F76D4E7C3F5DF1E247FA8
+    /// </summary>
+    public static string resource8268A2AF5245C97EF1E6423F4DC1C7CBE202B94D9F2F76D4E7C3F5DF1E247FA8 {
+      get {
+        return ResourceManager.GetString("resource8268A2AF5245C97EF1E6423F4DC1C7CBE202B94D9F2F76D4E7C3F5DF1E247FA8", resourceCulture);
+      }
+    }
+  }
