@@ -19,8 +19,7 @@ namespace SolreTro.Globalization
 		public const string regexUSAddsearch = @"\d+.+(?=AL|AK|AS|AZ|AR|CA|CO|CT|DE|DC|FM|FL|GA|GU|HI|ID|IL|IN|IA|KS|KY|LA|ME|MH|MD|MA|MI|MN|MS|MO|MT|NE|NV|NH|NJ|NM|NY|NC|ND|MP|OH|OK|OR|PW|PA|PR|RI|SC|SD|TN|TX|UT|VT|VI|VA|WA|WV|WI|WY)[A-Z]{2}[, ]+\d{5}(?:-\d{4})?" + "\r\n";
 		/// <summary>
 		/// Membership is tested with IndexOf on this joined string, which also matches across
-		/// separators such as "L|" or a lone "|". Index 0 is "AL", so tests written as "&gt; 0"
-		/// never accept AL.
+		/// separators such as "L|" or a lone "|". Index 0 is "AL", so the tests use "&gt;= 0".
 		/// </summary>
 		public const string strUSAState = "AL|AK|AS|AZ|AR|CA|CO|CT|DE|DC|FM|FL|GA|GU|HI|ID|IL|IN|IA|KS|KY|LA|ME|MH|MD|MA|MI|MN|MS|MO|MT|NE|NV|NH|NJ|NM|NY|NC|ND|MP|OH|OK|OR|PW|PA|PR|RI|SC|SD|TN|TX|UT|VT|VI|VA|WA|WV|WI|WY";
 
@@ -308,9 +307,9 @@ namespace SolreTro.Globalization
 							if (strCSZ.CountStringOccurrences(" ") == 1)
 							{
 								var vaddrCSZ = strCSZ.Split(char.Parse(" "));
-								// "> 0" rejects AL, and the 3-character second part passes too, so
-								// only the length and a single space are checked.
-								if (strUSAState.IndexOf(vaddrCSZ[0].ToUpper()) > 0)
+								// The 3-character second part passes too, so only the length and a
+								// single space are checked.
+								if (strUSAState.IndexOf(vaddrCSZ[0].ToUpper()) >= 0)
 								{
 									State = vaddrCSZ[0].ToUpper();
 									PostalCode = vaddrCSZ[1];
@@ -333,7 +332,7 @@ namespace SolreTro.Globalization
 								{
 									// This is a one-element address
 									// It could be any of Postal Code, State, or Line 1
-									if (strUSAState.IndexOf(strCSZ.ToUpper()) > 0)
+									if (strUSAState.IndexOf(strCSZ.ToUpper()) >= 0)
 									{
 										State = strCSZ.ToUpper();
 										break;
@@ -362,7 +361,7 @@ namespace SolreTro.Globalization
 								// postal code is never tried as a country.
 								foreach (var part in addrParts)
 								{
-									if (strUSAState.IndexOf(part.ToUpper()) > 0 && String.IsNullOrEmpty(foundState))
+									if (strUSAState.IndexOf(part.ToUpper()) >= 0 && String.IsNullOrEmpty(foundState))
 									{
 										foundState = part.ToUpper();
 									}
@@ -418,8 +417,6 @@ namespace SolreTro.Globalization
                     else if (strZipCountry.CountStringOccurrences(" ") == 0)
                     {
                         strZipCountry = strZipCountry.Trim();
-                        // This test uses ">= 0", unlike the "> 0" tests above, so AL is accepted
-                        // here.
                         if (strZipCountry.Length == 2 && strUSAState.IndexOf(strZipCountry) >= 0)
                         {
                             State = strZipCountry.ToUpper();

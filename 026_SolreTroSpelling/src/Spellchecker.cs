@@ -286,7 +286,7 @@ namespace SolreTro.Spelling
                 {
                     collection.Add(new SuggestionResult()
                     {
-                        Word = word.ConvertToNumbers(),
+                        Word = word.ConvertToNumbers(false),
                         UserDefined = false,
                         ConfidenceScore = 50
                     });

@@ -3,12 +3,12 @@ using System;
 namespace SolreTro.Annotations.Attributes
 {
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
-    public class In8UISupportsCustomIcon : Attribute
+    public class In8UISupportsCustomIconAttribute : Attribute
     {
         /// <summary>
         /// The flag is fixed at construction.
         /// </summary>
-        public In8UISupportsCustomIcon(Boolean supportsCustomIcon)
+        public In8UISupportsCustomIconAttribute(Boolean supportsCustomIcon)
         {
             this.SupportsCustomIcon = supportsCustomIcon;
         }

@@ -6,12 +6,12 @@ namespace SolreTro.Annotations.Attributes
     /// Repeatable, so a class may name several templates by key.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public class In8UITemplate : In8UIXamlResourceAttributeBase
+    public class In8UITemplateAttribute : In8UIXamlResourceAttributeBase
     {
         /// <summary>
         /// ResourceUri is not set here and stays null unless given as a named argument.
         /// </summary>
-        public In8UITemplate(String name, String resourceKey)
+        public In8UITemplateAttribute(String name, String resourceKey)
         {
             this.Name = name;
             this.ResourceKey = resourceKey;

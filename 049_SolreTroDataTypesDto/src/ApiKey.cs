@@ -115,8 +115,8 @@ public sealed class ApiKey : pb::IMessage<ApiKey>
 
     /// <summary>Field number for the "apiKeyParameterLinks" field.</summary>
     public const int ApiKeyParameterLinksFieldNumber = 5;
-    private global::SolreTro.DataTypes.Dto.Links apiKeyParameterLinks_;
-    public global::SolreTro.DataTypes.Dto.Links ApiKeyParameterLinks
+    private global::SolreTro.DataTypes.Links apiKeyParameterLinks_;
+    public global::SolreTro.DataTypes.Links ApiKeyParameterLinks
     {
         get { return apiKeyParameterLinks_; }
         set
@@ -257,7 +257,7 @@ public sealed class ApiKey : pb::IMessage<ApiKey>
             // The links object is created first so that incoming links merge field by field into
             // an existing value instead of replacing it.
             if (apiKeyParameterLinks_ == null) {
-                ApiKeyParameterLinks = new global::SolreTro.DataTypes.Dto.Links();
+                ApiKeyParameterLinks = new global::SolreTro.DataTypes.Links();
             }
             ApiKeyParameterLinks.MergeFrom(other.ApiKeyParameterLinks);
         }
@@ -309,7 +309,7 @@ public sealed class ApiKey : pb::IMessage<ApiKey>
                 // Repeated occurrences of field 5 merge into one Links object rather than the last
                 // one winning.
                 if (apiKeyParameterLinks_ == null) {
-                    ApiKeyParameterLinks = new global::SolreTro.DataTypes.Dto.Links();
+                    ApiKeyParameterLinks = new global::SolreTro.DataTypes.Links();
                 }
                 input.ReadMessage(ApiKeyParameterLinks);
                 break;

@@ -174,15 +174,17 @@ namespace SolreTro.IO
                     continue;
                 }
 
-                if (file.LastWriteTime < LastFileWeeklyRetentionDate && !weeklyFileDictionary.ContainsValue(file))
+                // Past the daily window only the newest file of each week survives, and nothing
+                // older than the weekly window (the weekly picks never reach that far).
+                if (file.LastWriteTime < LastFileRetentionDate && !weeklyFileDictionary.ContainsValue(file))
                 {
                     file.Delete();
                     filesDeleted.Add(file.FullName);
                     continue;
                 }
 
-                // Between the daily and weekly limits, only the newest file of each day survives.
-                if (file.LastWriteTime < LastFileRetentionDate && !weeklyWeedDictionary.ContainsValue(file))
+                // Inside the daily window, only the newest file of each day survives.
+                if (file.LastWriteTime < RetentionDate && !weeklyWeedDictionary.ContainsValue(file))
                 {
                     file.Delete();
                     filesDeleted.Add(file.FullName);

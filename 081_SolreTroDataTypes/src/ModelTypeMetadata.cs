@@ -76,11 +76,11 @@ namespace SolreTro.DataTypes
             DisplayPluralName = type.GetMostDerivedCustomAttribute<In8UIPluralNameAttribute>()?.GetResourceString()
                 ?? type.Name;
 
-            SupportsCustomIcon = type.GetMostDerivedCustomAttribute<In8UISupportsCustomIcon>()?.SupportsCustomIcon ?? false;
+            SupportsCustomIcon = type.GetMostDerivedCustomAttribute<In8UISupportsCustomIconAttribute>()?.SupportsCustomIcon ?? false;
             IsUserCreatable = type.GetMostDerivedCustomAttribute<In8UIUserCreateAttribute>()?.CanUserCreate ?? false;
             // Templates use the plain attribute lookup and are copied into a read-only list at
             // construction.
-            UITemplates = new List<In8UITemplate>(type.GetCustomAttributes<In8UITemplate>()).AsReadOnly();
+            UITemplates = new List<In8UITemplateAttribute>(type.GetCustomAttributes<In8UITemplateAttribute>()).AsReadOnly();
 
             var controlTemplateAttribute = type.GetMostDerivedCustomAttribute<In8UIIconGlyphAttribute>();
             // The icon location stays null without the attribute, which is what the flag checking
@@ -142,7 +142,7 @@ namespace SolreTro.DataTypes
         /// <summary>
         /// The ui templates of the modeltype
         /// </summary>
-        public IReadOnlyCollection<In8UITemplate> UITemplates { get; set; }
+        public IReadOnlyCollection<In8UITemplateAttribute> UITemplates { get; set; }
 
         /// <summary>
         /// The actual ORM model property metadatas (lazy loaded)

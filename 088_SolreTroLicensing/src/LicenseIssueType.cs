@@ -28,5 +28,25 @@ public enum LicenseIssueType
     /// <summary>
     /// An unexpected exception occurred during licensing validation.
     /// </summary>
-    Exception
+    Exception,
+
+    /// <summary>
+    /// The license has expired.
+    /// </summary>
+    LicenseExpired,
+
+    /// <summary>
+    /// The name the client's interaction provider uses for <see cref="MissingLocalLicense"/>.
+    /// </summary>
+    LicenseNotRegistered = MissingLocalLicense,
+
+    /// <summary>
+    /// The name the client's interaction provider uses for <see cref="InvalidLocalLicense"/>.
+    /// </summary>
+    LicenseNeedsActivation = InvalidLocalLicense,
+
+    /// <summary>
+    /// The name the client's interaction provider uses for <see cref="InvalidOnlineLicense"/>.
+    /// </summary>
+    LicenseInvalid = InvalidOnlineLicense
 }

@@ -16,6 +16,14 @@ namespace SolreTro.AI.Framework.Events
         AnalyzeSentiment = 5,
         GenerateQuestions = 6,
         DocumentSummary = 7,
-        Custom = 8
+        Custom = 8,
+        /// <summary>
+        /// Names some callers use for the operations above; each shares its value, so a stored
+        /// number or a switch on the value treats both names alike. ProcessText is the generic
+        /// "process this text" request, the same as Custom.
+        /// </summary>
+        ProcessText = Custom,
+        RewriteText = Rewrite,
+        SummarizeText = Summarize
     }
 }

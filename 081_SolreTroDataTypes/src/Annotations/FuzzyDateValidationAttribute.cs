@@ -1,7 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Formatters;
 
 namespace SolreTro.DataTypes.Annotations
 {
@@ -48,7 +47,7 @@ namespace SolreTro.DataTypes.Annotations
             }
 
             // Separators are removed first, so "12/25/1999" is checked as "12251999".
-            string strippedString = Regex.Replace(inputString, $@"[^0-9{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]", string.Empty);
+            string strippedString = Regex.Replace(inputString, $@"[^0-9{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]", string.Empty);
 
             // Run simple checks first
             if ((!ValidateTimeValue && strippedString.Length != strippedStringLength)
@@ -61,18 +60,18 @@ namespace SolreTro.DataTypes.Annotations
             var dayInput = strippedString.Substring(dayIndex, dayLength);
             var yearInput = strippedString.Substring(yearIndex, yearLength);
 
-            var monthRegex = $"^(0[1-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                         $"|1[012\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                         $"|\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}[1-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}])";
+            var monthRegex = $"^(0[1-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                         $"|1[012\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                         $"|\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}[1-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}])";
             if (!Regex.IsMatch(monthInput, monthRegex))
             {
                 return false;
             }
 
-            var dayRegex = $"^(0[1-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                         $"|[12][0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                         $"|3[01\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                         $"|\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}[0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}])";
+            var dayRegex = $"^(0[1-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                         $"|[12][0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                         $"|3[01\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                         $"|\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}[0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}])";
             if (!Regex.IsMatch(dayInput, dayRegex))
             {
                 return false;
@@ -89,10 +88,10 @@ namespace SolreTro.DataTypes.Annotations
 
             if (monthInput == "02")
             {
-                var regexFeb = $"^(3[0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}])";
+                var regexFeb = $"^(3[0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}])";
                 // 29 is rejected only when the year is fully known and is not a leap year; 30 to
                 // 39 is always rejected for February.
-                if (!yearInput.Contains(FuzzyDateTimeOffsetFormatter.UnknownCharacterAsString)
+                if (!yearInput.Contains(FuzzyDateTimeOffsetCharacters.UnknownCharacterAsString)
                     && !DateTime.IsLeapYear(Convert.ToInt32(yearInput)))
                 {
                     regexFeb = regexFeb + "|29";
@@ -110,17 +109,17 @@ namespace SolreTro.DataTypes.Annotations
                 var secondInput = strippedString.Substring(secondsIndex, secondsLength);
 
                 // Hours are checked on a 24-hour clock, 00 to 23.
-                var regexHours = $"^([01][0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                                 $"|2[0-3\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                                 $"|\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}[0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}])";
+                var regexHours = $"^([01][0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                                 $"|2[0-3\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                                 $"|\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}[0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}])";
                 if (!Regex.IsMatch(hourInput, regexHours))
                 {
                     return false;
                 }
 
                 // The same pattern checks both minutes and seconds, 00 to 59.
-                var regexMinutes = $"^([0-5\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]" +
-                                   $"[0-9\\{FuzzyDateTimeOffsetFormatter.UnknownCharacter}])";
+                var regexMinutes = $"^([0-5\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]" +
+                                   $"[0-9\\{FuzzyDateTimeOffsetCharacters.UnknownCharacter}])";
                 if (!Regex.IsMatch(minuteInput, regexMinutes))
                 {
                     return false;

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
-using SolreTro.DataTypes.Formatters;
 
 namespace SolreTro.DataTypes.Extensions
 {
@@ -131,7 +130,7 @@ namespace SolreTro.DataTypes.Extensions
         /// </summary>
         private static void Parse(this IFuzzyDateTimeOffset fuzzyDateTimeOffset, string value, bool shouldParseTime)
         {
-            char[] fuzzyDateTimeOffsetChars = Enumerable.Repeat(FuzzyDateTimeOffsetFormatter.UnknownCharacter, 14).ToArray();
+            char[] fuzzyDateTimeOffsetChars = Enumerable.Repeat(FuzzyDateTimeOffsetCharacters.UnknownCharacter, 14).ToArray();
             if (value == null)
             {
                 value = string.Empty;
@@ -139,7 +138,7 @@ namespace SolreTro.DataTypes.Extensions
 
             // we only want valid numbers in the FuzzyDateTime for the purpose of
             // setting our fuzzy date values.
-            string filteredValue = Regex.Replace(value, $@"[^ 0-9{FuzzyDateTimeOffsetFormatter.UnknownCharacter}]", string.Empty);
+            string filteredValue = Regex.Replace(value, $@"[^ 0-9{FuzzyDateTimeOffsetCharacters.UnknownCharacter}]", string.Empty);
 
             // Remove the space between the date and timestamp
             if (filteredValue.Length > 8 && filteredValue[8] == ' ')
@@ -147,7 +146,7 @@ namespace SolreTro.DataTypes.Extensions
                 filteredValue = filteredValue.Remove(8, 1);
             }
 
-            filteredValue = Regex.Replace(filteredValue, " ", FuzzyDateTimeOffsetFormatter.UnknownCharacter.ToString());
+            filteredValue = Regex.Replace(filteredValue, " ", FuzzyDateTimeOffsetCharacters.UnknownCharacter.ToString());
 
             // A date-only parse fills positions 0 to 7; the time positions stay unknown.
             int loopLength = shouldParseTime ? 14 : 8;
@@ -170,7 +169,7 @@ namespace SolreTro.DataTypes.Extensions
                 }
                 else
                 {
-                    fuzzyDateTimeOffsetChars[i] = FuzzyDateTimeOffsetFormatter.UnknownCharacter;
+                    fuzzyDateTimeOffsetChars[i] = FuzzyDateTimeOffsetCharacters.UnknownCharacter;
                 }
             }
 

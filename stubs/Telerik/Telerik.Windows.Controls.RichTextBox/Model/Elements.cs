@@ -1,0 +1,453 @@
+// Stand-in for Telerik UI for WPF's document model: sections, blocks (paragraphs, tables) and inlines (spans, images).
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using Telerik.Windows.Documents.Layout;
+using Telerik.Windows.Documents.Model.Styles;
+using Telerik.Windows.Documents.UI.TextDecorations.DecorationProviders;
+
+namespace Telerik.Windows.Documents.Model
+{
+    public class Section : DocumentElement
+    {
+        public Section()
+        {
+            this.Blocks = new BlockCollection(this);
+            this.Headers = new Headers();
+            this.Footers = new Footers();
+            this.PageSize = new Size(816, 1056);
+            this.PageMargin = new Padding(96);
+        }
+
+        public BlockCollection Blocks { get; }
+
+        public Headers Headers { get; set; }
+
+        public Footers Footers { get; set; }
+
+        public Size PageSize { get; set; }
+
+        public Padding PageMargin { get; set; }
+
+        public Padding ActualPageMargin
+        {
+            get { return this.PageMargin; }
+        }
+
+        public SizeF GetActualPageSize()
+        {
+            return new SizeF((float)this.PageSize.Width, (float)this.PageSize.Height);
+        }
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            Section section = (Section)fromElement;
+            this.PageSize = section.PageSize;
+            this.PageMargin = section.PageMargin;
+            this.Headers = section.Headers;
+            this.Footers = section.Footers;
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is Block;
+        }
+    }
+
+    public abstract class Block : DocumentElement
+    {
+    }
+
+    public class Paragraph : Block
+    {
+        public Paragraph()
+        {
+            this.Inlines = new InlineCollection(this);
+        }
+
+        public InlineCollection Inlines { get; }
+
+        public int ListId { get; set; } = -1;
+
+        public int ListLevel { get; set; }
+
+        public bool IsInList
+        {
+            get { return this.ListId >= 0; }
+        }
+
+        public RadTextAlignment TextAlignment
+        {
+            get { return this.GetValue(ParagraphProperties.TextAlignmentProperty); }
+            set { this.SetValue(ParagraphProperties.TextAlignmentProperty, value); }
+        }
+
+        public double LeftIndent
+        {
+            get { return this.GetValue(ParagraphProperties.LeftIndentProperty); }
+            set { this.SetValue(ParagraphProperties.LeftIndentProperty, value); }
+        }
+
+        public double RightIndent
+        {
+            get { return this.GetValue(ParagraphProperties.RightIndentProperty); }
+            set { this.SetValue(ParagraphProperties.RightIndentProperty, value); }
+        }
+
+        public double FirstLineIndent
+        {
+            get { return this.GetValue(ParagraphProperties.FirstLineIndentProperty); }
+            set { this.SetValue(ParagraphProperties.FirstLineIndentProperty, value); }
+        }
+
+        public double SpacingAfter
+        {
+            get { return this.GetValue(ParagraphProperties.SpacingAfterProperty); }
+            set { this.SetValue(ParagraphProperties.SpacingAfterProperty, value); }
+        }
+
+        public double SpacingBefore
+        {
+            get { return this.GetValue(ParagraphProperties.SpacingBeforeProperty); }
+            set { this.SetValue(ParagraphProperties.SpacingBeforeProperty, value); }
+        }
+
+        public Color Background
+        {
+            get { return this.GetValue(ParagraphProperties.BackgroundProperty); }
+            set { this.SetValue(ParagraphProperties.BackgroundProperty, value); }
+        }
+
+        public FlowDirection FlowDirection
+        {
+            get { return this.GetValue(ParagraphProperties.FlowDirectionProperty); }
+            set { this.SetValue(ParagraphProperties.FlowDirectionProperty, value); }
+        }
+
+        /// <summary>The text of the paragraph's spans.</summary>
+        internal string GetText()
+        {
+            StringBuilder builder = new StringBuilder();
+            foreach (Inline inline in this.Inlines)
+            {
+                builder.Append(inline.GetText());
+            }
+
+            return builder.ToString();
+        }
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            Paragraph paragraph = (Paragraph)fromElement;
+            this.ListId = paragraph.ListId;
+            this.ListLevel = paragraph.ListLevel;
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is Inline;
+        }
+    }
+
+    public class Table : Block
+    {
+        public Table()
+        {
+            this.Rows = new TableRowCollection(this);
+        }
+
+        public Table(int rowsCount, int columnsCount) : this()
+        {
+            for (int rowIndex = 0; rowIndex < rowsCount; rowIndex++)
+            {
+                TableRow row = new TableRow();
+                for (int columnIndex = 0; columnIndex < columnsCount; columnIndex++)
+                {
+                    TableCell cell = new TableCell();
+                    cell.Blocks.Add(new Paragraph());
+                    row.Cells.Add(cell);
+                }
+
+                this.Rows.Add(row);
+            }
+        }
+
+        public TableRowCollection Rows { get; }
+
+        public int ColumnsCount
+        {
+            get { return this.Rows.Count == 0 ? 0 : this.Rows.Max(row => row.Cells.Count); }
+        }
+
+        public TableBorders Borders { get; set; } = new TableBorders();
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            this.Borders = ((Table)fromElement).Borders;
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is TableRow;
+        }
+    }
+
+    public class TableRow : DocumentElement
+    {
+        public TableRow()
+        {
+            this.Cells = new TableCellCollection(this);
+        }
+
+        public TableCellCollection Cells { get; }
+
+        public Table Table
+        {
+            get { return this.Parent as Table; }
+        }
+
+        public int GridRowIndex
+        {
+            get { return this.Table == null ? -1 : this.Table.Rows.IndexOf(this); }
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is TableCell;
+        }
+    }
+
+    public class TableCell : DocumentElement
+    {
+        public TableCell()
+        {
+            this.Blocks = new BlockCollection(this);
+        }
+
+        public BlockCollection Blocks { get; }
+
+        public TableRow Row
+        {
+            get { return this.Parent as TableRow; }
+        }
+
+        public int ColumnSpan { get; set; } = 1;
+
+        public int RowSpan { get; set; } = 1;
+
+        public RadVerticalAlignment VerticalAlignment { get; set; }
+
+        public TableCellBorders Borders { get; set; } = new TableCellBorders();
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            TableCell cell = (TableCell)fromElement;
+            this.ColumnSpan = cell.ColumnSpan;
+            this.RowSpan = cell.RowSpan;
+            this.VerticalAlignment = cell.VerticalAlignment;
+            this.Borders = cell.Borders;
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is Block;
+        }
+    }
+
+    public abstract class Inline : DocumentElement
+    {
+        public Paragraph Paragraph
+        {
+            get { return this.Parent as Paragraph; }
+        }
+
+        /// <summary>The number of caret positions the inline takes.</summary>
+        internal virtual int Length
+        {
+            get { return 1; }
+        }
+
+        internal virtual string GetText()
+        {
+            return string.Empty;
+        }
+
+        public FontFamily FontFamily
+        {
+            get { return this.GetValue(SpanProperties.FontFamilyProperty); }
+            set { this.SetValue(SpanProperties.FontFamilyProperty, value); }
+        }
+
+        public double FontSize
+        {
+            get { return this.GetValue(SpanProperties.FontSizeProperty); }
+            set { this.SetValue(SpanProperties.FontSizeProperty, value); }
+        }
+
+        public FontWeight FontWeight
+        {
+            get { return this.GetValue(SpanProperties.FontWeightProperty); }
+            set { this.SetValue(SpanProperties.FontWeightProperty, value); }
+        }
+
+        public FontStyle FontStyle
+        {
+            get { return this.GetValue(SpanProperties.FontStyleProperty); }
+            set { this.SetValue(SpanProperties.FontStyleProperty, value); }
+        }
+
+        public Color ForeColor
+        {
+            get { return this.GetValue(SpanProperties.ForeColorProperty); }
+            set { this.SetValue(SpanProperties.ForeColorProperty, value); }
+        }
+
+        public Color HighlightColor
+        {
+            get { return this.GetValue(SpanProperties.HighlightColorProperty); }
+            set { this.SetValue(SpanProperties.HighlightColorProperty, value); }
+        }
+
+        public IUnderlineUIDecorationProvider UnderlineDecoration
+        {
+            get { return this.GetValue(SpanProperties.UnderlineDecorationProperty); }
+            set { this.SetValue(SpanProperties.UnderlineDecorationProperty, value); }
+        }
+
+        public Color UnderlineColor
+        {
+            get { return this.GetValue(SpanProperties.UnderlineColorProperty); }
+            set { this.SetValue(SpanProperties.UnderlineColorProperty, value); }
+        }
+
+        public bool Strikethrough
+        {
+            get { return this.GetValue(SpanProperties.StrikethroughProperty); }
+            set { this.SetValue(SpanProperties.StrikethroughProperty, value); }
+        }
+
+        public BaselineAlignment BaselineAlignment
+        {
+            get { return this.GetValue(SpanProperties.BaselineAlignmentProperty); }
+            set { this.SetValue(SpanProperties.BaselineAlignmentProperty, value); }
+        }
+    }
+
+    public class Span : Inline
+    {
+        public static readonly StylePropertyDefinition<Color> ForeColorProperty = SpanProperties.ForeColorProperty;
+        public static readonly StylePropertyDefinition<IUnderlineUIDecorationProvider> UnderlineDecorationProperty = SpanProperties.UnderlineDecorationProperty;
+        public static readonly StylePropertyDefinition<Color> UnderlineColorProperty = SpanProperties.UnderlineColorProperty;
+
+        private string text = string.Empty;
+
+        public Span()
+        {
+        }
+
+        public Span(string text)
+        {
+            this.Text = text;
+        }
+
+        public string Text
+        {
+            get { return this.text; }
+            set { this.text = value ?? string.Empty; }
+        }
+
+        internal override int Length
+        {
+            get { return this.text.Length; }
+        }
+
+        internal override string GetText()
+        {
+            return this.text;
+        }
+
+        protected override void CopyContentFromOverride(DocumentElement fromElement)
+        {
+            this.Text = ((Span)fromElement).Text;
+        }
+
+        public override string ToString()
+        {
+            return this.text;
+        }
+    }
+
+    public class ImageInline : Inline
+    {
+        public ImageInline()
+        {
+        }
+
+        public ImageInline(WriteableBitmap image)
+        {
+            this.ImageSource = image;
+            this.Size = new Size(image.PixelWidth, image.PixelHeight);
+        }
+
+        public ImageSource ImageSource { get; set; }
+
+        public Size Size { get; set; }
+
+        public double Width
+        {
+            get { return this.Size.Width; }
+            set { this.Size = new Size(value, this.Size.Height); }
+        }
+
+        public double Height
+        {
+            get { return this.Size.Height; }
+            set { this.Size = new Size(this.Size.Width, value); }
+        }
+
+        protected override void CopyContentFromOverride(DocumentElement fromElement)
+        {
+            ImageInline image = (ImageInline)fromElement;
+            this.ImageSource = image.ImageSource;
+            this.Size = image.Size;
+        }
+    }
+
+    public enum RadTextAlignment
+    {
+        Left,
+        Center,
+        Right,
+        Justify
+    }
+
+    public enum RadVerticalAlignment
+    {
+        Top,
+        Center,
+        Bottom
+    }
+
+    public enum BaselineAlignment
+    {
+        Baseline,
+        Subscript,
+        Superscript
+    }
+
+    public struct SizeF
+    {
+        public SizeF(float width, float height)
+        {
+            this.Width = width;
+            this.Height = height;
+        }
+
+        public float Width { get; set; }
+
+        public float Height { get; set; }
+    }
+}

@@ -1,0 +1,268 @@
+// Stand-in for Telerik UI for WPF's document model: the document, holding sections, styles, lists and sources.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Telerik.Windows.Documents.Lists;
+using Telerik.Windows.Documents.Model.BibliographicReferences;
+using Telerik.Windows.Documents.Model.Styles;
+using Telerik.Windows.Documents.Selection;
+
+namespace Telerik.Windows.Documents.Model
+{
+    public class RadDocument : DocumentElement
+    {
+        private int updateCount;
+
+        public RadDocument()
+        {
+            this.Sections = new SectionCollection(this);
+            this.StyleRepository = new StyleRepository(this);
+            this.ListManager = new ListManager(this);
+            this.BibliographicSources = new BibliographicSourceCollection();
+            this.CaretPosition = new DocumentPosition(this);
+            this.Selection = new DocumentSelection(this);
+            this.History = new DocumentHistory(this);
+            this.LayoutMode = DocumentLayoutMode.Paged;
+            this.LineSpacing = 1.15;
+            this.ParagraphDefaultSpacingAfter = 12;
+            this.SelectedBibliographicStyle = new APAFifthEditionStyle();
+            this.StyleName = RadDocumentDefaultStyles.DefaultDocumentStyleName;
+        }
+
+        public override RadDocument Document
+        {
+            get { return this; }
+        }
+
+        public SectionCollection Sections { get; }
+
+        public StyleRepository StyleRepository { get; }
+
+        public ListManager ListManager { get; }
+
+        public BibliographicSourceCollection BibliographicSources { get; }
+
+        public DocumentPosition CaretPosition { get; }
+
+        public DocumentSelection Selection { get; }
+
+        public DocumentHistory History { get; }
+
+        public DocumentLayoutMode LayoutMode { get; set; }
+
+        public double LineSpacing { get; set; }
+
+        public LineSpacingType LineSpacingType { get; set; }
+
+        public double ParagraphDefaultSpacingAfter { get; set; }
+
+        public double ParagraphDefaultSpacingBefore { get; set; }
+
+        public bool IsReadOnly { get; set; }
+
+        public bool IsTrackChangesEnabled { get; set; }
+
+        public BibliographicReferenceStyleBase SelectedBibliographicStyle { get; set; }
+
+        public bool IsInUpdate
+        {
+            get { return this.updateCount > 0; }
+        }
+
+        public bool IsEmpty
+        {
+            get { return !this.EnumerateChildrenOfType<Inline>().Any(inline => !(inline is Span span) || !string.IsNullOrEmpty(span.Text)); }
+        }
+
+        public event EventHandler DocumentContentChanged;
+
+        public void BeginUpdate()
+        {
+            this.updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (this.updateCount > 0)
+            {
+                this.updateCount--;
+            }
+
+            if (this.updateCount == 0)
+            {
+                this.OnDocumentContentChanged();
+            }
+        }
+
+        internal void OnDocumentContentChanged()
+        {
+            if (this.updateCount == 0)
+            {
+                this.DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public void MeasureAndArrangeInDefaultSize()
+        {
+        }
+
+        public void EnsureDocumentMeasuredAndArranged()
+        {
+        }
+
+        public new RadDocument CreateDeepCopy()
+        {
+            RadDocument copy = (RadDocument)base.CreateDeepCopy();
+            return copy;
+        }
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            RadDocument document = (RadDocument)fromElement;
+            this.LayoutMode = document.LayoutMode;
+            this.LineSpacing = document.LineSpacing;
+            this.LineSpacingType = document.LineSpacingType;
+            this.ParagraphDefaultSpacingAfter = document.ParagraphDefaultSpacingAfter;
+            this.ParagraphDefaultSpacingBefore = document.ParagraphDefaultSpacingBefore;
+            this.SelectedBibliographicStyle = document.SelectedBibliographicStyle;
+            this.StyleRepository.CopyFrom(document.StyleRepository);
+            foreach (BibliographicSource source in document.BibliographicSources)
+            {
+                this.BibliographicSources.Add(source);
+            }
+        }
+
+        internal override bool CanHaveChild(DocumentElement child)
+        {
+            return child is Section;
+        }
+
+        /// <summary>Annotation markers of the type, in document order.</summary>
+        public IEnumerable<T> GetAnnotationMarkersOfType<T>() where T : AnnotationMarkerBase
+        {
+            return this.EnumerateChildrenOfType<T>();
+        }
+
+        /// <summary>
+        /// The range starts of the type whose ranges enclose the inline, innermost first.
+        /// </summary>
+        public IEnumerable<T> GetContainingAnnotationRanges<T>(Inline inline, bool includeTouchingRanges = true) where T : AnnotationRangeStart
+        {
+            return GetContainingAnnotationRanges<T>(inline, includeTouchingRanges, null);
+        }
+
+        public IEnumerable<T> GetContainingAnnotationRanges<T>(Inline inline, bool includeTouchingRanges, Predicate<T> filter) where T : AnnotationRangeStart
+        {
+            List<Inline> inlines = this.EnumerateChildrenOfType<Inline>().ToList();
+            int index = inlines.IndexOf(inline);
+            if (index < 0)
+            {
+                return Enumerable.Empty<T>();
+            }
+
+            List<T> result = new List<T>();
+            foreach (T start in inlines.OfType<T>())
+            {
+                if (filter != null && !filter(start))
+                {
+                    continue;
+                }
+
+                int startIndex = inlines.IndexOf(start);
+                int endIndex = start.End == null ? -1 : inlines.IndexOf(start.End);
+                if (startIndex < 0 || endIndex < 0)
+                {
+                    continue;
+                }
+
+                bool inside = includeTouchingRanges ? startIndex <= index && index <= endIndex : startIndex < index && index < endIndex;
+                if (inside)
+                {
+                    result.Add(start);
+                }
+            }
+
+            result.Reverse();
+            return result;
+        }
+
+        public IEnumerable<BookmarkRangeStart> GetAllBookmarks()
+        {
+            return this.EnumerateChildrenOfType<BookmarkRangeStart>();
+        }
+
+        public IEnumerable<RevisionRangeStart> GetAllRevisions()
+        {
+            return this.EnumerateChildrenOfType<RevisionRangeStart>();
+        }
+
+        public DocumentStatisticsInfo GetStatisticsInfo()
+        {
+            List<Paragraph> paragraphs = this.EnumerateChildrenOfType<Paragraph>().ToList();
+            string text = string.Join(Environment.NewLine, paragraphs.Select(paragraph => paragraph.GetText()));
+            int words = text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            int characters = text.Replace(Environment.NewLine, string.Empty).Length;
+            int charactersNoSpaces = text.Count(character => !char.IsWhiteSpace(character));
+            return new DocumentStatisticsInfo(this.Sections.Count, paragraphs.Count, words, characters, charactersNoSpaces);
+        }
+
+        public void AddCustomListStyle(ListStyle listStyle)
+        {
+            this.ListManager.RegisterListStyleIfNecessary(listStyle);
+        }
+
+        /// <summary>The text of every paragraph, one a line.</summary>
+        internal string GetAllText()
+        {
+            StringBuilder builder = new StringBuilder();
+            foreach (Paragraph paragraph in this.EnumerateChildrenOfType<Paragraph>())
+            {
+                builder.AppendLine(paragraph.GetText());
+            }
+
+            return builder.ToString();
+        }
+    }
+
+    public enum DocumentLayoutMode
+    {
+        Flow,
+        Paged,
+        FlowNoWrap
+    }
+
+    public enum LineSpacingType
+    {
+        Auto,
+        AtLeast,
+        Exact
+    }
+
+    public class DocumentStatisticsInfo
+    {
+        public DocumentStatisticsInfo(int sectionsCount, int paragraphsCount, int wordsCount, int charactersCount, int charactersWithoutSpacesCount)
+        {
+            this.SectionsCount = sectionsCount;
+            this.ParagraphsCount = paragraphsCount;
+            this.WordsCount = wordsCount;
+            this.CharactersCount = charactersCount;
+            this.CharactersWithoutSpacesCount = charactersWithoutSpacesCount;
+        }
+
+        public int SectionsCount { get; }
+
+        public int ParagraphsCount { get; }
+
+        public int WordsCount { get; }
+
+        public int CharactersCount { get; }
+
+        public int CharactersWithoutSpacesCount { get; }
+
+        public int PagesCount
+        {
+            get { return Math.Max(1, this.SectionsCount); }
+        }
+    }
+}

@@ -1,0 +1,220 @@
+// Stand-in for Telerik UI for WPF's document model: named styles and the document's style repository.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Telerik.Windows.Documents.Model.Styles
+{
+    public enum StyleType
+    {
+        Character,
+        Paragraph,
+        Table,
+        Linked,
+        Numbering
+    }
+
+    public class StyleDefinition
+    {
+        public StyleDefinition()
+        {
+            this.SpanProperties = new SpanProperties();
+            this.ParagraphProperties = new ParagraphProperties();
+            this.TableProperties = new TableProperties();
+            this.Type = StyleType.Character;
+        }
+
+        public StyleDefinition(string name) : this()
+        {
+            this.Name = name;
+            this.DisplayName = name;
+        }
+
+        public StyleDefinition(string name, StyleType type) : this(name)
+        {
+            this.Type = type;
+        }
+
+        public string Name { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public StyleType Type { get; set; }
+
+        public bool IsCustom { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsPrimary { get; set; }
+
+        public int UIPriority { get; set; }
+
+        public string BasedOnName { get; set; }
+
+        public StyleDefinition BasedOn
+        {
+            get { return string.IsNullOrEmpty(this.BasedOnName) ? null : this.Repository?.GetValueOrNull(this.BasedOnName); }
+            set { this.BasedOnName = value?.Name; }
+        }
+
+        public string LinkedStyleName { get; set; }
+
+        public StyleDefinition LinkedStyle
+        {
+            get { return string.IsNullOrEmpty(this.LinkedStyleName) ? null : this.Repository?.GetValueOrNull(this.LinkedStyleName); }
+            set { this.LinkedStyleName = value?.Name; }
+        }
+
+        public SpanProperties SpanProperties { get; }
+
+        public ParagraphProperties ParagraphProperties { get; }
+
+        public TableProperties TableProperties { get; }
+
+        /// <summary>The span values, as the XAML form names them.</summary>
+        public SpanProperties SpanStyle
+        {
+            get { return this.SpanProperties; }
+            set { this.SpanProperties.CopyFrom(value); }
+        }
+
+        public ParagraphProperties ParagraphStyle
+        {
+            get { return this.ParagraphProperties; }
+            set { this.ParagraphProperties.CopyFrom(value); }
+        }
+
+        internal StyleRepository Repository { get; set; }
+
+        public void CopyPropertiesFrom(StyleDefinition other)
+        {
+            this.DisplayName = other.DisplayName;
+            this.Type = other.Type;
+            this.IsCustom = other.IsCustom;
+            this.IsDefault = other.IsDefault;
+            this.IsPrimary = other.IsPrimary;
+            this.UIPriority = other.UIPriority;
+            this.BasedOnName = other.BasedOnName;
+            this.LinkedStyleName = other.LinkedStyleName;
+            this.SpanProperties.CopyFrom(other.SpanProperties);
+            this.ParagraphProperties.CopyFrom(other.ParagraphProperties);
+            this.TableProperties.CopyFrom(other.TableProperties);
+        }
+
+        public override string ToString()
+        {
+            return this.Name;
+        }
+    }
+
+    public class StyleRepository : IEnumerable<StyleDefinition>
+    {
+        private readonly List<StyleDefinition> styles = new List<StyleDefinition>();
+
+        public StyleRepository()
+        {
+        }
+
+        internal StyleRepository(RadDocument document)
+        {
+            this.Document = document;
+            RadDocumentDefaultStyles.AddDefaultStyles(this);
+        }
+
+        public RadDocument Document { get; }
+
+        public int Count
+        {
+            get { return this.styles.Count; }
+        }
+
+        public StyleDefinition this[string name]
+        {
+            get { return this.GetValueOrNull(name) ?? throw new KeyNotFoundException(name); }
+        }
+
+        public void Add(StyleDefinition style)
+        {
+            if (style == null)
+            {
+                throw new ArgumentNullException(nameof(style));
+            }
+
+            if (this.Contains(style.Name))
+            {
+                throw new InvalidOperationException("A style named " + style.Name + " is already in the repository.");
+            }
+
+            style.Repository = this;
+            this.styles.Add(style);
+        }
+
+        public bool Remove(StyleDefinition style)
+        {
+            return this.styles.Remove(style);
+        }
+
+        public bool Contains(string name)
+        {
+            return this.GetValueOrNull(name) != null;
+        }
+
+        public bool Contains(StyleDefinition style)
+        {
+            return this.styles.Contains(style);
+        }
+
+        public StyleDefinition GetValueOrNull(string name)
+        {
+            return this.styles.FirstOrDefault(style => string.Equals(style.Name, name, StringComparison.Ordinal));
+        }
+
+        internal void CopyFrom(StyleRepository other)
+        {
+            foreach (StyleDefinition style in other.styles)
+            {
+                StyleDefinition existing = this.GetValueOrNull(style.Name);
+                if (existing == null)
+                {
+                    existing = new StyleDefinition(style.Name);
+                    this.Add(existing);
+                }
+
+                existing.CopyPropertiesFrom(style);
+            }
+        }
+
+        public IEnumerator<StyleDefinition> GetEnumerator()
+        {
+            return this.styles.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
+    }
+
+    /// <summary>The styles every new document starts with.</summary>
+    internal static class RadDocumentDefaultStyles
+    {
+        internal const string DefaultDocumentStyleName = "defaultDocumentStyle";
+
+        internal static void AddDefaultStyles(StyleRepository repository)
+        {
+            repository.Add(new StyleDefinition(DefaultDocumentStyleName, StyleType.Paragraph) { IsDefault = false });
+            repository.Add(new StyleDefinition("Normal", StyleType.Paragraph) { IsDefault = true, IsPrimary = true, BasedOnName = DefaultDocumentStyleName });
+            for (int level = 1; level <= 9; level++)
+            {
+                StyleDefinition heading = new StyleDefinition("Heading" + level, StyleType.Paragraph) { DisplayName = "Heading " + level, IsPrimary = level <= 3, BasedOnName = "Normal" };
+                heading.ParagraphProperties.OutlineLevel = level;
+                repository.Add(heading);
+            }
+
+            repository.Add(new StyleDefinition("TableNormal", StyleType.Table) { DisplayName = "Normal Table", IsDefault = true });
+            repository.Add(new StyleDefinition("TableGrid", StyleType.Table) { DisplayName = "Table Grid", BasedOnName = "TableNormal" });
+            repository.Add(new StyleDefinition("Hyperlink", StyleType.Character) { IsPrimary = false });
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using SolreTro.Messaging;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class MessagingTests
+    {
+        private class Subscriber
+        {
+            public List<EventData> Received { get; } = new List<EventData>();
+            public bool Interested { get; set; } = true;
+            public void Handle(EventData eventData) => Received.Add(eventData);
+            public bool Filter(EventData eventData) => Interested;
+            public void Fail(EventData eventData) => throw new InvalidOperationException();
+        }
+
+        private static EventData Event(string eventId) => new EventData { EventId = eventId, Sender = new object() };
+
+        [Fact]
+        public async Task Subscribe_DeliversPublishedEventsUntilUnsubscribed()
+        {
+            IEventAggregator eventAggregator = new EventAggregator();
+            var subscriber = new Subscriber();
+            eventAggregator.Subscribe("Item.Added", subscriber.Handle);
+
+            var published = Event("Item.Added");
+            eventAggregator.Publish(published);
+            await eventAggregator.PublishAsync(Event("Item.Added"));
+            eventAggregator.Publish(Event("Item.Removed"));
+            eventAggregator.Unsubscribe("Item.Added", subscriber.Handle);
+            eventAggregator.Publish(Event("Item.Added"));
+
+            Assert.Equal(2, subscriber.Received.Count);
+            Assert.Same(published, subscriber.Received[0]);
+        }
+
+        [Fact]
+        public void Publish_SkipsFilteredSubscribersAndSurvivesFailingOnes()
+        {
+            IEventAggregator eventAggregator = new EventAggregator();
+            var failing = new Subscriber();
+            var filtered = new Subscriber { Interested = false };
+            var subscriber = new Subscriber();
+            eventAggregator.Subscribe("Item.Added", failing.Fail);
+            eventAggregator.Subscribe("Item.Added", filtered.Filter, filtered.Handle);
+            eventAggregator.Subscribe("Item.Added", subscriber.Filter, subscriber.Handle);
+
+            eventAggregator.Publish(Event("Item.Added"));
+
+            Assert.Empty(filtered.Received);
+            Assert.Single(subscriber.Received);
+            GC.KeepAlive(failing);
+        }
+
+        [Fact]
+        public void Publish_RejectsEventsWithoutSenderOrId()
+        {
+            IEventAggregator eventAggregator = new EventAggregator();
+
+            Assert.Throws<ArgumentNullException>(() => eventAggregator.Publish(new EventData { EventId = "Item.Added" }));
+            Assert.Throws<ArgumentNullException>(() => eventAggregator.Publish(new EventData { EventId = " ", Sender = this }));
+        }
+    }
+}
