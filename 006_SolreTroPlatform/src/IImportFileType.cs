@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.SimpleTypes;
 using SolreTro.Annotations.Attributes;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using Strings = SolreTro.Platform.Properties.Strings;
 
 namespace SolreTro.Platform

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.SimpleTypes;
 using SolreTro.Annotations.Attributes;
 using Strings = SolreTro.Platform.Properties.Strings;
 

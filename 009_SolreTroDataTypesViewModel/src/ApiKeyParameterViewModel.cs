@@ -1,5 +1,4 @@
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Serialization.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel
 {

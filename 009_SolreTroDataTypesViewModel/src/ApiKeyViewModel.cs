@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Serialization.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Serialization.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel
 {

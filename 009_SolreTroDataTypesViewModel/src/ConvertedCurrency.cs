@@ -1,5 +1,4 @@
 using System;
-using SolreTro.DataTypes.Serialization.Attributes;
 using SolreTro.Annotations.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Serialization.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel
 {

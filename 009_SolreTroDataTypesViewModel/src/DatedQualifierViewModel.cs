@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.DataTypes.Properties;
-using SolreTro.DataTypes.Serialization.Attributes;
 
 namespace SolreTro.DataTypes.ViewModel;
 
@@ -33,7 +32,7 @@ public class DatedQualifierViewModel : QualifierViewModel, IDatedQualifier
     [In8UIPropertyDescription(ResourceName = nameof(Resources.DatedQualifierViewModel_StartDate_PropertyDescription), ResourceType = typeof(Resources))]
     [In8UIPropertyWatermark(ResourceName = nameof(Resources.DatedQualifierViewModel_StartDate_PropertyWatermark), ResourceType = typeof(Resources))]
     [Display(Name = nameof(Resources.DatedQualifierViewModel_StartDate_Display_Name), ShortName = nameof(Resources.DatedQualifierViewModel_StartDate_Display_ShortName), Description = nameof(Resources.DatedQualifierViewModel_StartDate_Display_Description), Prompt = nameof(Resources.DatedQualifierViewModel_StartDate_Display_Prompt), GroupName = nameof(Resources.DatedQualifierViewModel_StartDate_Display_GroupName), ResourceType = typeof(Resources))]
-    [RelatedFuzzyDateValidation("EndDate", FuzzyDateTimeOffsetRelationship.IsBeforeOrSameAs, ErrorMessageResourceName = nameof(Resources.MustBeEqualToOrBeforeEndDate), ResourceName = nameof(Resources.MustBeEqualToOrBeforeEndDate), ErrorMessageResourceType = typeof(Resources))]
+    [RelatedFuzzyDateValidation("EndDate", FuzzyDateTimeOffsetRelationship.EqualToOrBefore, ErrorMessageResourceName = nameof(Resources.MustBeEqualToOrBeforeEndDate), ResourceName = nameof(Resources.MustBeEqualToOrBeforeEndDate), ErrorMessageResourceType = typeof(Resources))]
     [In8UISequence(SequenceType = UISequenceType.Record, Sequence = 3)]
     [In8UIEditor("Obnonor.UIModule.FuzzyDateEditor")]
     [In8UIEditorParameter("ShouldAllowTime", "true")]
@@ -54,7 +53,7 @@ public class DatedQualifierViewModel : QualifierViewModel, IDatedQualifier
     [In8UIPropertyDescription(ResourceName = nameof(Resources.DatedQualifierViewModel_EndDate_PropertyDescription), ResourceType = typeof(Resources))]
     [In8UIPropertyWatermark(ResourceName = nameof(Resources.DatedQualifierViewModel_EndDate_PropertyWatermark), ResourceType = typeof(Resources))]
     [Display(Name = nameof(Resources.DatedQualifierViewModel_EndDate_Display_Name), ShortName = nameof(Resources.DatedQualifierViewModel_EndDate_Display_ShortName), Description = nameof(Resources.DatedQualifierViewModel_EndDate_Display_Description), Prompt = nameof(Resources.DatedQualifierViewModel_EndDate_Display_Prompt), GroupName = nameof(Resources.DatedQualifierViewModel_EndDate_Display_GroupName), ResourceType = typeof(Resources))]
-    [RelatedFuzzyDateValidation("StartDate", FuzzyDateTimeOffsetRelationship.IsAfterOrSameAs, ErrorMessageResourceName = nameof(Resources.MustBeEqualToOrAfterStartDate), ResourceName = nameof(Resources.MustBeEqualToOrAfterStartDate), ErrorMessageResourceType = typeof(Resources))]
+    [RelatedFuzzyDateValidation("StartDate", FuzzyDateTimeOffsetRelationship.EqualToOrAfter, ErrorMessageResourceName = nameof(Resources.MustBeEqualToOrAfterStartDate), ResourceName = nameof(Resources.MustBeEqualToOrAfterStartDate), ErrorMessageResourceType = typeof(Resources))]
     [In8UISequence(SequenceType = UISequenceType.Record, Sequence = 4)]
     [In8UIEditor("Obnonor.UIModule.FuzzyDateEditor")]
     [In8UIEditorParameter("ShouldAllowTime", "true")]

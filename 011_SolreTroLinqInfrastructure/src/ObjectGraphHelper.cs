@@ -185,7 +185,7 @@ public class ObjectGraphHelper
                 return new ObjectRelationship { ParentId                = getObjectKeyResult.ToString("B"),
                                                 ChildId                 = null,
                                                 RelationshipName        = null,
-                                                Direction               = RelationshipDirection.Unspecified};
+                                                Direction               = RelationshipDirection.None};
             }
             return ObjectRelationship.FromProperty(container, itemToAdd, matchingProperty.Name);
         }

@@ -1,4 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
+using Type = System.Type;
 using Google.Protobuf.Collections;
 using Google.Protobuf;
 using System;

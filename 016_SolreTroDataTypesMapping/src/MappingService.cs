@@ -5,6 +5,7 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
+using Type = System.Type;
 using Any = Google.Protobuf.WellKnownTypes.Any;
 using SolreTro.DependencyInjection;
 using SolreTro.Reflection;

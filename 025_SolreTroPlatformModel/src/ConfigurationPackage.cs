@@ -2,7 +2,6 @@
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Model;
-using SolreTro.Platform.Model.Interfaces;
 using SolreTro.Platform.Model.Properties;
 using System.CodeDom.Compiler;
 using Display = System.ComponentModel.DataAnnotations.DisplayAttribute;

@@ -8,11 +8,20 @@ namespace SolreTro.Annotations.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = true)]
     public class DependentPropertyAttribute : Attribute
     {
+        public DependentPropertyAttribute()
+        {
+        }
+
         public DependentPropertyAttribute(string name)
         {
             Name = name;
         }
 
         public string Name { get; set; }
+
+        /// <summary>
+        /// The same value as Name, for attributes written with the property's name.
+        /// </summary>
+        public string PropertyName { get => Name; set => Name = value; }
     }
 }

@@ -10,6 +10,20 @@ namespace SolreTro.Annotations.Attributes
 		}
 
 		/// <summary>
+		/// Names the resource class and the property in it that holds the text.
+		/// </summary>
+		public In8UIColumnLabelAttribute(Type resourceType, String resourceName)
+		{
+			this.ResourceType = resourceType;
+			this.ResourceName = resourceName;
+		}
+
+		public In8UIColumnLabelAttribute(String resourceName, Type resourceType)
+			: this(resourceType, resourceName)
+		{
+		}
+
+		/// <summary>
 		/// Sets only the name; ResourceType must still be set for the lookup to find anything.
 		/// </summary>
 		public In8UIColumnLabelAttribute (String resourceName)

@@ -8,6 +8,10 @@ namespace SolreTro.Annotations.Attributes
         /// <summary>
         /// Position is a plain integer with no range check; HiddenByDefault defaults to false.
         /// </summary>
+        public In8UIColumnPositionAttribute()
+        {
+        }
+
         public In8UIColumnPositionAttribute(int position)
         {
             this.Position = position;

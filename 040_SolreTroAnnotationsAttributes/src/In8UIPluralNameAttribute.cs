@@ -11,5 +11,19 @@ namespace SolreTro.Annotations.Attributes
 		public In8UIPluralNameAttribute()
 		{
 		}
+
+		/// <summary>
+		/// Names the resource class and the property in it that holds the text.
+		/// </summary>
+		public In8UIPluralNameAttribute(Type resourceType, String resourceName)
+		{
+			this.ResourceType = resourceType;
+			this.ResourceName = resourceName;
+		}
+
+		public In8UIPluralNameAttribute(String resourceName, Type resourceType)
+			: this(resourceType, resourceName)
+		{
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace SolreTro.Annotations.Attributes
 {
 	public class In8UIPropertyWatermarkAttribute : In8UIResourceStringAttributeBase
@@ -6,6 +8,20 @@ namespace SolreTro.Annotations.Attributes
 		/// No AttributeUsage, so it may be put on any target.
 		/// </summary>
 		public In8UIPropertyWatermarkAttribute()
+		{
+		}
+
+		/// <summary>
+		/// Names the resource class and the property in it that holds the text.
+		/// </summary>
+		public In8UIPropertyWatermarkAttribute(Type resourceType, String resourceName)
+		{
+			this.ResourceType = resourceType;
+			this.ResourceName = resourceName;
+		}
+
+		public In8UIPropertyWatermarkAttribute(String resourceName, Type resourceType)
+			: this(resourceType, resourceName)
 		{
 		}
 	}

@@ -9,7 +9,10 @@ namespace SolreTro.Annotations.Attributes
 	{
 		None = 0,
 		Basic = 1,
-		Extended = 2
+		Extended = 2,
+		Component = 3,
+		Default = 4,
+		Record = 5
 	}
 
 	[AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = true)]

@@ -5,6 +5,10 @@ namespace SolreTro.Annotations.Attributes
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = false)]
 	public class LinkPropertyAttribute : Attribute
 	{
+        public LinkPropertyAttribute()
+        {
+        }
+
         /// <summary>
         /// Takes a single name per member.
         /// </summary>
@@ -14,5 +18,10 @@ namespace SolreTro.Annotations.Attributes
         }
 
         public String Name { get; set; }
+
+        /// <summary>
+        /// The same value as Name, for attributes written with the linked property's name.
+        /// </summary>
+        public String LinkPropertyName { get => Name; set => Name = value; }
 	}
 }

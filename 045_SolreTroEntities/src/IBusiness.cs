@@ -1,9 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Entities;
-using SolreTro.Entities.Helpers;
-using SolreTro.Platform.Interfaces.Internal;
-using SolreTro.DataTypes.ExtensionMethods;
 using SolreTro.Entities.Properties;
 
 namespace SolreTro.Entities {

@@ -1,6 +1,7 @@
 namespace SolreTro.Entities
 {
     using SolreTro.Annotations.Attributes;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using SolreTro.DataTypes;
     using SolreTro.Entities.Properties;
     using SolreTro.Project;

@@ -1,7 +1,4 @@
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
-using ForeignKeyAttribute = SolreTro.Annotations.Attributes.ForeignKeyAttribute;
-using GroupKeyAttribute = SolreTro.Annotations.Attributes.GroupKeyAttribute;
-using RequiredAttribute = SolreTro.Annotations.Attributes.RequiredAttribute;
 
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -1,8 +1,4 @@
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
-using ClusteredIndexAttribute = SolreTro.Annotations.Attributes.ClusteredIndexAttribute;
-using ForeignKeyAttribute = SolreTro.Annotations.Attributes.ForeignKeyAttribute;
-using GroupKeyAttribute = SolreTro.Annotations.Attributes.GroupKeyAttribute;
-using RequiredAttribute = SolreTro.Annotations.Attributes.RequiredAttribute;
 
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;

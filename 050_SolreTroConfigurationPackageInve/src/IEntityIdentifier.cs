@@ -1,9 +1,4 @@
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
-using CalculatedPropertyAttribute = SolreTro.Annotations.Attributes.CalculatedPropertyAttribute;
-using ClusteredIndexAttribute = SolreTro.Annotations.Attributes.ClusteredIndexAttribute;
-using ForeignKeyAttribute = SolreTro.Annotations.Attributes.ForeignKeyAttribute;
-using GroupKeyAttribute = SolreTro.Annotations.Attributes.GroupKeyAttribute;
-using RequiredAttribute = SolreTro.Annotations.Attributes.RequiredAttribute;
 
 using System.CodeDom.Compiler;
 using SolreTro.Annotations.Attributes;

@@ -1,6 +1,4 @@
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
-using GroupKeyAttribute = SolreTro.Annotations.Attributes.GroupKeyAttribute;
-using RequiredAttribute = SolreTro.Annotations.Attributes.RequiredAttribute;
 
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

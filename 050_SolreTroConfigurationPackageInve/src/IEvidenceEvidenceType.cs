@@ -4,7 +4,6 @@ namespace SolreTro.ConfigurationPackage.Investigation
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using global::SolreTro.Annotations.Attributes;
-    using global::SolreTro.Annotations.DataTypes;
     using global::SolreTro.DataTypes;
     using global::SolreTro.DataTypes.Extensions;
 

@@ -5,11 +5,10 @@ namespace SolreTro.ConfigurationPackage.Investigation
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using global::SolreTro.Annotations.Attributes;
-    using global::SolreTro.Annotations.DataTypes;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using global::SolreTro.DataTypes;
     using global::SolreTro.DataTypes.Extensions;
     using global::SolreTro.Entities;
-    using global::SolreTro.Entities.Extensions;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
     public interface IEvidenceType : IKeyedObjectBase, IMetadataItem

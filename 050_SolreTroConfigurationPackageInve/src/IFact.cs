@@ -5,15 +5,12 @@ namespace SolreTro.ConfigurationPackage.Investigation
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using global::SolreTro.Annotations.Attributes;
-    using global::SolreTro.Annotations.DataTypes;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using global::SolreTro.DataTypes;
     using global::SolreTro.DataTypes.Extensions;
     using global::SolreTro.Documents;
-    using global::SolreTro.Documents.Extensions;
     using global::SolreTro.Entities;
-    using global::SolreTro.Entities.Extensions;
     using global::SolreTro.Project;
-    using global::SolreTro.Project.Extensions;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
     public interface IFact : IKeyedObjectBase, IDatedQualifier, IQualifier, ITaggable, IUserCreatable

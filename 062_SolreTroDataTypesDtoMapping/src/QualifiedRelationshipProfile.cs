@@ -4,6 +4,7 @@ using AutoMapper;
 
 using SolreTro.DataTypes.Extensions;
 using SolreTro.DataTypes.Mapping;
+using Constructors = SolreTro.DataTypes.Mapping.Constructors;
 
 namespace SolreTro.DataTypes.Dto.Mapping
 {
@@ -41,7 +42,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
     /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
     /// <typeparam name="T3">The type of the object serving as a qualifier.</typeparam>
     /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Dto.QualifiedRelationship, SolreTro.DataTypes.Model.QualifiedRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}}" />
-    public class QualifiedRelationshipConverter<T1, T2, T3> : ITypeConverter<QualifiedRelationship, SolreTro.DataTypes.Model.QualifiedRelationship<T1, T2, T3>>
+    public class QualifiedRelationshipConverter<T1, T2, T3> : AutoMapper.ITypeConverter<QualifiedRelationship, SolreTro.DataTypes.Model.QualifiedRelationship<T1, T2, T3>>
                                                               where T1 : IKeyedObjectBase
                                                               where T2 : IKeyedObjectBase
     {
@@ -67,7 +68,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
     /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
     /// <typeparam name="T3">The type of the object serving as a qualifier.</typeparam>
     /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Dto.QualifiedRelationship, SolreTro.DataTypes.IQualifiedRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}}" />
-    public class IQualifiedRelationshipConverter<T1, T2, T3> : ITypeConverter<QualifiedRelationship, IQualifiedRelationship<T1, T2, T3>>
+    public class IQualifiedRelationshipConverter<T1, T2, T3> : AutoMapper.ITypeConverter<QualifiedRelationship, IQualifiedRelationship<T1, T2, T3>>
                                                                where T1 : IKeyedObjectBase
                                                                where T2 : IKeyedObjectBase
     {
@@ -94,7 +95,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
     /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
     /// <typeparam name="T3">The type of the object serving as a qualifier.</typeparam>
     /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Model.QualifiedRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}, SolreTro.DataTypes.Dto.QualifiedRelationship}" />
-    public class ReverseQualifiedRelationshipConverter<T1, T2, T3> : ITypeConverter<SolreTro.DataTypes.Model.QualifiedRelationship<T1, T2, T3>, QualifiedRelationship>
+    public class ReverseQualifiedRelationshipConverter<T1, T2, T3> : AutoMapper.ITypeConverter<SolreTro.DataTypes.Model.QualifiedRelationship<T1, T2, T3>, QualifiedRelationship>
                                                                      where T1 : IKeyedObjectBase
                                                                      where T2 : IKeyedObjectBase
     {
@@ -137,7 +138,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
     /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
     /// <typeparam name="T3">The type of the object serving as a qualifier.</typeparam>
     /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.IQualifiedRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}, SolreTro.DataTypes.Dto.QualifiedRelationship}" />
-    public class ReverseIQualifiedRelationshipConverter<T1, T2, T3> : ITypeConverter<IQualifiedRelationship<T1, T2, T3>, QualifiedRelationship>
+    public class ReverseIQualifiedRelationshipConverter<T1, T2, T3> : AutoMapper.ITypeConverter<IQualifiedRelationship<T1, T2, T3>, QualifiedRelationship>
                                                                       where T1 : IKeyedObjectBase
                                                                       where T2 : IKeyedObjectBase
     {

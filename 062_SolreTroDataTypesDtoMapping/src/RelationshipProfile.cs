@@ -2,6 +2,7 @@ using AutoMapper;
 
 using SolreTro.DataTypes.Extensions;
 using SolreTro.DataTypes.Mapping;
+using Constructors = SolreTro.DataTypes.Mapping.Constructors;
 
 namespace SolreTro.DataTypes.Dto.Mapping
 {
@@ -37,7 +38,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         /// <typeparam name="T1">The type of the first object participating in the relationship</typeparam>
         /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
         /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Dto.Relationship, SolreTro.DataTypes.Model.Relationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}}" />
-        public class RelationshipConverter<T1, T2> : ITypeConverter<Relationship, SolreTro.DataTypes.Model.Relationship<T1, T2>>
+        public class RelationshipConverter<T1, T2> : AutoMapper.ITypeConverter<Relationship, SolreTro.DataTypes.Model.Relationship<T1, T2>>
                                                      where T1 : IKeyedObjectBase
                                                      where T2 : IKeyedObjectBase
         {
@@ -62,7 +63,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         /// <typeparam name="T1">The type of the first object participating in the relationship</typeparam>
         /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
         /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Dto.Relationship, SolreTro.DataTypes.IRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}}" />
-        public class IRelationshipConverter<T1, T2> : ITypeConverter<Relationship, IRelationship<T1, T2>>
+        public class IRelationshipConverter<T1, T2> : AutoMapper.ITypeConverter<Relationship, IRelationship<T1, T2>>
                                                       where T1 : IKeyedObjectBase
                                                       where T2 : IKeyedObjectBase
         {
@@ -88,7 +89,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         /// <typeparam name="T1">The type of the first object participating in the relationship</typeparam>
         /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
         /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.Model.Relationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}, SolreTro.DataTypes.Dto.Relationship}" />
-        public class ReverseRelationshipConverter<T1, T2> : ITypeConverter<SolreTro.DataTypes.Model.Relationship<T1, T2>, Relationship>
+        public class ReverseRelationshipConverter<T1, T2> : AutoMapper.ITypeConverter<SolreTro.DataTypes.Model.Relationship<T1, T2>, Relationship>
                                                             where T1 : IKeyedObjectBase
                                                             where T2 : IKeyedObjectBase
         {
@@ -121,7 +122,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         /// <typeparam name="T1">The type of the first object participating in the relationship</typeparam>
         /// <typeparam name="T2">The type of the second object participating in the relationship</typeparam>
         /// <seealso cref="T:AutoMapper.ITypeConverter{SolreTro.DataTypes.IRelationship{SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IKeyedObjectBase}, SolreTro.DataTypes.Dto.Relationship}" />
-        public class ReverseIRelationshipConverter<T1, T2> : ITypeConverter<IRelationship<T1, T2>, Relationship>
+        public class ReverseIRelationshipConverter<T1, T2> : AutoMapper.ITypeConverter<IRelationship<T1, T2>, Relationship>
                                                              where T1 : IKeyedObjectBase
                                                              where T2 : IKeyedObjectBase
         {

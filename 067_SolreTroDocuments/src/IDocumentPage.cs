@@ -5,6 +5,7 @@ namespace SolreTro.Documents
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using SolreTro.Annotations.Attributes;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using SolreTro.DataTypes;
     using SolreTro.Documents;
 

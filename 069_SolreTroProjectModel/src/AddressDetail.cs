@@ -6,6 +6,7 @@ using System.Linq;
 using SolreTro.Project.Model.Properties;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Model;
+using CountryUtility = SolreTro.DataTypes.ViewModel.CountryUtility;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Globalization;
 
@@ -133,21 +134,21 @@ namespace SolreTro.Project.Model
             string cityLine, lines, countryName;
             switch (addressFormatType)
             {
-                case AddressFormatType.Line1:
+                case AddressFormatType.FirstLine:
                     return Line1;
-                case AddressFormatType.Line2:
+                case AddressFormatType.SecondLine:
                     return Line2;
-                case AddressFormatType.Line3:
+                case AddressFormatType.ThirdLine:
                     return Line3;
-                case AddressFormatType.City:
+                case AddressFormatType.CityLine:
                     return GetCityLine();
-                case AddressFormatType.Vertical:
+                case AddressFormatType.FullWithLineBreak:
                     lines = GetLines(Environment.NewLine);
                     cityLine = GetCityLine();
                     countryName = GetCountryName(countryFormatType);
 
                     return string.Join(Environment.NewLine, new [] { lines, cityLine, countryName }.Where(s => !string.IsNullOrWhiteSpace(s)));
-                case AddressFormatType.Inline:
+                case AddressFormatType.Full:
                     lines = GetLines(" "); // 'Lines' method includes a trailing " ", so just use a space for join separator here
                     cityLine = GetCityLine().Trim();
                     countryName = GetCountryName(countryFormatType);

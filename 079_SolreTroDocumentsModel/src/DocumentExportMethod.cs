@@ -6,8 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations;
 using System.ComponentModel;
 using SolreTro.DataTypes.Model;
-using SolreTro.DataTypes.Validation.Attributes;
-using DescriptionAttribute = SolreTro.Annotations.Attributes.DescriptionAttribute;
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Documents.Model

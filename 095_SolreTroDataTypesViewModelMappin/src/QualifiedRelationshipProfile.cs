@@ -1,7 +1,7 @@
 using AutoMapper;
 using SolreTro.DataTypes.Dto;
 using System;
-using static SolreTro.DataTypes.Mapping.Constructors;
+using SolreTro.DataTypes.Mapping.Constructors;
 using static SolreTro.DataTypes.Extensions.IKeyedObjectBaseExtensions;
 
 namespace SolreTro.DataTypes.ViewModel.Mapping

@@ -6,7 +6,7 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.Dto.Mapping.Extensions;
 using SolreTro.DataTypes.Extensions;
-using SolreTro.DataTypes.Mapping.Containers;
+using SolreTro.DataTypes.Mapping.Constructors;
 using SolreTro.DataTypes.ViewModel.Mapping.Extensions;
 
 /// <summary>
@@ -87,7 +87,7 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = source.ConstructGeneric<Relationship>( context );
+            var destination1 = GenericToDtoConstructor<Relationship>.Construct( source, context );
             // The "B" format writes the GUID in braces, for example
             // {00000000-0000-0000-0000-000000000000}. ToDto uses the same format.
             destination1.Id = source.Id.ToString( "B" );
@@ -119,7 +119,7 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = source.ConstructGeneric<Relationship>( context );
+            var destination1 = GenericToDtoConstructor<Relationship>.Construct( source, context );
             destination1.Id = source.Id.ToString( "B" );
             if( source.Object1 != null )
             {

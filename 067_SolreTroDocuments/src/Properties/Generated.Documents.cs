@@ -8,7 +8,7 @@ namespace SolreTro.Documents.Properties {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Strings {
+    public partial class Strings {
         /// <summary>
         /// Stays null until the ResourceManager getter first runs, and then holds one manager for
         /// the whole process.

@@ -1,6 +1,5 @@
 namespace SolreTro.DataTypes.ViewModel.Mapping.Extensions;
 
-using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.ViewModel;
 
 /// <summary>
@@ -16,7 +15,7 @@ public static class FuzzyDateTimeOffsetMappingExtensions
     static FuzzyDateTimeOffsetMappingExtensions()
     {
         // Ignore ViewModel properties when mapping from the DTO
-        Dto.Mapping.Configuration.PropertyMappingRegistry.Register<Dto.FuzzyDateTimeOffset, FuzzyDateTimeOffset>(config =>
+        PropertyMappingRegistry.Register<Dto.FuzzyDateTimeOffset, FuzzyDateTimeOffset>(config =>
         {
             // These are view model properties that the DTO does not carry as plain values, so the
             // generic mapper must not try to fill them.
@@ -27,7 +26,7 @@ public static class FuzzyDateTimeOffsetMappingExtensions
         } );
 
         // Ignore the DTO's Timestamp property when mapping from the ViewModel
-        Dto.Mapping.Configuration.PropertyMappingRegistry.Register<FuzzyDateTimeOffset, Dto.FuzzyDateTimeOffset>(config =>
+        PropertyMappingRegistry.Register<FuzzyDateTimeOffset, Dto.FuzzyDateTimeOffset>(config =>
         {
             // The DTO's Timestamp-typed DateTimeOffset is skipped, so this path never sets it.
             config.Ignore<Google.Protobuf.WellKnownTypes.Timestamp>( dto => dto.DateTimeOffset );

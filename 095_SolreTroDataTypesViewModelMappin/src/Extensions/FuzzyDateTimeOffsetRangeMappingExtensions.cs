@@ -1,6 +1,5 @@
 namespace SolreTro.DataTypes.ViewModel.Mapping.Extensions;
 
-using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.ViewModel;
 
 /// <summary>

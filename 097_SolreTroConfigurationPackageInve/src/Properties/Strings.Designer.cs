@@ -8,7 +8,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.Dto.Properties {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Strings {
+    public partial class Strings {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

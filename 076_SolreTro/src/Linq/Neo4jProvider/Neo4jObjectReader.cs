@@ -11,6 +11,7 @@ namespace SolreTro.Linq.Neo4jProvider
     using Annotations.Attributes;
     using DataTypes;
     using Neo4j.Driver;
+    using IRelationship = Neo4j.Driver.IRelationship;
     using Reflection;
 
     /// <summary>

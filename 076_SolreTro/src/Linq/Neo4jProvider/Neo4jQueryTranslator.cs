@@ -299,7 +299,7 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 
 				// Backslashes escape the arrow and brackets so the pattern can be used as a
 				// regular expression against existing match text.
-				string relationshipLink = (relationshipDirection == RelationshipDirection.Incoming ? "\\<" : string.Empty) + "-\\[.*:" + relationshipName + "\\]-" + (relationshipDirection == RelationshipDirection.Outgoing ? "\\>" : string.Empty);
+				string relationshipLink = (relationshipDirection == RelationshipDirection.Backward ? "\\<" : string.Empty) + "-\\[.*:" + relationshipName + "\\]-" + (relationshipDirection == RelationshipDirection.Forward ? "\\>" : string.Empty);
 
 				// A relationship already matched by a filter or projection is reused instead of
 				// adding a duplicate optional match.
@@ -321,7 +321,7 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 
 				if (!alreadyMatched)
 				{
-					string paramMatch = (relationshipDirection == RelationshipDirection.Incoming ? "<" : string.Empty) + "-[:" + relationshipName + "]-" + (relationshipDirection == RelationshipDirection.Outgoing ? ">" : string.Empty);
+					string paramMatch = (relationshipDirection == RelationshipDirection.Backward ? "<" : string.Empty) + "-[:" + relationshipName + "]-" + (relationshipDirection == RelationshipDirection.Forward ? ">" : string.Empty);
 					string statement = $"{currentSource}{paramMatch}({relativeSource}:{TypeSystem.GetPrimaryLabel(memberElementType)})";
 
 					// Add a new match part for this relationship.
@@ -362,7 +362,7 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 
 					RelationshipDirection relationshipDirection = TypeSystem.GetRelationshipDirection(memberExpression.Member);
 
-					string relationshipLink = (relationshipDirection == RelationshipDirection.Incoming ? "<" : string.Empty) + "-[:" + propertyName + "]-" + (relationshipDirection == RelationshipDirection.Outgoing ? ">" : string.Empty);
+					string relationshipLink = (relationshipDirection == RelationshipDirection.Backward ? "<" : string.Empty) + "-[:" + propertyName + "]-" + (relationshipDirection == RelationshipDirection.Forward ? ">" : string.Empty);
 
 					parameterMatchPart = parameterMatchPart.Insert(0, $"{relationshipLink}({variableName}:{TypeSystem.GetPrimaryLabel(memberExpression.Type)})");
 					expression = memberExpression.Expression;

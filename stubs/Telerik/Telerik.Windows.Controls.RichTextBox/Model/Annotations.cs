@@ -139,6 +139,15 @@ namespace Telerik.Windows.Documents.Model
         {
             return System.Threading.Interlocked.Increment(ref last);
         }
+
+        /// <summary>Keeps new ids above the ids a read document already uses.</summary>
+        internal static void EnsureAbove(int id)
+        {
+            int current;
+            while ((current = last) < id && System.Threading.Interlocked.CompareExchange(ref last, id, current) != current)
+            {
+            }
+        }
     }
 
     [ContentProperty("Field")]

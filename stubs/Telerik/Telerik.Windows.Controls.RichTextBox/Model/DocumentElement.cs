@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telerik.Windows.Documents.Layout;
+using Telerik.Windows.Documents;
 using Telerik.Windows.Documents.Model.Styles;
 
 namespace Telerik.Windows.Documents.Model
@@ -87,7 +88,7 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        public event EventHandler<StylePropertyChangeEventArgs> PropertyValueChanged;
+        public event StylePropertyChangeEventHandler PropertyValueChanged;
 
         /// <summary>Depth-first, document order, not including this element.</summary>
         public IEnumerable<T> EnumerateChildrenOfType<T>() where T : DocumentElement
@@ -135,6 +136,11 @@ namespace Telerik.Windows.Documents.Model
             foreach (DocumentElement child in this.Children)
             {
                 copy.Children.Add(child.CreateDeepCopy());
+            }
+
+            if (copy is RadDocument document)
+            {
+                DocumentEditing.PairCopiedMarkers(document);
             }
 
             return copy;

@@ -184,6 +184,11 @@ namespace Telerik.Windows.Documents.Model
 
         public TableBorders Borders { get; set; } = new TableBorders();
 
+        public void AddRow(TableRow row)
+        {
+            this.Rows.Add(row);
+        }
+
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             this.Borders = ((Table)fromElement).Borders;
@@ -207,6 +212,13 @@ namespace Telerik.Windows.Documents.Model
         public Table Table
         {
             get { return this.Parent as Table; }
+        }
+
+        public bool RepeatOnEveryPage { get; set; }
+
+        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
+        {
+            this.RepeatOnEveryPage = ((TableRow)fromElement).RepeatOnEveryPage;
         }
 
         public int GridRowIndex
@@ -242,6 +254,8 @@ namespace Telerik.Windows.Documents.Model
 
         public TableCellBorders Borders { get; set; } = new TableCellBorders();
 
+        public TableWidthUnit PreferredWidth { get; set; }
+
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             TableCell cell = (TableCell)fromElement;
@@ -249,6 +263,7 @@ namespace Telerik.Windows.Documents.Model
             this.RowSpan = cell.RowSpan;
             this.VerticalAlignment = cell.VerticalAlignment;
             this.Borders = cell.Borders;
+            this.PreferredWidth = cell.PreferredWidth;
         }
 
         internal override bool CanHaveChild(DocumentElement child)
@@ -351,6 +366,16 @@ namespace Telerik.Windows.Documents.Model
         public Span(string text)
         {
             this.Text = text;
+        }
+
+        /// <summary>A span with the formatting (not the text) of another.</summary>
+        public Span(Span spanToCopyPropertiesFrom)
+        {
+            if (spanToCopyPropertiesFrom != null)
+            {
+                this.CopyPropertiesFrom(spanToCopyPropertiesFrom);
+                this.Text = string.Empty;
+            }
         }
 
         public string Text

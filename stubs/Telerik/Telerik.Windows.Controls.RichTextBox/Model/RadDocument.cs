@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using Telerik.Windows.Documents.Lists;
 using Telerik.Windows.Documents.Model.BibliographicReferences;
+using Telerik.Windows.Documents.Model.Revisions;
 using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.Selection;
 
@@ -111,12 +112,6 @@ namespace Telerik.Windows.Documents.Model
         {
         }
 
-        public new RadDocument CreateDeepCopy()
-        {
-            RadDocument copy = (RadDocument)base.CreateDeepCopy();
-            return copy;
-        }
-
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             RadDocument document = (RadDocument)fromElement;
@@ -192,9 +187,10 @@ namespace Telerik.Windows.Documents.Model
             return this.EnumerateChildrenOfType<BookmarkRangeStart>();
         }
 
-        public IEnumerable<RevisionRangeStart> GetAllRevisions()
+        /// <summary>The stand-in records no tracked changes, so a document has none.</summary>
+        public IEnumerable<Revision> GetAllRevisions()
         {
-            return this.EnumerateChildrenOfType<RevisionRangeStart>();
+            return Enumerable.Empty<Revision>();
         }
 
         public DocumentStatisticsInfo GetStatisticsInfo()

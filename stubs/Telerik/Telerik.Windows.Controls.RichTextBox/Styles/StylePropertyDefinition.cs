@@ -225,3 +225,18 @@ namespace Telerik.Windows.Documents.Model.Styles
     {
     }
 }
+
+namespace Telerik.Windows.Documents.Model.Styles
+{
+    public delegate void StylePropertyChangeEventHandler(object sender, StylePropertyChangeEventArgs e);
+
+    public class StylePropertyChangeEventArgs : System.EventArgs
+    {
+        public StylePropertyChangeEventArgs(IStylePropertyDefinition propertyDefinition)
+        {
+            this.PropertyDefinition = propertyDefinition;
+        }
+
+        public IStylePropertyDefinition PropertyDefinition { get; }
+    }
+}

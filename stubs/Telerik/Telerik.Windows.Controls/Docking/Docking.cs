@@ -400,5 +400,14 @@ namespace Telerik.Windows.Controls.Docking
         public DependencyObject CreatedElement { get; }
     }
 
+    /// <summary>A floating window that holds pane groups.</summary>
+    public class ToolWindow : WindowBase { }
+
+    public static class DockingLogicalTreeHelper
+    {
+        /// <summary>The floating window holding the element; the stand-in never floats panes, so none.</summary>
+        public static ToolWindow GetParentToolWindow(DependencyObject element) => element.ParentOfType<ToolWindow>();
+    }
+
     public enum DockState { DockedLeft, DockedRight, DockedTop, DockedBottom, FloatingDockable, FloatingOnly }
 }

@@ -7,9 +7,23 @@ using System.Windows.Controls.Primitives;
 
 namespace Telerik.Windows.Controls
 {
-    public class RadRibbonWindow : Window { }
+    public class RadRibbonWindow : Window
+    {
+        /// <summary>Whether ribbon windows take the operating system's window look.</summary>
+        public static bool IsWindowsThemeEnabled { get; set; } = true;
+    }
 
-    public class RadRibbonView : Selector { }
+    public class RadRibbonView : Selector
+    {
+        public static readonly DependencyProperty BackstageProperty =
+            DependencyProperty.Register(nameof(Backstage), typeof(RadRibbonBackstage), typeof(RadRibbonView));
+
+        public RadRibbonBackstage Backstage
+        {
+            get => (RadRibbonBackstage)GetValue(BackstageProperty);
+            set => SetValue(BackstageProperty, value);
+        }
+    }
 
     public class RadRibbonTab : HeaderedItemsControl { }
 
@@ -19,9 +33,32 @@ namespace Telerik.Windows.Controls
 
     public class RadRibbonBackstage : Selector { }
 
-    public class RadRibbonBackstageItem : HeaderedContentControl { }
+    public class RadRibbonBackstageItem : HeaderedContentControl
+    {
+        public static readonly DependencyProperty IsSelectedProperty =
+            DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(RadRibbonBackstageItem));
+
+        public bool IsSelected
+        {
+            get => (bool)GetValue(IsSelectedProperty);
+            set => SetValue(IsSelectedProperty, value);
+        }
+    }
 
     public class QuickAccessToolBar : ItemsControl { }
 
-    public class RadGalleryItem : ContentControl { }
+    public class RadGallery : ListBox { }
+
+    public class RadGalleryItem : ListBoxItem { }
+
+    /// <summary>The key tips (access letters) of ribbon elements.</summary>
+    public static class KeyTipService
+    {
+        public static readonly DependencyProperty AccessTextProperty =
+            DependencyProperty.RegisterAttached("AccessText", typeof(string), typeof(KeyTipService));
+
+        public static string GetAccessText(DependencyObject element) => (string)element.GetValue(AccessTextProperty);
+
+        public static void SetAccessText(DependencyObject element, string value) => element.SetValue(AccessTextProperty, value);
+    }
 }

@@ -1,5 +1,4 @@
 using SolreTro.Data.Core;
-using SolreTro.Data.Proxies;
 using SolreTro.DataTypes;
 using SolreTro.Linq.Neo4jProvider.Infrastructure;
 using System;

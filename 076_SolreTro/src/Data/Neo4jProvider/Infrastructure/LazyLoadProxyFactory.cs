@@ -1,7 +1,5 @@
 namespace SolreTro.Data.Neo4jProvider.Infrastructure
 {
-    using SolreTro.Data.Annotations;
-    using SolreTro.Data.Proxies;
     using SolreTro.DataTypes;
     using System;
     using System.Collections.Concurrent;

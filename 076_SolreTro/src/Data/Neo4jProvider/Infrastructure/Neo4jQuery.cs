@@ -15,7 +15,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
     /// The LINQ-translated counterpart of Neo4jCypherQuery. Both the async and list-source
     /// interfaces throw.
     /// </summary>
-    public class Neo4jQuery<TResult> : Query<TResult>, IExtendedQueryable<TResult>
+    public class Neo4jQuery<TResult> : Query<TResult>, IExtendedQueryable<TResult>, IListSource, System.Data.Entity.Infrastructure.IDbAsyncEnumerable<TResult>, System.Data.Entity.Infrastructure.IDbAsyncEnumerable
         where TResult : class
     {
         public Neo4jQuery(Neo4jContext context)

@@ -82,15 +82,15 @@ namespace SolreTro.Linq.Neo4jProvider.Infrastructure
             string relationshipSyntax = string.Empty;
             switch (direction)
             {
-                case RelationshipDirection.Outgoing:
+                case RelationshipDirection.Forward:
                     // An unmatched direction leaves the syntax empty, which produces invalid
                     // Cypher between the two nodes.
                     relationshipSyntax = $"-[{relationshipVariableName}:{relationshipName} {propertyMap}]->";
                     break;
-                case RelationshipDirection.Incoming:
+                case RelationshipDirection.Backward:
                     relationshipSyntax = $"<-[{relationshipVariableName}:{relationshipName} {propertyMap}]-";
                     break;
-                case RelationshipDirection.Both:
+                case RelationshipDirection.Either:
                     relationshipSyntax = $"-[{relationshipVariableName}:{relationshipName} {propertyMap}]-";
                     break;
             }

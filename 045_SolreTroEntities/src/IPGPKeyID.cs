@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using SolreTro.DataTypes;
+using SolreTro.Project;
+
+namespace SolreTro.Entities
+{
+    /// <summary>
+    /// A PGP key identifier entity
+    /// </summary>
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public interface IPGPKeyID : IKeyedObjectBase, IEntity, IDeconflictionEntity, IUserCreatable
+    {
+    }
+}
