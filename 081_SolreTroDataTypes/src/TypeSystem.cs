@@ -47,7 +47,7 @@ namespace SolreTro.DataTypes
             return FindIEnumerableType(targetType)?.GetGenericArguments()[0] ?? targetType;
         }
 
-        public static PropertyInfo[] GetProperties(object item)
+        public static PropertyInfo[] GetProperties(this object item)
         {
             if (item == null)
             {
@@ -99,7 +99,7 @@ namespace SolreTro.DataTypes
             return AllPropertiesCache[type].Where(item => item.PropertyType != typeof(string) && typeof(System.Collections.IEnumerable).IsAssignableFrom(item.PropertyType)).ToArray();
         }
 
-        public static IEnumerable<PropertyInfo> GetPersistableProperties(object entity)
+        public static IEnumerable<PropertyInfo> GetPersistableProperties(this object entity)
         {
             if (entity == null)
             {
@@ -109,7 +109,7 @@ namespace SolreTro.DataTypes
             return GetPersistableProperties(entity.GetType());
         }
 
-        public static IEnumerable<PropertyInfo> GetPersistableProperties(Type type)
+        public static IEnumerable<PropertyInfo> GetPersistableProperties(this Type type)
         {
             if (type == null)
             {
@@ -139,7 +139,7 @@ namespace SolreTro.DataTypes
             return GetProperties(type).Where(item => !IsLogicalPrimitive(item.PropertyType));
         }
 
-        public static IEnumerable<PropertyInfo> GetPersistableRelatedProperties(object entity)
+        public static IEnumerable<PropertyInfo> GetPersistableRelatedProperties(this object entity)
         {
             if (entity == null)
             {
@@ -194,7 +194,7 @@ namespace SolreTro.DataTypes
             return GetLogicalPrimitiveProperties(entity.GetType());
         }
 
-        public static IEnumerable<PropertyInfo> GetPersistableLogicalPrimitiveProperties(object entity)
+        public static IEnumerable<PropertyInfo> GetPersistableLogicalPrimitiveProperties(this object entity)
         {
             if (entity == null)
             {
@@ -204,7 +204,7 @@ namespace SolreTro.DataTypes
             return GetPersistableLogicalPrimitiveProperties(entity.GetType());
         }
 
-        public static bool IsLogicalPrimitive(PropertyInfo propertyInfo)
+        public static bool IsLogicalPrimitive(this PropertyInfo propertyInfo)
         {
             return IsLogicalPrimitive(propertyInfo.PropertyType) || IsPersistableEnumerable(propertyInfo);
         }
@@ -214,7 +214,7 @@ namespace SolreTro.DataTypes
         /// accepted without checking T. A collection qualifies when its element type is itself a
         /// logical primitive.
         /// </summary>
-        public static bool IsLogicalPrimitive(Type type)
+        public static bool IsLogicalPrimitive(this Type type)
         {
             if (type.IsPrimitive ||
                 type == typeof(string) ||
@@ -233,7 +233,7 @@ namespace SolreTro.DataTypes
             return false;
         }
 
-        public static bool IsPersistableEnumerable(PropertyInfo propertyInfo)
+        public static bool IsPersistableEnumerable(this PropertyInfo propertyInfo)
         {
             // Unlike the Type overload, this overload also accepts an [ExtendedProperties]
             // IDictionary<string, object> property as a persistable enumerable.
@@ -241,7 +241,7 @@ namespace SolreTro.DataTypes
                 && (IsLogicalPrimitive(GetElementType(propertyInfo.PropertyType)) || IsExtendedPropertiesDictionary(propertyInfo));
         }
 
-        public static bool IsPersistableLogicalPrimitive(PropertyInfo propertyInfo)
+        public static bool IsPersistableLogicalPrimitive(this PropertyInfo propertyInfo)
         {
             // Walks from the declaring type up to the base types until one of them declares a
             // setter under the same name. This lets a get-only override whose base is settable
@@ -296,28 +296,28 @@ namespace SolreTro.DataTypes
             return lambda;
         }
 
-        public static bool IsExtendedPropertiesDictionary(PropertyInfo propertyInfo)
+        public static bool IsExtendedPropertiesDictionary(this PropertyInfo propertyInfo)
         {
             return propertyInfo.GetMostDerivedCustomAttribute(typeof(ExtendedPropertiesAttribute)) != null 
                 && typeof(IDictionary<string, object>).IsAssignableFrom(propertyInfo.PropertyType);
         }
 
-        public static bool IsPersistableEnumerable(Type type)
+        public static bool IsPersistableEnumerable(this Type type)
         {
             return typeof(System.Collections.IEnumerable).IsAssignableFrom(type) && IsLogicalPrimitive(GetElementType(type));
         }
 
-        public static bool IsSingleRelationshipEnd(Type type)
+        public static bool IsSingleRelationshipEnd(this Type type)
         {
             return !IsLogicalPrimitive(type) && !typeof(System.Collections.IEnumerable).IsAssignableFrom(type);
         }
 
-        public static bool IsMultipleRelationshipEnd(Type type)
+        public static bool IsMultipleRelationshipEnd(this Type type)
         {
             return !IsLogicalPrimitive(type) && typeof(System.Collections.IEnumerable).IsAssignableFrom(type);
         }
 
-        public static string GetPersistedPropertyName(PropertyInfo propertyInfo)
+        public static string GetPersistedPropertyName(this PropertyInfo propertyInfo)
         {
             // An explicit [Property] name overrides the CLR property name when the property is
             // stored.
@@ -358,7 +358,7 @@ namespace SolreTro.DataTypes
         }
 
         // Converts a value but leaves strings and numbers as-is (the datasources decoding/encoding takes care of basic primitives)
-        public static object ConvertToNeo4jValue_Raw(object value)
+        public static object ConvertToNeo4jValue_Raw(this object value)
         {
             if (value == null)
             {
@@ -385,7 +385,7 @@ namespace SolreTro.DataTypes
         /// Anything else with TypeCode.Object that is not a persistable collection throws
         /// NotSupportedException.
         /// </summary>
-        public static object ConvertFromNeo4jValue(Type targetType, object value)
+        public static object ConvertFromNeo4jValue(this Type targetType, object value)
         {
             if (Type.GetTypeCode(targetType) == TypeCode.Object)
             {
@@ -459,7 +459,7 @@ namespace SolreTro.DataTypes
             return Convert.ChangeType(value, targetType);
         }
 
-        public static bool IsDictionary(Type type)
+        public static bool IsDictionary(this Type type)
         {
             return typeof(System.Collections.IDictionary).IsAssignableFrom(type) ||
                 (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IDictionary<,>));
@@ -520,7 +520,7 @@ namespace SolreTro.DataTypes
             return extendedPropertiesDictionaryProperty;
         }
 
-        public static string GetExtendedPropertiesPrefix(object instance)
+        public static string GetExtendedPropertiesPrefix(this object instance)
         {
             if (instance == null)
             {
@@ -539,7 +539,7 @@ namespace SolreTro.DataTypes
             return GetExtendedPropertiesPrefix(extendedPropertiesDictionaryProperty);
         }
 
-        public static string GetExtendedPropertiesPrefix(PropertyInfo propertyInfo)
+        public static string GetExtendedPropertiesPrefix(this PropertyInfo propertyInfo)
         {
             if (propertyInfo == null)
             {
@@ -557,7 +557,7 @@ namespace SolreTro.DataTypes
         /// Returns the instance's extended-properties dictionary, creating and assigning an empty
         /// one when the property is null. It returns null when the type has no such property.
         /// </summary>
-        public static IDictionary<string, object> AssureExtendedPropertiesDictionary(object instance)
+        public static IDictionary<string, object> AssureExtendedPropertiesDictionary(this object instance)
         {
             if (instance == null)
             {
@@ -581,7 +581,7 @@ namespace SolreTro.DataTypes
             return extendedPropertyDictionary;
         }
 
-        public static bool HasObjectKey(object instance)
+        public static bool HasObjectKey(this object instance)
         {
             if (instance == null)
             {
@@ -591,13 +591,13 @@ namespace SolreTro.DataTypes
             return HasObjectKey(instance.GetType());
         }
 
-        public static bool HasObjectKey(Type type)
+        public static bool HasObjectKey(this Type type)
         {
             return GetLogicalPrimitiveProperties(type)
                 .Any(item => item.GetMostDerivedCustomAttribute(typeof(System.ComponentModel.DataAnnotations.KeyAttribute)) != null);
         }
 
-        public static string GetObjectKeyName(Type type)
+        public static string GetObjectKeyName(this Type type)
         {
             return GetObjectKeyPropertyInfo(type)?.Name;
         }
@@ -607,7 +607,7 @@ namespace SolreTro.DataTypes
         /// IKeyedObjectBase types. It throws when neither is found, and also when more than one
         /// [Key] property exists.
         /// </summary>
-        public static PropertyInfo GetObjectKeyPropertyInfo(Type type)
+        public static PropertyInfo GetObjectKeyPropertyInfo(this Type type)
         {
             if(type == null)
             {
@@ -633,7 +633,7 @@ namespace SolreTro.DataTypes
             return propertyInfo;
         }
 
-        public static string GetObjectKeyName(object instance)
+        public static string GetObjectKeyName(this object instance)
         {
             if (instance == null)
             {
@@ -643,7 +643,7 @@ namespace SolreTro.DataTypes
             return GetObjectKeyName(GetRealType(instance.GetType()));
         }
 
-        public static PropertyInfo GetObjectKeyPropertyInfo(object instance)
+        public static PropertyInfo GetObjectKeyPropertyInfo(this object instance)
         {
             if (instance == null)
             {
@@ -657,7 +657,7 @@ namespace SolreTro.DataTypes
         /// Returns false only for a null instance or a type with no [Key]. A [Key] that is not a
         /// Guid throws instead of returning false.
         /// </summary>
-        public static bool TryGetObjectKey(object instance, out Guid objectKey)
+        public static bool TryGetObjectKey(this object instance, out Guid objectKey)
         {
             objectKey = Guid.Empty;
             if (instance == null)
@@ -743,7 +743,7 @@ namespace SolreTro.DataTypes
             return GetRelationshipDirection((MemberInfo)propertyInfo);
         }
 
-        public static string GetRelationshipName(object instance, string propertyName)
+        public static string GetRelationshipName(this object instance, string propertyName)
         {
             if (instance == null)
             {
@@ -868,7 +868,7 @@ namespace SolreTro.DataTypes
             return BuildRelationshipProperties(propertyInfo);
         }
 
-        public static string[] GetPropertyLabels(object instance, string propertyName, ICollection<string> labelsToExclude)
+        public static string[] GetPropertyLabels(this object instance, string propertyName, ICollection<string> labelsToExclude)
         {
             if (instance == null)
             {
@@ -889,7 +889,7 @@ namespace SolreTro.DataTypes
             return GetLabels(GetElementType(propertyInfo.PropertyType), labelsToExclude);
         }
 
-        public static string[] GetLabels(Type type)
+        public static string[] GetLabels(this Type type)
         {
             return GetLabels(type, Array.Empty<string>());
         }
@@ -900,7 +900,7 @@ namespace SolreTro.DataTypes
         /// search-category names with spaces removed. The exclusions are applied last, by exact
         /// string match.
         /// </summary>
-        public static string[] GetLabels(Type type, IEnumerable<string> labelsToExclude)
+        public static string[] GetLabels(this Type type, IEnumerable<string> labelsToExclude)
         {
             if (type == null)
             {

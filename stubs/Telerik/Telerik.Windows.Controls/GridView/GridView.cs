@@ -114,27 +114,11 @@ namespace Telerik.Windows.Controls
 
         protected virtual void OnGroupPanelChanged(GridViewGroupPanel oldPanel, GridViewGroupPanel newPanel) { }
 
-        protected internal void RaiseColumnReordered(GridViewColumn column) => ColumnReordered?.Invoke(this, new GridViewColumnEventArgs(column));
 
-        protected internal void RaiseColumnReordering(GridViewColumn column) => ColumnReordering?.Invoke(this, new GridViewColumnEventArgs(column));
 
-        protected internal void RaiseColumnWidthChanged(GridViewColumn column) => ColumnWidthChanged?.Invoke(this, new ColumnWidthChangedEventArgs(column));
 
-        protected internal void RaiseFrozenColumnsChanged() => FrozenColumnsChanged?.Invoke(this, EventArgs.Empty);
 
-        protected internal void RaiseGrouped() => Grouped?.Invoke(this, new GridViewGroupedEventArgs());
 
-        protected internal bool RaiseGrouping(GridViewGroupingEventArgs args)
-        {
-            Grouping?.Invoke(this, args);
-            return !args.Cancel;
-        }
-
-        protected internal void RaiseSorted() => Sorted?.Invoke(this, new GridViewSortedEventArgs());
-
-        protected internal void RaiseFiltered() => Filtered?.Invoke(this, new GridViewFilteredEventArgs());
-
-        protected internal void RaiseFieldFilterEditorCreated(EditorCreatedEventArgs args) => FieldFilterEditorCreated?.Invoke(this, args);
     }
 
     /// <summary>The routed commands a grid runs on itself.</summary>
@@ -609,11 +593,7 @@ namespace Telerik.Windows.Controls.GridView
             }
         }
 
-        protected internal void RaiseCopyingCellClipboardContent(GridViewCellClipboardEventArgs args) => CopyingCellClipboardContent?.Invoke(this, args);
 
-        protected internal void RaisePastingCellClipboardContent(GridViewCellClipboardEventArgs args) => PastingCellClipboardContent?.Invoke(this, args);
-
-        protected internal void RaisePasting(GridViewClipboardEventArgs args) => Pasting?.Invoke(this, args);
     }
 
     /// <summary>The grid's columns; a column can be looked up by its unique name.</summary>
@@ -664,6 +644,27 @@ namespace Telerik.Windows.Controls.GridView
     }
 
     public class GridViewGroupPanel : ItemsControl { }
+
+    /// <summary>An item of the grid's control panel.</summary>
+    public class ControlPanelItemControl : ContentControl { }
+
+    /// <summary>Rows about to be deleted; handlers may cancel.</summary>
+    public class GridViewDeletingEventArgs : EventArgs
+    {
+        public GridViewDeletingEventArgs(IEnumerable<object> items) => Items = items;
+
+        public IEnumerable<object> Items { get; }
+
+        public bool Cancel { get; set; }
+    }
+
+    /// <summary>Rows that were deleted.</summary>
+    public class GridViewDeletedEventArgs : EventArgs
+    {
+        public GridViewDeletedEventArgs(IEnumerable<object> items) => Items = items;
+
+        public IEnumerable<object> Items { get; }
+    }
 
     /// <summary>A cell named by its row item and column.</summary>
     public class GridViewCellInfo
@@ -1011,5 +1012,47 @@ namespace Telerik.Windows.Data
 
     public class SortDescriptorCollection : SuspendableObservableCollection<ISortDescriptor> { }
 
-    public class EnumMemberViewModel { }
+    /// <summary>One value of an enumeration, with the name to show for it.</summary>
+    public class EnumMemberViewModel
+    {
+        public EnumMemberViewModel(object value, string name, string displayName, string description)
+        {
+            Value = value;
+            Name = name;
+            DisplayName = displayName;
+            Description = description;
+        }
+
+        public object Value { get; }
+
+        public string Name { get; }
+
+        /// <summary>The member's Display (or Description) attribute text, else its name.</summary>
+        public string DisplayName { get; }
+
+        public string Description { get; }
+
+        public override string ToString() => DisplayName;
+    }
+
+    /// <summary>Lists the values of an enumeration for binding.</summary>
+    public static class EnumDataSource
+    {
+        public static IEnumerable<EnumMemberViewModel> FromType<TEnum>() => FromType(typeof(TEnum));
+
+        public static IEnumerable<EnumMemberViewModel> FromType(Type enumType)
+        {
+            Type type = Nullable.GetUnderlyingType(enumType) ?? enumType;
+            return type.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                .Where(field => !field.IsDefined(typeof(BrowsableAttribute), false) || ((BrowsableAttribute)field.GetCustomAttributes(typeof(BrowsableAttribute), false)[0]).Browsable)
+                .Select(field =>
+                {
+                    var display = (System.ComponentModel.DataAnnotations.DisplayAttribute)Attribute.GetCustomAttribute(field, typeof(System.ComponentModel.DataAnnotations.DisplayAttribute));
+                    var description = (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
+                    string displayName = display?.GetName() ?? description?.Description ?? field.Name;
+                    return new EnumMemberViewModel(field.GetValue(null), field.Name, displayName, display?.GetDescription() ?? description?.Description);
+                })
+                .ToList();
+        }
+    }
 }

@@ -101,8 +101,6 @@ namespace Telerik.Windows.Controls
         }
 
         public event EventHandler<FieldEventArgs> FieldLoaded;
-
-        protected void OnFieldLoaded(Field field) => FieldLoaded?.Invoke(this, new FieldEventArgs(field));
     }
 
     public class RadWizard : Selector
@@ -120,10 +118,6 @@ namespace Telerik.Windows.Controls
                 e.RemovedItems.Count > 0 ? e.RemovedItems[0] as WizardPage : null,
                 e.AddedItems.Count > 0 ? e.AddedItems[0] as WizardPage : null));
         }
-
-        /// <summary>Tells the handlers that the user finished (or cancelled) the wizard.</summary>
-        protected void OnNavigationButton(bool finished) =>
-            (finished ? Finish : Cancel)?.Invoke(this, new NavigationButtonsEventArgs(SelectedItem as WizardPage));
     }
 
     public class WizardPage : ContentControl
