@@ -9,11 +9,12 @@ namespace SolreTro.DataTypes.ViewModel
     /// unsubscribes itself once that target is gone. (This part is plain .NET, where the WPF weak
     /// event managers are not available.)
     /// </summary>
-    internal static class PropertyChangedEventManager
+    public static partial class PropertyChangedEventManager
     {
         /// <summary>
         /// The handler runs for changes of <paramref name="propertyName"/> and for changes that
-        /// name no property (all properties changed).
+        /// name no property (all properties changed); an empty <paramref name="propertyName"/>
+        /// listens to every property.
         /// </summary>
         public static void AddHandler(INotifyPropertyChanged source, EventHandler<PropertyChangedEventArgs> handler, string propertyName)
         {
@@ -39,13 +40,14 @@ namespace SolreTro.DataTypes.ViewModel
                     return;
                 }
 
-                if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == propertyName)
+                if (string.IsNullOrEmpty(propertyName) || string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == propertyName)
                 {
                     method.Invoke(listener, new object[] { sender, e });
                 }
             };
 
             source.PropertyChanged += forwarder;
+            Remember(source, target, method, propertyName, forwarder);
         }
     }
 }

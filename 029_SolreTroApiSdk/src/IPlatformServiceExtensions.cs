@@ -1,6 +1,8 @@
 using Google.Protobuf;
 using SolreTro.Api.Dto.Platform;
 using SolreTro.IO;
+using System;
+using System.IO;
 using System.Threading.Tasks;
 using IPlatformService = SolreTro.Api.ServiceDefinitions.IPlatformService;
 

@@ -1,6 +1,8 @@
 using Google.Protobuf;
 using SolreTro.Api.Dto.Project;
 using SolreTro.IO;
+using System;
+using System.IO;
 using System.Threading.Tasks;
 using IProjectService = SolreTro.Api.ServiceDefinitions.IProjectService;
 

@@ -1,6 +1,7 @@
 using SolreTro.Api.Dto.Platform;
 using SolreTro.Api.ServiceDefinitions;
 using ProtoBuf.Grpc.Client;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

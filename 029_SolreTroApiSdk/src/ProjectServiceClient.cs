@@ -2,6 +2,7 @@ using SolreTro.Api.Dto.EventSourcing;
 using SolreTro.Api.Dto.Project;
 using SolreTro.Api.ServiceDefinitions;
 using ProtoBuf.Grpc.Client;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

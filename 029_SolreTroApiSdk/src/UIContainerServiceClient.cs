@@ -1,6 +1,7 @@
 using SolreTro.Api.Dto.Workspace;
 using SolreTro.Api.ServiceDefinitions;
 using ProtoBuf.Grpc.Client;
+using System;
 
 namespace SolreTro.Api.Sdk;
 

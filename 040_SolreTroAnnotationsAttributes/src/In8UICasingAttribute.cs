@@ -16,6 +16,20 @@ namespace SolreTro.Annotations.Attributes
 
 		Upper = 1,
 		Lower = 2,
-		UpperAndLower = 3
+		UpperAndLower = 3,
+
+		Uppercase = Upper,
+		UpperCase = Upper,
+		NoChange = None,
+		AsEntered = None,
+		NoCase = None,
+		Default = None,
+
+		Normal = 4,
+		PropertyCase = 5,
+		Pascal = 6,
+		FirstCharacterCapUpper = 7,
+		Sentence = 8,
+		Any = 9
 	}
 }

@@ -12,7 +12,21 @@ namespace SolreTro.Annotations.Attributes
 		Extended = 2,
 		Component = 3,
 		Default = 4,
-		Record = 5
+		Record = 5,
+		Display = 6,
+		Standard = 7,
+		InitialSequence = 8,
+		Included = 9,
+		Data = 10,
+		Auto = 11,
+		Additional = 12,
+		Column = 13,
+		Value = 14,
+		Main = 15,
+		LeftToRightTopToBottom = 16,
+		Fixed = 17,
+		Columns = 18,
+		AtStart = 19
 	}
 
 	[AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = true)]

@@ -10,6 +10,14 @@ namespace SolreTro.DataTypes
     {
         Undefined,
         Parent,
-        Child
+        Child,
+        One,
+        Many,
+        ZeroOrMore,
+        ManyToOne,
+        ForeignKey,
+        PrimaryKey,
+        Composition,
+        Collection
     }
 }

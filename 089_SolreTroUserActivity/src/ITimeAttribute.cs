@@ -1,8 +1,6 @@
-using Utilities = SolreTro.Project.Utilities;
 #nullable enable
 using System.Collections.Generic;
 using SolreTro.DataTypes;
-using SolreTro.Project.UI;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using Aspect = System;

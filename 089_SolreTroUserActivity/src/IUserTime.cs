@@ -1,11 +1,9 @@
-using Utilities = SolreTro.Project.Utilities;
 #nullable enable
 using System;
 using System.Collections.Generic;
 using SolreTro.Project;
 using SolreTro.Annotations;
 using SolreTro.DataTypes;
-using SolreTro.Project.UI;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using Aspect = System;

@@ -1,10 +1,8 @@
-using Utilities = SolreTro.Project.Utilities;
 #nullable enable
 using System.Collections.Generic;
 using SolreTro.DataTypes;
 using SolreTro.Annotations;
 using SolreTro.Project;
-using SolreTro.Project.UI;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using Aspect = System;

@@ -1,9 +1,7 @@
-using Utilities = SolreTro.Project.Utilities;
 #nullable enable
 using System.ComponentModel;
 using SolreTro.DataTypes;
 using SolreTro.Project;
-using SolreTro.Project.UI;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using Aspect = System;

@@ -9,11 +9,11 @@ namespace SolreTro.Documents.ViewModel
     public class CitableItemViewModel:
         global::SolreTro.DataTypes.ViewModel.ViewModelBase,
         global::SolreTro.DataTypes.IKeyedObjectBase,
-        global::SolreTro.Documents.ViewModel.ICitableItem
+        global::SolreTro.Documents.ICitableItem
     {
         private global::SolreTro.DataTypes.IFuzzyDateTimeOffset citeDate;
         private string description;
-        private global::SolreTro.Documents.ViewModel.IDocumentBase documentBase;
+        private global::SolreTro.Documents.IDocumentBase documentBase;
         private string itemType;
 
         [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resource99C40AB405926CB5AD1DEF9CFF4D7CE624F8F8ABFFF4E85F655347FCB949D08E", ResourceType=typeof(Properties.Strings))]
@@ -143,7 +143,7 @@ namespace SolreTro.Documents.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIAttachmentAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("DocumentBaseLink")]
-        public virtual global::SolreTro.Documents.ViewModel.IDocumentBase DocumentBase
+        public virtual global::SolreTro.Documents.IDocumentBase DocumentBase
         {
             get
             {
@@ -208,7 +208,7 @@ namespace SolreTro.Documents.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.ComponentModel.ReadOnlyAttribute(true)]
-        public virtual global::SolreTro.Documents.ViewModel.IDocumentBase ItemDocument
+        public virtual global::SolreTro.Documents.IDocumentBase ItemDocument
         {
             // This always mirrors DocumentBase and holds no state of its own. Its change notice
             // comes only from the DocumentBase case and from the document-wide handler.
@@ -392,7 +392,7 @@ namespace SolreTro.Documents.ViewModel
                         // An empty property name subscribes to every change on the date object.
                         // Any edit inside the date, not just its replacement, refreshes
                         // DetailDescription.
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(citeDateNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(citeDateNotifyPropertyChanged,
                                                                                              this.CiteDatePropertyChangedEventHandler,
                             string.Empty);
                     }
@@ -415,18 +415,18 @@ namespace SolreTro.Documents.ViewModel
                     {
                         // PropertyChangedEventManager holds the listener weakly, so a long-lived
                         // document does not keep this item alive through these subscriptions.
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
                                                                                              this.DocumentBaseDocumentSourceTypePropertyChangedEventHandler,
                                                                                              "DocumentSourceType");
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
                                                                                              this.DocumentBaseLastPageItemKeyValuePropertyChangedEventHandler,
                                                                                              "LastPageItemKeyValue");
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
                                                                                              this.DocumentBasePageCountPropertyChangedEventHandler,
                                                                                              "PageCount");
                         // The empty name makes any change on the document raise ItemDocument,
                         // because ItemDocument returns this same object.
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged,
                                                                                              this.DocumentBasePropertyChangedEventHandler,
                             string.Empty);
                     }
@@ -451,7 +451,7 @@ namespace SolreTro.Documents.ViewModel
                     // StartItemKeyValue then show the fallback string.
                     if (this.ItemDocument is global::System.ComponentModel.INotifyPropertyChanged itemDocumentNotifyPropertyChanged)
                     {
-                        global::System.ComponentModel.PropertyChangedEventManager.AddHandler(itemDocumentNotifyPropertyChanged,
+                        global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(itemDocumentNotifyPropertyChanged,
                                                                                              this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler,
                                                                                              "FirstPageItemKeyValue");
                     }
@@ -474,7 +474,7 @@ namespace SolreTro.Documents.ViewModel
                     case "CiteDate":
                         if (this.CiteDate is global::System.ComponentModel.INotifyPropertyChanged citeDateNotifyPropertyChanged)
                         {
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(citeDateNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(citeDateNotifyPropertyChanged,
                                                                                                     this.CiteDatePropertyChangedEventHandler,
                                 string.Empty);
                         }
@@ -484,16 +484,16 @@ namespace SolreTro.Documents.ViewModel
                         // why this step lives in OnPropertyChanging and not after the set.
                         if (this.DocumentBase is global::System.ComponentModel.INotifyPropertyChanged documentBaseNotifyPropertyChanged)
                         {
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
                                                                                                     this.DocumentBaseDocumentSourceTypePropertyChangedEventHandler,
                                                                                                     "DocumentSourceType");
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
                                                                                                     this.DocumentBaseLastPageItemKeyValuePropertyChangedEventHandler,
                                                                                                     "LastPageItemKeyValue");
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
                                                                                                     this.DocumentBasePageCountPropertyChangedEventHandler,
                                                                                                     "PageCount");
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged,
                                                                                                     this.DocumentBasePropertyChangedEventHandler,
                                 string.Empty);
                         }
@@ -503,7 +503,7 @@ namespace SolreTro.Documents.ViewModel
                         // OnPropertyChanged. Both are keyed to the same handler and property name.
                         if (this.ItemDocument is global::System.ComponentModel.INotifyPropertyChanged itemDocumentNotifyPropertyChanged)
                         {
-                            global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(itemDocumentNotifyPropertyChanged,
+                            global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(itemDocumentNotifyPropertyChanged,
                                                                                                     this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler,
                                                                                                     "FirstPageItemKeyValue");
                         }

@@ -81,7 +81,7 @@ namespace SolreTro.Documents.ViewModel
         public virtual SolreTro.DataTypes.Link DocumentPageFragmentLink { get; set ; }
         private System.Collections.Generic.ICollection<IDocumentPage> documentPages;
 
-        [SolreTro.Annotations.Attributes.Association( nameof(DocumentPage), null, null)]
+        [SolreTro.Annotations.Attributes.Association( nameof(Properties.Strings.DocumentPage), null, null)]
         [In8UIPropertyLabel(ResourceName = "resourceCFD2477FB6E2D51439640D81BDE186745A5C391173090F542188BB44D5F62A7B", ResourceType = typeof(Properties.Strings))]
         [In8UIColumnLabel(ResourceName = "resourceCFD2477FB6E2D51439640D81BDE186745A5C391173090F542188BB44D5F62A7B", ResourceType = typeof(Properties.Strings))]
         [In8UIPropertyDescription(ResourceName = "resourceCFD2477FB6E2D51439640D81BDE186745A5C391173090F542188BB44D5F62A7B", ResourceType = typeof(Properties.Strings))]

@@ -3,6 +3,7 @@ using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes.Annotations;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using SolreTro.DataTypes.ViewModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -20,7 +21,7 @@ namespace SolreTro.Documents.ViewModel
 	public class DocumentExportDocumentPageReferenceViewModel : global::SolreTro.DataTypes.ViewModel.ViewModelBase, SolreTro.Documents.IDocumentExportDocumentPageReference, global::SolreTro.DataTypes.IKeyedObjectBase
 	{
 
-		private global::SolreTro.DataTypes.IItemKey itemKey ;
+		private global::SolreTro.Documents.IItemKey itemKey ;
 		[In8UIPropertyLabel(ResourceName = nameof(Properties.Strings.resource4C88D6B8694F47739FB13B652DAC78B6BF8F6F2D1A9977C238C67EFB73ED9FC9), ResourceType = typeof(Properties.Strings))]
 		[In8UIColumnLabel(ResourceName = nameof(Properties.Strings.resource4C88D6B8694F47739FB13B652DAC78B6BF8F6F2D1A9977C238C67EFB73ED9FC9), ResourceType = typeof(Properties.Strings))]
 		[In8UIPropertyDescription(ResourceName = nameof(Properties.Strings.resource4C88D6B8694F47739FB13B652DAC78B6BF8F6F2D1A9977C238C67EFB73ED9FC9), ResourceType = typeof(Properties.Strings))]
@@ -31,7 +32,7 @@ namespace SolreTro.Documents.ViewModel
 		[In8UIColumnPosition(5)]
 		[In8UISequence(Sequence = 5, SequenceType = UISequenceType.LeftToRightTopToBottom)]
 		[LinkProperty(nameof(ItemKeyLink))]
-		public global::SolreTro.DataTypes.IItemKey ItemKey
+		public global::SolreTro.Documents.IItemKey ItemKey
 		{
 			get
 			{

@@ -61,7 +61,7 @@ public class DocumentExportToViewModel : ViewModelBase, IDocumentExportTo, IKeye
     [In8UISequence(Sequence = 5, SequenceType = UISequenceType.Columns)]
     [In8UICasing(CasingType = StringCasingType.FirstCharacterCapUpper)]
     public virtual string Description { get => description;
-        set => ChangeProperty(reference: ref description, value: value, name: nameof(Description)); }
+        set => ChangeProperty(ref description, value, nameof(Description)); }
 
     /// <summary>
     ///     Gets the DisplayDescription.
@@ -137,7 +137,7 @@ public class DocumentExportToViewModel : ViewModelBase, IDocumentExportTo, IKeye
     [LinkProperty("DocumentExportLink")]
     [In8UIVisible]
     [BrowsableAttribute(false)]
-    public virtual IDocumentExport DocumentExport { get => documentExport; set => ChangeProperty(reference: ref documentExport, value: value, name: nameof(DocumentExport)); }
+    public virtual IDocumentExport DocumentExport { get => documentExport; set => ChangeProperty(ref documentExport, value, nameof(DocumentExport)); }
 
     /// <summary>
     ///     Gets or sets the new DocumentExportLink.
@@ -170,7 +170,7 @@ public class DocumentExportToViewModel : ViewModelBase, IDocumentExportTo, IKeye
     [LinkProperty("DocumentExportHeaderLink")]
     [In8UIVisible]
     [BrowsableAttribute(false)]
-    public virtual IDocumentExportHeader DocumentExportHeader { get => documentExportHeader; set => ChangeProperty(reference: ref documentExportHeader, value: value, name: nameof(DocumentExportHeader)); }
+    public virtual IDocumentExportHeader DocumentExportHeader { get => documentExportHeader; set => ChangeProperty(ref documentExportHeader, value, nameof(DocumentExportHeader)); }
 
     /// <summary>
     ///     Gets or sets the new DocumentExportHeaderLink.
@@ -203,7 +203,7 @@ public class DocumentExportToViewModel : ViewModelBase, IDocumentExportTo, IKeye
     [LinkProperty("DocumentExportHeaderLinks")]
     [In8UIVisible]
     [BrowsableAttribute(false)]
-    public virtual ICollection<IDocumentExportHeader> DocumentExportHeaders { get => documentExportHeaders; set => ChangeProperty(reference: ref documentExportHeaders, value: value, name: nameof(DocumentExportHeaders)); }
+    public virtual ICollection<IDocumentExportHeader> DocumentExportHeaders { get => documentExportHeaders; set => ChangeProperty(ref documentExportHeaders, value, nameof(DocumentExportHeaders)); }
 
     /// <summary>
     ///     Gets or sets the new DocumentExportHeaderLinks.

@@ -50,7 +50,7 @@ namespace SolreTro.Documents.ViewModel
         [global::System.ComponentModel.DataAnnotations.Display(Name = nameof(Documents.ViewModel.Properties.Strings.resource23F8ED80339D396EA4C820BE5B7C0A5CB4629B97C20D1F6101B25E9336D61A1F), ShortName = nameof(Documents.ViewModel.Properties.Strings.resource23F8ED80339D396EA4C820BE5B7C0A5CB4629B97C20D1F6101B25E9336D61A1F), Description = nameof(Documents.ViewModel.Properties.Strings.resource23F8ED80339D396EA4C820BE5B7C0A5CB4629B97C20D1F6101B25E9336D61A1F), Prompt = nameof(Documents.ViewModel.Properties.Strings.resource23F8ED80339D396EA4C820BE5B7C0A5CB4629B97C20D1F6101B25E9336D61A1F), GroupName = nameof(Documents.ViewModel.Properties.Strings.resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1), ResourceType = typeof(Documents.ViewModel.Properties.Strings))]
         [In8UIVisible]
         [global::System.ComponentModel.Browsable(false)]
-        [LinkProperty(propertyName: nameof(DocumentManagerLink))]
+        [LinkProperty(nameof(DocumentManagerLink))]
         public virtual IItemKeyContainer DocumentManager
         {
             get
@@ -113,7 +113,7 @@ namespace SolreTro.Documents.ViewModel
         [DataTypes.Annotations.Relationship(RelationshipTypeObject1 = RelationshipType.One, RelationshipTypeObject2 = RelationshipType.Many, RelationshipTypesLocked = false)]
         [In8UIVisible]
         [global::System.ComponentModel.Browsable(false)]
-        [LinkProperty(propertyName: nameof(DocumentExportToLinks))]
+        [LinkProperty(nameof(DocumentExportToLinks))]
         public virtual ICollection<IDocumentExportTo> DocumentExportTos
         {
             get
@@ -127,7 +127,7 @@ namespace SolreTro.Documents.ViewModel
         }
 
 
-        [SourceProperty(propertyName: nameof(DocumentExportTos))]
+        [SourceProperty(nameof(DocumentExportTos))]
         public virtual Links DocumentExportToLinks { get; set; }
 
         #endregion

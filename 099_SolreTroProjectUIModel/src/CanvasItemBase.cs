@@ -16,14 +16,5 @@ namespace SolreTro.Project.UI.Model
     /// Gets or sets the model object the item shows.
     /// </summary>
     public virtual IKeyedObjectBase ModelObject { get; set; }
-
-    /// <summary>
-    /// Sets the default values: a new item is visible.
-    /// </summary>
-    public override void SetDefaults()
-    {
-      base.SetDefaults();
-      IsVisible = true;
-    }
   }
 }

@@ -117,7 +117,7 @@ namespace SolreTro.Reports.Model
 			Prompt = nameof(Strings.ReportGeneration_Report_Prompt),
 			GroupName = nameof(Strings.Catalogue_Preview))]
 		[Association("ReportGeneration", IsForeignKey = true)]
-		public virtual SolreTro.Reports.Model.IReport Report { get; set; }
+		public virtual SolreTro.Reports.IReport Report { get; set; }
 		[In8UIPropertyLabel(
 			ResourceType = typeof(Strings),
 			ResourceName = nameof(Strings.ReportGeneration_Exports_Prompt))]
@@ -171,7 +171,7 @@ namespace SolreTro.Reports.Model
 		public override void SetDefaults()
 		{
 			base.SetDefaults() ;
-			this.Exports = new System.Collections.ObjectModel.Collection<SolreTro.Reports.Model.IExport>();
+			this.Exports = new System.Collections.ObjectModel.Collection<SolreTro.Reports.IExport>();
 			this.NamedParameters = new System.Collections.ObjectModel.Collection<SolreTro.DataTypes.INamedParameter>();
 		}
 	}

@@ -8,7 +8,7 @@ namespace SolreTro.Reports.Model
     [global::SolreTro.Annotations.Attributes.In8UIPluralName(ResourceName = "resource48E473FD76F38D8F67D40588B9E70059E27E06866CB3BCF29B0FEC3FD5CC62E2", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
     [global::SolreTro.Annotations.Attributes.In8UISingularName(ResourceName = "resource0E6F31C1C96036EA02163A08326171431A4CA7E77AA49B314ECD36DEAF48EF61", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
     [global::System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    public class ReportSection : global::SolreTro.DataTypes.Model.KeyedObjectBase, global::SolreTro.Reports.Model.IReportSection, global::SolreTro.DataTypes.IKeyedObjectBase
+    public class ReportSection : global::SolreTro.DataTypes.Model.KeyedObjectBase, global::SolreTro.Reports.IReportSection, global::SolreTro.DataTypes.IKeyedObjectBase
     {
         /// <summary>
         /// For bool and int properties Required can never fail in DataAnnotations validation,
@@ -208,7 +208,7 @@ namespace SolreTro.Reports.Model
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescription(ResourceName = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermark(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), ResourceName = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698")]
         [global::System.ComponentModel.DataAnnotations.Display(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), Name = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698", ShortName = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698", Description = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Prompt = "resourceCE582B388884D7DA734A53DCA459D50A4D13DE41FE70BD1F9839CD9A5C63E698")]
-        public virtual global::SolreTro.Reports.Model.IReport Report
+        public virtual global::SolreTro.Reports.IReport Report
         {
             get;
             set;
@@ -225,7 +225,7 @@ namespace SolreTro.Reports.Model
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescription(ResourceName = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermark(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), ResourceName = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5")]
         [global::System.ComponentModel.DataAnnotations.Display(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), Name = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5", ShortName = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5", Description = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Prompt = "resource78CCAD752B9859C07C02364C3D4C087D4991F862AB1DD2EE0576F1D055991FD5")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Reports.Model.IReportSectionDetail> ReportSectionDetails
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Reports.IReportSectionDetail> ReportSectionDetails
         {
             get;
             set;
@@ -244,7 +244,7 @@ namespace SolreTro.Reports.Model
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescription(ResourceName = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermark(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), ResourceName = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B")]
         [global::System.ComponentModel.DataAnnotations.Display(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), Name = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B", ShortName = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B", Description = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Prompt = "resource114952633447DDA21E1E8B241F687F112003C1BCFEA89FFA600EED4508A8A22B")]
-        public virtual global::SolreTro.Reports.Model.IReportSection ReportSectionParent
+        public virtual global::SolreTro.Reports.IReportSection ReportSectionParent
         {
             get;
             set;
@@ -263,7 +263,7 @@ namespace SolreTro.Reports.Model
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescription(ResourceName = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948", ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermark(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), ResourceName = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948")]
         [global::System.ComponentModel.DataAnnotations.Display(ResourceType = typeof(global::SolreTro.Reports.Model.Properties.Strings), Name = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948", ShortName = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948", Description = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Prompt = "resourceD12CA1E94DC3B7B6F446A6CE38199B1966FD17BA28383DD86856C301E31E3948")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Reports.Model.IReportSection> ReportSectionChilds
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Reports.IReportSection> ReportSectionChilds
         {
             get;
             set;
@@ -296,8 +296,8 @@ namespace SolreTro.Reports.Model
             // discards those references from this object.
             base.SetDefaults();
             
-            ReportSectionDetails = new global::System.Collections.ObjectModel.Collection<global::SolreTro.Reports.Model.IReportSectionDetail>();
-            this.ReportSectionChilds = new global::System.Collections.ObjectModel.Collection<global::SolreTro.Reports.Model.IReportSection>();
+            ReportSectionDetails = new global::System.Collections.ObjectModel.Collection<global::SolreTro.Reports.IReportSectionDetail>();
+            this.ReportSectionChilds = new global::System.Collections.ObjectModel.Collection<global::SolreTro.Reports.IReportSection>();
         }
     }
 }

@@ -175,7 +175,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Last Page Key.
+        ///   Looks up a localized string similar to Document Page Fragment.
         /// </summary>
         public static string resourceA4E7A82D5DCC4D527622C8AB70FAE57B0E6FF7BC466D299AF91AA72D4EE5F9C8 {
             get {
@@ -202,7 +202,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Date.
+        ///   Looks up a localized string similar to Document Pages.
         /// </summary>
         public static string resourceCFD2477FB6E2D51439640D81BDE186745A5C391173090F542188BB44D5F62A7B {
             get {
@@ -283,7 +283,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Page.
+        ///   Looks up a localized string similar to Pages.
         /// </summary>
         public static string resource0A30A815D67D7DD2018FE18F4E995A26F3B753369CD4327E9B6034B50A2CD153 {
             get {
@@ -301,7 +301,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Source Document Database.
+        ///   Looks up a localized string similar to Document Source Type.
         /// </summary>
         public static string resourceBECFD5C93FC0DFEDEE3429C0163CB380689B25AD12E6B5CE65EC1A0BECF3B3EF {
             get {
@@ -310,7 +310,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The detailed name of a source from which the document was created..
+        ///   Looks up a localized string similar to Document Source Type.
         /// </summary>
         public static string resource0B3966E255ED1C9D41E7361769010F791F5814D32A532FE889A16A2876726540 {
             get {
@@ -364,7 +364,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Document Exports.
+        ///   Looks up a localized string similar to Document Export Tos.
         /// </summary>
         public static string resource817C65556D8291274889F045E17B371B47F8F0957658275D86C819F2A21CCE78 {
             get {
@@ -589,7 +589,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Email.
+        ///   Looks up a localized string similar to Code.
         /// </summary>
         public static string resource340F463033E0FD5DDEABB922DF4D4F1B5747494D0F5ED9894F13B6E13CA831F5 {
             get {
@@ -625,7 +625,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The path and file name of the page in the file system. Also includes the page number and item key if not a standalone page..
+        ///   Looks up a localized string similar to Document.
         /// </summary>
         public static string resourceD6BD8C0AEEE80FEDB2DBF05C973100C3DB04BE90C072A88572533F2684131A36 {
             get {
@@ -634,7 +634,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Pages.
+        ///   Looks up a localized string similar to Document Audio Video Segments.
         /// </summary>
         public static string resourceD4E8F128DAE03954F67B608751A87267A92DBFF987F68A60DE080E0C1B5636E0 {
             get {
@@ -643,7 +643,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to First Page Key.
+        ///   Looks up a localized string similar to Document Page Annotations.
         /// </summary>
         public static string resource767C17F9DC9BC24B9FE67DB6BC3C18DC40BBEB22201A6E54C9971F6DEADB255A {
             get {
@@ -652,7 +652,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Document References.
+        ///   Looks up a localized string similar to Document Export Document Page References.
         /// </summary>
         public static string resource9034E80A56B31EEC318FEFDA3BD3F7BACA063A07608797D6520310A5AF70AD57 {
             get {
@@ -742,7 +742,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to eb6d5a298b689d13e238a4c495cf2155578b05d30b0d55bf9145b14c69f76a0e29e9b2d450e98062e4ef8f53f65c33f4.
+        ///   Looks up a localized string similar to Creation Time.
         /// </summary>
         public static string resource355C31A585F2D9FF37B8CF7360AEEF4B196F373130031D460455DF4008AB3824 {
             get {
@@ -769,7 +769,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 8d195c85f649567bc582a4ed5e2982bbbeb6b3f481ba591b5f33fe1086222eefd4173781f6fd6c726a3e85b3df3bf8c1.
+        ///   Looks up a localized string similar to Modification Time.
         /// </summary>
         public static string resource31E518A46EE30BB852E29CC3616066464CEBD55543712A529501C54C6A998176 {
             get {
@@ -1237,105 +1237,6 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Hard Drive.
-        /// </summary>
-        public static string resource450D983049BB11C1812E238AD045736735B38A78E276A754B84B5344E8B78EE1 {
-            get {
-                return ResourceManager.GetString("resource450D983049BB11C1812E238AD045736735B38A78E276A754B84B5344E8B78EE1", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to CD.
-        /// </summary>
-        public static string resource90EC58127EC472FFB7E3F90C3EE320F8BB1DC6BC64A48143E6D91F7D9A6DE236 {
-            get {
-                return ResourceManager.GetString("resource90EC58127EC472FFB7E3F90C3EE320F8BB1DC6BC64A48143E6D91F7D9A6DE236", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to DVD.
-        /// </summary>
-        public static string resource8E4B1EC158FFB418C55CB6F73543335FB2B83FE67F99C4852187C69EBFD2C1B4 {
-            get {
-                return ResourceManager.GetString("resource8E4B1EC158FFB418C55CB6F73543335FB2B83FE67F99C4852187C69EBFD2C1B4", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to USB Drive.
-        /// </summary>
-        public static string resource3A98C1266AE0F2D51DC02374F207CBD687F5A7B0E721D9901C301B2EC8C283E6 {
-            get {
-                return ResourceManager.GetString("resource3A98C1266AE0F2D51DC02374F207CBD687F5A7B0E721D9901C301B2EC8C283E6", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Local File.
-        /// </summary>
-        public static string resource35FC38FCB06869FDBC16672787A17976BA71E6F827A050C76FF2FA3A5D4473A7 {
-            get {
-                return ResourceManager.GetString("resource35FC38FCB06869FDBC16672787A17976BA71E6F827A050C76FF2FA3A5D4473A7", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Print.
-        /// </summary>
-        public static string resourceDF0FE79898EF413EA686B3C25368CFF678815B14862C796AA366CA40BDB547C7 {
-            get {
-                return ResourceManager.GetString("resourceDF0FE79898EF413EA686B3C25368CFF678815B14862C796AA366CA40BDB547C7", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Email.
-        /// </summary>
-        public static string resource969CCBD3CF6300ECD5C880459D81AE9027DF7517563184A1B8B15282DB230621 {
-            get {
-                return ResourceManager.GetString("resource969CCBD3CF6300ECD5C880459D81AE9027DF7517563184A1B8B15282DB230621", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Server Folder.
-        /// </summary>
-        public static string resource3AB799989A14CE0B8AF0B5B817D8FCB9189768C055CA047726E51687FE45E9C7 {
-            get {
-                return ResourceManager.GetString("resource3AB799989A14CE0B8AF0B5B817D8FCB9189768C055CA047726E51687FE45E9C7", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to PDF.
-        /// </summary>
-        public static string resource1D393B0081B632C54654EB08C345FF76B92AE4EFE0768B4C0F64B9EBBE920492 {
-            get {
-                return ResourceManager.GetString("resource1D393B0081B632C54654EB08C345FF76B92AE4EFE0768B4C0F64B9EBBE920492", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Image.
-        /// </summary>
-        public static string resource1AA4CB0BCCA76E92E30677E809BB3D4B5C066715EF4D558184E319496BCC5125 {
-            get {
-                return ResourceManager.GetString("resource1AA4CB0BCCA76E92E30677E809BB3D4B5C066715EF4D558184E319496BCC5125", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to Printed.
-        /// </summary>
-        public static string resourceD8742933AE454A171F8A8B7F5F8C871D7A270B10741A9F01CBBF0F42836FA565 {
-            get {
-                return ResourceManager.GetString("resourceD8742933AE454A171F8A8B7F5F8C871D7A270B10741A9F01CBBF0F42836FA565", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Looks up a localized string similar to Import File.
         /// </summary>
         public static string resourceAC684565C2B14138E810A13ADAAD5C47B8FCFE81D7A11738202D806CAC32ACB3 {
@@ -1534,7 +1435,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to a26ae8db05d6cc22eb4fdcff963816dc93cc05b7fa03ad72910e01a574dca4695fef952b6b25e663dfa0c44dce3367b1.
+        ///   Looks up a localized string similar to Viewable File Type.
         /// </summary>
         public static string resource38EA0D42396CFFA42C07A5D84F82D6707D6E05827416F784D2DD35819721265C {
             get {
@@ -1813,7 +1714,7 @@ namespace SolreTro.Documents.Model.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Description.
+        ///   Looks up a localized string similar to Document Page Annotation Polygons.
         /// </summary>
         public static string resource35BB5132A2E2BC9C4D1965444C4D046896588C69A4EFB54F71E7624B433B4245 {
             get {

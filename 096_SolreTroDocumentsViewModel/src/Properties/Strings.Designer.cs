@@ -6,7 +6,7 @@ namespace SolreTro.Documents.ViewModel.Properties
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Strings
+    public partial class Strings
     {
 
         private static global::System.Resources.ResourceManager resourceMan;

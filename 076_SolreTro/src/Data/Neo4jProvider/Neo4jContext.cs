@@ -105,7 +105,7 @@ public class Neo4jContext : IDisposable
 					// The related item is added before its link statement, so new items become
 					// created nodes in the added pass below.
 					SetItemCreator(itemType).Add(addedItem);
-					var relationshipStatement = generator.MergeRelationshipStatement(entry.Entry, key, addedItem);
+					var relationshipStatement = generator.MergeRelationshipStatement(entry.Entry, key, addedItem, null);
 					relationshipStatements.Add(relationshipStatement);
 				}
 			}

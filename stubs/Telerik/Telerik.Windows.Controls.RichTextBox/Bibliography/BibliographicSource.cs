@@ -2,6 +2,14 @@
 using System.Collections.ObjectModel;
 using System.Linq;
 
+namespace Telerik.Windows.Documents.Utils
+{
+    /// <summary>A collection that tells when items are added, removed or replaced.</summary>
+    public class NotifiableCollection<T> : ObservableCollection<T>
+    {
+    }
+}
+
 namespace Telerik.Windows.Documents.Model.BibliographicReferences
 {
     public enum BibliographicSourceType
@@ -45,6 +53,8 @@ namespace Telerik.Windows.Documents.Model.BibliographicReferences
         public string Compiler { get; set; }
 
         public string Title { get; set; }
+
+        public string Type { get; set; }
 
         public string ShortTitle { get; set; }
 
@@ -152,13 +162,6 @@ namespace Telerik.Windows.Documents.Model.BibliographicReferences
         }
     }
 
-    public class BibliographicSourceCollection : ObservableCollection<BibliographicSource>
-    {
-        public BibliographicSource GetSourceByTagName(string tagName)
-        {
-            return this.FirstOrDefault(source => source.TagName == tagName);
-        }
-    }
 
     public class BibliographicReferencePropertyDefinition
     {

@@ -82,6 +82,21 @@ namespace Telerik.Windows.Documents.Layout
         public int IndexInParagraph { get; }
     }
 
+    public enum RadTextAlignment
+    {
+        Left,
+        Center,
+        Right,
+        Justify
+    }
+
+    public enum RadVerticalAlignment
+    {
+        Top,
+        Center,
+        Bottom
+    }
+
     public struct Padding
     {
         public Padding(int all) : this(all, all, all, all)

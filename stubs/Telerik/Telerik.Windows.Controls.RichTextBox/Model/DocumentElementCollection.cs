@@ -182,11 +182,11 @@ namespace Telerik.Windows.Documents.Model
     }
 
     /// <summary>A typed view over the children of one element.</summary>
-    public class DocumentElementCollection<T> : IList<T> where T : DocumentElement
+    public class SpecializedDocumentElementCollection<T> : IList<T> where T : DocumentElement
     {
         private readonly DocumentElementCollection children;
 
-        internal DocumentElementCollection(DocumentElement owner)
+        internal SpecializedDocumentElementCollection(DocumentElement owner)
         {
             this.children = owner.Children;
         }
@@ -289,35 +289,35 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class SectionCollection : DocumentElementCollection<Section>
+    public class SectionCollection : SpecializedDocumentElementCollection<Section>
     {
         internal SectionCollection(RadDocument owner) : base(owner)
         {
         }
     }
 
-    public class BlockCollection : DocumentElementCollection<Block>
+    public class BlockCollection : SpecializedDocumentElementCollection<Block>
     {
         internal BlockCollection(DocumentElement owner) : base(owner)
         {
         }
     }
 
-    public class InlineCollection : DocumentElementCollection<Inline>
+    public class InlineCollection : SpecializedDocumentElementCollection<Inline>
     {
         internal InlineCollection(Paragraph owner) : base(owner)
         {
         }
     }
 
-    public class TableRowCollection : DocumentElementCollection<TableRow>
+    public class TableRowCollection : SpecializedDocumentElementCollection<TableRow>
     {
         internal TableRowCollection(Table owner) : base(owner)
         {
         }
     }
 
-    public class TableCellCollection : DocumentElementCollection<TableCell>
+    public class TableCellCollection : SpecializedDocumentElementCollection<TableCell>
     {
         internal TableCellCollection(TableRow owner) : base(owner)
         {

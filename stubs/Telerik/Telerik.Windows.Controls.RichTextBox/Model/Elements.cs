@@ -338,6 +338,18 @@ namespace Telerik.Windows.Documents.Model
             set { this.SetValue(SpanProperties.UnderlineColorProperty, value); }
         }
 
+        public bool Underline
+        {
+            get { return this.UnderlineDecoration != null && !(this.UnderlineDecoration is NoneLineDecoration); }
+            set { this.UnderlineDecoration = value ? UnderlineTypes.Line : UnderlineTypes.None; }
+        }
+
+        public FlowDirection FlowDirection
+        {
+            get { return this.GetValue(SpanProperties.FlowDirectionProperty); }
+            set { this.SetValue(SpanProperties.FlowDirectionProperty, value); }
+        }
+
         public bool Strikethrough
         {
             get { return this.GetValue(SpanProperties.StrikethroughProperty); }
@@ -441,26 +453,24 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public enum RadTextAlignment
-    {
-        Left,
-        Center,
-        Right,
-        Justify
-    }
-
-    public enum RadVerticalAlignment
-    {
-        Top,
-        Center,
-        Bottom
-    }
-
     public enum BaselineAlignment
     {
         Baseline,
         Subscript,
         Superscript
+    }
+
+    public struct PointF
+    {
+        public PointF(float x, float y)
+        {
+            this.X = x;
+            this.Y = y;
+        }
+
+        public float X { get; set; }
+
+        public float Y { get; set; }
     }
 
     public struct SizeF

@@ -8,26 +8,30 @@ using Telerik.Windows.Documents.Model.BibliographicReferences;
 using Telerik.Windows.Documents.Model.Revisions;
 using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.Selection;
+using Telerik.Windows.Documents.Utils;
 
 namespace Telerik.Windows.Documents.Model
 {
     public class RadDocument : DocumentElement
     {
         private int updateCount;
+        private DocumentLayoutMode layoutMode;
 
         public RadDocument()
         {
             this.Sections = new SectionCollection(this);
             this.StyleRepository = new StyleRepository(this);
             this.ListManager = new ListManager(this);
-            this.BibliographicSources = new BibliographicSourceCollection();
+            this.BibliographicSources = new NotifiableCollection<BibliographicSource>();
+            APAFifthEditionStyle apa = new APAFifthEditionStyle();
+            this.BibliographicStyles = new Dictionary<string, BibliographicReferenceStyleBase> { { apa.Key, apa } };
             this.CaretPosition = new DocumentPosition(this);
             this.Selection = new DocumentSelection(this);
             this.History = new DocumentHistory(this);
             this.LayoutMode = DocumentLayoutMode.Paged;
             this.LineSpacing = 1.15;
             this.ParagraphDefaultSpacingAfter = 12;
-            this.SelectedBibliographicStyle = new APAFifthEditionStyle();
+            this.SelectedBibliographicStyle = apa;
             this.StyleName = RadDocumentDefaultStyles.DefaultDocumentStyleName;
         }
 
@@ -42,7 +46,10 @@ namespace Telerik.Windows.Documents.Model
 
         public ListManager ListManager { get; }
 
-        public BibliographicSourceCollection BibliographicSources { get; }
+        public NotifiableCollection<BibliographicSource> BibliographicSources { get; }
+
+        /// <summary>The reference styles the document knows, by key.</summary>
+        public Dictionary<string, BibliographicReferenceStyleBase> BibliographicStyles { get; }
 
         public DocumentPosition CaretPosition { get; }
 
@@ -50,7 +57,22 @@ namespace Telerik.Windows.Documents.Model
 
         public DocumentHistory History { get; }
 
-        public DocumentLayoutMode LayoutMode { get; set; }
+        public DocumentLayoutMode LayoutMode
+        {
+            get
+            {
+                return this.layoutMode;
+            }
+
+            set
+            {
+                if (this.layoutMode != value)
+                {
+                    this.layoutMode = value;
+                    this.PresentationChanged?.Invoke(this, new PresentationChangedEventArgs());
+                }
+            }
+        }
 
         public double LineSpacing { get; set; }
 
@@ -66,6 +88,12 @@ namespace Telerik.Windows.Documents.Model
 
         public BibliographicReferenceStyleBase SelectedBibliographicStyle { get; set; }
 
+        /// <summary>The key of the selected reference style.</summary>
+        public string SelectedBibliographicStyleName
+        {
+            get { return this.SelectedBibliographicStyle?.Key; }
+        }
+
         public bool IsInUpdate
         {
             get { return this.updateCount > 0; }
@@ -77,6 +105,9 @@ namespace Telerik.Windows.Documents.Model
         }
 
         public event EventHandler DocumentContentChanged;
+
+        /// <summary>Raised after the document's content or layout mode has changed, once it is shown anew.</summary>
+        public event EventHandler<PresentationChangedEventArgs> PresentationChanged;
 
         public void BeginUpdate()
         {
@@ -101,6 +132,7 @@ namespace Telerik.Windows.Documents.Model
             if (this.updateCount == 0)
             {
                 this.DocumentContentChanged?.Invoke(this, EventArgs.Empty);
+                this.PresentationChanged?.Invoke(this, new PresentationChangedEventArgs());
             }
         }
 
@@ -200,7 +232,8 @@ namespace Telerik.Windows.Documents.Model
             int words = text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
             int characters = text.Replace(Environment.NewLine, string.Empty).Length;
             int charactersNoSpaces = text.Count(character => !char.IsWhiteSpace(character));
-            return new DocumentStatisticsInfo(this.Sections.Count, paragraphs.Count, words, characters, charactersNoSpaces);
+            int lines = paragraphs.Sum(paragraph => Math.Max(1, (paragraph.GetText().Length + DocumentPosition.LineLength - 1) / DocumentPosition.LineLength));
+            return new DocumentStatisticsInfo(this.Sections.Count, paragraphs.Count, lines, words, characters, charactersNoSpaces);
         }
 
         public void AddCustomListStyle(ListStyle listStyle)
@@ -221,6 +254,10 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
+    public class PresentationChangedEventArgs : EventArgs
+    {
+    }
+
     public enum DocumentLayoutMode
     {
         Flow,
@@ -237,10 +274,11 @@ namespace Telerik.Windows.Documents.Model
 
     public class DocumentStatisticsInfo
     {
-        public DocumentStatisticsInfo(int sectionsCount, int paragraphsCount, int wordsCount, int charactersCount, int charactersWithoutSpacesCount)
+        public DocumentStatisticsInfo(int sectionsCount, int paragraphsCount, int linesCount, int wordsCount, int charactersCount, int charactersWithoutSpacesCount)
         {
             this.SectionsCount = sectionsCount;
             this.ParagraphsCount = paragraphsCount;
+            this.LinesCount = linesCount;
             this.WordsCount = wordsCount;
             this.CharactersCount = charactersCount;
             this.CharactersWithoutSpacesCount = charactersWithoutSpacesCount;
@@ -255,6 +293,13 @@ namespace Telerik.Windows.Documents.Model
         public int CharactersCount { get; }
 
         public int CharactersWithoutSpacesCount { get; }
+
+        public int LinesCount { get; }
+
+        public int SpacesCount
+        {
+            get { return this.CharactersCount - this.CharactersWithoutSpacesCount; }
+        }
 
         public int PagesCount
         {

@@ -25,15 +25,15 @@ namespace Telerik.Windows.Documents.Model.Styles
             this.Type = StyleType.Character;
         }
 
-        public StyleDefinition(string name) : this()
+        public StyleDefinition(StyleType type) : this()
+        {
+            this.Type = type;
+        }
+
+        internal StyleDefinition(string name, StyleType type) : this(type)
         {
             this.Name = name;
             this.DisplayName = name;
-        }
-
-        public StyleDefinition(string name, StyleType type) : this(name)
-        {
-            this.Type = type;
         }
 
         public string Name { get; set; }
@@ -66,11 +66,11 @@ namespace Telerik.Windows.Documents.Model.Styles
             set { this.LinkedStyleName = value?.Name; }
         }
 
-        public SpanProperties SpanProperties { get; }
+        public SpanProperties SpanProperties { get; set; }
 
-        public ParagraphProperties ParagraphProperties { get; }
+        public ParagraphProperties ParagraphProperties { get; set; }
 
-        public TableProperties TableProperties { get; }
+        public TableProperties TableProperties { get; set; }
 
         /// <summary>The span values, as the XAML form names them.</summary>
         public SpanProperties SpanStyle
@@ -85,7 +85,7 @@ namespace Telerik.Windows.Documents.Model.Styles
             set { this.ParagraphProperties.CopyFrom(value); }
         }
 
-        internal StyleRepository Repository { get; set; }
+        internal StyleCollection Repository { get; set; }
 
         public void CopyPropertiesFrom(StyleDefinition other)
         {
@@ -108,21 +108,10 @@ namespace Telerik.Windows.Documents.Model.Styles
         }
     }
 
-    public class StyleRepository : IEnumerable<StyleDefinition>
+    /// <summary>Styles kept by name; a name is held once.</summary>
+    public class StyleCollection : IEnumerable<StyleDefinition>
     {
         private readonly List<StyleDefinition> styles = new List<StyleDefinition>();
-
-        public StyleRepository()
-        {
-        }
-
-        internal StyleRepository(RadDocument document)
-        {
-            this.Document = document;
-            RadDocumentDefaultStyles.AddDefaultStyles(this);
-        }
-
-        public RadDocument Document { get; }
 
         public int Count
         {
@@ -150,6 +139,11 @@ namespace Telerik.Windows.Documents.Model.Styles
             this.styles.Add(style);
         }
 
+        public void Clear()
+        {
+            this.styles.Clear();
+        }
+
         public bool Remove(StyleDefinition style)
         {
             return this.styles.Remove(style);
@@ -170,14 +164,14 @@ namespace Telerik.Windows.Documents.Model.Styles
             return this.styles.FirstOrDefault(style => string.Equals(style.Name, name, StringComparison.Ordinal));
         }
 
-        internal void CopyFrom(StyleRepository other)
+        internal void CopyFrom(StyleCollection other)
         {
             foreach (StyleDefinition style in other.styles)
             {
                 StyleDefinition existing = this.GetValueOrNull(style.Name);
                 if (existing == null)
                 {
-                    existing = new StyleDefinition(style.Name);
+                    existing = new StyleDefinition(style.Name, style.Type);
                     this.Add(existing);
                 }
 
@@ -194,6 +188,18 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             return this.GetEnumerator();
         }
+    }
+
+    /// <summary>The styles of one document, starting with the default styles.</summary>
+    public class StyleRepository : StyleCollection
+    {
+        internal StyleRepository(RadDocument document)
+        {
+            this.Document = document;
+            RadDocumentDefaultStyles.AddDefaultStyles(this);
+        }
+
+        public RadDocument Document { get; }
     }
 
     /// <summary>The styles every new document starts with.</summary>
@@ -214,7 +220,7 @@ namespace Telerik.Windows.Documents.Model.Styles
 
             repository.Add(new StyleDefinition("TableNormal", StyleType.Table) { DisplayName = "Normal Table", IsDefault = true });
             repository.Add(new StyleDefinition("TableGrid", StyleType.Table) { DisplayName = "Table Grid", BasedOnName = "TableNormal" });
-            repository.Add(new StyleDefinition("Hyperlink", StyleType.Character) { IsPrimary = false });
+            repository.Add(new StyleDefinition("Hyperlink", StyleType.Character));
         }
     }
 }

@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
+using Telerik.Windows.Documents.Layout;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.UI.TextDecorations.DecorationProviders;
 
@@ -84,6 +85,7 @@ namespace Telerik.Windows.Documents.Model.Styles
         public static readonly StylePropertyDefinition<IUnderlineUIDecorationProvider> UnderlineDecorationProperty = new StylePropertyDefinition<IUnderlineUIDecorationProvider>("UnderlineDecoration", UnderlineTypes.None, false);
         public static readonly StylePropertyDefinition<Color> UnderlineColorProperty = new StylePropertyDefinition<Color>("UnderlineColor", Colors.Transparent, false);
         public static readonly StylePropertyDefinition<bool> StrikethroughProperty = new StylePropertyDefinition<bool>("Strikethrough", false, false);
+        public static readonly StylePropertyDefinition<FlowDirection> FlowDirectionProperty = new StylePropertyDefinition<FlowDirection>("FlowDirection", FlowDirection.LeftToRight, false);
         public static readonly StylePropertyDefinition<BaselineAlignment> BaselineAlignmentProperty = new StylePropertyDefinition<BaselineAlignment>("BaselineAlignment", BaselineAlignment.Baseline, false);
 
         public FontFamily FontFamily
@@ -159,6 +161,7 @@ namespace Telerik.Windows.Documents.Model.Styles
         public static readonly StylePropertyDefinition<Color> BackgroundProperty = new StylePropertyDefinition<Color>("Background", Colors.Transparent, true);
         public static readonly StylePropertyDefinition<FlowDirection> FlowDirectionProperty = new StylePropertyDefinition<FlowDirection>("FlowDirection", FlowDirection.LeftToRight, true);
         public static readonly StylePropertyDefinition<int> OutlineLevelProperty = new StylePropertyDefinition<int>("OutlineLevel", 0, true);
+        public static readonly StylePropertyDefinition<bool> IsLineBreakingRuleEnabledProperty = new StylePropertyDefinition<bool>("IsLineBreakingRuleEnabled", false, true);
 
         public RadTextAlignment TextAlignment
         {
@@ -218,6 +221,12 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             get { return this.Get(OutlineLevelProperty); }
             set { this.Set(OutlineLevelProperty, value); }
+        }
+
+        public bool IsLineBreakingRuleEnabled
+        {
+            get { return this.Get(IsLineBreakingRuleEnabledProperty); }
+            set { this.Set(IsLineBreakingRuleEnabledProperty, value); }
         }
     }
 

@@ -74,7 +74,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
             var keyValue = keyValues[0];
             var keyExpression = TypeSystem.BuildWhereExpression<TEntity>(keyPropName, keyValue);
 
-            var result = Where(keyExpression).GetEnumerator();
+            var result = this.Where(keyExpression).GetEnumerator();
             if (!result.MoveNext())
                 return default(TEntity);
 
