@@ -8,6 +8,7 @@ using SolreTro.Documents;
 using SolreTro.Platform;
 using SolreTro.Platform.ViewModel;
 using System.CodeDom.Compiler;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Project.ViewModel
 {

@@ -82,7 +82,7 @@ namespace SolreTro.Reports.ViewModel {
         [LinkProperty(nameof(ExportBlobLink))]
         virtual public IExportBlob ExportBlob {
             get => exportBlob;
-            set => updateAssociation(value, ref exportBlob);
+            set => this.ChangeProperty(ref exportBlob, value);
         }
         IExportBlob exportBlob;
         [SourceProperty(nameof(ExportBlob))]
@@ -99,7 +99,7 @@ namespace SolreTro.Reports.ViewModel {
         [LinkProperty(nameof(PageDetailLinks))]
         virtual public System.Collections.Generic.ICollection<IPageDetail> PageDetails {
             get => pageDetails;
-            set => updateAssociation(value, ref pageDetails);
+            set => this.ChangeProperty(ref pageDetails, value);
         }
         System.Collections.Generic.ICollection<IPageDetail> pageDetails;
         [SourceProperty(nameof(PageDetails))]
@@ -116,7 +116,7 @@ namespace SolreTro.Reports.ViewModel {
         [LinkProperty(nameof(ReportGenerationLink))]
         virtual public IReportGeneration ReportGeneration {
             get => reportGeneration;
-            set => updateAssociation(value, ref reportGeneration);
+            set => this.ChangeProperty(ref reportGeneration, value);
         }
         IReportGeneration reportGeneration;
         [SourceProperty(nameof(ReportGeneration))]

@@ -4,7 +4,7 @@ namespace SolreTro.Reports.ViewModel
     [SolreTro.Annotations.Attributes.In8UISingularNameAttribute(ResourceName = "resource8129186C069841F168EE7216C7F01E15BD62E3B91F4B473EE62D886360B0CE40", ResourceType = typeof(SolreTro.Reports.ViewModel.Properties.Strings))]
     [SolreTro.Annotations.Attributes.In8UIPluralNameAttribute(ResourceName = "resourceBE61AB9C0C575D7AD1A4045CBFDAA4AF48B1E65E1E62CEC460478DFC7C2D89E6", ResourceType = typeof(SolreTro.Reports.ViewModel.Properties.Strings))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
-    public class PageDetailViewModel : SolreTro.DataTypes.ViewModel.ViewModelBase, SolreTro.Reports.ViewModel.IPageDetail, SolreTro.DataTypes.IKeyedObjectBase
+    public class PageDetailViewModel : SolreTro.DataTypes.ViewModel.ViewModelBase, SolreTro.Reports.IPageDetail, SolreTro.DataTypes.IKeyedObjectBase
     {
         /// <summary>
         /// Backing fields are written only through ChangeProperty in the setters. Assigning them
@@ -16,7 +16,7 @@ namespace SolreTro.Reports.ViewModel
 
         private int globalPageNumber;
 
-        private SolreTro.Reports.ViewModel.IExport export;
+        private SolreTro.Reports.IExport export;
 
         [SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName = "resourceB162494DA878B8E3E6868FB6897CB9F81EFB15A2DFBF94122ABC23D7EF58AB30", ResourceType = typeof(SolreTro.Reports.ViewModel.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName = "resourceB162494DA878B8E3E6868FB6897CB9F81EFB15A2DFBF94122ABC23D7EF58AB30", ResourceType = typeof(SolreTro.Reports.ViewModel.Properties.Strings))]
@@ -140,7 +140,7 @@ namespace SolreTro.Reports.ViewModel
         [SolreTro.Annotations.Attributes.In8UIVisibleAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [SolreTro.Annotations.Attributes.LinkPropertyAttribute("ExportLink")]
-        public virtual SolreTro.Reports.ViewModel.IExport Export
+        public virtual SolreTro.Reports.IExport Export
         {
             get
             {
@@ -151,7 +151,7 @@ namespace SolreTro.Reports.ViewModel
                 // Replacing the export raises a notification only for Export. ExportLink is a
                 // plain auto-property and is not updated or notified here, so the two can differ
                 // until something else synchronises them.
-                this.ChangeProperty<SolreTro.Reports.ViewModel.IExport>(ref this.export, value, "Export");
+                this.ChangeProperty<SolreTro.Reports.IExport>(ref this.export, value, "Export");
             }
         }
         

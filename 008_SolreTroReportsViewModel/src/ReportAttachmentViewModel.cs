@@ -11,6 +11,7 @@ namespace SolreTro.Reports.ViewModel
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Collections.ObjectModel;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
     /// <summary>
     /// Auto generated ViewModel class for

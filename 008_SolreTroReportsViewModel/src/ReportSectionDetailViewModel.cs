@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Reports.ViewModel
 {

@@ -387,8 +387,8 @@ namespace SolreTro.Reports.ViewModel
 
             #region Collections
             // Initialised one to many navigation properties !
-            ReportSectionDetails = new ObservableCollection<SolreTro.Reports.ViewModel.IReportSectionDetail>();
-            ReportSectionChilds = new ObservableCollection<SolreTro.Reports.ViewModel.IReportSection>();
+            ReportSectionDetails = new ObservableCollection<SolreTro.Reports.IReportSectionDetail>();
+            ReportSectionChilds = new ObservableCollection<SolreTro.Reports.IReportSection>();
             #endregion Collections
         }
 

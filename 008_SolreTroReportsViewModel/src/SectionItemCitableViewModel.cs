@@ -9,6 +9,7 @@ namespace SolreTro.Reports.ViewModel {
     using SolreTro.Reports;
     using SolreTro.Documents;
     using SolreTro.Reports.ViewModel.Properties;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     
     
     /// <summary>

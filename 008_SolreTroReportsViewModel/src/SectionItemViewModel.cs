@@ -8,6 +8,7 @@ namespace SolreTro.Reports.ViewModel {
     using System.Collections.ObjectModel;
     using SolreTro.Reports;
     using SolreTro.Reports.ViewModel.Properties;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     
     
     /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Messaging;
 using SolreTro.Windows.Input;
@@ -63,7 +64,7 @@ public class StyleManagerStorage
                 needRebuild = true;
             }
             // A stored theme value of 0 is replaced with 1 before deserializing; SaveStorage
-            // refuses to write StyleTheme.None.
+            // refuses to write ThemeName.None.
             if (text.Contains("ThemeName\": 0"))
             {
                 text = text.Replace("ThemeName\": 0", "ThemeName\": 1");
@@ -162,7 +163,7 @@ public class StyleManagerStorage
             return;
         }
 
-        if (StyleManagerViewModel.ThemeName == StyleManagerViewModel.StyleTheme.None)
+        if (StyleManagerViewModel.ThemeName == ThemeName.None)
         {
             throw new InvalidOperationException(Resources.ThemeCanNotBeNone);
         }

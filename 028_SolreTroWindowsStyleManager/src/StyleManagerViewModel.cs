@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Collections.Frozen;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -417,7 +420,7 @@ public class StyleManagerViewModel : SolreTro.DataTypes.ViewModel.ViewModelBase
 
             // The order of templates is the merge order. Later dictionaries win on duplicate keys,
             // so SolreTro resources override Telerik ones.
-            var sourceUriTemplateList = TelerikSourceUriTemplates.Append(SolreTroSourceUriTemplates);
+            var sourceUriTemplateList = TelerikSourceUriTemplates.Concat(SolreTroSourceUriTemplates);
             if (ThemesWithSubThemes.Contains(themeName))
             {
                 // The BorderWarning brushes are added only for themes in ThemesWithSubThemes,
@@ -439,7 +442,7 @@ public class StyleManagerViewModel : SolreTro.DataTypes.ViewModel.ViewModelBase
             // Build resource URIs from the templates.
             var sourceUriList = sourceUriTemplateList.Select(uriTemplate => uriTemplate.Replace("{ThemeAssemblyName}", themeAssemblyName))
                                                      .Select(uriTemplate => uriTemplate.Replace("{ThemeVariation}", themeName.GetThemeVariationString()))
-                                                     .Append(appThemesUris)
+                                                     .Concat(appThemesUris)
                                                      .ToArray();
 
             // Create data sources and add them to dictionary.

@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 
 
 using Telerik.Windows;
-using Telerik.Licensing;
 using Telerik.Windows.Controls;
 namespace SolreTro.Windows.StyleManager;
 

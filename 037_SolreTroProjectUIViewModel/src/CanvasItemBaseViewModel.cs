@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 using SolreTro.Annotations.Attributes;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.Platform.ViewModel;
 using SolreTro.DataTypes;
 

@@ -9,6 +9,7 @@ using SolreTro.Project.UI;
 using SolreTro.Platform;
 using SolreTro.Annotations;
 using SolreTro.Annotations.Attributes;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.Project.UI.DataTypes;
 using SolreTro.Project.UI.ViewModel;
 namespace SolreTro.Project.UI.ViewModel

@@ -1,6 +1,7 @@
 namespace SolreTro.Project.UI.ViewModel
 {
     using SolreTro.Annotations.Attributes;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using SolreTro.DataTypes;
     using SolreTro.Platform.Workflow;
     using SolreTro.Platform.ViewModel;

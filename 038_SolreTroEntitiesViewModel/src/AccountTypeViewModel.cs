@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
 [SearchCategory(CategoryName = "Entity Qualifier")]

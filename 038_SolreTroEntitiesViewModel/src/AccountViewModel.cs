@@ -27,7 +27,7 @@ namespace SolreTro.Entities.ViewModel
     [Annotations.SearchCategory(CategoryName = "Entity")]
     [Annotations.In8UISupportsCustomIcon(true)]
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    public class AccountViewModel: SolreTro.Entities.ViewModel.EntityViewModel, SolreTro.Entities.ViewModel.IAccount, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.Entities.ViewModel.IEntity, SolreTro.Project.IUserCreatable, SolreTro.Entities.ViewModel.IDeconflictionEntity
+    public class AccountViewModel: SolreTro.Entities.ViewModel.EntityViewModel, SolreTro.Entities.IAccount, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.Entities.IEntity, SolreTro.Project.IUserCreatable, SolreTro.Entities.IDeconflictionEntity
     {
                 private String number;
         
@@ -39,12 +39,12 @@ namespace SolreTro.Entities.ViewModel
         
         private String nickname;
         
-        private ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> entities;
-        private ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> relatedEntities;
-        private SolreTro.Entities.ViewModel.IAccountType accountType;
+        private ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> entities;
+        private ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> relatedEntities;
+        private SolreTro.Entities.IAccountType accountType;
         
         private ICollection<SolreTro.Project.IActionItem> actionItems;
-        private ICollection<SolreTro.Entities.ViewModel.IEntityIdentifier> entityIdentifiers;
+        private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
         
         /// <summary>
         /// Gets or sets the value for {Number} .
@@ -233,7 +233,7 @@ namespace SolreTro.Entities.ViewModel
         [System.ComponentModel.Browsable(false)]
         [Annotations.In8UIVisible()]
         [Annotations.LinkProperty("EntityLinks")]
-        public override ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> Entities { get { return entities; } set { this.ChangeProperty(ref entities, value, "Entities"); } }
+        public override ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> Entities { get { return entities; } set { this.ChangeProperty(ref entities, value, "Entities"); } }
         
         /// <summary>
         /// Gets or sets the value for {EntityLinks} .
@@ -258,7 +258,7 @@ namespace SolreTro.Entities.ViewModel
         [System.ComponentModel.Browsable(false)]
         [Annotations.In8UIVisible()]
         [Annotations.LinkProperty("RelatedEntityLinks")]
-        public override ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEntities { get { return relatedEntities; } set { this.ChangeProperty(ref relatedEntities, value, "RelatedEntities"); } }
+        public override ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEntities { get { return relatedEntities; } set { this.ChangeProperty(ref relatedEntities, value, "RelatedEntities"); } }
         
         /// <summary>
         /// Gets or sets the value for {RelatedEntityLinks} .
@@ -282,7 +282,7 @@ namespace SolreTro.Entities.ViewModel
         [Annotations.LinkProperty("AccountTypeLink")]
         [System.ComponentModel.Browsable(false)]
         [Annotations.In8UIVisible()]
-        public virtual SolreTro.Entities.ViewModel.IAccountType AccountType { get { return accountType; } set { this.ChangeProperty(ref accountType, value, "AccountType"); } }
+        public virtual SolreTro.Entities.IAccountType AccountType { get { return accountType; } set { this.ChangeProperty(ref accountType, value, "AccountType"); } }
         
         /// <summary>
         /// Gets or sets the value for {AccountTypeLink} .
@@ -331,7 +331,7 @@ namespace SolreTro.Entities.ViewModel
         [System.ComponentModel.Browsable(false)]
         [Annotations.In8UIVisible()]
         [Annotations.LinkProperty("EntityIdentifierLinks")]
-        public override ICollection<SolreTro.Entities.ViewModel.IEntityIdentifier> EntityIdentifiers { get { return entityIdentifiers; } set { this.ChangeProperty(ref entityIdentifiers, value, "EntityIdentifiers"); } }
+        public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers { get { return entityIdentifiers; } set { this.ChangeProperty(ref entityIdentifiers, value, "EntityIdentifiers"); } }
 
         /// <summary>
         /// Gets or sets the value for {EntityIdentifierLinks} .
@@ -370,10 +370,10 @@ namespace SolreTro.Entities.ViewModel
         public override void SetDefaults()
         {
         base.SetDefaults();
-        this.Entities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>>();
-                RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.ViewModel.IEntity, SolreTro.Entities.ViewModel.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>>();
+        this.Entities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>>();
+                RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>>();
                 ActionItems = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Project.IActionItem>();
-                EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Entities.ViewModel.IEntityIdentifier>();
+                EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
                 CloseFuzzyDate = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
                 CloseFuzzyDate.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown;
                 OpenFuzzyDate = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
@@ -405,7 +405,7 @@ namespace SolreTro.Entities.ViewModel
             {
                     if (OpenFuzzyDate is System.ComponentModel.INotifyPropertyChanged notify)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(notify, OpenFuzzyDatePropertyChangedEventHandler, String.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(notify, OpenFuzzyDatePropertyChangedEventHandler, String.Empty);
                     }
                     this.RaisePropertyChanged("TimelineFuzzyDateTimeOffset");
                     break;
@@ -433,7 +433,7 @@ namespace SolreTro.Entities.ViewModel
             {
                     if (OpenFuzzyDate is System.ComponentModel.INotifyPropertyChanged notify)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.RemoveHandler(notify, OpenFuzzyDatePropertyChangedEventHandler, String.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(notify, OpenFuzzyDatePropertyChangedEventHandler, String.Empty);
                     }
                     break;
             }

@@ -12,6 +12,7 @@ namespace SolreTro.Entities.ViewModel
     using SolreTro.DataTypes.Annotations;
     using SolreTro.Entities.ViewModel.Properties;
     using SolreTro.Project;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
     /// <summary>
     ///   Provides visualization and presentation of a DeviceID

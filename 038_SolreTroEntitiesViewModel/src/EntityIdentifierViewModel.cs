@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Common.Utilities;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.DataTypes.ViewModel;

@@ -25,7 +25,7 @@ namespace SolreTro.Entities.ViewModel;
 [In8UIClassCanvasObject(
     ShowOnCanvas = true
 )]
-[System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]public partial class EntityTypeViewModel : global::SolreTro.Platform.ViewModel.MetadataItemViewModel, global::SolreTro.Entities.ViewModel.IEntityType
+[System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]public partial class EntityTypeViewModel : global::SolreTro.Platform.ViewModel.MetadataItemViewModel, global::SolreTro.Entities.IEntityType
 		
 {
 	#region Create Business Object

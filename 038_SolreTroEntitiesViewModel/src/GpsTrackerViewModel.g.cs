@@ -271,9 +271,9 @@ namespace SolreTro.Entities.ViewModel
 			base.SetDefaults();
 			GpsTrackerItemDetails = new System.Collections.ObjectModel.ObservableCollection<IGpsTrackerItemDetail>();
 			DateTimeEnd = FuzzyDateTimeOffset.CreateWithDefaults();
-			DateTimeEnd.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.ToDateTimeOffset;
+			DateTimeEnd.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.On;
 			DateTimeStart = FuzzyDateTimeOffset.CreateWithDefaults();
-			DateTimeStart.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.ToDateTimeOffset;
+			DateTimeStart.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.On;
 		}
 		/// <summary>
 		/// If necessary call Refresh display

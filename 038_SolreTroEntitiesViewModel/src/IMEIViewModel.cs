@@ -3,7 +3,6 @@ using SolreTro.Collections;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.Project;
-using SolreTro.Project.ViewModel;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -12,6 +11,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Entities.ViewModel
 {

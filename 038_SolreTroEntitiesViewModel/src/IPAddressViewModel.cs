@@ -20,7 +20,6 @@ using SolreTro.Annotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Project;
 using SolreTro.DataTypes.Annotations;
-using SolreTro.Project.ViewModel;
 using Strings = SolreTro.Entities.ViewModel.Properties.Strings;
 namespace SolreTro.Entities.ViewModel
 {

@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
-using SolreTro.Project.ViewModel;
 
 namespace SolreTro.Entities.ViewModel
 {

@@ -6,7 +6,6 @@ using SolreTro.Entities;
 using SolreTro.Project;
 using SolreTro.Platform;
 using SolreTro.Entities.ViewModel.Properties;
-using SolreTro.Project.ViewModel;
 using SolreTro.Collections;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

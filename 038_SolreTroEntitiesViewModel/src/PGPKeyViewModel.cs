@@ -10,26 +10,16 @@ namespace SolreTro.Entities.ViewModel
   using System.CodeDom.Compiler;
   using SolreTro.Annotations.Attributes;
   using SolreTro.Collections;
-  using SolreTro.CommandFramework;
-  using SolreTro.Configuration;
-  using SolreTro.Connector.BLToolkit;
   using SolreTro.DataTypes;
   using SolreTro.DataTypes.Annotations;
-  using SolreTro.DataTypes.DataAccessLayer;
   using SolreTro.DataTypes.ViewModel;
   using SolreTro.Entities;
-  using SolreTro.Entities.Annotations;
   using SolreTro.Entities.ViewModel;
   using SolreTro.Extensions;
   using SolreTro.Globalization;
-  using SolreTro.Platform.Connector;
   using SolreTro.Platform.ViewModel;
-  using SolreTro.Platform.ViewModel.UIGeneratorObjects;
-  using SolreTro.Platform.ViewModel.ViewModelEvents;
   using SolreTro.Project;
-  using SolreTro.Project.Annotations;
-  using SolreTro.Project.Connector;
-  using SolreTro.Project.ViewModel;
+  using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
   [In8UIIconGlyph(ResourceKey = "PGPKeyGlyph", ResourceUri = "pack://application:,,,/SolreTro.Entities.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
   [In8UISupportsCustomIcon(true)]

@@ -10,18 +10,15 @@ namespace SolreTro.Entities.ViewModel
     using System.ComponentModel.DataAnnotations.Schema;
     using SolreTro.Annotations.Attributes;
     using SolreTro.Collections;
-    using SolreTro.Collections.Interfaces;
     using SolreTro.DataTypes;
     using SolreTro.DataTypes.Annotations;
-    using SolreTro.DataTypes.Extensions.Temporal;
     using SolreTro.DataTypes.Formatters;
+    using SolreTro.DataTypes.ViewModel;
     using SolreTro.Entities;
     using SolreTro.Entities.ViewModel.Properties;
-    using SolreTro.Globalization.Extensions;
     using SolreTro.Platform;
     using SolreTro.Platform.ViewModel;
     using SolreTro.Project;
-    using SolreTro.Project.ViewModel;
     using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
     #region Model
@@ -466,7 +463,7 @@ namespace SolreTro.Entities.ViewModel
             // The birth date object is created before its qualifier is set, because the qualifier
             // is written through the property just assigned. The date is marked Known by default.
             this.DobFuzzyDate = global::SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DobFuzzyDate.DateQualifier = FuzzyDateTimeOffsetQualifier.Known;
+            this.DobFuzzyDate.DateQualifier = FuzzyDateTimeOffsetQualifier.On;
             // A default identity is created so that DisplayDescription and the name editor have an
             // object to bind to from the start. The assignment also goes through
             // OnPropertyChanged, which hooks the name-part handlers.

@@ -15,7 +15,6 @@ using SolreTro.Entities.ViewModel.Properties;
 
 using SolreTro.Platform;
 using SolreTro.Project;
-using SolreTro.ViewModel;
 
 
 namespace SolreTro.Entities.ViewModel
@@ -132,7 +131,7 @@ public class PhoneNumberViewModel : EntityViewModel, IPhoneNumber, IKeyedObjectB
 		[MergableProperty(true)]
 		[In8UICasing(CasingType = StringCasingType.None)]
 		[ReadOnly(true)]
-    public override string DisplayDescription => PhoneNumberFormatter.FormatNumber(Description, PhoneNumberFormat.Standard);
+    public override string DisplayDescription => PhoneNumberFormatter.FormatNumber(Description, PhoneNumberFormat.Dashes);
 #pragma warning restore CS0108
     #endregion
 		#region DetailDescription

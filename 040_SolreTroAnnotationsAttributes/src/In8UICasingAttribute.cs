@@ -30,6 +30,20 @@ namespace SolreTro.Annotations.Attributes
 		Pascal = 6,
 		FirstCharacterCapUpper = 7,
 		Sentence = 8,
-		Any = 9
+		Any = 9,
+
+		AsIs = None,
+		Asis = None,
+		LeaveAsIs = None,
+		Bypass = None,
+		Disable = None,
+		CasingNone = None,
+		CasingNotSet = None,
+		ToLower = Lower,
+		SentenceCasing = Sentence,
+		DefaultSentenceCase = Sentence,
+		Capitalize = FirstCharacterCapUpper,
+		Title = 10,
+		Proper = Title
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Annotations = System.Diagnostics.CodeAnalysis;
 using Anno = SolreTro.Annotations;
-using TypeConverters = SolreTro.DataTypes.TypeConverters;
 using ViewModels = SolreTro.DataTypes.ViewModel;
 using NS = SolreTro.Platform.ViewModel;
 using System.ComponentModel;

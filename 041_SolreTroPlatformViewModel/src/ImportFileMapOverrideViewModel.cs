@@ -7,6 +7,7 @@ using SolreTro.DataTypes.ViewModel;
 using SolreTro.Documents.ViewModel;
 using SolreTro.Platform;
 using SolreTro.Platform.ViewModel.Properties;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Platform.ViewModel
 {

@@ -9,7 +9,6 @@ using SolreTro.DataTypes.Extensions;
 using SolreTro.DataTypes.Formatters;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DataTypes.ViewModel.Generation;
-using SolreTro.DataTypes.WellKnownQualifiers;
 using SolreTro.Documents.ViewModel.Generation;
 using SolreTro.Platform.ViewModel.Properties;
 using SolreTro.Spelling;

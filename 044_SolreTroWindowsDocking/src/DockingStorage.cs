@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Text.Json;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Docking.ViewModels;

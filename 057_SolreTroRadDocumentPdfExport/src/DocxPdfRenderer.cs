@@ -118,7 +118,7 @@ namespace SolreTro.RadDocumentPdfExport
 			using (FileStream fileOutput = new FileStream(pdfPath, FileMode.Create, FileAccess.Write, FileShare.Read))
 			{
 				ConverterAction action = documentConverter.ConvertDocxFileToPdfFile(docxPath, fileOutput);
-				if (action.ConvertedResult != ConvertedResult.Succeed)
+				if (action.ConvertedResult != ConvertedResult.ConvertedToPdf)
 				{
 					string failureDetail = action.Exception?.Message ?? action.ConvertedResult.ToString();
 					LinkedPdfExportDiagnostics.ReportConversionFailure(docxPath, failureDetail);

@@ -10,7 +10,7 @@ namespace SolreTro.RadDocumentPdfExport
 		/// <summary>
 		/// Exports a <see cref="RadDocument"/> to a PDF stream using the DOCX→PDF pipeline.
 		/// </summary>
-		public static DocxPdfRenderResult ExportToPdfStream(RadDocument document, Stream pdfOutput)
+		public static DocxPdfRenderResult ExportToPdfStream(this RadDocument document, Stream pdfOutput)
 		{
 			if (document == null)
 			{

@@ -43,6 +43,19 @@ public class FuzzyDateTimeOffset : KeyedObjectBase, IFuzzyDateTimeOffset, IDateT
     public static FuzzyDateTimeOffset CreateWithDefaults() => new FuzzyDateTimeOffset().Self(s => s.SetDefaults());
 
     /// <summary>
+    /// A fuzzy date known to the second: every part is taken from the given instant.
+    /// </summary>
+    public static FuzzyDateTimeOffset FromDateTimeOffset(DateTimeOffset dateTimeOffset) =>
+        CreateWithDefaults().Self(s => SolreTro.DataTypes.Extensions.FuzzyDateOffestExtension.SetDateTimeOffset(s, dateTimeOffset));
+
+    /// <summary>
+    /// A fuzzy date from an OLE Automation date (the serial number a spreadsheet stores for a
+    /// date), read as local time.
+    /// </summary>
+    public static FuzzyDateTimeOffset CreateFuzzyDateTimeOffsetFromOADate(double oaDate) =>
+        FromDateTimeOffset(new DateTimeOffset(DateTime.FromOADate(oaDate)));
+
+    /// <summary>
     /// A new fuzzy date is blank: every part unknown, the date still to be done.
     /// </summary>
     public override void SetDefaults()

@@ -9,8 +9,6 @@ using PdfAnnotationRectangle = SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotatio
 using PdfAnnotationPolygon = SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationPolygon;
 using PdfAnnotationStickyNote = SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationStickyNote;
 using PdfAnnotationLine = SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationLine;
-using SolreTro.Documents.Pdf.PdfAnnotation.DataModel.Redaction;
-using SolreTro.Documents.Pdf.PdfAnnotation.EntityRelationship;
 using System.Linq;
 
 namespace SolreTro.DocumentProcessing
@@ -287,28 +285,28 @@ namespace SolreTro.DocumentProcessing
             // markers is classed by the earliest test below. Any new marker that contains an
             // existing one as a substring must be tested before it.
             if (annotation.Tag.Contains("TableAnnotation"))
-                return PdfAnnotationType.TableAnnotation;
+                return PdfAnnotationType.Table;
 
             if (annotation.Tag.Contains("TableColumnAnnotation"))
-                return PdfAnnotationType.TableColumnAnnotation;
+                return PdfAnnotationType.TableColumn;
 
             if (annotation.Tag.Contains("TableRowAnnotation"))
-                return PdfAnnotationType.TableRowAnnotation;
+                return PdfAnnotationType.TableRow;
 
             if (annotation.Tag.Contains(PdfAnnotationManager.RedactionProgrammaticId))
-                return PdfAnnotationType.RedactionAnnotation;
+                return PdfAnnotationType.Redaction;
 
             if (annotation.Tag.Contains(PdfAnnotationManager.PageBreakProgrammaticId))
-                return PdfAnnotationType.PageBreakAnnotation;
+                return PdfAnnotationType.PageBreak;
 
-            if (annotation.Tag.Contains(PdfAnnotationType.CheckBoxAnnotation.ToString()))
-                return PdfAnnotationType.CheckBoxAnnotation;
+            if (annotation.Tag.Contains(PdfAnnotationType.CheckBox.ToString()))
+                return PdfAnnotationType.CheckBox;
 
-            if (annotation.Tag.Contains(PdfAnnotationType.RadioGroupAnnotation.ToString()))
-                return PdfAnnotationType.RadioGroupAnnotation;
+            if (annotation.Tag.Contains(PdfAnnotationType.RadioGroup.ToString()))
+                return PdfAnnotationType.RadioGroup;
 
-            if (annotation.Tag.Contains(PdfAnnotationType.RadioButtonAnnotation.ToString()))
-                return PdfAnnotationType.RadioButtonAnnotation;
+            if (annotation.Tag.Contains(PdfAnnotationType.RadioButton.ToString()))
+                return PdfAnnotationType.RadioButton;
 
             return PdfAnnotationType.None;
         }
@@ -322,9 +320,9 @@ namespace SolreTro.DocumentProcessing
             var type = GetPdfAnnotationType(annotation);
             switch (type)
             {
-                case PdfAnnotationType.TableAnnotation:
-                case PdfAnnotationType.TableColumnAnnotation:
-                case PdfAnnotationType.TableRowAnnotation:
+                case PdfAnnotationType.Table:
+                case PdfAnnotationType.TableColumn:
+                case PdfAnnotationType.TableRow:
                     return true;
                 case PdfAnnotationType.None:
                 default:

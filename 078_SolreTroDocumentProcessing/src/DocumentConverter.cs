@@ -9,7 +9,7 @@ namespace SolreTro.DocumentProcessing
 {
     public class DocumentConverter
     {
-        private PdfConformanceLevel pdfConformanceLevelDefault = PdfConformanceLevel.PDF_A_1B;
+        private PdfConformanceLevel pdfConformanceLevelDefault = PdfConformanceLevel.PDF_A_1b;
 
         private TiffCompression tiffCompressionDefault = TiffCompression.TiffCompressionAUTO;
 
@@ -83,13 +83,13 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (inputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.InputStreamIsNullText);
                 return converterAction;
             }
             if (outputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.OutputStreamIsNullText);
                 return converterAction;
             }
@@ -104,17 +104,17 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Success;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToPdf;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -126,19 +126,19 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (string.IsNullOrEmpty(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileNameNotSupplied);
                 return converterAction;
             }
             if (!File.Exists(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileDoesNotExist);
                 return converterAction;
             }
             if (outputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.OutputStreamIsNullText);
                 return converterAction;
             }
@@ -151,17 +151,17 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Success;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToPdf;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -178,19 +178,19 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (string.IsNullOrEmpty(docxFilePath))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileNameNotSupplied);
                 return converterAction;
             }
             if (!File.Exists(docxFilePath))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileDoesNotExist);
                 return converterAction;
             }
             if (outputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.OutputStreamIsNullText);
                 return converterAction;
             }
@@ -205,17 +205,17 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Success;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToPdf;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -227,13 +227,13 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (string.IsNullOrEmpty(fileToConvert) || string.IsNullOrEmpty(convertedFile))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileNameNotSupplied);
                 return converterAction;
             }
             if (!File.Exists(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileDoesNotExist);
                 return converterAction;
             }
@@ -246,18 +246,18 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(convertedFile, pdfConformanceLevel2);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Success;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToPdf;
                         converterAction.OutputFile = convertedFile;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -275,13 +275,13 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (inputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.InputStreamIsNullText);
                 return converterAction;
             }
             if (outputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.OutputStreamIsNullText);
                 return converterAction;
             }
@@ -295,17 +295,17 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(outputStream, tiffCompressionDefault);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.SuccessTiff;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToTiff;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -317,19 +317,19 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (string.IsNullOrEmpty(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileNameNotSupplied);
                 return converterAction;
             }
             if (!File.Exists(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileDoesNotExist);
                 return converterAction;
             }
             if (outputStream == null)
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.OutputStreamIsNullText);
                 return converterAction;
             }
@@ -341,17 +341,17 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(outputStream, tiffCompressionDefault);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.SuccessTiff;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToTiff;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -363,13 +363,13 @@ namespace SolreTro.DocumentProcessing
             ConverterAction converterAction = new ConverterAction();
             if (string.IsNullOrEmpty(fileToConvert) || string.IsNullOrEmpty(convertedFile))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileNameNotSupplied);
                 return converterAction;
             }
             if (!File.Exists(fileToConvert))
             {
-                converterAction.ConvertedResult = ConvertedResult.Failed;
+                converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                 converterAction.Exception = new Exception(Properties.Resources.FileDoesNotExist);
                 return converterAction;
             }
@@ -381,18 +381,18 @@ namespace SolreTro.DocumentProcessing
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(convertedFile, tiffCompressionDefault);
                     if (gdPictureStatus != 0)
                     {
-                        converterAction.ConvertedResult = ConvertedResult.Failed;
+                        converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
                     }
                     else
                     {
-                        converterAction.ConvertedResult = ConvertedResult.SuccessTiff;
+                        converterAction.ConvertedResult = ConvertedResult.ConvertedToTiff;
                         converterAction.OutputFile = convertedFile;
                     }
                 }
                 else
                 {
-                    converterAction.ConvertedResult = ConvertedResult.Failed;
+                    converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                     converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToLoadFileStatusText, gdPictureStatus.ToString()));
                 }
                 return converterAction;
@@ -403,21 +403,21 @@ namespace SolreTro.DocumentProcessing
         {
             switch (documentViewerFormat)
             {
-                case DocumentViewerFormat.PDF:
+                case DocumentViewerFormat.Pdf:
                     return ViewerFileType.Pdf;
-                case DocumentViewerFormat.DOCX:
-                case DocumentViewerFormat.DOC:
+                case DocumentViewerFormat.OpenXmlWord:
+                case DocumentViewerFormat.Doc:
                     return ViewerFileType.Word;
-                case DocumentViewerFormat.XLSX:
-                case DocumentViewerFormat.XLS:
+                case DocumentViewerFormat.Xlsx:
+                case DocumentViewerFormat.Xls:
                     return ViewerFileType.Excel;
-                case DocumentViewerFormat.PPTX:
-                case DocumentViewerFormat.PPT:
+                case DocumentViewerFormat.Pptx:
+                case DocumentViewerFormat.Ppt:
                     return ViewerFileType.PowerPoint;
-                case DocumentViewerFormat.Text:
+                case DocumentViewerFormat.Txt:
                     return ViewerFileType.Text;
-                case DocumentViewerFormat.EML:
-                case DocumentViewerFormat.MSG:
+                case DocumentViewerFormat.Eml:
+                case DocumentViewerFormat.Msg:
                     return ViewerFileType.Email;
                 default:
                     return ViewerFileType.Image;

@@ -64,7 +64,7 @@ namespace SolreTro.DocumentProcessing
         /// <param name="fileObject"><see cref="FileObject"/></param>
         /// <param name="text">Text to search for in the <see cref="FileObject.FullFileName"/></param>
         /// <returns>A collection of <see cref="PdfAnnotation.TextLocationDetail"/></returns>
-        public static ICollection<PdfAnnotation.TextLocationDetail> GetTextLocationDetail(this FileObject fileObject, String text)
+        public static ICollection<Documents.Pdf.PdfAnnotation.TextLocationDetail> GetTextLocationDetail(this FileObject fileObject, String text)
         {
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
@@ -86,7 +86,7 @@ namespace SolreTro.DocumentProcessing
         /// <param name="fileObject"><see cref="FileObject"/></param>
         /// <param name="text">Text to search for in the <see cref="FileObject.FullFileName"/></param>
         /// <returns>A collection of <see cref="PdfAnnotation.TextLocationDetail"/></returns>
-        public static ICollection<PdfAnnotation.TextLocationDetail> GetTextLocationDetailFromText(this FileObject fileObject, String text, bool isCaseSensitive, bool wholeWords)
+        public static ICollection<Documents.Pdf.PdfAnnotation.TextLocationDetail> GetTextLocationDetailFromText(this FileObject fileObject, String text, bool isCaseSensitive, bool wholeWords)
         {
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
@@ -106,7 +106,7 @@ namespace SolreTro.DocumentProcessing
         /// <param name="fileObject"><see cref="FileObject"/></param>
         /// <param name="texts">List of texts to search for in the <see cref="FileObject.FullFileName"/></param>
         /// <returns>A collection of <see cref="PdfAnnotation.TextLocationDetail"/></returns>
-        public static ICollection<PdfAnnotation.TextLocationDetail> GetTextLocationDetailFromList(this FileObject fileObject, IList<string> texts, bool isCaseSensitive, bool wholeWords)
+        public static ICollection<Documents.Pdf.PdfAnnotation.TextLocationDetail> GetTextLocationDetailFromList(this FileObject fileObject, IList<string> texts, bool isCaseSensitive, bool wholeWords)
         {
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
@@ -126,7 +126,7 @@ namespace SolreTro.DocumentProcessing
         /// <param name="fileObject"><see cref="FileObject"/></param>
         /// <param name="texts">List of texts to search for in the <see cref="FileObject.FullFileName"/></param>
         /// <returns>A collection of <see cref="PdfAnnotation.TextLocationDetail"/></returns>
-        public static ICollection<PdfAnnotation.TextLocationDetail> GetTextLocationDetail(this FileObject fileObject, IList<string> texts)
+        public static ICollection<Documents.Pdf.PdfAnnotation.TextLocationDetail> GetTextLocationDetail(this FileObject fileObject, IList<string> texts)
         {
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
@@ -336,7 +336,7 @@ namespace SolreTro.DocumentProcessing
                         throw new InvalidOperationException(Resources.FileDoesNotExist);
                     }
 
-                    if (importFile.In8DocumentFormat == DocumentViewerFormat.PDF)
+                    if (importFile.In8DocumentFormat == DocumentViewerFormat.Pdf)
                     {
                         status = gdPicturePDF[idx].LoadFromFile(importFile.FullFileName);
                     }

@@ -12,7 +12,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Text;
-using static SolreTro.Documents.Pdf.PdfAnnotation;
+using SolreTro.Documents.Pdf.PdfAnnotation;
 namespace SolreTro.DocumentProcessing
 {
     /// <summary>
@@ -842,7 +842,7 @@ namespace SolreTro.DocumentProcessing
                 }
             }
             pdfDocumentDetail.PdfPageTexts = document.GetPdfPageTexts().ToList();
-            pdfDocumentDetail.WordTextIndex = pdfDocumentDetail.PdfPageTexts.GetWordTextIndex();
+            pdfDocumentDetail.WordTextIndex = PdfUtility.GetWordTextIndex(pdfDocumentDetail.PdfPageTexts);
             pdfDocumentDetail.OCRedByDocumentViewer = true;
 
             return pdfDocumentDetail;
@@ -1161,7 +1161,7 @@ namespace SolreTro.DocumentProcessing
         internal static IEnumerable<PdfResizeResult> ResizeGdPicturePDF(this GdPicturePDF gdPicturePDF, PdfDocumentPageSizeType pdfDocumentResize, bool resizeIfSmaller)
         {
             List<PdfResizeResult> pdfResizeResults = new List<PdfResizeResult>();
-            if (gdPicturePDF == null || pdfDocumentResize == PdfDocumentPageSizeType.DontResize)
+            if (gdPicturePDF == null || pdfDocumentResize == PdfDocumentPageSizeType.NA)
             {
                 PdfResizeResult pdfResizeResult = new PdfResizeResult { PdfDocumentResize = pdfDocumentResize };
                 pdfResizeResults.Add(pdfResizeResult);

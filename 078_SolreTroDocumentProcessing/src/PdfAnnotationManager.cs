@@ -8,6 +8,7 @@ using SolreTro.DocumentProcessing.Properties;
 using SolreTro.Drawing;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 
 namespace SolreTro.DocumentProcessing;
 
@@ -103,7 +104,7 @@ public class PdfAnnotationManager : IDisposable
 
     internal IList<TableAnnotation> TableAnnotations { get; set; }
 
-    private bool AnyPageBreaks => LoadedAnnotations.Any(o => o.PdfAnnotationType == PdfAnnotationType.PageBreaker);
+    private bool AnyPageBreaks => LoadedAnnotations.Any(o => o.PdfAnnotationType == PdfAnnotationType.PageBreak);
 
     private bool DrawNoColumns { get; set; }
 
@@ -183,7 +184,7 @@ public class PdfAnnotationManager : IDisposable
     public bool DeletePageBreak(int pageNumber)
     {
         var pdfLoadedAnnotation =
-            LoadedAnnotations.FirstOrDefault(o => o.Page == pageNumber && o.PdfAnnotationType == PdfAnnotationType.PageBreaker);
+            LoadedAnnotations.FirstOrDefault(o => o.Page == pageNumber && o.PdfAnnotationType == PdfAnnotationType.PageBreak);
 
         return DeleteAnnotation(pdfLoadedAnnotation);
     }
@@ -203,14 +204,14 @@ public class PdfAnnotationManager : IDisposable
 
     public bool HasPageBreak(int pageNumber)
     {
-        return LoadedAnnotations.Any(o => o.Page == pageNumber && o.PdfAnnotationType == PdfAnnotationType.PageBreaker);
+        return LoadedAnnotations.Any(o => o.Page == pageNumber && o.PdfAnnotationType == PdfAnnotationType.PageBreak);
     }
 
     public IEnumerable<int> DefinedPageBreaks()
     {
         var pageBreaks = new List<int>();
 
-        LoadedAnnotations.Where(o => o.PdfAnnotationType == PdfAnnotationType.PageBreaker)
+        LoadedAnnotations.Where(o => o.PdfAnnotationType == PdfAnnotationType.PageBreak)
             .ToList()
             .ForEach(o => pageBreaks.Add(o.Page));
 
@@ -336,7 +337,7 @@ public class PdfAnnotationManager : IDisposable
             BorderWidth = 0.015F,
             Visible = true,
             PreventBurning = true,
-            Tag = $"{PdfAnnotationType.SpellError}|{id}",
+            Tag = $"{PdfAnnotationType.SpellingError}|{id}",
             Printable = false,
             Zorder = 20,
             CanSelect = false,
@@ -397,7 +398,7 @@ public class PdfAnnotationManager : IDisposable
             AppendToList(annotationTableLine, pdfAnnotationLine, tableAnnotation.PageNumber);
 
             var pdfAnnotationType = annotationTableLine.GetPdfAnnotationType();
-            if (pdfAnnotationType == PdfAnnotationType.TableColumnLine)
+            if (pdfAnnotationType == PdfAnnotationType.TableColumn)
             {
                 AddTableColumnAnnotation(tableAnnotation, pdfAnnotationLine);
                 // Renumbering after each insertion keeps column numbers in sequence when a line is
@@ -405,7 +406,7 @@ public class PdfAnnotationManager : IDisposable
                 tableAnnotation.RenumberColumns();
             }
 
-            if (pdfAnnotationType == PdfAnnotationType.TableRowLine)
+            if (pdfAnnotationType == PdfAnnotationType.TableRow)
             {
                 AddTableRowAnnotation(tableAnnotation, pdfAnnotationLine);
                 tableAnnotation.RenumberRows();
@@ -579,7 +580,7 @@ public class PdfAnnotationManager : IDisposable
                 // Table rectangles, column lines and row lines must also be removed from
                 // TableAnnotations. Otherwise the table model keeps references to deleted
                 // annotations.
-                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRectangle)
+                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
                 {
                     var tableAnnotation =
                         TableAnnotations.FirstOrDefault(o =>
@@ -593,7 +594,7 @@ public class PdfAnnotationManager : IDisposable
                     }
                 }
 
-                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumnLine)
+                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumn)
                     foreach (var tableAnnotation in TableAnnotations)
                     {
                         var tableColumnAnnotation = tableAnnotation.TableColumnAnnotations.FirstOrDefault(o =>
@@ -607,7 +608,7 @@ public class PdfAnnotationManager : IDisposable
                         }
                     }
 
-                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRowLine)
+                if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRow)
                     foreach (var tableAnnotation in TableAnnotations)
                     {
                         var tableRowAnnotation = tableAnnotation.TableRowAnnotations.FirstOrDefault(o =>

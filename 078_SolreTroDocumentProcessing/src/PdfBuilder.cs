@@ -49,7 +49,7 @@ namespace SolreTro.DocumentProcessing
       get => SearchLinksPageRange == null ? -1 : SearchLinksPageRange.TotalSearchPageCount;
     }
     
-    public PdfFont StampFont { get; set; } = PdfFont.Courier;
+    public PdfFont StampFont { get; set; } = PdfFont.CourierNew;
     
     public bool SearchLinkWholeWord { get; set; }
     public string LogoFilePath { get; set; }

@@ -283,7 +283,7 @@ namespace SolreTro.DocumentProcessing
                                 throw new InvalidOperationException(Properties.Resources.LoadPdfFailed);
                             }
 
-                            if (pdfBuilder.PdfDocumentResize != PdfDocumentPageSizeType.None)
+                            if (pdfBuilder.PdfDocumentResize != PdfDocumentPageSizeType.NA)
                             {
                                 GDPictureExtensions.ResizeGdPicturePDF(gdPicturePdf[pdfCounter],
                                     pdfBuilder.PdfDocumentResize, pdfBuilder.ResizeIfSmaller);

@@ -12,6 +12,7 @@ using System.Data;
 using System.Drawing.Text;
 using SolreTro.Drawing;
 using System.Globalization;
+using System.IO;
 
 namespace SolreTro.DocumentProcessing;
 
@@ -260,10 +261,10 @@ public class PdfDocumentTextManager
         switch (columnLogic)
         {
 
-            case ColumnLogic.Standard:
+            case ColumnLogic.AllColumns:
                 leftColumns = textLocationDetailRectsFound.Select(o => o.RectInches.Left).Distinct().ToList();
                 break;
-            case ColumnLogic.EmptyCellsExcluded:
+            case ColumnLogic.SkipSpaces:
                 leftColumns = textLocationDetailRectsFound.Where(o => !string.IsNullOrEmpty(o.TextDetail.Trim())).Select(o => o.RectInches.Left).Distinct().ToList();
                 break;
             case ColumnLogic.Logical:
@@ -322,12 +323,12 @@ public class PdfDocumentTextManager
 
         switch (rowLogic)
         {
-            case RowLogic.Standard:
+            case RowLogic.AllRows:
                 {
                     bottomRows = textLocationDetailRects.Select(o => o.RectInches.Bottom).Distinct().ToList();
                     break;
                 }
-            case RowLogic.EmptyCellsExcluded:
+            case RowLogic.SkipSpaces:
                 {
                     bottomRows = textLocationDetailRects.Where(o => !string.IsNullOrEmpty(o.TextDetail.Trim())).Select(o => o.RectInches.Bottom).Distinct().ToList();
                     break;
@@ -539,7 +540,7 @@ public class PdfDocumentTextManager
 
     public string GetText(int pageNumber, bool addLineBreaks, ICollection<RectangleF> rects)
     {
-        return Documents.Pdf.PdfUtility.GetText(this.GetTextLocationDetailRectsWithin(pageNumber, RectTouchPoint.Contains, rects).ToList<ITextLocationDetailRect>(), addLineBreaks);
+        return Documents.Pdf.PdfUtility.GetText(this.GetTextLocationDetailRectsWithin(pageNumber, RectTouchPoint.CenterPoint, rects).ToList<ITextLocationDetailRect>(), addLineBreaks);
     }
 
     public ITextLocationDetailRect GetTextLocationDetailRect(Guid id)
@@ -596,7 +597,7 @@ public class PdfDocumentTextManager
 
     public ICollection<ITextLocationDetailRect> GetTextLocationDetailRects(int pageNumber, ICollection<RectangleF> rects)
     {
-        return this.GetTextLocationDetailRectsWithin(pageNumber, RectTouchPoint.Contains, rects);
+        return this.GetTextLocationDetailRectsWithin(pageNumber, RectTouchPoint.CenterPoint, rects);
     }
 
     public ICollection<ITextLocationDetailRect> GetTextLocationDetailRectsWithin(int pageNumber, RectTouchPoint rectTouchPoint, RectangleF rect)
@@ -605,8 +606,8 @@ public class PdfDocumentTextManager
     }
 
     /// <summary>
-    /// Inside needs the whole word box within a rect. Touching needs any corner inside. TouchingAll
-    /// needs both corners of one edge inside. Contains needs the word's center inside.
+    /// AllPoints needs the whole word box within a rect. AnyPoint needs any corner inside. OneSide
+    /// needs both corners of one edge inside. CenterPoint needs the word's center inside.
     /// </summary>
     public ICollection<ITextLocationDetailRect> GetTextLocationDetailRectsWithin(int pageNumber, RectTouchPoint rectTouchPoint, ICollection<RectangleF> rects)
     {
@@ -615,14 +616,14 @@ public class PdfDocumentTextManager
         {
             switch (rectTouchPoint)
             {
-                case RectTouchPoint.Inside:
+                case RectTouchPoint.AllPoints:
                     if (rects.Any(o => o.Contains(textLocationDetailRect.RectInches)))
                     {
                         result.Add(textLocationDetailRect);
                     }
 
                     break;
-                case RectTouchPoint.Touching:
+                case RectTouchPoint.AnyPoint:
                     if (rects.Any(o => o.Contains(textLocationDetailRect.RectInches.TopLeft())) ||
                         rects.Any(o => o.Contains(textLocationDetailRect.RectInches.BottomLeft())) ||
                         rects.Any(o => o.Contains(textLocationDetailRect.RectInches.TopRight())) ||
@@ -631,7 +632,7 @@ public class PdfDocumentTextManager
                         result.Add(textLocationDetailRect);
                     }
                     break;
-                case RectTouchPoint.TouchingAll:
+                case RectTouchPoint.OneSide:
                     if (
                         rects.Any(o => o.Contains(textLocationDetailRect.RectInches.TopLeft())) && rects.Any(o => o.Contains(textLocationDetailRect.RectInches.TopRight()))
                         || (rects.Any(o => o.Contains(textLocationDetailRect.RectInches.BottomLeft())) && rects.Any(o => o.Contains(textLocationDetailRect.RectInches.BottomRight())))
@@ -648,7 +649,7 @@ public class PdfDocumentTextManager
                     }
 
                     break;
-                case RectTouchPoint.Contains:
+                case RectTouchPoint.CenterPoint:
                     if (rects.Any(o => o.Contains(textLocationDetailRect.RectInches.Center())))
                     {
                         result.Add(textLocationDetailRect);
@@ -726,7 +727,7 @@ public class PdfDocumentTextManager
         if (annotation is AnnotationRectangle annotationRectangle)
         {
             var pdfAnnotationRectangle = annotationRectangle.ConvertToPdfAnnotation();
-            var textLocationDetailRectsFound = this.GetTextLocationDetailRectsWithin(pdfAnnotationRectangle, pageNumber, RectTouchPoint.Contains).ToList();
+            var textLocationDetailRectsFound = this.GetTextLocationDetailRectsWithin(pdfAnnotationRectangle, pageNumber, RectTouchPoint.CenterPoint).ToList();
             var pdfAnnotationLines = GetPdfAnnotationLines(annotationManager, annotation, pageNumber);
             var pdfTableColumns = new List<PdfTableColumn>();
 
@@ -1132,7 +1133,7 @@ public class PdfDocumentTextManager
         foreach (var annotation in list)
         {
             var pdfAnnotationType = annotation.GetPdfAnnotationType();
-            if (pdfAnnotationType == PdfAnnotationType.Line)
+            if (pdfAnnotationType == PdfAnnotationType.TableColumn)
             {
                 if (annotationTable.Contains(annotation))
                 {

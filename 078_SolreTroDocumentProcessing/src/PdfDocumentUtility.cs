@@ -240,7 +240,7 @@ namespace SolreTro.DocumentProcessing
                         string pageText = string.Empty;
 
                         // Conduct OCR to extract text, if required
-                        if ((splitOptions & PdfSplitOptions.Ocr) == PdfSplitOptions.Ocr)
+                        if ((splitOptions & PdfSplitOptions.OpticalCharacterRecognition) == PdfSplitOptions.OpticalCharacterRecognition)
                         {
                             // The 300f value is the OCR resolution in DPI, and "eng" selects the
                             // English dictionary.
@@ -418,7 +418,7 @@ namespace SolreTro.DocumentProcessing
                         string pageText = string.Empty;
 
                         // Conduct OCR to extract text, if required
-                        if ((splitOptions & PdfSplitOptions.Ocr) == PdfSplitOptions.Ocr)
+                        if ((splitOptions & PdfSplitOptions.OpticalCharacterRecognition) == PdfSplitOptions.OpticalCharacterRecognition)
                         {
                             // OCR runs on pageAsDocument's currently selected page at 300 DPI
                             // using the English dictionary cached by CacheOcrDictionaries.

@@ -4,7 +4,7 @@ using SolreTro.ComponentModel;
 using SolreTro.Documents.Pdf;
 using System.Drawing.Imaging;
 using SolreTro.Documents.Pdf.PdfAnnotation;
-using SolreTro.Collections.Generic;
+using System.IO;
 using SolreTro.Drawing;
 using SolreTro.Extensions;
 using System.ComponentModel;
@@ -496,10 +496,10 @@ namespace SolreTro.DocumentProcessing
 
         public static Orientation GetOrientationFromRotation(int pageRotation)
         {
-            var orientation = Orientation.PORTRAIT;
+            var orientation = Orientation.Portrait;
             // Only exactly 90 or 270 counts as landscape; values such as -90 or 450 give portrait.
             if (pageRotation == 90 || pageRotation == 270)
-                orientation = Orientation.LANDSCAPE;
+                orientation = Orientation.Landscape;
             return orientation;
         }
 
@@ -647,7 +647,7 @@ namespace SolreTro.DocumentProcessing
                 } while (line != null);
             }
             // Calculate Rows
-            var calculatedRows = PdfDocumentTextManager.CalculatedRowRect(response, RowLogic.RectOverlapAllText).ToList();
+            var calculatedRows = PdfDocumentTextManager.CalculatedRowRect(response, RowLogic.Logical).ToList();
             if (calculatedRows != null)
             {
                 //assign row
@@ -737,27 +737,27 @@ namespace SolreTro.DocumentProcessing
             {
                 case PdfFont.Verdana:
                     return PdfStandardFont.PdfStandardFontHelveticaBold;
-                case PdfFont.Verdana_Italic:
+                case PdfFont.VerdanaItalic:
                     return PdfStandardFont.PdfStandardFontHelveticaBoldOblique;
-                case PdfFont.Verdana_Bold:
+                case PdfFont.VerdanaBold:
                     return PdfStandardFont.PdfStandardFontHelveticaOblique;
-                case PdfFont.Verdana_BoldItalic:
+                case PdfFont.VerdanaBoldItalic:
                     return PdfStandardFont.PdfStandardFontSymbol;
-                case PdfFont.TimesNewRoman:
+                case PdfFont.TimesRoman:
                     return PdfStandardFont.PdfStandardFontCourierBold;
-                case PdfFont.TimesNewRoman_Italic:
+                case PdfFont.TimesRomanItalic:
                     return PdfStandardFont.PdfStandardFontCourierBoldOblique;
-                case PdfFont.TimesNewRoman_Bold:
+                case PdfFont.TimesRomanBold:
                     return PdfStandardFont.PdfStandardFontCourierOblique;
-                case PdfFont.TimesNewRoman_BoldItalic:
+                case PdfFont.TimesRomanBoldItalic:
                     return PdfStandardFont.PdfStandardFontHelvetica;
                 case PdfFont.Calibri:
                     return PdfStandardFont.PdfStandardFontTimesBold;
-                case PdfFont.Calibri_Italic:
+                case PdfFont.CalibriItalic:
                     return PdfStandardFont.PdfStandardFontTimesBoldItalic;
-                case PdfFont.Calibri_Bold:
+                case PdfFont.CalibriBold:
                     return PdfStandardFont.PdfStandardFontTimesItalic;
-                case PdfFont.Calibri_BoldItalic:
+                case PdfFont.CalibriBoldItalic:
                     return PdfStandardFont.PdfStandardFontHelveticaBold;
                 default:
                     return PdfStandardFont.PdfStandardFontTimesBold;

@@ -1,5 +1,6 @@
 using GdPicture14;
 using SolreTro.Documents.Pdf;
+using System.IO;
 
 namespace SolreTro.DocumentProcessing
 {

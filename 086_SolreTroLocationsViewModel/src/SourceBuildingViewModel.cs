@@ -13,6 +13,7 @@ using SolreTro.Locations;
 using SolreTro.Locations.ViewModel;
 using SolreTro.Locations.ViewModel.Properties;
 using SolreTro.Project;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Locations.ViewModel
 {

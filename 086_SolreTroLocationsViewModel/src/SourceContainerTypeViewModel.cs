@@ -6,7 +6,6 @@ using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.Platform.ViewModel;
 using SolreTro.Project;
-using SolreTro.Project.ViewModel.ProjectConfig;
 using System.Diagnostics.CodeAnalysis;
 
 namespace SolreTro.Locations.ViewModel

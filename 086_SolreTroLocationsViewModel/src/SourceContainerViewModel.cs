@@ -3,11 +3,8 @@ using System.CodeDom.Compiler;
 
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
-using SolreTro.DataTypes.Metadata;
-using SolreTro.DataTypes.Localisation;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Project.ViewModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
@@ -123,7 +120,7 @@ namespace SolreTro.Locations.ViewModel
 		/// <inheritdoc/>
 		public virtual Link SourceContainerTypeLink { get; set; }
 		/// <inheritdoc cref="ISourceContainer.Notes"/>
-		[Association(nameof(Note))]
+		[Association("Note")]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource421EC5D1F1F37E6B062DC7DCF07819135B0B2345D8B3E645AB5655EDE20EB8D4))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource421EC5D1F1F37E6B062DC7DCF07819135B0B2345D8B3E645AB5655EDE20EB8D4))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource421EC5D1F1F37E6B062DC7DCF07819135B0B2345D8B3E645AB5655EDE20EB8D4))]
@@ -148,7 +145,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(Notes))]
 		public virtual Links NoteLinks { get; set; }
 		/// <inheritdoc/>
-		[Association(nameof(SourceContainer), IsForeignKey=true)]
+		[Association("SourceContainer", IsForeignKey=true)]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceED9ED8916264A09D747B29FDD9951CB0AC0B9BCF935D3D31972C83006CC1C678))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceED9ED8916264A09D747B29FDD9951CB0AC0B9BCF935D3D31972C83006CC1C678))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceED9ED8916264A09D747B29FDD9951CB0AC0B9BCF935D3D31972C83006CC1C678))]
@@ -173,7 +170,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(SourceBox))]
 		public virtual Link SourceBoxLink { get; set; }
 		/// <inheritdoc/>
-		[Association(nameof(SourceContainer), IsForeignKey=true)]
+		[Association("SourceContainer", IsForeignKey=true)]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource917E0CB75C811022F0E42DCF3888897968B3DD2AFCE2C1C6247721E7EBF00547))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource917E0CB75C811022F0E42DCF3888897968B3DD2AFCE2C1C6247721E7EBF00547))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource917E0CB75C811022F0E42DCF3888897968B3DD2AFCE2C1C6247721E7EBF00547))]
@@ -198,7 +195,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(SourceBuilding))]
 		public virtual Link SourceBuildingLink { get; set; }
 		/// <inheritdoc cref="ISourceContainer.DocumentBases"/>
-		[Association(nameof(DocumentBase))]
+		[Association("DocumentBase")]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource887EE0DFA050049F62586A993F800B50E7E2255B0DDFC40EA7ACDE96EA4A26B5))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource887EE0DFA050049F62586A993F800B50E7E2255B0DDFC40EA7ACDE96EA4A26B5))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource887EE0DFA050049F62586A993F800B50E7E2255B0DDFC40EA7ACDE96EA4A26B5))]
@@ -223,7 +220,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(DocumentBases))]
 		public virtual Links DocumentBaseLinks { get; set; }
 		/// <inheritdoc/>
-		[Association(nameof(SourceContainer), IsForeignKey=true)]
+		[Association("SourceContainer", IsForeignKey=true)]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceBAEE960EDFA8ECFF94D8B13BD4071F6D04E2E1D7371564D68DA65363B65A2166))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceBAEE960EDFA8ECFF94D8B13BD4071F6D04E2E1D7371564D68DA65363B65A2166))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceBAEE960EDFA8ECFF94D8B13BD4071F6D04E2E1D7371564D68DA65363B65A2166))]
@@ -248,7 +245,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(SourceRoom))]
 		public virtual Link SourceRoomLink { get; set; }
 		/// <inheritdoc/>
-		[Association(nameof(SourceContainer), IsForeignKey=true)]
+		[Association("SourceContainer", IsForeignKey=true)]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource00557B64A70255EF875D6B63A6FE575D437F1D498EE33896007D0718BC801385))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource00557B64A70255EF875D6B63A6FE575D437F1D498EE33896007D0718BC801385))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resource00557B64A70255EF875D6B63A6FE575D437F1D498EE33896007D0718BC801385))]
@@ -273,7 +270,7 @@ namespace SolreTro.Locations.ViewModel
 		[SourceProperty(nameof(SourceShelf))]
 		public virtual Link SourceShelfLink { get; set; }
 		/// <inheritdoc cref="ISourceContainer.Tags"/>
-		[Association(nameof(Tag))]
+		[Association("Tag")]
 		[In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceAD45AE208162727FDB8AAD7A0375860A4DD2EE46382A5D5E268D3B833BA61044))]
 		[In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceAD45AE208162727FDB8AAD7A0375860A4DD2EE46382A5D5E268D3B833BA61044))]
 		[In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName=nameof(Strings.resourceAD45AE208162727FDB8AAD7A0375860A4DD2EE46382A5D5E268D3B833BA61044))]

@@ -64,4 +64,49 @@ public enum PdfFont
     /// TimesRomanBoldItalic
     /// </summary>
     TimesRomanBoldItalic,
+
+    /// <summary>
+    /// Verdana
+    /// </summary>
+    Verdana,
+
+    /// <summary>
+    /// VerdanaItalic
+    /// </summary>
+    VerdanaItalic,
+
+    /// <summary>
+    /// VerdanaBold
+    /// </summary>
+    VerdanaBold,
+
+    /// <summary>
+    /// VerdanaBoldItalic
+    /// </summary>
+    VerdanaBoldItalic,
+
+    /// <summary>
+    /// Calibri
+    /// </summary>
+    Calibri,
+
+    /// <summary>
+    /// CalibriItalic
+    /// </summary>
+    CalibriItalic,
+
+    /// <summary>
+    /// CalibriBold
+    /// </summary>
+    CalibriBold,
+
+    /// <summary>
+    /// CalibriBoldItalic
+    /// </summary>
+    CalibriBoldItalic,
+
+    /// <summary>
+    /// Roboto
+    /// </summary>
+    Roboto,
 }

@@ -675,5 +675,95 @@ namespace SolreTro.Reports.ViewModel.Properties {
                 return ResourceManager.GetString("resourceBD63C4EAE2EE35190DDECB91331BF5E90DC6C66DA6F0BB622965F15918214BBD", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Export.
+        /// </summary>
+        public static string BB7S_Export_Description {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Export.
+        /// </summary>
+        public static string BB7S_Export_SingularName {
+            get {
+                return ResourceManager.GetString("BB7S_Export_SingularName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Exports.
+        /// </summary>
+        public static string BB7S_Export_PluralName {
+            get {
+                return ResourceManager.GetString("BB7S_Export_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order.
+        /// </summary>
+        public static string BB7S_Export_Order_Label {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Order_Label", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order.
+        /// </summary>
+        public static string BB7S_Export_Order_Name {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Order_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order.
+        /// </summary>
+        public static string BB7S_Export_Order_ShortName {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Order_ShortName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order.
+        /// </summary>
+        public static string BB7S_Export_Order_Description {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Order_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order.
+        /// </summary>
+        public static string BB7S_Export_Order_Watermark {
+            get {
+                return ResourceManager.GetString("BB7S_Export_Order_Watermark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Properties.
+        /// </summary>
+        public static string BB7S_Object_Model_Properties_Name {
+            get {
+                return ResourceManager.GetString("BB7S_Object_Model_Properties_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Properties.
+        /// </summary>
+        public static string BB7S_Object_Model_Properties_Description {
+            get {
+                return ResourceManager.GetString("BB7S_Object_Model_Properties_Description", resourceCulture);
+            }
+        }
     }
 }

@@ -1797,5 +1797,599 @@ namespace SolreTro.Entities.ViewModel.Properties {
                 return ResourceManager.GetString("resource347D96C8E5EE5A168FFA80D90219A35F825337739C021F570BF83B2296A73964", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Type.
+        /// </summary>
+        public static string EntityType {
+            get {
+                return ResourceManager.GetString("EntityType", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Types.
+        /// </summary>
+        public static string EntityTypes {
+            get {
+                return ResourceManager.GetString("EntityTypes", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Type.
+        /// </summary>
+        public static string PropertyGroupName_EntityType {
+            get {
+                return ResourceManager.GetString("PropertyGroupName_EntityType", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string PropertyDescription_N_type {
+            get {
+                return ResourceManager.GetString("PropertyDescription_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The name of the entity type.
+        /// </summary>
+        public static string PropertyDescription_D_type {
+            get {
+                return ResourceManager.GetString("PropertyDescription_D_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string PropertyWatermark_N_type {
+            get {
+                return ResourceManager.GetString("PropertyWatermark_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to PII Type.
+        /// </summary>
+        public static string PropertyPiiType_N_type {
+            get {
+                return ResourceManager.GetString("PropertyPiiType_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Whether entities of this type hold personally identifiable information.
+        /// </summary>
+        public static string PropertyPiiType_D_type {
+            get {
+                return ResourceManager.GetString("PropertyPiiType_D_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to PII Type.
+        /// </summary>
+        public static string PropertyPiiTypeWaterMark_N_type {
+            get {
+                return ResourceManager.GetString("PropertyPiiTypeWaterMark_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to De-conflict.
+        /// </summary>
+        public static string Entities_First_Name_En_Property_EntityTypes_Attribute_DeConflict {
+            get {
+                return ResourceManager.GetString("Entities_First_Name_En_Property_EntityTypes_Attribute_DeConflict", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Whether entities of this type are checked for conflicts.
+        /// </summary>
+        public static string Description_Property_DeConflict {
+            get {
+                return ResourceManager.GetString("Description_Property_DeConflict", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to De-conflict.
+        /// </summary>
+        public static string Watermark_Property_DeConflict {
+            get {
+                return ResourceManager.GetString("Watermark_Property_DeConflict", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Type Identifier Default.
+        /// </summary>
+        public static string Description_Property_EntityTypeIdentifierDefault {
+            get {
+                return ResourceManager.GetString("Description_Property_EntityTypeIdentifierDefault", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string PropertyDisplayDescription_N_type {
+            get {
+                return ResourceManager.GetString("PropertyDisplayDescription_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The description shown for the entity type.
+        /// </summary>
+        public static string PropertyDisplayDescription_D_type {
+            get {
+                return ResourceManager.GetString("PropertyDisplayDescription_D_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string PropertyDisplayDescriptionWatermark_N_type {
+            get {
+                return ResourceManager.GetString("PropertyDisplayDescriptionWatermark_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string PropertyDetailDescription_N_type {
+            get {
+                return ResourceManager.GetString("PropertyDetailDescription_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The detail shown for the entity type.
+        /// </summary>
+        public static string PropertyDetailDescription_D_type {
+            get {
+                return ResourceManager.GetString("PropertyDetailDescription_D_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string PropertyDetailDescriptionWatermark_N_type {
+            get {
+                return ResourceManager.GetString("PropertyDetailDescriptionWatermark_N_type", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to De-conflict: .
+        /// </summary>
+        public static string DetailDescription_DeConflictPrefix {
+            get {
+                return ResourceManager.GetString("DetailDescription_DeConflictPrefix", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Basic.
+        /// </summary>
+        public static string StringAccountSubTypeBasic {
+            get {
+                return ResourceManager.GetString("StringAccountSubTypeBasic", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Personal.
+        /// </summary>
+        public static string StringAccountSubTypePersonal {
+            get {
+                return ResourceManager.GetString("StringAccountSubTypePersonal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Premium.
+        /// </summary>
+        public static string StringAccountSubTypePremium {
+            get {
+                return ResourceManager.GetString("StringAccountSubTypePremium", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to General.
+        /// </summary>
+        public static string StringAccountTypeGeneral {
+            get {
+                return ResourceManager.GetString("StringAccountTypeGeneral", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Additional DOB.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonAdditionalDOB {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonAdditionalDOB", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Additional SSN.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonAdditionalSSN {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonAdditionalSSN", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Citizenship.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonCitizenship {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonCitizenship", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eye Color.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonEyeColor {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonEyeColor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hair Color.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonHairColor {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonHairColor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Height.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonHeight {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonHeight", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Scars.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonScars {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonScars", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sex.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonSex {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonSex", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tattoos.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonTatoos {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonTatoos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Weight.
+        /// </summary>
+        public static string StringEntityIdentifierTypePersonWeight {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypePersonWeight", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle Color.
+        /// </summary>
+        public static string StringEntityIdentifierTypeVehichleColor {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypeVehichleColor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to License Plate.
+        /// </summary>
+        public static string StringEntityIdentifierTypeVehicleLicensePlate {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypeVehicleLicensePlate", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle Make.
+        /// </summary>
+        public static string StringEntityIdentifierTypeVehicleMake {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypeVehicleMake", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle Model.
+        /// </summary>
+        public static string StringEntityIdentifierTypeVehicleModle {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypeVehicleModle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle Year.
+        /// </summary>
+        public static string StringEntityIdentifierTypeVehicleYear {
+            get {
+                return ResourceManager.GetString("StringEntityIdentifierTypeVehicleYear", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Account.
+        /// </summary>
+        public static string StringEntityTypeAccount {
+            get {
+                return ResourceManager.GetString("StringEntityTypeAccount", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Address.
+        /// </summary>
+        public static string StringEntityTypeAddress {
+            get {
+                return ResourceManager.GetString("StringEntityTypeAddress", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Boat.
+        /// </summary>
+        public static string StringEntityTypeBoat {
+            get {
+                return ResourceManager.GetString("StringEntityTypeBoat", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Business.
+        /// </summary>
+        public static string StringEntityTypeBusiness {
+            get {
+                return ResourceManager.GetString("StringEntityTypeBusiness", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Device ID.
+        /// </summary>
+        public static string StringEntityTypeDeviceID {
+            get {
+                return ResourceManager.GetString("StringEntityTypeDeviceID", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Email.
+        /// </summary>
+        public static string StringEntityTypeEmail {
+            get {
+                return ResourceManager.GetString("StringEntityTypeEmail", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to IMEI.
+        /// </summary>
+        public static string StringEntityTypeIMEI {
+            get {
+                return ResourceManager.GetString("StringEntityTypeIMEI", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to IP Address.
+        /// </summary>
+        public static string StringEntityTypeIPAddress {
+            get {
+                return ResourceManager.GetString("StringEntityTypeIPAddress", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Other Entity.
+        /// </summary>
+        public static string StringEntityTypeOtherEntity {
+            get {
+                return ResourceManager.GetString("StringEntityTypeOtherEntity", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to PGP Key.
+        /// </summary>
+        public static string StringEntityTypePGPKey {
+            get {
+                return ResourceManager.GetString("StringEntityTypePGPKey", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to PGP Key ID.
+        /// </summary>
+        public static string StringEntityTypePGPKeyID {
+            get {
+                return ResourceManager.GetString("StringEntityTypePGPKeyID", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Person.
+        /// </summary>
+        public static string StringEntityTypePerson {
+            get {
+                return ResourceManager.GetString("StringEntityTypePerson", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Phone Number.
+        /// </summary>
+        public static string StringEntityTypePhoneNumber {
+            get {
+                return ResourceManager.GetString("StringEntityTypePhoneNumber", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Plane.
+        /// </summary>
+        public static string StringEntityTypePlane {
+            get {
+                return ResourceManager.GetString("StringEntityTypePlane", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Handle.
+        /// </summary>
+        public static string StringEntityTypeUserHandle {
+            get {
+                return ResourceManager.GetString("StringEntityTypeUserHandle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle.
+        /// </summary>
+        public static string StringEntityTypeVehicle {
+            get {
+                return ResourceManager.GetString("StringEntityTypeVehicle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Virtual Currency Address.
+        /// </summary>
+        public static string StringEntityTypeVirtualCurrencyAddress {
+            get {
+                return ResourceManager.GetString("StringEntityTypeVirtualCurrencyAddress", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Wallet ID.
+        /// </summary>
+        public static string StringEntityTypeWalletID {
+            get {
+                return ResourceManager.GetString("StringEntityTypeWalletID", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Web Address.
+        /// </summary>
+        public static string StringEntityTypeWebAddress {
+            get {
+                return ResourceManager.GetString("StringEntityTypeWebAddress", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vehicle.
+        /// </summary>
+        public static string StringGpsTrackerTypeVehicle {
+            get {
+                return ResourceManager.GetString("StringGpsTrackerTypeVehicle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Account Numbers.
+        /// </summary>
+        public static string StringPiiRedactionTypeAccountNumbers {
+            get {
+                return ResourceManager.GetString("StringPiiRedactionTypeAccountNumbers", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        public static string StringPiiRedactionTypeNone {
+            get {
+                return ResourceManager.GetString("StringPiiRedactionTypeNone", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SSN.
+        /// </summary>
+        public static string StringPiiRedactionTypeSSN {
+            get {
+                return ResourceManager.GetString("StringPiiRedactionTypeSSN", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Addresses.
+        /// </summary>
+        public static string AddressViewModel_PluralName {
+            get {
+                return ResourceManager.GetString("AddressViewModel_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Address Detail.
+        /// </summary>
+        public static string AddressViewModel_AddressDetail {
+            get {
+                return ResourceManager.GetString("AddressViewModel_AddressDetail", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Latitude.
+        /// </summary>
+        public static string AddressViewModel_Latitude {
+            get {
+                return ResourceManager.GetString("AddressViewModel_Latitude", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Longitude.
+        /// </summary>
+        public static string AddressViewModel_Longitude {
+            get {
+                return ResourceManager.GetString("AddressViewModel_Longitude", resourceCulture);
+            }
+        }
     }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.Attributes;
+using System.Collections.Generic;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Documents.ViewModel;
 using SolreTro.Platform.Workflow;

@@ -8,6 +8,7 @@ using System.Runtime.Versioning;
 using System.Text.Json;
 using System.Windows;
 using System.Windows.Data;
+using Telerik.Windows;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.Docking;
 using StateChangeEventArgs = Telerik.Windows.Controls.Docking.StateChangeEventArgs;

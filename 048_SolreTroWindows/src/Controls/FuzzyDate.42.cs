@@ -341,7 +341,7 @@ namespace SolreTro.Windows.Controls
             return new DataTypes.ViewModel.FuzzyDateTimeOffset
             {
                 DateQualifier = defaultDateQualifier,
-                TimeQualifier = FuzzyDateTimeOffsetQualifier.DateOnly
+                TimeQualifier = FuzzyDateTimeOffsetQualifier.None
             };
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using SolreTro.Annotations.Compilation;
+using SolreTro.Annotations;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.Properties;

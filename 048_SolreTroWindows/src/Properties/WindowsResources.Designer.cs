@@ -86,6 +86,15 @@ namespace SolreTro.Windows.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Error.
+        /// </summary>
+        public static string ErrorText {
+            get {
+                return ResourceManager.GetString("ErrorText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to The drag and drop source must be an input element..
         /// </summary>
         public static string InvalidDragDropSourceType {

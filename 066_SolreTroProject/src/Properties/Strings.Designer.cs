@@ -84,5 +84,32 @@ namespace SolreTro.Project.Properties {
                 return ResourceManager.GetString("resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Low.
+        /// </summary>
+        public static string resourceF793DE205EAD5AC302C4A1627829DEA41F176B1068B993A32373FC869918374B {
+            get {
+                return ResourceManager.GetString("resourceF793DE205EAD5AC302C4A1627829DEA41F176B1068B993A32373FC869918374B", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Medium.
+        /// </summary>
+        public static string resource8E588CD187741F1CD76F5FAB77B7208782A8C21D764CE7D7A4CF3AC4E0968873 {
+            get {
+                return ResourceManager.GetString("resource8E588CD187741F1CD76F5FAB77B7208782A8C21D764CE7D7A4CF3AC4E0968873", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to High.
+        /// </summary>
+        public static string resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A {
+            get {
+                return ResourceManager.GetString("resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A", resourceCulture);
+            }
+        }
     }
 }

@@ -130,7 +130,7 @@ namespace SolreTro.Project.UI.Data.Query
                         // Depth 1 loads each returned object's direct dependents before it is
                         // added, while the platform context is still open.
                         var visitor = new ObjectGraphHelper(item, extendedObjectVisitor);
-                        visitor.VisitPersistable(1);
+                        visitor.VisitPersistable(1, null, null);
                         items.Add(item);
                     }
                 }

@@ -57,7 +57,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             get
             {
                 if (Annotation == null) return false;
-                return Annotation.GetPdfAnnotationType() == Documents.Pdf.PdfAnnotation.PdfAnnotationType.Redact;
+                return Annotation.GetPdfAnnotationType() == Documents.Pdf.PdfAnnotation.PdfAnnotationType.Redaction;
             }
         }
 
@@ -76,7 +76,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
         {
             get
             {
-                if (Annotation == null) return Documents.Pdf.PdfAnnotation.PdfAnnotationType.Undefined;
+                if (Annotation == null) return Documents.Pdf.PdfAnnotation.PdfAnnotationType.None;
                 return Annotation.GetPdfAnnotationType();
             }
         }
@@ -250,11 +250,11 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             {
                 if (Annotation == null) return PdfModifyType.Deleted;
                 if (AnnotationBase != null && AnnotationBase.StoredGuid == Guid.Empty)
-                    return PdfModifyType.Added;
-                return PdfModifyType.Modified;
+                    return PdfModifyType.Addition;
+                return PdfModifyType.Changed;
             }
 
-            return PdfModifyType.Unchanged;
+            return PdfModifyType.NotModified;
         }
 
         internal Documents.Pdf.PdfAnnotation.PdfAnnotationModified GetAnnotationModified()
@@ -266,7 +266,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
 
             // Deleted and Unchanged entries carry the original stored record, because there is no
             // new viewer state to convert.
-            if (pdfAnnotationModified.ModifyType == PdfModifyType.Deleted || pdfAnnotationModified.ModifyType == PdfModifyType.Unchanged )
+            if (pdfAnnotationModified.ModifyType == PdfModifyType.Deleted || pdfAnnotationModified.ModifyType == PdfModifyType.NotModified )
             {
                 pdfAnnotationModified.AnnotationBase = AnnotationBase;
                 return pdfAnnotationModified;

@@ -7,7 +7,6 @@ using SolreTro.Documents.Export;
 using SolreTro.Documents.Pdf;
 using SolreTro.Documents.Pdf.PdfAnnotation;
 using SolreTro.Extensions;
-using SolreTro.Spelling.EnchantSpeller;
 using System;
 using System.Xml.Linq;
 using GdPicture14.Annotations;
@@ -1062,7 +1061,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
         {
             if (pdfLoadedAnnotation != null)
             {
-                if (pdfLoadedAnnotation.Annotation != null && pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationType.TableAnnotationColumn)
+                if (pdfLoadedAnnotation.Annotation != null && pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationType.TableColumn)
                 {
                     TableColumnAnnotation tableColumnAnnotation = TableColumnAnnotations.FirstOrDefault(o => o.AnnotationLine.Guid == pdfLoadedAnnotation.Annotation.Guid);
                     if (tableColumnAnnotation != null)
@@ -1070,7 +1069,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
                         tableColumnAnnotation.AnnotationLine = (AnnotationLine)pdfLoadedAnnotation.Annotation;
                     }
                 }
-                else if (pdfLoadedAnnotation.Annotation != null && pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationType.TableAnnotationRow)
+                else if (pdfLoadedAnnotation.Annotation != null && pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == SolreTro.Documents.Pdf.PdfAnnotation.PdfAnnotationType.TableRow)
                 {
                     TableRowAnnotation tableRowAnnotation = TableRowAnnotations.FirstOrDefault(o => o.AnnotationLine.Guid == pdfLoadedAnnotation.Annotation.Guid);
                     if (tableRowAnnotation != null)

@@ -130,7 +130,7 @@ public class TableCellAnnotation : MultipleTextLocation
 
         // Text is joined unformatted first; the column setting then decides the formatting once,
         // or trimming only.
-        string value = itemRects.GetText(false);
+        string value = Documents.Pdf.PdfUtility.GetText(itemRects, false);
 
         if (TableColumnSetting == null || applyFormatting == false)
         {
@@ -143,7 +143,7 @@ public class TableCellAnnotation : MultipleTextLocation
                 return value.FormatText(TableColumnSetting.Format, TableColumnSetting.AllowSpaces);
             case TableColumnType.Date:
                 return value.FormatDate(TableColumnSetting.Format, TableColumnSetting.AllowSpaces);
-            case TableColumnType.Number:
+            case TableColumnType.Currency:
                 return value.FormatCurrency(TableColumnSetting.Format);
             default:
                 return value.Trim();

@@ -368,5 +368,194 @@ namespace SolreTro.Locations.ViewModel.Properties {
                 return ResourceManager.GetString("resource381E9AA97CCF58571726F459467A85650B0869B84DE2F8092C07D66A90721D07", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string Description {
+            get {
+                return ResourceManager.GetString("Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string DescriptionShort {
+            get {
+                return ResourceManager.GetString("DescriptionShort", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string Description_Watermark {
+            get {
+                return ResourceManager.GetString("Description_Watermark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string DisplayDescription {
+            get {
+                return ResourceManager.GetString("DisplayDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The description shown for the item.
+        /// </summary>
+        public static string DisplayDescription_Description {
+            get {
+                return ResourceManager.GetString("DisplayDescription_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string DisplayDescription_Watermark {
+            get {
+                return ResourceManager.GetString("DisplayDescription_Watermark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string DetailDescription {
+            get {
+                return ResourceManager.GetString("DetailDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The detail shown for the item.
+        /// </summary>
+        public static string DetailDescription_Description {
+            get {
+                return ResourceManager.GetString("DetailDescription_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string DetailDescription_Watermark {
+            get {
+                return ResourceManager.GetString("DetailDescription_Watermark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to General.
+        /// </summary>
+        public static string PropertyGroup_General {
+            get {
+                return ResourceManager.GetString("PropertyGroup_General", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Action Items.
+        /// </summary>
+        public static string ActionItem_PluralName {
+            get {
+                return ResourceManager.GetString("ActionItem_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entities.
+        /// </summary>
+        public static string Entity_PluralName {
+            get {
+                return ResourceManager.GetString("Entity_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Related Entities.
+        /// </summary>
+        public static string RelatedEntity_PluralName {
+            get {
+                return ResourceManager.GetString("RelatedEntity_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Identifiers.
+        /// </summary>
+        public static string EntityIdentifier_PluralName {
+            get {
+                return ResourceManager.GetString("EntityIdentifier_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to GPS Tracker Item Details.
+        /// </summary>
+        public static string GpsTrackerItemDetail_PluralName {
+            get {
+                return ResourceManager.GetString("GpsTrackerItemDetail_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Notes.
+        /// </summary>
+        public static string Note_PluralName {
+            get {
+                return ResourceManager.GetString("Note_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tags.
+        /// </summary>
+        public static string Tag_PluralName {
+            get {
+                return ResourceManager.GetString("Tag_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source Boxes.
+        /// </summary>
+        public static string SourceBox_PluralName {
+            get {
+                return ResourceManager.GetString("SourceBox_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source Containers.
+        /// </summary>
+        public static string SourceContainer_PluralName {
+            get {
+                return ResourceManager.GetString("SourceContainer_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source Rooms.
+        /// </summary>
+        public static string SourceRoom_PluralName {
+            get {
+                return ResourceManager.GetString("SourceRoom_PluralName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Source Shelves.
+        /// </summary>
+        public static string SourceShelf_PluralName {
+            get {
+                return ResourceManager.GetString("SourceShelf_PluralName", resourceCulture);
+            }
+        }
     }
 }

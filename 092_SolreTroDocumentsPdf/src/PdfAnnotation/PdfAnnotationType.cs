@@ -51,4 +51,19 @@ public enum PdfAnnotationType
     /// An extraction result
     /// </summary>
     Extraction,
+
+    /// <summary>
+    /// A check box form field annotation type
+    /// </summary>
+    CheckBox,
+
+    /// <summary>
+    /// A radio button group form field annotation type
+    /// </summary>
+    RadioGroup,
+
+    /// <summary>
+    /// A radio button form field annotation type
+    /// </summary>
+    RadioButton,
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.SyntaxEditor;
 
 using Telerik.Windows.SyntaxEditor.Core.Text;

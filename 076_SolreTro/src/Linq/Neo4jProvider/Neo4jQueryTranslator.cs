@@ -518,13 +518,23 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 				}
 				case "First":
 				case "FirstOrDefault":
-				{
-					returnModifiers.Append(" LIMIT 1");
-					return inputExpression;
-				}
 				case "Single":
 				case "SingleOrDefault":
 				{
+					if (inputExpression.Arguments.Count > 1)
+					{
+						// As for Count, the predicate overload filters the rows.
+						filterBuilder.Append(" WHERE ");
+
+						LambdaExpression lambda = (LambdaExpression)StripQuotes(inputExpression.Arguments[1]);
+						Visit(lambda.Body);
+					}
+
+					if (inputExpression.Method.Name.StartsWith("First"))
+					{
+						returnModifiers.Append(" LIMIT 1");
+					}
+
 					return inputExpression;
 				}
 				case "OrderBy":

@@ -46,30 +46,6 @@ namespace Telerik.Windows.Documents.Model.BibliographicReferences
             }
         }
 
-        public Paragraph GetBibliographyRecord(BibliographicSource source)
-        {
-            switch (source.SourceType)
-            {
-                case BibliographicSourceType.Book: return this.GetBookBibliographyRecord(source);
-                case BibliographicSourceType.BookSection: return this.GetBookSectionBibliographyRecord(source);
-                case BibliographicSourceType.JournalArticle: return this.GetJournalArticleBibliographyRecord(source);
-                case BibliographicSourceType.ArticleInAPeriodical: return this.GetArticleInAPeriodicalBibliographyRecord(source);
-                case BibliographicSourceType.ConferenceProceedings: return this.GetConferenceProceedingsBibliographyRecord(source);
-                case BibliographicSourceType.Report: return this.GetReportBibliographyRecord(source);
-                case BibliographicSourceType.WebSite: return this.GetWebSiteBibliographyRecord(source);
-                case BibliographicSourceType.DocumentFromWebSite: return this.GetDocumentFromWebSiteBibliographyRecord(source);
-                case BibliographicSourceType.ElectronicSource: return this.GetElectronicSourceBibliographyRecord(source);
-                case BibliographicSourceType.Art: return this.GetArtBibliographyRecord(source);
-                case BibliographicSourceType.SoundRecording: return this.GetSoundRecordingBibliographyRecord(source);
-                case BibliographicSourceType.Performance: return this.GetPerformanceBibliographyRecord(source);
-                case BibliographicSourceType.Film: return this.GetFilmBibliographyRecord(source);
-                case BibliographicSourceType.Interview: return this.GetInterviewBibliographyRecord(source);
-                case BibliographicSourceType.Patent: return this.GetPatentBibliographyRecord(source);
-                case BibliographicSourceType.Case: return this.GetCaseBibliographyRecord(source);
-                default: return this.GetMiscellaneousBibliographyRecord(source);
-            }
-        }
-
         /// <summary>The plain citation: "(Author, Year)", or the tag name when neither is known.</summary>
         protected virtual string GetDefaultCitation(BibliographicSource source)
         {

@@ -5,6 +5,9 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Automation.Peers;
 using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using Telerik.Windows.Documents;
 using Telerik.Windows.Automation.Peers;
 using Telerik.Windows.Controls.RichTextBoxUI.Menus;
 using Telerik.Windows.Documents.Model;
@@ -31,15 +34,18 @@ namespace Telerik.Windows.Controls
         public static readonly DependencyProperty LayoutModeProperty = DependencyProperty.Register(
             nameof(LayoutMode), typeof(DocumentLayoutMode), typeof(RadRichTextBox), new PropertyMetadata(DocumentLayoutMode.Paged, OnLayoutModeChanged));
 
+        /// <summary>The smallest and largest zoom, as factors of the normal size.</summary>
+        public const double MinScaleFactor = 0.1;
+        public const double MaxScaleFactor = 5;
+
         private RadDocumentEditor activeDocumentEditor;
 
         public RadRichTextBox()
         {
+            this.Focusable = true;
             this.Document = new RadDocument();
             this.Commands = new RichTextBoxCommands(this);
             this.ContextMenu = new Telerik.Windows.Controls.RichTextBoxUI.Menus.ContextMenu();
-            this.MinScaleFactor = new Size(0.1, 0.1);
-            this.MaxScaleFactor = new Size(5, 5);
         }
 
         public RadDocument Document
@@ -66,10 +72,6 @@ namespace Telerik.Windows.Controls
             set { this.SetValue(ScaleFactorProperty, value); }
         }
 
-        public Size MinScaleFactor { get; set; }
-
-        public Size MaxScaleFactor { get; set; }
-
         public DocumentLayoutMode LayoutMode
         {
             get { return (DocumentLayoutMode)this.GetValue(LayoutModeProperty); }
@@ -93,6 +95,8 @@ namespace Telerik.Windows.Controls
         public ISpellChecker SpellChecker { get; set; }
 
         public UserInfo CurrentUser { get; set; }
+
+        public bool ShowComments { get; set; } = true;
 
         public event EventHandler DocumentChanging;
 
@@ -146,10 +150,130 @@ namespace Telerik.Windows.Controls
             this.CommandExecuted?.Invoke(this, e);
         }
 
-        /// <summary>Raised before a comment is shown, so its author and name can be filled in.</summary>
-        protected internal virtual void OnCommentShowing(CommentShowingEventArgs e)
+        /// <summary>Typed text goes through the insert-text command.</summary>
+        protected override void OnTextInput(TextCompositionEventArgs e)
         {
-            this.CommentShowing?.Invoke(this, e);
+            base.OnTextInput(e);
+            if (!string.IsNullOrEmpty(e.Text) && !char.IsControl(e.Text[0]))
+            {
+                this.Commands?.InsertTextCommand.Execute(e.Text);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>Editing and clipboard keys go through the box's commands; arrows and Home/End move the caret.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            RichTextBoxCommands commands = this.Commands;
+            DocumentPosition caret = this.Document.CaretPosition;
+            bool control = (Keyboard.Modifiers & ModifierKeys.Control) == ModifierKeys.Control;
+            e.Handled = true;
+            switch (e.Key)
+            {
+                case Key.Back:
+                    commands?.DeleteCommand.Execute(true);
+                    break;
+                case Key.Delete:
+                    commands?.DeleteCommand.Execute(false);
+                    break;
+                case Key.Enter:
+                    commands?.InsertTextCommand.Execute("\r\n");
+                    break;
+                case Key.Left:
+                    this.Document.Selection.Clear();
+                    caret.MoveToPrevious();
+                    break;
+                case Key.Right:
+                    this.Document.Selection.Clear();
+                    caret.MoveToNext();
+                    break;
+                case Key.Up:
+                    this.Document.Selection.Clear();
+                    caret.MoveUp();
+                    break;
+                case Key.Down:
+                    this.Document.Selection.Clear();
+                    caret.MoveDown();
+                    break;
+                case Key.Home:
+                    caret.MoveToCurrentLineStart();
+                    break;
+                case Key.End:
+                    caret.MoveToCurrentLineEnd();
+                    break;
+                case Key.A when control:
+                    this.Document.Selection.SelectAll();
+                    break;
+                case Key.C when control:
+                    commands?.CopyCommand.Execute(null);
+                    break;
+                case Key.X when control:
+                    commands?.CutCommand.Execute(null);
+                    break;
+                case Key.V when control:
+                    commands?.PasteCommand.Execute(null);
+                    break;
+                case Key.S when control:
+                    commands?.SaveCommand.Execute(null);
+                    break;
+                case Key.O when control:
+                    commands?.OpenDocumentCommand.Execute(null);
+                    break;
+                case Key.N when control:
+                    commands?.NewDocumentCommand.Execute(null);
+                    break;
+                case Key.F when control:
+                    commands?.ShowFindReplaceDialogCommand.Execute(null);
+                    break;
+                default:
+                    e.Handled = false;
+                    return;
+            }
+
+            this.InvalidateVisual();
+        }
+
+        protected override void OnMouseDown(MouseButtonEventArgs e)
+        {
+            base.OnMouseDown(e);
+            this.Focus();
+            Point point = e.GetPosition(this);
+            this.Document.Selection.Clear();
+            this.Document.CaretPosition.SetPosition(new PointF((float)(point.X / this.ScaleFactor.Width), (float)(point.Y / this.ScaleFactor.Height)));
+            this.InvalidateVisual();
+        }
+
+        /// <summary>The plain layout: each paragraph's text in lines of fixed length, one line height apart, and the caret.</summary>
+        protected override void OnRender(DrawingContext drawingContext)
+        {
+            base.OnRender(drawingContext);
+            drawingContext.DrawRectangle(Brushes.White, null, new Rect(0, 0, this.ActualWidth, this.ActualHeight));
+            drawingContext.PushTransform(new ScaleTransform(this.ScaleFactor.Width, this.ScaleFactor.Height));
+            Typeface typeface = new Typeface("Consolas");
+            double pixelsPerDip = VisualTreeHelper.GetDpi(this).PixelsPerDip;
+            double y = 0;
+            foreach (Paragraph paragraph in this.Document.EnumerateChildrenOfType<Paragraph>())
+            {
+                string text = DocumentPosition.GetSlotText(paragraph);
+                do
+                {
+                    string line = text.Length > DocumentPosition.LineLength ? text.Substring(0, DocumentPosition.LineLength) : text;
+                    text = text.Substring(line.Length);
+                    FormattedText formatted = new FormattedText(line, System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, typeface, 11.5, Brushes.Black, pixelsPerDip);
+                    drawingContext.DrawText(formatted, new Point(0, y));
+                    y += DocumentPosition.LineHeight;
+                }
+                while (text.Length > 0);
+            }
+
+            if (this.IsKeyboardFocused)
+            {
+                Point caret = this.Document.CaretPosition.Location;
+                drawingContext.DrawLine(new Pen(Brushes.Black, 1), caret, new Point(caret.X, caret.Y + DocumentPosition.LineHeight));
+            }
+
+            drawingContext.Pop();
         }
 
         protected override AutomationPeer OnCreateAutomationPeer()
@@ -186,11 +310,13 @@ namespace Telerik.Windows.Controls
         private void Document_DocumentContentChanged(object sender, EventArgs e)
         {
             this.DocumentContentChanged?.Invoke(this, e);
+            this.InvalidateVisual();
         }
 
         private void Selection_SelectionChanged(object sender, EventArgs e)
         {
             this.SelectionChanged?.Invoke(this, e);
+            this.InvalidateVisual();
         }
 
         private static void OnIsReadOnlyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)

@@ -326,9 +326,11 @@ namespace Telerik.Windows.Documents
         internal static void PairCopiedMarkers(RadDocument document)
         {
             List<AnnotationRangeMarkerBase> markers = document.EnumerateChildrenOfType<AnnotationRangeMarkerBase>().ToList();
-            foreach (AnnotationRangeEnd rangeEnd in markers.OfType<AnnotationRangeEnd>())
+            foreach (AnnotationRangeEnd rangeEnd in markers.OfType<AnnotationRangeEnd>().Where(end => end.Start == null))
             {
-                AnnotationRangeStart rangeStart = markers.OfType<AnnotationRangeStart>().FirstOrDefault(start => start.AnnotationID == rangeEnd.AnnotationID && start.End == null);
+                Type startType = rangeEnd.CreatePairedStart().GetType();
+                List<AnnotationRangeStart> candidates = markers.OfType<AnnotationRangeStart>().Where(start => start.AnnotationID == rangeEnd.AnnotationID && start.End == null).ToList();
+                AnnotationRangeStart rangeStart = candidates.FirstOrDefault(start => start.GetType() == startType) ?? candidates.FirstOrDefault();
                 if (rangeStart != null)
                 {
                     rangeEnd.PairWithStart(rangeStart);
@@ -362,7 +364,7 @@ namespace Telerik.Windows.Documents
             {
                 if (!target.StyleRepository.Contains(style.Name))
                 {
-                    Model.Styles.StyleDefinition copy = new Model.Styles.StyleDefinition(style.Name);
+                    Model.Styles.StyleDefinition copy = new Model.Styles.StyleDefinition(style.Name, style.Type);
                     copy.CopyPropertiesFrom(style);
                     target.StyleRepository.Add(copy);
                 }

@@ -37,7 +37,7 @@ namespace Telerik.Windows.Documents.Model
 
         void ClearFormatting();
 
-        void Delete(bool deletePrevious);
+        bool Delete(bool deletePrevious);
 
         void Cut();
 
@@ -273,13 +273,14 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        public void Delete(bool deletePrevious)
+        /// <summary>Deletes the selection, or one position before or after the caret; false when nothing was deleted.</summary>
+        public bool Delete(bool deletePrevious)
         {
             if (!this.Document.Selection.IsEmpty)
             {
                 this.DeleteSelectionIfAny();
                 this.Document.OnDocumentContentChanged();
-                return;
+                return true;
             }
 
             DocumentPosition caret = this.Document.CaretPosition;
@@ -287,11 +288,12 @@ namespace Telerik.Windows.Documents.Model
             bool moved = deletePrevious ? other.MoveToPrevious() : other.MoveToNext();
             if (!moved || !this.CanEditAtCaret())
             {
-                return;
+                return false;
             }
 
             DocumentEditing.DeleteRange(deletePrevious ? other : caret, deletePrevious ? caret : other);
             this.Document.OnDocumentContentChanged();
+            return true;
         }
 
         public void Cut()

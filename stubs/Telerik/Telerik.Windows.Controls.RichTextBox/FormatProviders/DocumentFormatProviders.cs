@@ -27,11 +27,7 @@ namespace Telerik.Windows.Documents.FormatProviders
 
         RadDocument Import(Stream input);
 
-        RadDocument Import(byte[] input);
-
         void Export(RadDocument document, Stream output);
-
-        byte[] Export(RadDocument document);
     }
 
     public abstract class DocumentFormatProviderBase : IDocumentFormatProvider
@@ -57,15 +53,6 @@ namespace Telerik.Windows.Documents.FormatProviders
         }
 
         public abstract void Export(RadDocument document, Stream output);
-
-        byte[] IDocumentFormatProvider.Export(RadDocument document)
-        {
-            using (MemoryStream stream = new MemoryStream())
-            {
-                this.Export(document, stream);
-                return stream.ToArray();
-            }
-        }
     }
 
     public static class DocumentFormatProvidersManager
@@ -94,21 +81,11 @@ namespace Telerik.Windows.Documents.FormatProviders
             }
         }
 
-        public static void UnregisterFormatProvider(IDocumentFormatProvider provider)
-        {
-            formatProviders.Remove(provider);
-        }
-
         /// <summary>The extension is matched with or without its leading dot, ignoring case.</summary>
         public static IDocumentFormatProvider GetProviderByExtension(string extension)
         {
             string wanted = Normalize(extension);
             return formatProviders.LastOrDefault(provider => provider.SupportedExtensions.Any(supported => Normalize(supported) == wanted));
-        }
-
-        public static IEnumerable<string> GetSupportedExtensions()
-        {
-            return formatProviders.SelectMany(provider => provider.SupportedExtensions).Distinct().ToList();
         }
 
         private static string Normalize(string extension)

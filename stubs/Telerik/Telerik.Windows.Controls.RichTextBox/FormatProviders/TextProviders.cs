@@ -10,7 +10,7 @@ using Telerik.Windows.Documents.Model;
 
 namespace Telerik.Windows.Documents.FormatProviders.Txt
 {
-    public class TxtFormatProvider : DocumentFormatProviderBase, IDocumentFormatProviderForClipboard
+    public class TxtFormatProvider : DocumentFormatProviderBase
     {
         public override string Name => "TxtFormatProvider";
 

@@ -59,8 +59,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
             {
                 if (attribute.Name.LocalName == "SelectedBibliographicStyleName")
                 {
-                    BibliographicReferenceStyleBase style = FindBibliographicStyle(attribute.Value);
-                    if (style != null)
+                    if (document.BibliographicStyles.TryGetValue(attribute.Value, out BibliographicReferenceStyleBase style))
                     {
                         document.SelectedBibliographicStyle = style;
                     }
@@ -187,11 +186,6 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
                 element.Add(new XAttribute("BasedOnName", style.BasedOnName));
             }
 
-            if (!string.IsNullOrEmpty(style.LinkedStyleName))
-            {
-                element.Add(new XAttribute("LinkedStyleName", style.LinkedStyleName));
-            }
-
             AddBag(element, styles, "StyleDefinition.ParagraphStyle", "ParagraphProperties", style.ParagraphProperties);
             AddBag(element, styles, "StyleDefinition.SpanStyle", "SpanProperties", style.SpanProperties);
             return element;
@@ -267,7 +261,7 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
 
                     break;
                 case TableCell cell:
-                    xml.Add(new XAttribute("ColumnSpan", cell.ColumnSpan), new XAttribute("RowSpan", cell.RowSpan), new XAttribute("VerticalAlignment", cell.VerticalAlignment));
+                    xml.Add(new XAttribute("VerticalAlignment", cell.VerticalAlignment));
                     break;
                 case ImageInline image:
                     xml.Add(new XAttribute("Width", Format(image.Width)), new XAttribute("Height", Format(image.Height)));
@@ -481,12 +475,6 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
             return null;
         }
 
-        private static BibliographicReferenceStyleBase FindBibliographicStyle(string key)
-        {
-            APAFifthEditionStyle apa = new APAFifthEditionStyle();
-            return string.Equals(apa.Key, key, StringComparison.OrdinalIgnoreCase) ? apa : null;
-        }
-
         private static XNamespace ClrNamespace(Type type)
         {
             return "clr-namespace:" + type.Namespace + ";assembly=" + type.Assembly.GetName().Name;
@@ -510,6 +498,19 @@ namespace Telerik.Windows.Documents.FormatProviders.Xaml
             if (property == null)
             {
                 return;
+            }
+
+            if (property.PropertyType.IsEnum && !Enum.TryParse(property.PropertyType, text, true, out _))
+            {
+                // An enum value may be written by the leading part of its name (Misc for
+                // Miscellaneous); a value that names no member leaves the property as it is.
+                string[] matches = Enum.GetNames(property.PropertyType).Where(member => member.StartsWith(text, StringComparison.OrdinalIgnoreCase)).ToArray();
+                if (matches.Length != 1)
+                {
+                    return;
+                }
+
+                text = matches[0];
             }
 
             property.SetValue(target, FromText(property.PropertyType, text));

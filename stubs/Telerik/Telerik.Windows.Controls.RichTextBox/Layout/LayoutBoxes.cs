@@ -6,9 +6,16 @@ namespace Telerik.Windows.Documents.Layout
 {
     public class LayoutBox
     {
-        internal LayoutBox(DocumentElement associatedDocumentElement)
+        private readonly DocumentElement parentElement;
+
+        internal LayoutBox(DocumentElement associatedDocumentElement) : this(associatedDocumentElement, associatedDocumentElement?.Parent)
+        {
+        }
+
+        internal LayoutBox(DocumentElement associatedDocumentElement, DocumentElement parentElement)
         {
             this.AssociatedDocumentElement = associatedDocumentElement;
+            this.parentElement = parentElement;
         }
 
         public DocumentElement AssociatedDocumentElement { get; }
@@ -16,7 +23,7 @@ namespace Telerik.Windows.Documents.Layout
         /// <summary>The box of the element's parent.</summary>
         public LayoutBox Parent
         {
-            get { return this.AssociatedDocumentElement?.Parent == null ? null : For(this.AssociatedDocumentElement.Parent); }
+            get { return this.parentElement == null ? null : For(this.parentElement); }
         }
 
         internal static LayoutBox For(DocumentElement element)
@@ -37,14 +44,18 @@ namespace Telerik.Windows.Documents.Layout
 
     public class InlineLayoutBox : LayoutBox
     {
-        internal InlineLayoutBox(Inline inline) : base(inline)
+        internal InlineLayoutBox(Inline inline) : this(inline, inline.Paragraph, inline.Paragraph == null ? 0 : DocumentPosition.GetOffsetOf(inline))
+        {
+        }
+
+        /// <summary>A box for an inline shown in a paragraph at an offset (the paragraph mark has no inline of its own).</summary>
+        internal InlineLayoutBox(Inline inline, Paragraph paragraph, int offset) : base(inline, paragraph)
         {
             this.AssociatedInline = inline;
-            int offset = inline.Paragraph == null ? 0 : DocumentPosition.GetOffsetOf(inline);
             this.LineInfo = new LineInfo(offset / DocumentPosition.LineLength);
         }
 
-        public Inline AssociatedInline { get; }
+        private Inline AssociatedInline { get; }
 
         public LineInfo LineInfo { get; }
 

@@ -84,7 +84,7 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>The inlines between this start and its end, in document order.</summary>
-        public IEnumerable<Inline> GetInlinesInRange()
+        internal IEnumerable<Inline> GetInlinesInRange()
         {
             RadDocument document = this.Document;
             if (document == null || this.End == null)
@@ -108,7 +108,7 @@ namespace Telerik.Windows.Documents.Model
     {
         public AnnotationRangeStart Start { get; internal set; }
 
-        public void PairWithStart(AnnotationRangeStart start)
+        internal void PairWithStart(AnnotationRangeStart start)
         {
             this.Start = start;
             start.End = this;
@@ -180,35 +180,6 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class BookmarkRangeStart : AnnotationRangeStart
-    {
-        public BookmarkRangeStart()
-        {
-        }
-
-        public BookmarkRangeStart(string name)
-        {
-            this.Name = name;
-        }
-
-        [XamlSerializable]
-        public string Name { get; set; }
-
-        protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
-        {
-            base.CopyPropertiesFromOverride(fromElement);
-            this.Name = ((BookmarkRangeStart)fromElement).Name;
-        }
-    }
-
-    public class BookmarkRangeEnd : AnnotationRangeEnd
-    {
-        protected override AnnotationRangeStart CreateRangeStartInstance()
-        {
-            return new BookmarkRangeStart();
-        }
-    }
-
     public class HyperlinkRangeStart : AnnotationRangeStart
     {
         public HyperlinkRangeStart()
@@ -259,11 +230,6 @@ namespace Telerik.Windows.Documents.Model
             this.Body = new RadDocument();
         }
 
-        public Comment(RadDocument body)
-        {
-            this.Body = body;
-        }
-
         public string Author { get; set; }
 
         public string Name { get; set; }
@@ -277,15 +243,6 @@ namespace Telerik.Windows.Documents.Model
 
     public class CommentRangeEnd : AnnotationRangeEnd
     {
-        public CommentRangeEnd()
-        {
-        }
-
-        public CommentRangeEnd(Comment comment)
-        {
-            this.Comment = comment;
-        }
-
         public Comment Comment { get; set; }
 
         protected override AnnotationRangeStart CreateRangeStartInstance()
@@ -316,13 +273,5 @@ namespace Telerik.Windows.Documents.Model.Notes
     public abstract class NoteRangeEndBase : AnnotationRangeEnd
     {
         public Note Note { get; set; }
-    }
-
-    public class FootnoteRangeEnd : NoteRangeEndBase
-    {
-    }
-
-    public class EndnoteRangeEnd : NoteRangeEndBase
-    {
     }
 }

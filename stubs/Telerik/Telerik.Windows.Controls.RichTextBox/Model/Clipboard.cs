@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows;
+using Telerik.Windows.Documents.FormatProviders;
 using Telerik.Windows.Documents.FormatProviders.Txt;
 using Telerik.Windows.Documents.FormatProviders.Xaml;
 
@@ -26,12 +27,7 @@ namespace Telerik.Windows.Documents.Model
 
         public Func<string, string> ClipboardStringFilter { get; set; }
 
-        public IDocumentFormatProviderForClipboard DocumentFormatProvider { get; set; }
-    }
-
-    public interface IDocumentFormatProviderForClipboard
-    {
-        RadDocument Import(Stream input);
+        public IDocumentFormatProvider DocumentFormatProvider { get; set; }
     }
 
     public static class ClipboardEx
@@ -75,7 +71,7 @@ namespace Telerik.Windows.Documents.Model
             }
 
             ClipboardHandler handler = ClipboardHandlers.Find(item => item.ClipboardDataFormat == dataFormat);
-            IDocumentFormatProviderForClipboard provider = handler?.DocumentFormatProvider ?? new TxtFormatProvider();
+            IDocumentFormatProvider provider = handler?.DocumentFormatProvider ?? new TxtFormatProvider();
             using (MemoryStream stream = new MemoryStream(bytes))
             {
                 return new DocumentFragment(provider.Import(stream));

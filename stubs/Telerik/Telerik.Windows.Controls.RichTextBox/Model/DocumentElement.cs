@@ -123,7 +123,7 @@ namespace Telerik.Windows.Documents.Model
             return this.Document;
         }
 
-        public DocumentElement CreateShallowCopy()
+        internal DocumentElement CreateShallowCopy()
         {
             DocumentElement copy = this.CreateNewElementInstance();
             copy.CopyPropertiesFrom(this);
@@ -151,7 +151,7 @@ namespace Telerik.Windows.Documents.Model
             return (DocumentElement)Activator.CreateInstance(this.GetType(), true);
         }
 
-        public virtual void CopyPropertiesFrom(DocumentElement fromElement)
+        internal void CopyPropertiesFrom(DocumentElement fromElement)
         {
             this.StyleName = fromElement.StyleName;
             this.Tag = fromElement.Tag;
@@ -173,19 +173,10 @@ namespace Telerik.Windows.Documents.Model
         {
         }
 
+        /// <summary>The plain layout keeps one box per element.</summary>
         public IEnumerable<LayoutBox> GetAssociatedLayoutBoxes()
         {
-            yield return this.FirstLayoutBox;
-        }
-
-        public LayoutBox FirstLayoutBox
-        {
-            get { return LayoutBox.For(this); }
-        }
-
-        public LayoutBox LastLayoutBox
-        {
-            get { return LayoutBox.For(this); }
+            yield return LayoutBox.For(this);
         }
 
         public void ClearValue(IStylePropertyDefinition propertyDefinition)
@@ -196,11 +187,6 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        public bool HasLocalValue(IStylePropertyDefinition propertyDefinition)
-        {
-            return this.localValues.ContainsKey(propertyDefinition);
-        }
-
         internal T GetValue<T>(StylePropertyDefinition<T> propertyDefinition)
         {
             if (this.localValues.TryGetValue(propertyDefinition, out object value))
@@ -208,21 +194,39 @@ namespace Telerik.Windows.Documents.Model
                 return (T)value;
             }
 
+            // The element's own style, then (for a span value) its paragraph's style, then the
+            // document's default style; each followed along the styles it is based on.
             RadDocument document = this.Document;
-            StyleDefinition style = this.Style;
-            int depth = 0;
-            while (style != null && depth++ < 16)
+            if (document != null)
             {
-                PropertiesBag bag = propertyDefinition.IsParagraphProperty ? style.ParagraphProperties : style.SpanProperties;
-                if (bag.TryGetLocal(propertyDefinition, out object styled))
+                string paragraphStyleName = this is Inline inline && !propertyDefinition.IsParagraphProperty ? inline.Paragraph?.StyleName : null;
+                foreach (string styleName in new[] { this.StyleName, paragraphStyleName, document.StyleName })
                 {
-                    return (T)styled;
+                    if (TryGetStyleValue(document, styleName, propertyDefinition, out object styled))
+                    {
+                        return (T)styled;
+                    }
                 }
-
-                style = string.IsNullOrEmpty(style.BasedOnName) ? null : document?.StyleRepository.GetValueOrNull(style.BasedOnName);
             }
 
             return propertyDefinition.DefaultValue;
+        }
+
+        private static bool TryGetStyleValue(RadDocument document, string styleName, IStylePropertyDefinition propertyDefinition, out object value)
+        {
+            StyleDefinition style = string.IsNullOrEmpty(styleName) ? null : document.StyleRepository.GetValueOrNull(styleName);
+            for (int depth = 0; style != null && depth < 16; depth++)
+            {
+                if (style.ParagraphProperties.TryGetLocal(propertyDefinition, out value) || style.SpanProperties.TryGetLocal(propertyDefinition, out value))
+                {
+                    return true;
+                }
+
+                style = string.IsNullOrEmpty(style.BasedOnName) ? null : document.StyleRepository.GetValueOrNull(style.BasedOnName);
+            }
+
+            value = null;
+            return false;
         }
 
         internal void SetValue(IStylePropertyDefinition propertyDefinition, object value)

@@ -12,11 +12,6 @@ namespace Telerik.Windows.Documents.Model
 
         public RadDocument Document { get; }
 
-        public bool IsInUndoGroup
-        {
-            get { return this.openGroups > 0; }
-        }
-
         public void BeginUndoGroup()
         {
             this.openGroups++;
@@ -28,11 +23,6 @@ namespace Telerik.Windows.Documents.Model
             {
                 this.openGroups--;
             }
-        }
-
-        public void CancelUndoGroup()
-        {
-            this.EndUndoGroup(null);
         }
     }
 }

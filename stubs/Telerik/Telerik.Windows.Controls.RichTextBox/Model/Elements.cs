@@ -18,8 +18,6 @@ namespace Telerik.Windows.Documents.Model
             this.Blocks = new BlockCollection(this);
             this.Headers = new Headers();
             this.Footers = new Footers();
-            this.PageSize = new Size(816, 1056);
-            this.PageMargin = new Padding(96);
         }
 
         public BlockCollection Blocks { get; }
@@ -28,25 +26,20 @@ namespace Telerik.Windows.Documents.Model
 
         public Footers Footers { get; set; }
 
-        public Size PageSize { get; set; }
-
-        public Padding PageMargin { get; set; }
-
+        /// <summary>Letter size with one-inch margins, in device-independent pixels.</summary>
         public Padding ActualPageMargin
         {
-            get { return this.PageMargin; }
+            get { return new Padding(96); }
         }
 
         public SizeF GetActualPageSize()
         {
-            return new SizeF((float)this.PageSize.Width, (float)this.PageSize.Height);
+            return new SizeF(816, 1056);
         }
 
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             Section section = (Section)fromElement;
-            this.PageSize = section.PageSize;
-            this.PageMargin = section.PageMargin;
             this.Headers = section.Headers;
             this.Footers = section.Footers;
         }
@@ -177,11 +170,6 @@ namespace Telerik.Windows.Documents.Model
 
         public TableRowCollection Rows { get; }
 
-        public int ColumnsCount
-        {
-            get { return this.Rows.Count == 0 ? 0 : this.Rows.Max(row => row.Cells.Count); }
-        }
-
         public TableBorders Borders { get; set; } = new TableBorders();
 
         public void AddRow(TableRow row)
@@ -209,21 +197,11 @@ namespace Telerik.Windows.Documents.Model
 
         public TableCellCollection Cells { get; }
 
-        public Table Table
-        {
-            get { return this.Parent as Table; }
-        }
-
         public bool RepeatOnEveryPage { get; set; }
 
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             this.RepeatOnEveryPage = ((TableRow)fromElement).RepeatOnEveryPage;
-        }
-
-        public int GridRowIndex
-        {
-            get { return this.Table == null ? -1 : this.Table.Rows.IndexOf(this); }
         }
 
         internal override bool CanHaveChild(DocumentElement child)
@@ -241,28 +219,14 @@ namespace Telerik.Windows.Documents.Model
 
         public BlockCollection Blocks { get; }
 
-        public TableRow Row
-        {
-            get { return this.Parent as TableRow; }
-        }
-
-        public int ColumnSpan { get; set; } = 1;
-
-        public int RowSpan { get; set; } = 1;
-
         public RadVerticalAlignment VerticalAlignment { get; set; }
-
-        public TableCellBorders Borders { get; set; } = new TableCellBorders();
 
         public TableWidthUnit PreferredWidth { get; set; }
 
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             TableCell cell = (TableCell)fromElement;
-            this.ColumnSpan = cell.ColumnSpan;
-            this.RowSpan = cell.RowSpan;
             this.VerticalAlignment = cell.VerticalAlignment;
-            this.Borders = cell.Borders;
             this.PreferredWidth = cell.PreferredWidth;
         }
 
@@ -318,12 +282,6 @@ namespace Telerik.Windows.Documents.Model
         {
             get { return this.GetValue(SpanProperties.ForeColorProperty); }
             set { this.SetValue(SpanProperties.ForeColorProperty, value); }
-        }
-
-        public Color HighlightColor
-        {
-            get { return this.GetValue(SpanProperties.HighlightColorProperty); }
-            set { this.SetValue(SpanProperties.HighlightColorProperty, value); }
         }
 
         public IUnderlineUIDecorationProvider UnderlineDecoration

@@ -43,7 +43,7 @@ namespace Telerik.Windows.Documents.Model
         }
 
         /// <summary>The text the field shows in the given display mode.</summary>
-        public string GetDisplayText(RadDocument document, FieldDisplayMode displayMode)
+        internal string GetDisplayText(RadDocument document, FieldDisplayMode displayMode)
         {
             switch (displayMode)
             {
@@ -64,11 +64,7 @@ namespace Telerik.Windows.Documents.Model
         protected abstract string GetResultText(RadDocument document);
     }
 
-    public abstract class CodeBasedField : Field
-    {
-    }
-
-    public class CitationField : CodeBasedField
+    public class CitationField : Field
     {
         public override string FieldTypeName => "CITATION";
 
@@ -99,29 +95,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class BibliographyField : CodeBasedField
-    {
-        public override string FieldTypeName => "BIBLIOGRAPHY";
-
-        protected override string GetResultText(RadDocument document)
-        {
-            if (document?.SelectedBibliographicStyle == null)
-            {
-                return string.Empty;
-            }
-
-            StringBuilder builder = new StringBuilder();
-            foreach (BibliographicSource source in document.BibliographicSources)
-            {
-                Paragraph record = document.SelectedBibliographicStyle.GetBibliographyRecord(source);
-                builder.AppendLine(record.GetText());
-            }
-
-            return builder.ToString().TrimEnd();
-        }
-    }
-
-    public class HyperlinkField : CodeBasedField
+    public class HyperlinkField : Field
     {
         public override string FieldTypeName => "HYPERLINK";
 
@@ -144,7 +118,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class PageField : CodeBasedField
+    public class PageField : Field
     {
         public override string FieldTypeName => "PAGE";
 
@@ -154,7 +128,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class NumPagesField : CodeBasedField
+    public class NumPagesField : Field
     {
         public override string FieldTypeName => "NUMPAGES";
 
@@ -164,7 +138,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class DateField : CodeBasedField
+    public class DateField : Field
     {
         public override string FieldTypeName => "DATE";
 
@@ -174,7 +148,7 @@ namespace Telerik.Windows.Documents.Model
         }
     }
 
-    public class TableOfContentsField : CodeBasedField
+    public class TableOfContentsField : Field
     {
         public override string FieldTypeName => "TOC";
 

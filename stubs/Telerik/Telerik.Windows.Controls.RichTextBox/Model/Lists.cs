@@ -73,7 +73,7 @@ namespace Telerik.Windows.Documents.Lists
             return this.listStyles.FirstOrDefault(style => style.ID == id);
         }
 
-        public ListStyle RegisterListStyleIfNecessary(ListStyle listStyle)
+        internal ListStyle RegisterListStyle(ListStyle listStyle)
         {
             if (!this.listStyles.Contains(listStyle))
             {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using Telerik.Windows.Documents.Lists;
 using Telerik.Windows.Documents.Model.BibliographicReferences;
 using Telerik.Windows.Documents.Model.Revisions;
@@ -84,24 +83,12 @@ namespace Telerik.Windows.Documents.Model
 
         public bool IsReadOnly { get; set; }
 
-        public bool IsTrackChangesEnabled { get; set; }
-
         public BibliographicReferenceStyleBase SelectedBibliographicStyle { get; set; }
 
         /// <summary>The key of the selected reference style.</summary>
         public string SelectedBibliographicStyleName
         {
             get { return this.SelectedBibliographicStyle?.Key; }
-        }
-
-        public bool IsInUpdate
-        {
-            get { return this.updateCount > 0; }
-        }
-
-        public bool IsEmpty
-        {
-            get { return !this.EnumerateChildrenOfType<Inline>().Any(inline => !(inline is Span span) || !string.IsNullOrEmpty(span.Text)); }
         }
 
         public event EventHandler DocumentContentChanged;
@@ -136,14 +123,6 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        public void MeasureAndArrangeInDefaultSize()
-        {
-        }
-
-        public void EnsureDocumentMeasuredAndArranged()
-        {
-        }
-
         protected override void CopyPropertiesFromOverride(DocumentElement fromElement)
         {
             RadDocument document = (RadDocument)fromElement;
@@ -153,6 +132,11 @@ namespace Telerik.Windows.Documents.Model
             this.ParagraphDefaultSpacingAfter = document.ParagraphDefaultSpacingAfter;
             this.ParagraphDefaultSpacingBefore = document.ParagraphDefaultSpacingBefore;
             this.SelectedBibliographicStyle = document.SelectedBibliographicStyle;
+            foreach (KeyValuePair<string, BibliographicReferenceStyleBase> style in document.BibliographicStyles)
+            {
+                this.BibliographicStyles[style.Key] = style.Value;
+            }
+
             this.StyleRepository.CopyFrom(document.StyleRepository);
             foreach (BibliographicSource source in document.BibliographicSources)
             {
@@ -214,11 +198,6 @@ namespace Telerik.Windows.Documents.Model
             return result;
         }
 
-        public IEnumerable<BookmarkRangeStart> GetAllBookmarks()
-        {
-            return this.EnumerateChildrenOfType<BookmarkRangeStart>();
-        }
-
         /// <summary>The stand-in records no tracked changes, so a document has none.</summary>
         public IEnumerable<Revision> GetAllRevisions()
         {
@@ -238,19 +217,7 @@ namespace Telerik.Windows.Documents.Model
 
         public void AddCustomListStyle(ListStyle listStyle)
         {
-            this.ListManager.RegisterListStyleIfNecessary(listStyle);
-        }
-
-        /// <summary>The text of every paragraph, one a line.</summary>
-        internal string GetAllText()
-        {
-            StringBuilder builder = new StringBuilder();
-            foreach (Paragraph paragraph in this.EnumerateChildrenOfType<Paragraph>())
-            {
-                builder.AppendLine(paragraph.GetText());
-            }
-
-            return builder.ToString();
+            this.ListManager.RegisterListStyle(listStyle);
         }
     }
 
@@ -292,7 +259,7 @@ namespace Telerik.Windows.Documents.Model
 
         public int CharactersCount { get; }
 
-        public int CharactersWithoutSpacesCount { get; }
+        private int CharactersWithoutSpacesCount { get; }
 
         public int LinesCount { get; }
 

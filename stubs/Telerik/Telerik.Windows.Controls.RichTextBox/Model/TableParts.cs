@@ -82,22 +82,6 @@ namespace Telerik.Windows.Documents.Model
         public Border InsideVertical { get; }
     }
 
-    public class TableCellBorders
-    {
-        public TableCellBorders()
-        {
-            this.Left = this.Top = this.Right = this.Bottom = new Border();
-        }
-
-        public Border Left { get; }
-
-        public Border Top { get; }
-
-        public Border Right { get; }
-
-        public Border Bottom { get; }
-    }
-
     public enum TableWidthUnitType
     {
         Auto,

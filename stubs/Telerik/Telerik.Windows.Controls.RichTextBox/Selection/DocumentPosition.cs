@@ -29,9 +29,6 @@ namespace Telerik.Windows.Documents
             this.MoveToDocumentStart();
         }
 
-        public DocumentPosition(RadDocument document, bool trackDocumentChanges) : this(document)
-        {
-        }
 
         public DocumentPosition(DocumentPosition position)
         {
@@ -45,9 +42,11 @@ namespace Telerik.Windows.Documents
             this.offset = position.offset;
         }
 
-        public RadDocument Document { get; }
+        public DocumentPosition(DocumentPosition position, bool trackDocumentChanges) : this(position)
+        {
+        }
 
-        public event EventHandler PositionChanging;
+        public RadDocument Document { get; }
 
         public event EventHandler PositionChanged;
 
@@ -81,8 +80,13 @@ namespace Telerik.Windows.Documents
                     return new Point(0, 0);
                 }
 
-                int paragraphIndex = this.GetParagraphs().IndexOf(this.paragraph);
-                return new Point((this.offset % LineLength) * CharacterWidth, (paragraphIndex + this.offset / LineLength) * LineHeight);
+                int line = 0;
+                foreach (Paragraph previous in this.GetParagraphs().TakeWhile(candidate => candidate != this.paragraph))
+                {
+                    line += Math.Max(1, (GetLength(previous) + LineLength - 1) / LineLength);
+                }
+
+                return new Point((this.offset % LineLength) * CharacterWidth, (line + this.offset / LineLength) * LineHeight);
             }
         }
 
@@ -109,37 +113,17 @@ namespace Telerik.Windows.Documents
             get { return this.Paragraph?.GetParentOfType<TableCell>() != null; }
         }
 
-        public bool IsPositionAtParagraphStart
-        {
-            get { return this.Offset == 0; }
-        }
-
-        public bool IsPositionAtParagraphEnd
-        {
-            get { return this.Paragraph == null || this.Offset == GetLength(this.paragraph); }
-        }
-
         public Paragraph GetCurrentParagraph()
         {
             return this.Paragraph;
         }
 
-        public Section GetCurrentSection()
+        internal Section GetCurrentSection()
         {
             return this.Paragraph?.GetParentOfType<Section>();
         }
 
-        public TableCell GetCurrentTableCell()
-        {
-            return this.Paragraph?.GetParentOfType<TableCell>();
-        }
-
-        public Table GetCurrentTable()
-        {
-            return this.Paragraph?.GetParentOfType<Table>();
-        }
-
-        /// <summary>The inline that holds the offset; at the paragraph's end, its last inline.</summary>
+        /// <summary>The inline that holds the offset; null at the paragraph's end (the paragraph mark).</summary>
         public Inline GetCurrentInline()
         {
             Paragraph current = this.Paragraph;
@@ -159,25 +143,79 @@ namespace Telerik.Windows.Documents
                 position += inline.Length;
             }
 
-            return current.Inlines.Last;
+            return null;
         }
 
+        /// <summary>The span at the offset; at the paragraph's end or on another inline, the last span before it.</summary>
         public Span GetCurrentSpan()
         {
-            return this.GetCurrentInline() as Span;
+            if (this.GetCurrentInline() is Span span)
+            {
+                return span;
+            }
+
+            Paragraph current = this.Paragraph;
+            if (current == null)
+            {
+                return null;
+            }
+
+            int position = 0;
+            Span before = null;
+            foreach (Inline inline in current.Inlines)
+            {
+                if (position >= this.offset)
+                {
+                    break;
+                }
+
+                before = inline as Span ?? before;
+                position += inline.Length;
+            }
+
+            return before;
         }
 
         public SectionLayoutBox GetCurrentSectionBox()
         {
-            Section section = this.GetCurrentSection() ?? this.Document.Sections.FirstOrDefault();
-            int pageNumber = section == null ? 1 : this.Document.Sections.IndexOf(section) + 1;
+            Section section = this.GetCurrentSection() ?? this.Document.Sections.FirstOrDefault() ?? new Section();
+            int pageNumber = Math.Max(1, this.Document.Sections.IndexOf(section) + 1);
             return new SectionLayoutBox(section, pageNumber);
         }
 
+        /// <summary>The box of the current inline; at the paragraph's end, the box of its paragraph mark.</summary>
         public InlineLayoutBox GetCurrentInlineBox()
         {
+            Paragraph current = this.Paragraph;
+            if (current == null)
+            {
+                return null;
+            }
+
             Inline inline = this.GetCurrentInline();
-            return inline == null ? null : (InlineLayoutBox)LayoutBox.For(inline);
+            return inline == null ? new InlineLayoutBox(new Span(), current, this.offset) : (InlineLayoutBox)LayoutBox.For(inline);
+        }
+
+        /// <summary>Moves to the place shown at the point of the plain layout (a line of characters per line height).</summary>
+        public void SetPosition(PointF point)
+        {
+            List<Paragraph> paragraphs = this.GetParagraphs();
+            int line = Math.Max(0, (int)(point.Y / LineHeight));
+            int column = Math.Max(0, (int)Math.Round(point.X / CharacterWidth));
+            foreach (Paragraph candidate in paragraphs)
+            {
+                int length = GetLength(candidate);
+                int lines = Math.Max(1, (length + LineLength - 1) / LineLength);
+                if (line < lines)
+                {
+                    this.SetPosition(candidate, Math.Min(length, line * LineLength + Math.Min(column, LineLength)));
+                    return;
+                }
+
+                line -= lines;
+            }
+
+            this.MoveToDocumentEnd();
         }
 
         public void MoveToPosition(DocumentPosition position)
@@ -230,16 +268,6 @@ namespace Telerik.Windows.Documents
             {
                 this.SetPosition(paragraph, GetLength(paragraph));
             }
-        }
-
-        public void MoveToInline(Inline inline, int offsetInInline)
-        {
-            if (inline?.Paragraph == null)
-            {
-                return;
-            }
-
-            this.SetPosition(inline.Paragraph, GetOffsetOf(inline) + Math.Max(0, Math.Min(offsetInInline, inline.Length)));
         }
 
         public bool MoveToNext()
@@ -613,7 +641,6 @@ namespace Telerik.Windows.Documents
                 return;
             }
 
-            this.PositionChanging?.Invoke(this, EventArgs.Empty);
             this.paragraph = newParagraph;
             this.offset = clamped;
             this.PositionChanged?.Invoke(this, EventArgs.Empty);

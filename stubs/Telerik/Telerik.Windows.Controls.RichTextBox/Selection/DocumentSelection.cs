@@ -11,15 +11,19 @@ namespace Telerik.Windows.Documents.Selection
 {
     public class SelectionRange
     {
-        public SelectionRange(DocumentPosition startPosition, DocumentPosition endPosition)
+        public SelectionRange()
+        {
+        }
+
+        internal SelectionRange(DocumentPosition startPosition, DocumentPosition endPosition)
         {
             this.StartPosition = startPosition;
             this.EndPosition = endPosition;
         }
 
-        public DocumentPosition StartPosition { get; internal set; }
+        public DocumentPosition StartPosition { get; set; }
 
-        public DocumentPosition EndPosition { get; internal set; }
+        public DocumentPosition EndPosition { get; set; }
 
         public bool IsEmpty
         {
@@ -148,11 +152,11 @@ namespace Telerik.Windows.Documents.Selection
         }
 
         /// <summary>Selects from the range start to its end, both markers included.</summary>
-        public void SelectAnnotationRange(AnnotationRangeStart rangeStart)
+        public bool SelectAnnotationRange(AnnotationRangeStart rangeStart)
         {
-            if (rangeStart?.End == null)
+            if (rangeStart?.End == null || rangeStart.Document != this.document)
             {
-                return;
+                return false;
             }
 
             DocumentPosition start = new DocumentPosition(this.document);
@@ -161,6 +165,7 @@ namespace Telerik.Windows.Documents.Selection
             end.MoveToDocumentElementEnd(rangeStart.End);
             this.SetSelectionStart(start);
             this.AddSelectionEnd(end);
+            return true;
         }
 
         public void AddDocumentElementToSelection(DocumentElement element)
@@ -185,7 +190,7 @@ namespace Telerik.Windows.Documents.Selection
         }
 
         /// <summary>The inlines the selection touches, in document order.</summary>
-        public IEnumerable<Inline> GetSelectedInlines()
+        internal IEnumerable<Inline> GetSelectedInlines()
         {
             List<Inline> result = new List<Inline>();
             foreach (SelectionRange range in this.Ranges)
@@ -202,7 +207,7 @@ namespace Telerik.Windows.Documents.Selection
             return result;
         }
 
-        public IEnumerable<Paragraph> GetSelectedParagraphs()
+        internal IEnumerable<Paragraph> GetSelectedParagraphs()
         {
             List<Paragraph> paragraphs = this.document.EnumerateChildrenOfType<Paragraph>().ToList();
             List<Paragraph> result = new List<Paragraph>();
@@ -225,6 +230,29 @@ namespace Telerik.Windows.Documents.Selection
         public IEnumerable<LayoutBox> GetSelectedBoxes()
         {
             return this.GetSelectedInlines().Select(LayoutBox.For).ToList();
+        }
+
+        /// <summary>The area the selection covers in the plain layout: one rectangle per selected line.</summary>
+        public System.Windows.Media.Geometry GetFullSelectionGeometry()
+        {
+            System.Windows.Media.GeometryGroup group = new System.Windows.Media.GeometryGroup();
+            foreach (SelectionRange range in this.Ranges)
+            {
+                System.Windows.Point start = range.StartPosition.Location;
+                System.Windows.Point end = range.EndPosition.Location;
+                if (start.Y == end.Y)
+                {
+                    group.Children.Add(new System.Windows.Media.RectangleGeometry(new System.Windows.Rect(start, new System.Windows.Point(end.X, end.Y + DocumentPosition.LineHeight))));
+                    continue;
+                }
+
+                double right = DocumentPosition.LineLength * DocumentPosition.CharacterWidth;
+                group.Children.Add(new System.Windows.Media.RectangleGeometry(new System.Windows.Rect(start, new System.Windows.Point(right, start.Y + DocumentPosition.LineHeight))));
+                group.Children.Add(new System.Windows.Media.RectangleGeometry(new System.Windows.Rect(new System.Windows.Point(0, start.Y + DocumentPosition.LineHeight), new System.Windows.Point(right, end.Y))));
+                group.Children.Add(new System.Windows.Media.RectangleGeometry(new System.Windows.Rect(new System.Windows.Point(0, end.Y), new System.Windows.Point(end.X, end.Y + DocumentPosition.LineHeight))));
+            }
+
+            return group;
         }
 
         public IEnumerable<T> GetAnnotationMarkersOfType<T>() where T : AnnotationMarkerBase

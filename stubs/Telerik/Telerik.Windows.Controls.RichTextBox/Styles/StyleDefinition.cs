@@ -58,14 +58,6 @@ namespace Telerik.Windows.Documents.Model.Styles
             set { this.BasedOnName = value?.Name; }
         }
 
-        public string LinkedStyleName { get; set; }
-
-        public StyleDefinition LinkedStyle
-        {
-            get { return string.IsNullOrEmpty(this.LinkedStyleName) ? null : this.Repository?.GetValueOrNull(this.LinkedStyleName); }
-            set { this.LinkedStyleName = value?.Name; }
-        }
-
         public SpanProperties SpanProperties { get; set; }
 
         public ParagraphProperties ParagraphProperties { get; set; }
@@ -79,12 +71,6 @@ namespace Telerik.Windows.Documents.Model.Styles
             set { this.SpanProperties.CopyFrom(value); }
         }
 
-        public ParagraphProperties ParagraphStyle
-        {
-            get { return this.ParagraphProperties; }
-            set { this.ParagraphProperties.CopyFrom(value); }
-        }
-
         internal StyleCollection Repository { get; set; }
 
         public void CopyPropertiesFrom(StyleDefinition other)
@@ -96,7 +82,6 @@ namespace Telerik.Windows.Documents.Model.Styles
             this.IsPrimary = other.IsPrimary;
             this.UIPriority = other.UIPriority;
             this.BasedOnName = other.BasedOnName;
-            this.LinkedStyleName = other.LinkedStyleName;
             this.SpanProperties.CopyFrom(other.SpanProperties);
             this.ParagraphProperties.CopyFrom(other.ParagraphProperties);
             this.TableProperties.CopyFrom(other.TableProperties);
@@ -213,9 +198,7 @@ namespace Telerik.Windows.Documents.Model.Styles
             repository.Add(new StyleDefinition("Normal", StyleType.Paragraph) { IsDefault = true, IsPrimary = true, BasedOnName = DefaultDocumentStyleName });
             for (int level = 1; level <= 9; level++)
             {
-                StyleDefinition heading = new StyleDefinition("Heading" + level, StyleType.Paragraph) { DisplayName = "Heading " + level, IsPrimary = level <= 3, BasedOnName = "Normal" };
-                heading.ParagraphProperties.OutlineLevel = level;
-                repository.Add(heading);
+                repository.Add(new StyleDefinition("Heading" + level, StyleType.Paragraph) { DisplayName = "Heading " + level, IsPrimary = level <= 3, BasedOnName = "Normal" });
             }
 
             repository.Add(new StyleDefinition("TableNormal", StyleType.Table) { DisplayName = "Normal Table", IsDefault = true });

@@ -81,7 +81,6 @@ namespace Telerik.Windows.Documents.Model.Styles
         public static readonly StylePropertyDefinition<FontWeight> FontWeightProperty = new StylePropertyDefinition<FontWeight>("FontWeight", FontWeights.Normal, false);
         public static readonly StylePropertyDefinition<FontStyle> FontStyleProperty = new StylePropertyDefinition<FontStyle>("FontStyle", FontStyles.Normal, false);
         public static readonly StylePropertyDefinition<Color> ForeColorProperty = new StylePropertyDefinition<Color>("ForeColor", Colors.Black, false);
-        public static readonly StylePropertyDefinition<Color> HighlightColorProperty = new StylePropertyDefinition<Color>("HighlightColor", Colors.Transparent, false);
         public static readonly StylePropertyDefinition<IUnderlineUIDecorationProvider> UnderlineDecorationProperty = new StylePropertyDefinition<IUnderlineUIDecorationProvider>("UnderlineDecoration", UnderlineTypes.None, false);
         public static readonly StylePropertyDefinition<Color> UnderlineColorProperty = new StylePropertyDefinition<Color>("UnderlineColor", Colors.Transparent, false);
         public static readonly StylePropertyDefinition<bool> StrikethroughProperty = new StylePropertyDefinition<bool>("Strikethrough", false, false);
@@ -116,12 +115,6 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             get { return this.Get(ForeColorProperty); }
             set { this.Set(ForeColorProperty, value); }
-        }
-
-        public Color HighlightColor
-        {
-            get { return this.Get(HighlightColorProperty); }
-            set { this.Set(HighlightColorProperty, value); }
         }
 
         public IUnderlineUIDecorationProvider UnderlineDecoration
@@ -160,7 +153,6 @@ namespace Telerik.Windows.Documents.Model.Styles
         public static readonly StylePropertyDefinition<double> LineSpacingProperty = new StylePropertyDefinition<double>("LineSpacing", 1.15d, true);
         public static readonly StylePropertyDefinition<Color> BackgroundProperty = new StylePropertyDefinition<Color>("Background", Colors.Transparent, true);
         public static readonly StylePropertyDefinition<FlowDirection> FlowDirectionProperty = new StylePropertyDefinition<FlowDirection>("FlowDirection", FlowDirection.LeftToRight, true);
-        public static readonly StylePropertyDefinition<int> OutlineLevelProperty = new StylePropertyDefinition<int>("OutlineLevel", 0, true);
         public static readonly StylePropertyDefinition<bool> IsLineBreakingRuleEnabledProperty = new StylePropertyDefinition<bool>("IsLineBreakingRuleEnabled", false, true);
 
         public RadTextAlignment TextAlignment
@@ -215,12 +207,6 @@ namespace Telerik.Windows.Documents.Model.Styles
         {
             get { return this.Get(FlowDirectionProperty); }
             set { this.Set(FlowDirectionProperty, value); }
-        }
-
-        public int OutlineLevel
-        {
-            get { return this.Get(OutlineLevelProperty); }
-            set { this.Set(OutlineLevelProperty, value); }
         }
 
         public bool IsLineBreakingRuleEnabled

@@ -87,6 +87,14 @@ namespace Telerik.Windows.Controls
         public enum ColorVariation { Light, Dark }
     }
 
+    /// <summary>Holds the size mode of the Windows11 theme; the stand-in's themes have no sizes to switch.</summary>
+    public class Windows11ThemeSizeHelper
+    {
+        public static Windows11ThemeSizeHelper Helper { get; } = new Windows11ThemeSizeHelper();
+
+        public bool IsInCompactMode { get; set; }
+    }
+
     public static class StyleManager
     {
         public static readonly DependencyProperty ThemeProperty =

@@ -418,12 +418,6 @@ namespace Telerik.Windows.Diagrams.Core
     /// <summary>A shape that reacts when dragged items hover over it.</summary>
     public interface IDragDropAware { }
 
-    /// <summary>Gives the dispatcher of the user interface thread.</summary>
-    public interface IUIDispatcherObject
-    {
-        System.Windows.Threading.Dispatcher Dispatcher { get; }
-    }
-
     public class DragItemsEventArgs : EventArgs
     {
         public DragItemsEventArgs(Point oldPosition, Point newPosition, IEnumerable<IDiagramItem> items)
