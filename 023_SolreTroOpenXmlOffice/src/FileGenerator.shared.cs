@@ -12,6 +12,7 @@ using DocumentFormat.OpenXml.Spreadsheet;
 using DocumentFormat.OpenXml.Wordprocessing;
 using SolreTro.OpenXml.Properties;
 using CellValues = DocumentFormat.OpenXml.Spreadsheet.CellValues;
+using Header = DocumentFormat.OpenXml.Wordprocessing.Header;
 
 namespace SolreTro.OpenXml.Office;
 

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Controls.ViewModels;
-using SolreTro.Windows.Controls.ViewModels.UserInterfaceAction;
 using Telerik.Windows.Controls.GridView;
 
 namespace SolreTro.Windows.Controls

@@ -21,7 +21,7 @@ public class CanvasDragPreview : ICanvasDragPreview
     public const double GhostOpacity = 0.35;
     public const double FloatingOpacity = 0.9;
 
-    private readonly Canvas overlay;
+    private readonly System.Windows.Controls.Canvas overlay;
     private readonly IGraphInternal? graph;
     private readonly IList<FloatingCard> floatingCards = new List<FloatingCard>();
     private readonly IList<GhostCard> ghostCards = new List<GhostCard>();
@@ -29,7 +29,7 @@ public class CanvasDragPreview : ICanvasDragPreview
     private Point startPoint;
     private bool isActive;
 
-    public CanvasDragPreview(Canvas overlay, IGraphInternal? graph)
+    public CanvasDragPreview(System.Windows.Controls.Canvas overlay, IGraphInternal? graph)
     {
         this.overlay = overlay ?? throw new ArgumentNullException(nameof(overlay));
         this.graph = graph;
@@ -84,8 +84,8 @@ public class CanvasDragPreview : ICanvasDragPreview
             var floatingCard = CreateFloatingCard(source, size, zoom);
             var origin = this.TranslateToOverlay(visual);
 
-            Canvas.SetLeft(floatingCard, origin.X);
-            Canvas.SetTop(floatingCard, origin.Y);
+            System.Windows.Controls.Canvas.SetLeft(floatingCard, origin.X);
+            System.Windows.Controls.Canvas.SetTop(floatingCard, origin.Y);
             this.overlay.Children.Add(floatingCard);
             this.floatingCards.Add(new FloatingCard(floatingCard, origin));
         }
@@ -104,8 +104,8 @@ public class CanvasDragPreview : ICanvasDragPreview
 
         foreach (var entry in this.floatingCards)
         {
-            Canvas.SetLeft(entry.Visual, entry.Origin.X + delta.X);
-            Canvas.SetTop(entry.Visual, entry.Origin.Y + delta.Y);
+            System.Windows.Controls.Canvas.SetLeft(entry.Visual, entry.Origin.X + delta.X);
+            System.Windows.Controls.Canvas.SetTop(entry.Visual, entry.Origin.Y + delta.Y);
         }
     }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using SolreTro.Windows.Controls.Properties;
 using SolreTro.Windows.Dialogs;
 using Microsoft.Win32;

@@ -41,10 +41,10 @@ public interface ICanvasVisibilityHost
         int zIndex);
     void ReconnectLink(CanvasLinkControlViewModel link);
     /// <summary>
-    /// present true puts the link on the diagram and false removes it, while the view model is
+    /// isVisible true puts the link on the diagram and false removes it, while the view model is
     /// kept.
     /// </summary>
-    void SetLinkOnDiagram(CanvasLinkControlViewModel link, bool present);
+    void SetLinkOnDiagram(CanvasLinkControlViewModel link, bool isVisible);
     void AddViewModel(CanvasItemControlViewModelBase item);
     void ResolveOverlap(Selector selector, CanvasItemControlViewModel item);
     /// <summary>

@@ -8,7 +8,6 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Media.Imaging;
-using Telerik.Windows.Media.Imaging.Commands;
 using Telerik.Windows.Media.Imaging.ImageEditorCommands;
 using Telerik.Windows.Media.Imaging.Tools;
 

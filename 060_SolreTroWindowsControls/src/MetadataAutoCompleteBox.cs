@@ -7,7 +7,6 @@ using Google.Protobuf.WellKnownTypes;
 using SolreTro.Api.Dto;
 using SolreTro.Api.Dto.Metadata;
 using SolreTro.Api.ServiceDefinitions;
-using SolreTro.Api.Sdk.Localization;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DependencyInjection;

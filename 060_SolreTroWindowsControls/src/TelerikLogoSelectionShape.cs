@@ -1,7 +1,5 @@
 using Telerik.Windows.Controls;
-using Telerik.Windows.Documents.Model.Shapes;
 using System.Windows.Media;
-using Telerik.Windows.Controls.ImageEditor;
 using Telerik.Windows.Media.Imaging.Shapes;
 using System.Windows;
 

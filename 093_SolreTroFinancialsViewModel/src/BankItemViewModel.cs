@@ -24,6 +24,7 @@ namespace SolreTro.Financials.ViewModel
     using global::System.Globalization;
     using global::System.Linq;
     using global::System.Windows;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
     /// <summary>Defines the view model for Bank Item.</summary>
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
@@ -651,7 +652,7 @@ namespace SolreTro.Financials.ViewModel
                 {
                     if (ItemDocument is INotifyPropertyChanged newitemDocumentPropertyChanged)
                     {
-                        PropertyChangedEventManager.AddHandler(newitemDocumentPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, nameof(IDocument.FirstPageItemKeyValue));
+                        PropertyChangedEventManager.AddHandler(newitemDocumentPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, nameof(IDocumentBase.FirstPageItemKeyValue));
                     }
 
                     RaisePropertyChanged(nameof(DisplayDescription));
@@ -697,7 +698,7 @@ namespace SolreTro.Financials.ViewModel
                     {
                         if (ItemDocument is INotifyPropertyChanged olditemDocumentPropertyChanged)
                         {
-                            PropertyChangedEventManager.RemoveHandler(olditemDocumentPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, nameof(IDocument.FirstPageItemKeyValue));
+                            PropertyChangedEventManager.RemoveHandler(olditemDocumentPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, nameof(IDocumentBase.FirstPageItemKeyValue));
                         }
 
                         break;

@@ -11,7 +11,6 @@ namespace SolreTro.Financials.ViewModel
     using SolreTro.DataTypes.Annotations;
     using SolreTro.DataTypes.ViewModel;
     using SolreTro.Annotations.Attributes;
-    using SolreTro.Annotations.Validators;
     
     /// <summary>
     /// ViewModel class type for type:'BankStatement'.
@@ -45,7 +44,7 @@ namespace SolreTro.Financials.ViewModel
         [Browsable(false)]
         [In8UIColumnPosition(21)]
         [In8UISequence(SequenceType = UISequenceType.Absolute, Sequence = 21)]
-        [RelatedFuzzyDateValidation("CiteDate", FuzzyDateTimeOffsetRelationship.BeforeOrEqual, ErrorMessageResourceName = "= \"resource2EFD478962E7209F845065C643506862D14AF3638530B15B0FC58950D11ABE5D\"", ResourceName = "resource2EFD478962E7209F845065C643506862D14AF3638530B15B0FC58950D11ABE5D", ErrorMessageResourceType = typeof(Properties.Strings))]
+        [RelatedFuzzyDateValidation("CiteDate", FuzzyDateTimeOffsetRelationship.EqualToOrBefore, ErrorMessageResourceName = "resource2EFD478962E7209F845065C643506862D14AF3638530B15B0FC58950D11ABE5D", ResourceName = "resource2EFD478962E7209F845065C643506862D14AF3638530B15B0FC58950D11ABE5D", ErrorMessageResourceType = typeof(Properties.Strings))]
         [In8UIEditor("Obnonor.UIModule.FuzzyDateEditor")]
         [In8UIEditorParameter("ShouldAllowTime", "false")]
         [In8UIEditorParameter("ShowUnknownDateQualifiers", "true")]
@@ -109,7 +108,7 @@ namespace SolreTro.Financials.ViewModel
         [Browsable(false)]
         [In8UIColumnPosition(22)]
         [In8UISequence(SequenceType = UISequenceType.Absolute, Sequence = 22)]
-        [RelatedFuzzyDateValidation("BeginDate", FuzzyDateTimeOffsetRelationship.AfterOrEqual, ErrorMessageResourceName = "= \"resourceE95F4AC7C71DAA718DA0E1AC40F0D3F94241821D8E864300AB4ADA9EF76CDD16\"", ResourceName = "resourceE95F4AC7C71DAA718DA0E1AC40F0D3F94241821D8E864300AB4ADA9EF76CDD16", ErrorMessageResourceType = typeof(Properties.Strings))]
+        [RelatedFuzzyDateValidation("BeginDate", FuzzyDateTimeOffsetRelationship.EqualToOrAfter, ErrorMessageResourceName = "resourceE95F4AC7C71DAA718DA0E1AC40F0D3F94241821D8E864300AB4ADA9EF76CDD16", ResourceName = "resourceE95F4AC7C71DAA718DA0E1AC40F0D3F94241821D8E864300AB4ADA9EF76CDD16", ErrorMessageResourceType = typeof(Properties.Strings))]
         [In8UIEditor("Obnonor.UIModule.FuzzyDateEditor")]
         [In8UIEditorParameter("ShouldAllowTime", "false")]
         [In8UIEditorParameter("ShowUnknownDateQualifiers", "true")]
@@ -393,7 +392,7 @@ namespace SolreTro.Financials.ViewModel
                         }
                         if (this.BeginDate is System.ComponentModel.INotifyPropertyChanged)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.BeginDate, this.BeginDatePropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.BeginDate, this.BeginDatePropertyChangedEventHandler, string.Empty);
                         }
                         break;
                     }
@@ -405,7 +404,7 @@ namespace SolreTro.Financials.ViewModel
                         }
                         if (this.CiteDate is System.ComponentModel.INotifyPropertyChanged)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.CiteDate, this.CiteDatePropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.CiteDate, this.CiteDatePropertyChangedEventHandler, string.Empty);
                         }
                         this.RaisePropertyChanged("DetailDescription");
                         break;
@@ -414,7 +413,7 @@ namespace SolreTro.Financials.ViewModel
                     {
                         if (this.EndBalance is System.ComponentModel.INotifyPropertyChanged)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.EndBalance, this.EndBalancePropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler((System.ComponentModel.INotifyPropertyChanged)this.EndBalance, this.EndBalancePropertyChangedEventHandler, string.Empty);
                         }
                         this.RaisePropertyChanged("CiteDate");
                         this.RaisePropertyChanged("DetailDescription");
@@ -437,7 +436,7 @@ namespace SolreTro.Financials.ViewModel
                         {
                             if (this.BeginDate is System.ComponentModel.INotifyPropertyChanged)
                             {
-                                System.ComponentModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.BeginDate, this.BeginDatePropertyChangedEventHandler, string.Empty);
+                                SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.BeginDate, this.BeginDatePropertyChangedEventHandler, string.Empty);
                             }
                             break;
                         }
@@ -445,7 +444,7 @@ namespace SolreTro.Financials.ViewModel
                         {
                             if (this.CiteDate is System.ComponentModel.INotifyPropertyChanged)
                             {
-                                System.ComponentModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.CiteDate, this.CiteDatePropertyChangedEventHandler, string.Empty);
+                                SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.CiteDate, this.CiteDatePropertyChangedEventHandler, string.Empty);
                             }
                             break;
                         }
@@ -453,7 +452,7 @@ namespace SolreTro.Financials.ViewModel
                         {
                             if (this.EndBalance is System.ComponentModel.INotifyPropertyChanged)
                             {
-                                System.ComponentModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.EndBalance, this.EndBalancePropertyChangedEventHandler, string.Empty);
+                                SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler((System.ComponentModel.INotifyPropertyChanged)this.EndBalance, this.EndBalancePropertyChangedEventHandler, string.Empty);
                             }
                             break;
                         }

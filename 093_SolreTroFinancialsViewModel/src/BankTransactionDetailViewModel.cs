@@ -10,7 +10,6 @@ namespace SolreTro.Financials.ViewModel
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.ViewModel;
 	using SolreTro.Project;
-	using SolreTro.Project.ViewModel;
 	
 	/// <summary>
 	/// Editable transaction line whose single required money amount also serves as its money

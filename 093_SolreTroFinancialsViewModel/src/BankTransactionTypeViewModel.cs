@@ -10,7 +10,6 @@ namespace SolreTro.Financials.ViewModel
 	using SolreTro.Annotations.Attributes;
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.ViewModel;
-	using SolreTro.DataTypes.ViewModel.EA;
 	using SolreTro.Platform.ViewModel;
 	
 	/// <summary>

@@ -30,7 +30,7 @@ namespace SolreTro.Financials.ViewModel
 
     string description;
 
-    ICollection<SolreTro.Financials.ViewModel.IBankAccount> bankAccounts;
+    ICollection<SolreTro.Financials.IBankAccount> bankAccounts;
 
     #endregion Fields
 
@@ -152,7 +152,7 @@ namespace SolreTro.Financials.ViewModel
       SolreTro.Annotations.Attributes.Association("BankAccount", null, null),
       LinkProperty("BankAccountLinks")
     ]
-    public virtual ICollection<SolreTro.Financials.ViewModel.IBankAccount> BankAccounts
+    public virtual ICollection<SolreTro.Financials.IBankAccount> BankAccounts
     {
       get
       {
@@ -207,7 +207,7 @@ namespace SolreTro.Financials.ViewModel
       base.SetDefaults();
       
       //Set Defaults
-      this.BankAccounts = new ObservableCollection<SolreTro.Financials.ViewModel.IBankAccount>();
+      this.BankAccounts = new ObservableCollection<SolreTro.Financials.IBankAccount>();
       
     }
 

@@ -10,12 +10,11 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Documents.ViewModel;
-using SolreTro.Entities.ViewModel;
 using SolreTro.Platform;
 using SolreTro.Platform.ViewModel;
 using SolreTro.Project;
-using SolreTro.Project.ViewModel;
 using SolreTro.Financials.ViewModel.Properties;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 
 namespace SolreTro.Financials.ViewModel

@@ -7,8 +7,8 @@ using System.Windows;
 
 
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Attributes.Parameters;
 using SolreTro.DataTypes;
+using SolreTro.DataTypes.ViewModel;
 using SolreTro.Financials;
 
 

@@ -152,7 +152,7 @@ public class EftViewModel : BankItemViewModel, SolreTro.Financials.IEft
             // "Number" means other changes on the account are ignored.
             case "BankAccount":
                 if (BankAccount is global::System.ComponentModel.INotifyPropertyChanged bankAccountINotifyPropertyChanged)
-                    global::System.ComponentModel.PropertyChangedEventManager.AddHandler(bankAccountINotifyPropertyChanged, BankAccountNumberPropertyChangedEventHandler, "Number");
+                    global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(bankAccountINotifyPropertyChanged, BankAccountNumberPropertyChangedEventHandler, "Number");
                 RaisePropertyChanged("SummaryDescription");
                 break;
             case "CiteDate":
@@ -177,7 +177,7 @@ public class EftViewModel : BankItemViewModel, SolreTro.Financials.IEft
             // this summary.
             case "BankAccount":
                 if (BankAccount is global::System.ComponentModel.INotifyPropertyChanged bankAccountINotifyPropertyChanged)
-                    global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(bankAccountINotifyPropertyChanged, BankAccountNumberPropertyChangedEventHandler, "Number");
+                    global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(bankAccountINotifyPropertyChanged, BankAccountNumberPropertyChangedEventHandler, "Number");
                 break;
         }
         return true;

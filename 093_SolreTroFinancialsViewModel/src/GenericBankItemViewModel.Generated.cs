@@ -7,6 +7,7 @@ using SolreTro.DataTypes;
 using SolreTro.Entities;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Financials.ViewModel.Properties;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using DependentPropertyAttribute = SolreTro.Annotations.Attributes.DependentPropertyAttribute;
 using DisplayAttribute = System.ComponentModel.DataAnnotations.DisplayAttribute;
 using EagerLoadAttribute = SolreTro.Annotations.Attributes.EagerLoadAttribute;

@@ -322,19 +322,19 @@ namespace SolreTro.Financials.ViewModel
             {
                 case "CiteDate":
                     if (((object)(this.CiteDate)) is global::System.ComponentModel.INotifyPropertyChanged)
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.CiteDate)))), this.CiteDatePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.CiteDate)))), this.CiteDatePropertyChangedEventHandler, string.Empty);
                     this.RaisePropertyChanged("DetailDescription");
                     this.RaisePropertyChanged("SummaryDescription");
                     break;
                 case "FaceValueAmount":
                     if (((object)(this.FaceValueAmount)) is global::System.ComponentModel.INotifyPropertyChanged)
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.FaceValueAmount)))), this.FaceValueAmountPropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.FaceValueAmount)))), this.FaceValueAmountPropertyChangedEventHandler, string.Empty);
                     this.RaisePropertyChanged("DetailDescription");
                     this.RaisePropertyChanged("SummaryDescription");
                     break;
                 case "NoteDateEnd":
                     if (((object)(this.NoteDateEnd)) is global::System.ComponentModel.INotifyPropertyChanged)
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.NoteDateEnd)))), this.NoteDateEndPropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.NoteDateEnd)))), this.NoteDateEndPropertyChangedEventHandler, string.Empty);
                     break;
             }
         }
@@ -347,15 +347,15 @@ namespace SolreTro.Financials.ViewModel
 				{
 					case "CiteDate":
 						if (((object)(this.CiteDate)) is global::System.ComponentModel.INotifyPropertyChanged)
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.CiteDate)))), this.CiteDatePropertyChangedEventHandler, string.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.CiteDate)))), this.CiteDatePropertyChangedEventHandler, string.Empty);
 						break;
 					case "FaceValueAmount":
 						if (((object)(this.FaceValueAmount)) is global::System.ComponentModel.INotifyPropertyChanged)
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.FaceValueAmount)))), this.FaceValueAmountPropertyChangedEventHandler, string.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.FaceValueAmount)))), this.FaceValueAmountPropertyChangedEventHandler, string.Empty);
 						break;
 					case "NoteDateEnd":
 						if (((object)(this.NoteDateEnd)) is global::System.ComponentModel.INotifyPropertyChanged)
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.NoteDateEnd)))), this.NoteDateEndPropertyChangedEventHandler, string.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.NoteDateEnd)))), this.NoteDateEndPropertyChangedEventHandler, string.Empty);
 						break;
 				}
 				return true;

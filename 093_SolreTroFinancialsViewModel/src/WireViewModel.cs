@@ -1,7 +1,5 @@
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Attributes.ValueObjects;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.ValueObjects;
 using SolreTro.DataTypes.ViewModel;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -202,7 +200,7 @@ namespace SolreTro.Financials.ViewModel
                     {
                         if (BankAccount is System.ComponentModel.INotifyPropertyChanged i)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.AddHandler(i, BankAccountNumberPropertyChangedEventHandler, "Number");
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(i, BankAccountNumberPropertyChangedEventHandler, "Number");
                         }
                         this.RaisePropertyChanged("SummaryDescription");
                     }
@@ -223,7 +221,7 @@ namespace SolreTro.Financials.ViewModel
                         {
                             if (BankAccount is System.ComponentModel.INotifyPropertyChanged i)
                             {
-                                System.ComponentModel.PropertyChangedEventManager.RemoveHandler(i, BankAccountNumberPropertyChangedEventHandler, "Number");
+                                SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(i, BankAccountNumberPropertyChangedEventHandler, "Number");
                             }
                         }
                         break;

@@ -187,9 +187,9 @@ namespace SolreTro.Documents.ViewModel
 		}
 		protected override bool OnPropertyChanging(string propertyName)
 		{
-			if (!base.OnPropertyChanging(propertyName))
+			if (base.OnPropertyChanging(propertyName))
 			{
-				return false;
+				return true;
 			}
 			switch(propertyName)
 			{
@@ -206,7 +206,7 @@ namespace SolreTro.Documents.ViewModel
 				}
 				break;
 			}
-			return true;
+			return false;
 		}
 		#region Property Changed Event Handlers
 		void DocumentPageItemKeyPropertyChangedEventHandler(object sender, PropertyChangedEventArgs e)

@@ -307,11 +307,11 @@ namespace SolreTro.Documents.ViewModel
 		///   <para>The name of the property that is changing.</para>
 		/// </param>
 		/// <returns>
-		///   <para><c>true</c> if changing; otherwise, <c>false</c>.</para>
+		///   <para><c>true</c> if the change is cancelled; otherwise, <c>false</c>.</para>
 		/// </returns>
 		protected override bool OnPropertyChanging(string propertyName)
 		{
-			if (base.OnPropertyChanging(propertyName))
+			if (!base.OnPropertyChanging(propertyName))
 			{
 				switch (propertyName)
 				{
@@ -324,10 +324,10 @@ namespace SolreTro.Documents.ViewModel
 						break;
 				}
 
-				return true;
+				return false;
 			}
 
-			return false;
+			return true;
 		}
 
 		/// <summary>

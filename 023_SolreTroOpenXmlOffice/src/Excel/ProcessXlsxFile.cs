@@ -6,7 +6,6 @@ using System.IO;
 using System.IO.Packaging;
 using System.Linq;
 using System.Text.RegularExpressions;
-using static SolreTro.OpenXml.Office.Excel.ProcessSheetValues;
 using Path = System.IO.Path;
 
 using SolreTro.OpenXml.Office.Excel.Result;

@@ -1,6 +1,4 @@
 using System.Collections.ObjectModel;
-using SolreTro.OpenXml.Office.Excel.Options;
-using SolreTro.OpenXml.Office.Excel.Utilities;
 
 namespace SolreTro.OpenXml.Office.Excel;
 

@@ -19,4 +19,9 @@ public enum OrderedItemBracketOption
     /// Bracket each citable item.
     /// </summary>
     EachCitableItem,
+
+    /// <summary>
+    /// Do not include the citable items.
+    /// </summary>
+    DoNotIncludeItems,
 }

@@ -305,7 +305,7 @@ namespace SolreTro.Windows.Controls.ViewModels
             // Fires for changes on both the model and its document, since both share this handler.
             if (e.PropertyName is null ||
                 e.PropertyName == nameof(SolreTro.Documents.ICitableItem.DocumentBase) ||
-                e.PropertyName == nameof(SolreTro.Documents.ICitableItem.DocumentBaseLink) ||
+                e.PropertyName == nameof(SolreTro.Documents.ViewModel.CitableItemViewModel.DocumentBaseLink) ||
                 e.PropertyName == nameof(SolreTro.Documents.ViewModel.CitableItemViewModel.Pages) ||
                 e.PropertyName == nameof(SolreTro.Documents.IIn8File.BlobUri))
             {

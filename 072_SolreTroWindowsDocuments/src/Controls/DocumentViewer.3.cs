@@ -18,26 +18,18 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
 
-using SolreTro.Exceptions;
 using SolreTro.Extensions;
 using SolreTro.DocumentProcessing;
-using SolreTro.DocumentProcessing.Stamping;
-using SolreTro.DocumentProcessing.Stamping.DataGetter;
-using SolreTro.DocumentProcessing.UserControls;
-using SolreTro.Windows.Commands;
 using SolreTro.Windows.Documents.EventArguments;
 using SolreTro.Windows.Documents.Models;
 using SolreTro.Windows.Documents.Pdf;
 using SolreTro.Windows.Documents.Viewer;
 using SolreTro.Windows.Documents.ViewModels;
-using SolreTro.Windows.Documents.Windows;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
 using System.Windows.Media.Animation;
 using SolreTro.IO;
 using SolreTro.Windows.Documents.Properties;
-using SolreTro.Windows.Extensions;
 using SolreTro.Xml.Serialization;
 
 using PdfPageText = SolreTro.Documents.Pdf.PdfPageText;

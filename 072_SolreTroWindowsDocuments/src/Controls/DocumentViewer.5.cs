@@ -1,17 +1,10 @@
 using GdPicture14;
 using GdPicture14.WPF;
-using SolreTro.Documents.Models;
 using SolreTro.Documents.Pdf;
 using SolreTro.Documents.ViewModel;
 using SolreTro.DocumentProcessing;
-using SolreTro.Windows.Data;
-using SolreTro.Windows.Drawing;
-using SolreTro.Windows.Documents.Analysis.ViewModels;
 using System.Collections.Concurrent;
-using SolreTro.Windows.Framework;
-using SolreTro.Windows.Framework.Bindables;
 using SolreTro.Windows.Input;
-using SolreTro.Windows.IO;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -22,25 +15,18 @@ using System.Windows.Controls;
 using Timer = System.Timers.Timer;
 using SolreTro.Windows.Documents.Models;
 using Telerik.Windows.Controls;
-using SolreTro.Windows.Documents.Services;
 using Application = System.Windows.Application;
 using SolreTro.Windows.Controls;
-using SolreTro.Spelling.Support;
 using Telerik.Windows.Controls.Primitives;
-using Telerik.Windows.Documents.Print;
 using SolreTro.Drawing;
 using SolreTro.Windows.Documents.Diagnostics;
-using SolreTro.Portable.Framework.Diagnostics;
 using SolreTro.Spelling;
 using System.Threading;
 using System.Threading.Tasks;
 using SolreTro.Extensions;
-using SolreTro.Types.Data;
 using SolreTro.Windows.Controls;
 using SolreTro.Windows.Documents;
 using SolreTro.Windows.Documents.Controls;
-using SolreTro.Windows.Documents.Provider;
-using SolreTro.Windows.Documents.Services;
 
 namespace SolreTro.Windows.Documents.Controls
 {

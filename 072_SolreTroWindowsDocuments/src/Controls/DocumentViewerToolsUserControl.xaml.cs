@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using System.Windows.Resources;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Navigation;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows;
 

@@ -16,7 +16,6 @@ using SolreTro.Documents.Pdf.PdfAnnotation;
 using SolreTro.Extensions;
 using SolreTro.Spelling;
 using SolreTro.Windows.Documents.Controls;
-using SolreTro.Windows.Documents.WindowsPossible;
 using SolreTro.Windows.Dialogs;
 using SolreTro.Windows.Media;
 using SolreTro.Windows.Threading;

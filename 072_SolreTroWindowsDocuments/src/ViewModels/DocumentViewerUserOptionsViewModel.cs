@@ -1,5 +1,4 @@
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.Windows.Collections.ObjectModel;
 using SolreTro.Windows.Documents.Mapping.Extensions;
 using SolreTro.Windows.Documents.Viewer;
 using System;

@@ -14,8 +14,6 @@ using SolreTro.Documents.ViewModel;
 using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Platform.ViewModel;
-using SolreTro.Windows;
-using DisplayRules = SolreTro.DataTypes.ViewModel.DisplayRules;
 
 namespace SolreTro.Financials.ViewModel.Generation
 {
@@ -24,7 +22,7 @@ namespace SolreTro.Financials.ViewModel.Generation
 		public static IEnumerable<BankAccountTypeViewModel> AddMetadata(this IMetadata metadata)
 		{
 			var result = new ObservableCollection<BankAccountTypeViewModel>();
-			metadata.CreateList<BankAccountTypeViewModel>(nameof(BankAccountType), result);
+			metadata.CreateList<BankAccountTypeViewModel>("BankAccountType", result);
 			var item = BankAccountTypeViewModel.CreateWithDefaults();
 			item.ProgrammaticId = "Checking";
 			item.Description = SolreTro.Financials.Properties.Strings.resource0DFE1D63C9D868967E5DE8777847EEB8E53B08533F1736DDF596D37E9DF1737C;

@@ -14,8 +14,6 @@ using SolreTro.Documents.ViewModel;
 using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Platform.ViewModel;
-using SolreTro.Windows;
-using DisplayRules = SolreTro.DataTypes.ViewModel.DisplayRules;
 
 namespace SolreTro.Financials.ViewModel.Generation
 {
@@ -24,7 +22,7 @@ namespace SolreTro.Financials.ViewModel.Generation
 		public static IEnumerable<BankTransactionTypeViewModel> AddMetadata(this IMetadata metadata)
 		{
 			var result = new ObservableCollection<BankTransactionTypeViewModel>();
-			metadata.CreateList<BankTransactionTypeViewModel>(nameof(BankTransactionType), result);
+			metadata.CreateList<BankTransactionTypeViewModel>("BankTransactionType", result);
 			var item = BankTransactionTypeViewModel.CreateWithDefaults();
 			item.ProgrammaticId = "ATMWithdrawalTransaction";
 			item.Description = SolreTro.Financials.Properties.Strings.resource4EB6F2B1712A0BE7171BFFC560A8A4A3586ADF699BB8FD9C71B5B636D5C21A6C;

@@ -12,8 +12,6 @@ using SolreTro.Documents.ViewModel;
 using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Platform.ViewModel;
-using SolreTro.Windows;
-using DisplayRules = SolreTro.DataTypes.ViewModel.DisplayRules;
 
 namespace SolreTro.Financials.ViewModel.Generation
 {

@@ -1235,5 +1235,23 @@ namespace SolreTro.Financials.ViewModel.Properties
                 return ResourceManager.GetString("resource269D0B8073618C12C94D1AD16F0EDA4A35E15C80EE401E8A7227A5068C9669E2", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bank Account Type.
+        /// </summary>
+        public static string BankAccountType_SingularName {
+            get {
+                return ResourceManager.GetString("BankAccountType_SingularName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bank Account Types.
+        /// </summary>
+        public static string BankAccountType_PluralName {
+            get {
+                return ResourceManager.GetString("BankAccountType_PluralName", resourceCulture);
+            }
+        }
     }
 }

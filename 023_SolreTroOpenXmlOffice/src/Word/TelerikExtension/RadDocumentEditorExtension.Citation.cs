@@ -1,23 +1,12 @@
 using SolreTro.Extensions;
 using SolreTro.OpenXml.Office.Word.Annotations;
-using Telerik.Windows.Documents.Model.Caching;
 using System.Runtime.CompilerServices;
-using Telerik.Windows.Documents.Media;
 using Telerik.Windows.Documents.Layout;
-using Telerik.Windows.Documents.DocumentStructure.Core.Structure;
-using Telerik.Windows.Documents.Model.Fields;
 using Telerik.Windows.Documents.Model.Styles;
-using SolreTro.OpenXml.Processors;
 using Telerik.Windows.Documents.Model.BibliographicReferences;
 using System.Windows;
 using AutoMapper;
-using SolreTro.OpenXml.Models;
-using SolreTro.OpenXml.MappingProfiles;
-using SolreTro.OpenXml.Converters;
-using Telerik.Windows.Documents.Flow.FormatProviders;
 using System.Collections.Concurrent;
-using SolreTro.PdfExport;
-using SolreTro.OpenXml.Office.Word.Rendering;
 
 namespace SolreTro.OpenXml.Office.Word.TelerikExtension;
 
@@ -546,7 +535,7 @@ public static partial class RadDocumentEditorExtensionsCitation
     /// Ensures the citation span StyleName is set after UpdateField.
     /// </summary>
     private static void EnsureCitationSpanStyleAfterUpdateField(
-        Telerik.Windows.Documents.Model.IDocumentEditor radDocumentEditor,
+        this Telerik.Windows.Documents.Model.IDocumentEditor radDocumentEditor,
         Telerik.Windows.Documents.Model.FieldRangeStart fieldRangeStart,
         Telerik.Windows.Documents.Model.Styles.StyleDefinition linkStyleDefinition,
         Telerik.Windows.Documents.Model.Styles.StyleDefinition attachmentStyleDefinition,
@@ -606,7 +595,7 @@ public static partial class RadDocumentEditorExtensionsCitation
     }
 
     private static void NormalizeInvestigationSeparators(
-        Telerik.Windows.Documents.Model.IDocumentEditor editor,
+        this Telerik.Windows.Documents.Model.IDocumentEditor editor,
         Telerik.Windows.Documents.Model.Paragraph paragraph,
         bool applyFix = true,
         CitationFormattingValidationResult validationResult = null)
@@ -615,7 +604,7 @@ public static partial class RadDocumentEditorExtensionsCitation
     }
 
     private static void NormalizeInvestigationSeparators(
-        Telerik.Windows.Documents.Model.IDocumentEditor editor,
+        this Telerik.Windows.Documents.Model.IDocumentEditor editor,
         IEnumerable<Telerik.Windows.Documents.Model.Paragraph> paragraphs,
         bool applyFix = true,
         CitationFormattingValidationResult validationResult = null)

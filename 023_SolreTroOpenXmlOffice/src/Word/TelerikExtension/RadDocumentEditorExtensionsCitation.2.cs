@@ -3,14 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telerik.Windows.Documents;
-using Telerik.Windows.Documents.Fields;
 using Telerik.Windows.Documents.Model;
 
 namespace SolreTro.OpenXml.Office.Word.TelerikExtension
 {
     public static partial class RadDocumentEditorExtensionsCitation
     {
-        private static int GetParagraphIndex(RadDocument document, Paragraph paragraph)
+        private static int GetParagraphIndex(this RadDocument document, Paragraph paragraph)
         {
             if (document == null || paragraph == null)
             {
@@ -169,7 +168,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
         }
 
         private static void NormalizeCitationInsertPadding(
-            IDocumentEditor radDocumentEditor,
+            this IDocumentEditor radDocumentEditor,
             Telerik.Windows.Documents.Model.AnnotationRangeEnd fieldEnd)
         {
             if (radDocumentEditor?.Document == null || fieldEnd == null)
@@ -742,7 +741,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
         /// <summary>
         /// Steps the caret forward out of a field, stopping before any following text.
         /// </summary>
-        private static void ExitCitationFieldWithoutEnteringFollowingText(IDocumentEditor radDocumentEditor)
+        private static void ExitCitationFieldWithoutEnteringFollowingText(this IDocumentEditor radDocumentEditor)
         {
             // The step limit prevents an endless loop if the caret never leaves the field.
             const int maxSteps = 10;

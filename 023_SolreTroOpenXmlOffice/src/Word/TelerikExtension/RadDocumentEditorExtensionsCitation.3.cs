@@ -11,7 +11,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 	/// Elements detached from a document are rejected up front; an InvalidOperationException from
 	/// the move also maps to false rather than propagating.
 	/// </summary>
-	private static bool TryMoveToDocumentElementEnd(DocumentPosition position, DocumentElement element)
+	private static bool TryMoveToDocumentElementEnd(this DocumentPosition position, DocumentElement element)
 	{
 		if (position is null || element is null) return false;
 		if (element.GetRootDocument() is null) return false;
@@ -45,7 +45,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 	/// <summary>
 	/// The element must belong to the editor's own document before the caret is moved.
 	/// </summary>
-	private static bool TryMoveCaretToDocumentElementEnd(IDocumentEditor radDocumentEditor, DocumentElement element)
+	private static bool TryMoveCaretToDocumentElementEnd(this IDocumentEditor radDocumentEditor, DocumentElement element)
 	{
 		if (radDocumentEditor?.Document?.CaretPosition is null || !IsDocumentElementInDocument(element, radDocumentEditor.Document)) return false;
 
@@ -60,7 +60,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 		}
 	}
 
-	private static bool TryMoveCaretToPosition(IDocumentEditor radDocumentEditor, DocumentPosition position)
+	private static bool TryMoveCaretToPosition(this IDocumentEditor radDocumentEditor, DocumentPosition position)
 	{
 		if (radDocumentEditor?.Document?.CaretPosition is null || position is null) return false;
 
@@ -135,7 +135,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 	/// <summary>
 	/// Returns null rather than throwing when the copy cannot be made.
 	/// </summary>
-	private static DocumentPosition TryCreateDocumentPosition(DocumentPosition source)
+	private static DocumentPosition TryCreateDocumentPosition(this DocumentPosition source)
 	{
 		if (source is null) return null;
 		try { return new DocumentPosition(source); }
@@ -303,7 +303,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 				CitationField field = new();
 				field.SourceName = newName;
 
-				CitationInsertResult insertResult = radDocumentEditor.InsertCitationField(newName, citationFileType, linkStyleDefinition, attachmentStyleDefinition);
+				InsertCitationResult insertResult = radDocumentEditor.InsertCitationField(newName, citationFileType, linkStyleDefinition, attachmentStyleDefinition);
 				if (insertResult.Inserted == false)
 				{
 					System.Console.WriteLine("Failed to insert replacement citation field: " + newName);

@@ -469,7 +469,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
                 LogNormalizationTrace($"[{DateTime.Now:HH:mm:ss.fff}] NormalizeInvestigationSeparators: Found {paragraphs.Count} paragraphs");
                 // The overload receives the snapshot and isDocumentEditor true; no validation
                 // result is collected on this path.
-                NormalizeInvestigationSeparators(editor, paragraphs, isDocumentEditor: true, validationResult: null);
+                NormalizeInvestigationSeparators(editor, paragraphs, applyFix: true, validationResult: null);
                 LogNormalizationTrace($"[{DateTime.Now:HH:mm:ss.fff}] NormalizeInvestigationSeparators: Processing completed");
             }
             catch (Exception ex)
@@ -537,7 +537,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
                 }
 
                 // Update REPORTCITE fields
-                foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsReportCitationField(fieldStart) && GetDocumentCitationPropertyFromField(fieldStart)?.Tag == tagName))
+                foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsReportCitationField(fieldStart) && GetTagNameForReportCitationField(fieldStart) == tagName))
                 {
                     radDocumentEditor.UpdateField(fieldRangeStart);
                     if (useLinkStyleForTag == true && (linkedStyleDefinition != null || attachedStyleDefinition != null))

@@ -1,5 +1,3 @@
-using SolreTro.Extensions.Primary;
-using SolreTro.OpenXml.Helpers;
 using SolreTro.OpenXml.Properties;
 using System;
 using System.Collections.Generic;

@@ -361,7 +361,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
         /// investigation style. Its settings are read through reflection by property name, so
         /// renaming those properties silently makes them false and empty.
         /// </summary>
-        private static InvestigationSeparatorOptions GetInvestigationSeparatorOptions(IDocumentEditor editor)
+        private static InvestigationSeparatorOptions GetInvestigationSeparatorOptions(this IDocumentEditor editor)
         {
             var style = editor?.Document?.SelectedBibliographicStyle;
             if (style == null)

@@ -575,7 +575,7 @@ public static partial class RadDocumentEditorExtensionsCitation
                     // The caret is expected just after the new field; if the lookup by name fails,
                     // the loop below walks backwards to the nearest field end, stopping at the
                     // first span with visible text so it never picks a field from earlier text.
-                    var insertedFieldStart = radDocumentEditor.Document.FindCitationFieldNearestToPosition(sourceName, radDocumentEditor.Document.CaretPosition);
+                    var insertedFieldStart = FindCitationFieldNearestToPosition(radDocumentEditor, sourceName, radDocumentEditor.Document.CaretPosition);
 
                     var citationFieldEnd = insertedFieldStart?.End as FieldRangeEnd;
 
@@ -701,7 +701,7 @@ public static partial class RadDocumentEditorExtensionsCitation
                             insertedFieldParagraph = radDocumentEditor.Document?.CaretPosition?.GetCurrentParagraph();
                         }
 
-radDocumentEditor.NormalizeInvestigationSeparators(insertedFieldParagraph, insertFamilySeparator: true);
+radDocumentEditor.NormalizeInvestigationSeparators(insertedFieldParagraph, applyFix: true);
                         radDocumentEditor.NormalizeCitationInsertPadding(citationFieldEnd);
                         radDocumentEditor.ExitCitationFieldWithoutEnteringFollowingText();
                         resultCaretPosition = radDocumentEditor.Document.CaretPosition.TryCreateDocumentPosition();
@@ -768,9 +768,9 @@ radDocumentEditor.NormalizeInvestigationSeparators(insertedFieldParagraph, inser
             return fallbackCaretPosition;
         }
 
-        var insertedFieldStart = radDocumentEditor.Document.FindCitationFieldOnParagraph(sourceName, insertedFieldParagraphIndex);
+        var insertedFieldStart = FindCitationFieldOnParagraph(radDocumentEditor, sourceName, insertedFieldParagraphIndex);
 
-        insertedFieldStart ??= radDocumentEditor.Document.FindCitationFieldNearestToPosition(sourceName, fallbackCaretPosition);
+        insertedFieldStart ??= FindCitationFieldNearestToPosition(radDocumentEditor, sourceName, fallbackCaretPosition);
 
         if (insertedFieldStart?.End == null)
         {

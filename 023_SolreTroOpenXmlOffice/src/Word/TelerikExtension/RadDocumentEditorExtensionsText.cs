@@ -8,7 +8,6 @@ using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Selection;
 using DocumentPosition = Telerik.Windows.Documents.DocumentPosition;
 using FontFamily = System.Windows.Media.FontFamily;
-using VerticalAlignment = Telerik.Windows.Documents.Model.VerticalAlignment;
 
 namespace SolreTro.OpenXml.Office.Word.TelerikExtension;
 

@@ -213,6 +213,37 @@ namespace Telerik.Windows.Controls
             get => (DialogType)GetValue(DialogTypeProperty);
             set => SetValue(DialogTypeProperty, value);
         }
+
+        /// <summary>A double click opens the dialog (the picker's button in a full template).</summary>
+        protected override void OnMouseDoubleClick(System.Windows.Input.MouseButtonEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            OnShowDialog();
+        }
+
+        /// <summary>Shows the system dialog for <see cref="DialogType"/>; a chosen path replaces FilePath.</summary>
+        protected virtual void OnShowDialog()
+        {
+            if (DialogType == DialogType.OpenFolder)
+            {
+                var folderDialog = new Microsoft.Win32.OpenFolderDialog();
+                if (folderDialog.ShowDialog() == true)
+                {
+                    FilePath = folderDialog.FolderName;
+                }
+
+                return;
+            }
+
+            Microsoft.Win32.FileDialog fileDialog = DialogType == DialogType.SaveFile
+                ? new Microsoft.Win32.SaveFileDialog()
+                : new Microsoft.Win32.OpenFileDialog();
+            fileDialog.FileName = FilePath ?? string.Empty;
+            if (fileDialog.ShowDialog() == true)
+            {
+                FilePath = fileDialog.FileName;
+            }
+        }
     }
 
     /// <summary>Asks for a file to save to, with the system dialog.</summary>
