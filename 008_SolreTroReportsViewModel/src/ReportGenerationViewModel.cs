@@ -226,7 +226,7 @@ namespace SolreTro.Reports.ViewModel
 		
 		protected override bool OnPropertyChanging(string propertyName)
 		{
-			if (base.OnPropertyChanging(propertyName))
+			if (!base.OnPropertyChanging(propertyName))
 			{
 				switch (propertyName)
 				{
@@ -238,9 +238,9 @@ namespace SolreTro.Reports.ViewModel
 						}
 						break;
 				}
-				return true;
+				return false;
 			}
-			return false;
+			return true;
 		}
 		
 		private void ReportTitlePropertyChangedEventHandler(object sender, PropertyChangedEventArgs e)

@@ -1,10 +1,7 @@
 using AutoMapper;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.Extensions;
 using SolreTro.Windows.GridView;
 using SolreTro.Windows.Input;
-using SolreTro.Windows.Loaders;
-using SolreTro.Windows.Word.EpubCitations;
 using SolreTro.Windows.Word.FormatProviders;
 using SolreTro.Windows.Word.Properties;
 using SolreTro.Windows.Word.ViewModels;

@@ -9,8 +9,6 @@ using Telerik.Windows.Controls;
 using System.Windows;
 using Telerik.Windows.Media.Imaging;
 using Telerik.Windows.Documents.Layout;
-using Telerik.Windows.Documents.Base;
-using Telerik.Windows.Documents.Common.Model;
 using Telerik.Windows.Media;
 using System.Windows.Media.Imaging;
 

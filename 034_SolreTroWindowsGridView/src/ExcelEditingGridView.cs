@@ -35,7 +35,7 @@ public class ExcelEditingGridView : ViewModelBase
 		get => this.isEnabled;
 		// The PreviewKeyDown handler is attached or detached through OnPropertyChanged when this
 		// value changes.
-		set => this.ChangeProperty(ref this.isEnabled, value, () => this.IsEnabled);
+		set => this.ChangeProperty(ref this.isEnabled, value);
 	}
 
 	/// <summary>

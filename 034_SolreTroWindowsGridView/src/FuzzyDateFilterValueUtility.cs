@@ -71,7 +71,7 @@ public static class FuzzyDateFilterValueUtility
     /// </summary>
     private static FuzzyDateTimeOffset CreateDateOnlyFuzzyDate(DateTimeOffset dateTimeOffset) => new()
     {
-        DateQualifier = FuzzyDateTimeOffsetQualifier.Known,
+        DateQualifier = FuzzyDateTimeOffsetQualifier.On,
         TimeQualifier = FuzzyDateTimeOffsetQualifier.None,
         Year = dateTimeOffset.Year.ToString("0000"),
         Month = dateTimeOffset.Month.ToString("00"),

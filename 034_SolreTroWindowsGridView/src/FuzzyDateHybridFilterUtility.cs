@@ -28,12 +28,12 @@ public static class FuzzyDateHybridFilterUtility
             return FilterOperator.IsLessThan;
         }
 
-        if (qualifier == FuzzyDateTimeOffsetQualifier.UntilForRange)
+        if (qualifier == FuzzyDateTimeOffsetQualifier.OnOrBefore)
         {
             return FilterOperator.IsLessThanOrEqualTo;
         }
 
-        if (qualifier == FuzzyDateTimeOffsetQualifier.SinceForRange)
+        if (qualifier == FuzzyDateTimeOffsetQualifier.OnOrAfter)
         {
             return FilterOperator.IsGreaterThanOrEqualTo;
         }
@@ -47,7 +47,7 @@ public static class FuzzyDateHybridFilterUtility
     }
 
     /// <summary>
-    /// A range start accepts only After (exclusive) or SinceForRange (inclusive); any other
+    /// A range start accepts only After (exclusive) or OnOrAfter (inclusive); any other
     /// qualifier throws rather than building a one-sided range.
     /// </summary>
     public static FilterOperator ResolveRangeStartOperator(FuzzyDateTimeOffsetQualifier qualifier)
@@ -57,7 +57,7 @@ public static class FuzzyDateHybridFilterUtility
             return FilterOperator.IsGreaterThan;
         }
 
-        if (qualifier == FuzzyDateTimeOffsetQualifier.SinceForRange)
+        if (qualifier == FuzzyDateTimeOffsetQualifier.OnOrAfter)
         {
             return FilterOperator.IsGreaterThanOrEqualTo;
         }
@@ -66,7 +66,7 @@ public static class FuzzyDateHybridFilterUtility
     }
 
     /// <summary>
-    /// A range end accepts only Before (exclusive) or UntilForRange (inclusive); any other
+    /// A range end accepts only Before (exclusive) or OnOrBefore (inclusive); any other
     /// qualifier throws.
     /// </summary>
     public static FilterOperator ResolveRangeEndOperator(FuzzyDateTimeOffsetQualifier qualifier)
@@ -76,7 +76,7 @@ public static class FuzzyDateHybridFilterUtility
             return FilterOperator.IsLessThan;
         }
 
-        if (qualifier == FuzzyDateTimeOffsetQualifier.UntilForRange)
+        if (qualifier == FuzzyDateTimeOffsetQualifier.OnOrBefore)
         {
             return FilterOperator.IsLessThanOrEqualTo;
         }
@@ -88,7 +88,7 @@ public static class FuzzyDateHybridFilterUtility
     /// When the user enters the bounds in reverse, each date is swapped together with its own
     /// operator, so exclusive or inclusive stays with that date. Equal bounds are left as they are.
     /// </summary>
-    public static (DateTimeOffset Start, FilterOperator StartOp, DateTimeOffset End, FilterOperator EndOp)
+    public static (DateTimeOffset LowerBound, FilterOperator LowerOperator, DateTimeOffset UpperBound, FilterOperator UpperOperator)
         NormalizeRangeBounds(DateTimeOffset start, FilterOperator startOp, DateTimeOffset end, FilterOperator endOp)
     {
         if (start > end)
@@ -103,7 +103,7 @@ public static class FuzzyDateHybridFilterUtility
     /// Symmetric window around the value, e.g. 10 March with windowDays 3 gives 7 March to 13
     /// March. A negative windowDays gives an inverted window.
     /// </summary>
-    public static (DateTimeOffset WindowStart, DateTimeOffset WindowEnd) BuildOnOrAboutWindow(DateTimeOffset value, int windowDays)
+    public static (DateTimeOffset LowerBound, DateTimeOffset UpperBound) BuildOnOrAboutWindow(DateTimeOffset value, int windowDays)
     {
         return (value.AddDays(-windowDays), value.AddDays(windowDays));
     }

@@ -10,7 +10,6 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Telerik.Windows.Controls.Input;
 using Telerik.Windows.Data;
 using GridViewBoundColumnBase = Telerik.Windows.Controls.GridViewBoundColumnBase;
 using GridViewColumn = Telerik.Windows.Controls.GridViewColumn;
@@ -26,7 +25,7 @@ public partial class FuzzyDateHybridFilteringControl : UserControl, IFilteringCo
     /// </summary>
     private static readonly DateTimeOffset NotAvailableSentinel = new FuzzyDateTimeOffset {DateQualifier = FuzzyDateTimeOffsetQualifier.NotAvailable}.DateTimeOffset;
     private static readonly DateTimeOffset UnknownSentinel = new FuzzyDateTimeOffset {DateQualifier = FuzzyDateTimeOffsetQualifier.Unknown}.DateTimeOffset;
-    private static readonly DateTimeOffset ToBeDoneSentinel = new FuzzyDateTimeOffset {DateQualifier = FuzzyDateTimeOffsetQualifier.TBD}.DateTimeOffset;
+    private static readonly DateTimeOffset ToBeDoneSentinel = new FuzzyDateTimeOffset {DateQualifier = FuzzyDateTimeOffsetQualifier.ToBeDone}.DateTimeOffset;
     private static readonly IReadOnlyCollection<FuzzyDateTimeOffsetQualiferInfo> RangeStartQualifiers = new ReadOnlyCollection<FuzzyDateTimeOffsetQualiferInfo>(new[]
     {
         FuzzyDateTimeOffsetQualiferInfo.After,
@@ -222,9 +221,9 @@ public partial class FuzzyDateHybridFilteringControl : UserControl, IFilteringCo
         var filterValue = FuzzyDateFilterValueUtility.ToFilterValue(FromFuzzyDateEditor.FuzzyDateTimeOffset);
         if (!filterValue.HasValue) return null;
 
-        // A null editor value is treated as Standard. ToFilterValue has already returned a value
+        // A null editor value is treated as On. ToFilterValue has already returned a value
         // at this point, so this fallback only covers the type's nullability.
-        var qualifier = FromFuzzyDateEditor.FuzzyDateTimeOffset?.DateQualifier ?? FuzzyDateTimeOffsetQualifier.Standard;
+        var qualifier = FromFuzzyDateEditor.FuzzyDateTimeOffset?.DateQualifier ?? FuzzyDateTimeOffsetQualifier.On;
         // OnOrAbout becomes an inclusive window around the date instead of a single comparison.
         // Bounds come from BuildOnOrAboutWindow with OnOrAboutWindowDays, here 30.
         if (qualifier == FuzzyDateTimeOffsetQualifier.OnOrAbout)
@@ -443,10 +442,10 @@ public partial class FuzzyDateHybridFilteringControl : UserControl, IFilteringCo
             return;
         }
 
-        // OnOrAbout and Standard are replaced because the range editors only offer the After,
+        // OnOrAbout and On are replaced because the range editors only offer the After,
         // OnOrAfter, Before and OnOrBefore qualifiers from RangeStartQualifiers and
         // RangeEndQualifiers.
-        if (fuzzyDateEditor.FuzzyDateTimeOffset.DateQualifier is FuzzyDateTimeOffsetQualifier.OnOrAbout or FuzzyDateTimeOffsetQualifier.Standard)
+        if (fuzzyDateEditor.FuzzyDateTimeOffset.DateQualifier is FuzzyDateTimeOffsetQualifier.OnOrAbout or FuzzyDateTimeOffsetQualifier.On)
             fuzzyDateEditor.FuzzyDateTimeOffset.DateQualifier = defaultQualifier;
     }
 

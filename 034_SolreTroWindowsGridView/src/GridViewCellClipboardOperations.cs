@@ -5,7 +5,6 @@ using SolreTro.Windows.Controls.Converters;
 using SolreTro.Windows.Dialogs;
 using System.Reflection;
 using System.Windows;
-using SolreTro.Windows.GridView.Helper;
 
 namespace SolreTro.Windows.GridView;
 

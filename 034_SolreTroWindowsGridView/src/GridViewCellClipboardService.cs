@@ -1,4 +1,3 @@
-using SolreTro.Windows.Helpers;
 using System.Windows;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;

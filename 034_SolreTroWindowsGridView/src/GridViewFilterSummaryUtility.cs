@@ -68,7 +68,7 @@ namespace SolreTro.Windows.GridView
             // date pattern "d" is used only if converting that object gives null.
             if (value is DateTimeOffset dateTimeOffsetValue)
             {
-                var displayObject = dateTimeOffsetValue.ToFilterDisplayObject();
+                var displayObject = FuzzyDateTimeOffsetFilterDisplayUtility.ToFilterDisplayObject(dateTimeOffsetValue);
 
                 return Convert.ToString(displayObject, CultureInfo.CurrentCulture)
                        ?? dateTimeOffsetValue.ToString("d", CultureInfo.CurrentCulture);

@@ -10,6 +10,7 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Formatters;
+using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Controls;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
@@ -228,7 +229,7 @@ namespace SolreTro.Windows.GridView
             }
             else
             {
-                this.ScrollTargetIntoView();
+                ScrollTargetIntoView();
             }
 
             return element;

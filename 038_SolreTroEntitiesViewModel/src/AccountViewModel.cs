@@ -425,7 +425,7 @@ namespace SolreTro.Entities.ViewModel
         /// <excludeGraph />
         protected override bool OnPropertyChanging(String propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
             switch (propertyName)
             {
@@ -442,11 +442,11 @@ namespace SolreTro.Entities.ViewModel
             break;
             }
             }
-            return true;
+            return false;
             }
             else
             {
-                return false;
+                return true;
             }
         }
             

@@ -311,10 +311,10 @@ namespace SolreTro.Entities.ViewModel
 		/// Called whenever a property is about to be changed.
 		/// </summary>
 		/// <param name="propertyName">The name of the property that is changing.</param>
-		/// <returns>Returns whether the change occurred or not.</returns>
+		/// <returns>Returns true when the change is cancelled.</returns>
 		protected override bool OnPropertyChanging(string propertyName)
 		{
-			if (!base.OnPropertyChanging(propertyName)) return false;
+			if (base.OnPropertyChanging(propertyName)) return true;
 			switch (propertyName)
 			{
 				case "EntityIdentifierType":
@@ -324,7 +324,7 @@ namespace SolreTro.Entities.ViewModel
 							EntityIdentifierTypeDescriptionPropertyChangedEventHandler, "Description");
 					break;
 			}
-			return true;
+			return false;
 		}
 		/// <summary>
 		/// An event handler function used to catch the change event from EntityIdentifierType for classes that implement the

@@ -538,7 +538,7 @@ namespace SolreTro.Entities.ViewModel
             // Handlers are detached only when the base class allows the change. When it refuses,
             // the old object keeps its handlers because it stays in place. This method returns the
             // base decision unchanged.
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -583,10 +583,10 @@ namespace SolreTro.Entities.ViewModel
                         break;
                 }
 
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 #endregion
 namespace SolreTro.Forms.ViewModel

@@ -5,10 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.ValidationRules;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Forms.ViewModel.Properties;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.Forms.ViewModel
 {

@@ -30,23 +30,23 @@ namespace SolreTro.Forms.ViewModel
     [global::SolreTro.Annotations.Attributes.In8UIClassCanvasObjectAttribute(ShowOnCanvas = true)]
     [global::SolreTro.Annotations.Attributes.In8UIUserCreateAttribute(CanUserCreate = true)]
     [global::SolreTro.Annotations.Attributes.SearchCategoryAttribute(CategoryName = "Form")]
-    public class FormViewModel : ViewModelBase, global::SolreTro.Forms.ViewModel.IForm, global::SolreTro.DataTypes.IKeyedObjectBase, global::SolreTro.Project.ITaggable, global::SolreTro.Project.INoteable, global::SolreTro.Project.IUserCreatable
+    public class FormViewModel : ViewModelBase, global::SolreTro.Forms.IForm, global::SolreTro.DataTypes.IKeyedObjectBase, global::SolreTro.Project.ITaggable, global::SolreTro.Project.INoteable, global::SolreTro.Project.IUserCreatable
     {
         private System.DateTimeOffset dateCreated;
 
-        private global::SolreTro.Forms.ViewModel.IAgencyForm agencyForm;
+        private global::SolreTro.Forms.IAgencyForm agencyForm;
 
-        private global::SolreTro.Forms.ViewModel.IFormImportance formImportance;
+        private global::SolreTro.Forms.IFormImportance formImportance;
 
-        private global::SolreTro.Forms.ViewModel.IFormStatus formStatus;
+        private global::SolreTro.Forms.IFormStatus formStatus;
 
         private System.Collections.Generic.ICollection<global::SolreTro.Project.INote> notes;
 
         private System.Collections.Generic.ICollection<global::SolreTro.Project.ITag> tags;
 
-        private global::SolreTro.Forms.ViewModel.IForm parentForm;
+        private global::SolreTro.Forms.IForm parentForm;
 
-        private System.Collections.Generic.ICollection<global::SolreTro.Forms.ViewModel.IForm> childFormLists;
+        private System.Collections.Generic.ICollection<global::SolreTro.Forms.IForm> childFormLists;
 
         [global::SolreTro.Annotations.Attributes.In8UIRequiredAttribute]
         [global::System.ComponentModel.DataAnnotations.Required]
@@ -126,7 +126,7 @@ namespace SolreTro.Forms.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.Browsable(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("AgencyFormLink")]
-        public virtual global::SolreTro.Forms.ViewModel.IAgencyForm AgencyForm
+        public virtual global::SolreTro.Forms.IAgencyForm AgencyForm
         {
             get
             {
@@ -161,7 +161,7 @@ namespace SolreTro.Forms.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.Browsable(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("FormImportanceLink")]
-        public virtual global::SolreTro.Forms.ViewModel.IFormImportance FormImportance
+        public virtual global::SolreTro.Forms.IFormImportance FormImportance
         {
             get
             {
@@ -195,7 +195,7 @@ namespace SolreTro.Forms.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.Browsable(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("FormStatusLink")]
-        public virtual global::SolreTro.Forms.ViewModel.IFormStatus FormStatus
+        public virtual global::SolreTro.Forms.IFormStatus FormStatus
         {
             get
             {
@@ -304,7 +304,7 @@ namespace SolreTro.Forms.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.Browsable(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("ParentFormLink")]
-        public virtual global::SolreTro.Forms.ViewModel.IForm ParentForm
+        public virtual global::SolreTro.Forms.IForm ParentForm
         {
             get
             {
@@ -345,7 +345,7 @@ namespace SolreTro.Forms.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.Browsable(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("ChildFormListLinks")]
-        public virtual System.Collections.Generic.ICollection<global::SolreTro.Forms.ViewModel.IForm> ChildFormLists
+        public virtual System.Collections.Generic.ICollection<global::SolreTro.Forms.IForm> ChildFormLists
         {
             get
             {
@@ -418,7 +418,7 @@ namespace SolreTro.Forms.ViewModel
             this.Tags = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.Project.ITag>();
 
             // Starts with no children. ParentForm is not touched, so a new form has no parent.
-            this.ChildFormLists = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.Forms.ViewModel.IForm>();
+            this.ChildFormLists = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.Forms.IForm>();
         }
  
         protected override void OnPropertyChanged(string propertyName)

@@ -2,7 +2,6 @@
 
 using System.ComponentModel.DataAnnotations;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.ValidationRules;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Forms.ViewModel.Properties;

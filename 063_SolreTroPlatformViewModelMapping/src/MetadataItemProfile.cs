@@ -1,7 +1,6 @@
 using AutoMapper;
 using SolreTro.DataTypes.Mapping;
 using SolreTro.DataTypes.Mapping.Constructors;
-using SolreTro.DataTypes.Mapping.Resolvers;
 using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;
 

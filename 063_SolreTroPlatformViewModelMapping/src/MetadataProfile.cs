@@ -3,7 +3,6 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DataTypes.Mapping;
 using SolreTro.DataTypes.Mapping.Constructors;
-using SolreTro.DataTypes.Mapping.Resolvers;
 using SolreTro.Documents.ViewModel.Mapping;
 using System.ComponentModel.DataAnnotations;
 using System.CodeDom.Compiler;

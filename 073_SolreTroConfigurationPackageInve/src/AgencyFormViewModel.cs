@@ -7,8 +7,6 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.Annotations.Attributes;
-using SolreTro.DataTypes.Extension;
-using SolreTro.DataTypes.Instrumentation;
 using SolreTro.DataTypes.Extensions;
 using SolreTro.Forms;
 using SolreTro.Documents;

@@ -5,17 +5,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
     using SolreTro.DataTypes;
     using SolreTro.Documents;
-    using SolreTro.Documents.Annotations;
     using SolreTro.DataTypes.Annotations;
-    using SolreTro.Entities.Annotations;
-    using SolreTro.Entities.ViewModel.Annotations;
     using SolreTro.Financials.ViewModel;
     using SolreTro.Reports.ViewModel;
     using SolreTro.Project;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
-    using SolreTro.Project.ViewModel.Annotations;
-    using SolreTro.Documents.ViewModel.Annotations;
     using SolreTro.DataTypes.ViewModel;
     using System.ComponentModel.DataAnnotations;
     using System.CodeDom.Compiler;
@@ -34,7 +29,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
     public class BankTransactionViewModel
     : SolreTro.Financials.ViewModel.BankTransactionViewModel,
-        SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence
+        SolreTro.ConfigurationPackage.Investigation.IEvidence
     {
         private DocumentPageFragmentViewModel documentPageFragment;
         

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -29,7 +30,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		private ChargedEntityDecisionViewModel chargedEntityDecision;
 		private ChargingPresentationViewModel chargingPresentation;
 		private CourtVenueViewModel courtVenue;
-		private IPersonBusiness personBusiness;
+		private SolreTro.Entities.IPersonBusiness personBusiness;
 		#endregion
 		#region Properties
 		
@@ -193,7 +194,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisibleAttribute()]
 		[Browsable(false)]
 		[LinkProperty("PersonBusinessLink")]
-		public virtual IPersonBusiness PersonBusiness
+		public virtual SolreTro.Entities.IPersonBusiness PersonBusiness
 		{
 			get { return this.personBusiness; }
 			set { this.ChangeProperty(ref personBusiness, value, "PersonBusiness"); }

@@ -1,5 +1,4 @@
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Model;
 using SolreTro.Platform;
 using System.Xml.Serialization;
 using SolreTro.DataTypes;

@@ -1,11 +1,11 @@
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Model;
 using SolreTro.Platform;
 using System.Xml.Serialization;
 using SolreTro.DataTypes;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Collections.Generic;
 using SolreTro.Project;
 

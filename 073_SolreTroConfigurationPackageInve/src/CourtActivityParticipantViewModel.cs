@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Runtime.CompilerServices;
 using SolreTro.Project;
 using SolreTro.ConfigurationPackage.Investigation;
@@ -50,7 +51,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// This is the only relation typed by an interface. Its elements are not view models from
         /// this package.
         /// </summary>
-        ICollection<IPerson> courtParticipants;
+        ICollection<SolreTro.Entities.IPerson> courtParticipants;
         ICollection<MotionViewModel> motions;
         ICollection<TrialObjectionViewModel> trialObjections;
         ICollection<TrialStatementViewModel> trialStatements;
@@ -171,7 +172,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Association("CourtParticipant")]
         [LinkProperty("CourtParticipantLinks")]
 		[Browsable(false)]
-        public virtual ICollection<IPerson> CourtParticipants
+        public virtual ICollection<SolreTro.Entities.IPerson> CourtParticipants
         {
             get
             {
@@ -371,7 +372,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             
             // This list is typed to the IPerson interface, so any implementation can be added. The
             // other lists take concrete view model types.
-            CourtParticipants = new ObservableCollection<IPerson>();
+            CourtParticipants = new ObservableCollection<SolreTro.Entities.IPerson>();
             
             // This is an ObservableCollection, so adding or removing items raises
             // collection-change events. Swapping in a different ICollection through the setter

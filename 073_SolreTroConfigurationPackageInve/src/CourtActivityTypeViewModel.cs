@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;

@@ -25,7 +25,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel {
 
         private bool jencks;
 
-        private IPerson custodianOfRecord;
+        private SolreTro.Entities.IPerson custodianOfRecord;
 
         private DocumentProductionRequestViewModel documentProductionRequest;
 
@@ -199,12 +199,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel {
         [In8UIVisibleAttribute()]
         [System.ComponentModel.Browsable(false)]
         [LinkProperty("CustodianOfRecordLink")]
-        public virtual IPerson CustodianOfRecord {
+        public virtual SolreTro.Entities.IPerson CustodianOfRecord {
             get {
                 return this.custodianOfRecord;
             }
             set {
-                base.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.ViewModel.IPerson>(ref this.custodianOfRecord, value, "CustodianOfRecord");
+                base.ChangeProperty<SolreTro.Entities.IPerson>(ref this.custodianOfRecord, value, "CustodianOfRecord");
             }
         }
 
@@ -471,7 +471,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel {
                 return this.witness;
             }
             set {
-                base.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.ViewModel.IWitness>(ref this.witness, value, "Witness");
+                base.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.IWitness>(ref this.witness, value, "Witness");
             }
         }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.ObjectModel;
 using SolreTro.DataTypes;

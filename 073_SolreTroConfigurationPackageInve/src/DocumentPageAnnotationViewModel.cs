@@ -9,6 +9,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using System.Collections.ObjectModel;
     
     
@@ -30,7 +31,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         
         private ICollection<ITag> tags;
         
-        private IPerson madeBy;
+        private SolreTro.Entities.IPerson madeBy;
         
         /// <summary>Gets or sets the DocumentPageAnnotationEntity</summary>
         [AssociationAttribute("EntityDocumentPageAnnotation", null, null, IsForeignKey=true)]
@@ -120,7 +121,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIPropertyWatermarkAttribute(ResourceName="resource04563D2199F87D407746479B3FEA3528B3AC5BEF164258781D311BFF66A1EBC2", ResourceType=typeof(Strings))]
         [In8UIVisibleAttribute()]
         [LinkPropertyAttribute("MadeByLink")]
-        public virtual IPerson MadeBy
+        public virtual SolreTro.Entities.IPerson MadeBy
         {
             get
             {

@@ -9,6 +9,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using System.Collections.ObjectModel;
     
     

@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.Annotations.Attributes;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;

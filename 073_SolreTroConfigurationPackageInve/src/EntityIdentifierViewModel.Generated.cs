@@ -23,7 +23,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [global::SolreTro.Annotations.Attributes.In8UIPluralNameAttribute(ResourceName = "resource96B23723A20392403C27559B160E130B23DF7978A6ACE27850C6C8DAC91F5C7F", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
     [global::SolreTro.Annotations.Attributes.MetadataListSettingsAttribute(CanAdd = false, CanUpdate = false, CanDelete = false)]
     [global::SolreTro.Annotations.Attributes.In8UIClassCanvasObjectAttribute(ShowOnCanvas = true)]
-    public class EntityIdentifierViewModel: global::SolreTro.Entities.ViewModel.EntityIdentifierViewModel, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEntityIdentifier
+    public class EntityIdentifierViewModel: global::SolreTro.Entities.ViewModel.EntityIdentifierViewModel, global::SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier
     {
         /// <summary>
         /// Each collection field below is read and written only through its property, and every
@@ -31,20 +31,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// </summary>
         private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.Entities.IEntity, global::SolreTro.Entities.IEntity, global::System.Collections.Generic.ICollection<IQualifier>>> entities;
         private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.Entities.IEntity, global::SolreTro.Entities.IEntity, global::System.Collections.Generic.ICollection<IQualifier>>> relatedEntities;
-        private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> evidences;
-        private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> relatedEvidences;
+        private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> evidences;
+        private global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> relatedEvidences;
         /// <summary>
         /// Entity and EntityIdentifierType override base members and keep their values in these
         /// fields, so the getters and setters here never read or write storage in the base class.
         /// </summary>
         private global::SolreTro.Entities.IEntity entity;
-        private global::System.Collections.Generic.ICollection<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence> identifierEvidences;
+        private global::System.Collections.Generic.ICollection<global::SolreTro.ConfigurationPackage.Investigation.IEvidence> identifierEvidences;
         private global::SolreTro.Entities.IEntityIdentifierType entityIdentifierType;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
             [global::SolreTro.DataTypes.Annotations.RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent,RelationshipTypeObject2 = RelationshipType.Children,RelationshipTypesLocked = true)]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="Entity",InverseProperties=null, SourcePropertyNames=null)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="Entity",ThisKey=null, OtherKey=null)]
             [Display(Name = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", ShortName = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", Description = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", Prompt = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -73,7 +73,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
             [global::SolreTro.DataTypes.Annotations.RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent,RelationshipTypeObject2 = RelationshipType.Children,RelationshipTypesLocked = true)]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="RelatedEntity",InverseProperties=null, SourcePropertyNames=null)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="RelatedEntity",ThisKey=null, OtherKey=null)]
             [Display(Name = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", ShortName = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", Description = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", Prompt = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -101,14 +101,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
             [global::SolreTro.DataTypes.Annotations.RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent,RelationshipTypeObject2 = RelationshipType.Children,RelationshipTypesLocked = true)]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="Evidence",InverseProperties=null, SourcePropertyNames=null)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="Evidence",ThisKey=null, OtherKey=null)]
             [Display(Name = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", ShortName = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", Description = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", Prompt = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName = "resource03867AEA70ACAF4C5DCE37A76CF5A04DAB1716D6FF70BF03761C439DAA8BE984", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("EvidenceLinks")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> Evidences
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> Evidences
         {
             // The stored collection is returned as is, so item changes made through it do not pass
             // through ChangeProperty.
@@ -129,14 +129,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
             [global::SolreTro.DataTypes.Annotations.RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent,RelationshipTypeObject2 = RelationshipType.Children,RelationshipTypesLocked = true)]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="RelatedEvidence",InverseProperties=null, SourcePropertyNames=null)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="RelatedEvidence",ThisKey=null, OtherKey=null)]
             [Display(Name = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", ShortName = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", Description = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", Prompt = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName = "resource1A2C499A5F089FEF6801AA619DEDFAA6AC618894330851951387B068B84BDDDB", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("RelatedEvidenceLinks")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> RelatedEvidences
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>> RelatedEvidences
         {
             // This returns the live collection, so item-level edits bypass the setter.
             get => relatedEvidences;
@@ -155,7 +155,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::SolreTro.DataTypes.Annotations.RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent,RelationshipTypeObject2 = RelationshipType.Children,RelationshipTypesLocked = true)]
-        [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="EntityIdentifier",InverseProperties=null, SourcePropertyNames=null,IsForeignKey=true)]
+        [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="EntityIdentifier",ThisKey=null, OtherKey=null,IsForeignKey=true)]
         [Display(Name = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", ShortName = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", Description = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", Prompt = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resourceAB4D295751B5CB6328CBEF255A3E1C44A48322B9A2A96628027C9AA276A183D8", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -181,14 +181,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="IdentifierEvidence",InverseProperties=null, SourcePropertyNames=null)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="IdentifierEvidence",ThisKey=null, OtherKey=null)]
             [Display(Name = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", ShortName = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", Description = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", Prompt = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName = "resource6E2EA5F1EA6C58DDE342BF139F9CB5B0B038C49E1CF88FAF803074160F40A43B", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("IdentifierEvidenceLinks")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence> IdentifierEvidences
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.ConfigurationPackage.Investigation.IEvidence> IdentifierEvidences
         {
             // Unlike the four relationship collections, this one holds evidence items directly
             // with no qualifiers, and its declaration carries no RelationshipAttribute.
@@ -208,7 +208,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
             [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
-            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Property="EntityIdentifier",InverseProperties=null, SourcePropertyNames=null,IsForeignKey=true)]
+            [global::SolreTro.Annotations.Attributes.AssociationAttribute(Name="EntityIdentifier",ThisKey=null, OtherKey=null,IsForeignKey=true)]
             [Display(Name = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", ShortName = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", Description = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", Prompt = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
             [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource9935907842F1EF897E2B8B636765865C208679A0E147EE0C2C783E2C8299088E", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -271,11 +271,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             // Evidences and RelatedEvidences hold relationships between evidence items with a
             // collection of qualifiers. IdentifierEvidences, reset below, holds the evidence items
             // directly.
-            Evidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>>();
-            RelatedEvidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>>();
+            Evidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>>();
+            RelatedEvidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.DataTypes.IQualifiedRelationship<global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::SolreTro.ConfigurationPackage.Investigation.IEvidence, global::System.Collections.Generic.ICollection<IQualifier>>>();
             // After this line none of the five collection properties is null, so code running
             // after CreateWithDefaults can add to them without a null check.
-            IdentifierEvidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence>();
+            IdentifierEvidences = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.ConfigurationPackage.Investigation.IEvidence>();
         }
     }
 }

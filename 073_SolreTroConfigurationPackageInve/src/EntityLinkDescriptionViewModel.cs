@@ -1,7 +1,4 @@
-using SolreTro.Annotations.Templates.Values;
-using SolreTro.Annotations.Templates.FormAssist;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Values;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Platform;

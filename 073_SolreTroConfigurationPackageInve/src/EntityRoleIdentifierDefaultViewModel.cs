@@ -1,12 +1,8 @@
-using SolreTro.Annotations.Templates.Values;
-using SolreTro.Annotations.Templates.FormAssist;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Values;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Entities.ViewModel;
-using SolreTro.Forms.Interfaces;
 using SolreTro.Platform;
 using SolreTro.Platform.ViewModel;
 using System.Collections.Generic;

@@ -7,12 +7,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using System.Security;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 	using System.CodeDom.Compiler;
 	using SolreTro.Annotations.Attributes;
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.ViewModel;
-	using SolreTro.DataTypes.Exceptions;
-	using SolreTro.DataTypes.Validators;
 	using SolreTro.Platform;
 	using SolreTro.Platform.ViewModel;
 	using System.IO;

@@ -8,13 +8,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using global::SolreTro.Annotations.Attributes;
 	using global::SolreTro.Annotations.Enums;
 	using global::SolreTro.DataTypes;
-	using global::SolreTro.DataTypes.DataSources;
 	using global::SolreTro.DataTypes.ViewModel;
-	using global::SolreTro.DataTypes.Standard;
 	using global::SolreTro.ConfigurationPackage.Investigation;
 	
 	[In8UIClassDescription(ResourceName="resource6417AC9348793418031B9A67C5475860E3CB950AA12C76CD8DD39CBCFB76155E", ResourceType = typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]

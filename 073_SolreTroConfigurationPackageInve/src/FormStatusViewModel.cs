@@ -8,13 +8,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using global::SolreTro.Annotations.Attributes;
 	using global::SolreTro.Annotations.Enums;
 	using global::SolreTro.DataTypes;
-	using global::SolreTro.DataTypes.DataSources;
 	using global::SolreTro.DataTypes.ViewModel;
-	using global::SolreTro.DataTypes.Standard;
 	using global::SolreTro.ConfigurationPackage.Investigation;
 	
 	[In8UIClassDescription(ResourceName="resourceABBB75F181D5A6FA04F8E50797A5961A6B28124B3B51140507882ED34CFB25EE", ResourceType = typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]

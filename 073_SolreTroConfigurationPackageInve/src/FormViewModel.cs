@@ -1,18 +1,16 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Collections.Generic;
 using SolreTro.Annotations.Attributes;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
-using SolreTro.Entities.ViewModel.Attributes;
-using SolreTro.Entities.ViewModel.ListOfValues;
 using SolreTro.Financials.ViewModel;
 using SolreTro.Forms;
 using SolreTro.Forms.ViewModel;
 using SolreTro.Locations.ViewModel;
-using SolreTro.Platform.ViewModel.ViewModelSummary;
 using SolreTro.Project;
 using SolreTro.Reports.ViewModel;
 

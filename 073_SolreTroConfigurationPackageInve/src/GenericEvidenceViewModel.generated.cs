@@ -345,7 +345,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> _evidences;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> _evidences;
 		/// <summary>
 		/// Evidence partaking (or not) in a relationship
 		/// </summary>
@@ -359,7 +359,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("EvidenceLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
 		{
 			get
 			{
@@ -433,7 +433,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> _relatedEvidences;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> _relatedEvidences;
 		/// <summary>
 		/// Related Evidence
 		/// </summary>
@@ -447,7 +447,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("RelatedEvidenceLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
 		{
 			get
 			{
@@ -479,7 +479,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private Investigation.ViewModel.IEvidenceType _evidenceType;
+		private SolreTro.ConfigurationPackage.Investigation.IEvidenceType _evidenceType;
 		/// <summary>
 		/// Type of evidence
 		/// </summary>
@@ -492,7 +492,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("EvidenceTypeLink")]
-		public virtual Investigation.ViewModel.IEvidenceType EvidenceType
+		public virtual SolreTro.ConfigurationPackage.Investigation.IEvidenceType EvidenceType
 		{
 			get
 			{
@@ -524,7 +524,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private System.Collections.Generic.ICollection<Investigation.ViewModel.IEntityIdentifier> _entityIdentifiers;
+		private System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier> _entityIdentifiers;
 		[Association("EntityIdentifier", null, null)]
 		[In8UIPropertyLabel(ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", ResourceType = typeof(Investigation.ViewModel.Properties.Strings))]
 		[In8UIColumnLabel(ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", ResourceType = typeof(Investigation.ViewModel.Properties.Strings))]
@@ -534,7 +534,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("EntityIdentifierLinks")]
-		public virtual System.Collections.Generic.ICollection<Investigation.ViewModel.IEntityIdentifier> EntityIdentifiers
+		public virtual System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier> EntityIdentifiers
 		{
 			get
 			{
@@ -566,7 +566,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private System.Collections.Generic.ICollection<Investigation.ViewModel.IFact> _facts;
+		private System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact> _facts;
 		/// <summary>
 		/// Collection of facts contained in the evidence
 		/// </summary>
@@ -579,7 +579,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("FactLinks")]
-		public virtual System.Collections.Generic.ICollection<Investigation.ViewModel.IFact> Facts
+		public virtual System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact> Facts
 		{
 			get
 			{
@@ -828,7 +828,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	
 		#region Property
 		
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEntity, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<Investigation.ViewModel.IEvidenceEntityType>>> _relatedEntities;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>> _relatedEntities;
 		/// <summary>
 		/// Entity related to Evidence represented by a relationship with a relationship type
 		/// </summary>
@@ -841,7 +841,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("RelatedEntityLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEntity, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<Investigation.ViewModel.IEvidenceEntityType>>> RelatedEntities
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>> RelatedEntities
 		{
 			get
 			{
@@ -944,11 +944,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
 			ActionItems = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Project.IActionItem>();
 			CourtEvidences = new System.Collections.ObjectModel.ObservableCollection<Investigation.ViewModel.CourtEvidenceViewModel>();
-			Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
-			RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEvidence, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
-			EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<Investigation.ViewModel.IEntityIdentifier>();
-			Facts = new System.Collections.ObjectModel.ObservableCollection<Investigation.ViewModel.IFact>();
-			RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<Investigation.ViewModel.IEntity, Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<Investigation.ViewModel.IEvidenceEntityType>>>();
+			Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+			RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+			EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier>();
+			Facts = new System.Collections.ObjectModel.ObservableCollection<SolreTro.ConfigurationPackage.Investigation.IFact>();
+			RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>>();
 		}
 
 		#endregion

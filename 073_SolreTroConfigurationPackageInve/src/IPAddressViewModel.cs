@@ -16,11 +16,12 @@ using SolreTro.Project.ViewModel;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using Annotations = SolreTro.Annotations.Attributes;
-using Collections = System.Collections.Generic;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {
+    using Annotations = SolreTro.Annotations.Attributes;
+    using Collections = System.Collections.Generic;
+
     [In8UIClassDescription(ResourceName = "resource3C3DE0C91C5FD542AF4F81C7806E68162DE2E8773883C8D4A7182450B8203C56", ResourceType = typeof(Properties.Strings))]
     [In8UISingularName(ResourceName = "resource3C3DE0C91C5FD542AF4F81C7806E68162DE2E8773883C8D4A7182450B8203C56", ResourceType = typeof(Properties.Strings))]
     [In8UIPluralName(ResourceName = "resource0E856338CD9C1EACCEE9335FE83ED59768E88A1D4688814652746E0A91DB5C97", ResourceType = typeof(Properties.Strings))]

@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 

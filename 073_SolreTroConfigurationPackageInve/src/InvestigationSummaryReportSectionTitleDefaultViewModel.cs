@@ -1,6 +1,5 @@
 using SolreTro.Annotations;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Attributes.View;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;

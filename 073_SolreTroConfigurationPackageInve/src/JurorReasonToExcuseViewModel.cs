@@ -12,12 +12,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using SolreTro.Annotations.Attributes;
     using SolreTro.DataTypes;
     using SolreTro.DataTypes.ViewModel;
-    using SolreTro.DataTypes.ViewModel.Interface;
-    using SolreTro.DataTypes.ViewModel.ValidationAttributes;
-    using SolreTro.Entities.ViewModel.Interface;
     using SolreTro.Platform;
     using SolreTro.Platform.ViewModel;
-    using SolreTro.Platform.ViewModel.Validation;
     
 	[System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
 	[SearchCategory(CategoryName = "Court Activity")]

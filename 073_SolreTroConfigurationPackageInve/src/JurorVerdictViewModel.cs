@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.CodeDom.Compiler;
 using SolreTro.Annotations.Attributes;
 using SolreTro.Platform.ViewModel;

@@ -4,6 +4,7 @@ using SolreTro.Project;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel {
     [SearchCategory(CategoryName="Court Activity")]
     [In8UIClassDescription(

@@ -24,14 +24,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// </summary>
         private int itemNumber;
         private global::SolreTro.DataTypes.IFuzzyDateTimeOffset letterDate;
-        private global::SolreTro.ConfigurationPackage.Investigation.ViewModel.AddressViewModel addressFrom;
+        private global::SolreTro.Entities.ViewModel.AddressViewModel addressFrom;
         private global::SolreTro.ConfigurationPackage.Investigation.ViewModel.MailCoverGroupViewModel mailCoverGroup;
         /// <summary>
         /// These hold linked entities of any IEntity type. Their element types are not restricted
         /// to addresses.
         /// </summary>
-        private global::System.Collections.Generic.ICollection<global::SolreTro.Project.IEntity> mailCoverItemFroms;
-        private global::System.Collections.Generic.ICollection<global::SolreTro.Project.IEntity> mailCoverItemTos;
+        private global::System.Collections.Generic.ICollection<global::SolreTro.Entities.IEntity> mailCoverItemFroms;
+        private global::System.Collections.Generic.ICollection<global::SolreTro.Entities.IEntity> mailCoverItemTos;
         /// <summary>
         /// This is column and sequence position 1. RequiredAttribute on an int never fails, because
         /// the value cannot be null, so 0 passes validation.
@@ -169,7 +169,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// The sender address relation. The string passed to LinkPropertyAttribute must name the
         /// Link property below exactly.
         /// </summary>
-        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItem", ForeignKey=null, OtherKey=null, IsForeignKey=true)]
+        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItem", ThisKey=null, OtherKey=null, IsForeignKey=true)]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resourceB0076B812D8DE3F1C37BA90EC861B4D0DADC53018D77051C06F11D83B5339BA4", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resourceB0076B812D8DE3F1C37BA90EC861B4D0DADC53018D77051C06F11D83B5339BA4", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resourceB0076B812D8DE3F1C37BA90EC861B4D0DADC53018D77051C06F11D83B5339BA4", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -178,7 +178,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("AddressFromLink")]
-        public virtual global::SolreTro.ConfigurationPackage.Investigation.ViewModel.AddressViewModel AddressFrom
+        public virtual global::SolreTro.Entities.ViewModel.AddressViewModel AddressFrom
         {
             get
             {
@@ -206,7 +206,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// Each item belongs to exactly one group, and a group may hold zero or many items. The
         /// relationship types are locked against change.
         /// </summary>
-        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItem", ForeignKey=null, OtherKey=null, IsForeignKey=true)]
+        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItem", ThisKey=null, OtherKey=null, IsForeignKey=true)]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resourceC0AEDD2C95FB3AE2F443E8C7D01439A5AD338DC46D11FE8B08685CF25BF083AF", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resourceC0AEDD2C95FB3AE2F443E8C7D01439A5AD338DC46D11FE8B08685CF25BF083AF", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resourceC0AEDD2C95FB3AE2F443E8C7D01439A5AD338DC46D11FE8B08685CF25BF083AF", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -243,7 +243,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// The sender collection. Assigning a new collection raises a change notice, but adding to
         /// or removing from the existing one goes through the collection's own events.
         /// </summary>
-        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItemFrom", ForeignKey=null, OtherKey=null)]
+        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItemFrom", ThisKey=null, OtherKey=null)]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resource702FF1B6BE44ACE7EF31DE937760B16F2BE546FA590C0604206BDBE85B120A3F", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resource702FF1B6BE44ACE7EF31DE937760B16F2BE546FA590C0604206BDBE85B120A3F", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resource702FF1B6BE44ACE7EF31DE937760B16F2BE546FA590C0604206BDBE85B120A3F", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -252,7 +252,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("MailCoverItemFromLinks")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Project.IEntity> MailCoverItemFroms
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Entities.IEntity> MailCoverItemFroms
         {
             get
             {
@@ -278,7 +278,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// <summary>
         /// The recipient collection, with the same notification behaviour as MailCoverItemFroms.
         /// </summary>
-        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItemTo", ForeignKey=null, OtherKey=null)]
+        [global::SolreTro.Annotations.Attributes.AssociationAttribute("MailCoverItemTo", ThisKey=null, OtherKey=null)]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resource5E90D1B0ABE05A99716B6D637BF07AE5F680F3F00D2F9DAB25972BE14EA43F69", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resource5E90D1B0ABE05A99716B6D637BF07AE5F680F3F00D2F9DAB25972BE14EA43F69", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
         [global::SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resource5E90D1B0ABE05A99716B6D637BF07AE5F680F3F00D2F9DAB25972BE14EA43F69", ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -287,7 +287,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [global::SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkPropertyAttribute("MailCoverItemToLinks")]
-        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Project.IEntity> MailCoverItemTos
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Entities.IEntity> MailCoverItemTos
         {
             get
             {
@@ -349,8 +349,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             // Both link collections start empty instead of null, so callers can add senders and
             // recipients without a null check. ItemNumber stays 0, and AddressFrom and
             // MailCoverGroup stay null.
-            this.MailCoverItemFroms = new ObservableCollection<global::SolreTro.Project.IEntity>();
-            this.MailCoverItemTos = new ObservableCollection<global::SolreTro.Project.IEntity>();
+            this.MailCoverItemFroms = new ObservableCollection<global::SolreTro.Entities.IEntity>();
+            this.MailCoverItemTos = new ObservableCollection<global::SolreTro.Entities.IEntity>();
             // LetterDate starts as a fresh fuzzy date rather than null, so the fuzzy date editor
             // and the timeline have an object to work with from the start.
             this.LetterDate = global::SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();

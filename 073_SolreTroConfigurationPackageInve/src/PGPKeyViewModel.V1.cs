@@ -11,9 +11,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Documents;
     using System.ComponentModel.DataAnnotations;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using System.ComponentModel;
     
     [In8UIClassDescription(ResourceName = "resourceC6B9E369E00E64E89BABF590CC9DBA7FC19D1130245A99EB92FDD1C3660C8D97", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]

@@ -6,11 +6,10 @@ using System.Resources;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Threading;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using SolreTro.Annotations.Attributes;
-using SolreTro.ConfigurationPackage.Investigation.Model;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
@@ -20,7 +19,6 @@ using SolreTro.Entities.ViewModel;
 using SolreTro.Forms;
 using SolreTro.Platform;
 using SolreTro.Project;
-using SolreTro.WeakEvent;
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.DataTypes;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes.Annotations;
@@ -28,9 +29,9 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
         private System.Collections.Generic.ICollection<CourtEvidenceViewModel> courtEvidences;
 
-        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> evidences;
+        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> evidences;
 
-        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> relatedEvidences;
+        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> relatedEvidences;
 
         private IEvidenceType evidenceType;
 
@@ -42,7 +43,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
         private InvestigationReportParagraphViewModel investigationReportParagraph;
 
-        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEntity, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>> relatedEntities;
+        private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>> relatedEntities;
 
         [In8UIPropertyLabel(ResourceName = "resource81DC9C4ECE5469BC63CC49B037067081A2545F33F3B51FCFAD117D86BB336F98", ResourceType = typeof(Properties.Strings))]
         [In8UIColumnLabel(ResourceName = "resourceBAADDF70FB5D432B8BD948EF91D6F910124A6D138EDAE4D5F000C4610DDC8EAE", ResourceType = typeof(Properties.Strings))]
@@ -117,7 +118,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [System.ComponentModel.ReadOnlyAttribute(true)]
-        public virtual SolreTro.ConfigurationPackage.Investigation.ViewModel.IDocument InvestigationDocument
+        public virtual SolreTro.ConfigurationPackage.Investigation.IDocument InvestigationDocument
         {
             get
             {
@@ -385,7 +386,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty("EvidenceLinks")]
-        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
+        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
         {
             get
             {
@@ -410,7 +411,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty("RelatedEvidenceLinks")]
-        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
+        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
         {
             get
             {
@@ -555,7 +556,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty("RelatedEntityLinks")]
-        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEntity, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>> RelatedEntities
+        public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>> RelatedEntities
         {
             get
             {
@@ -590,11 +591,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             base.SetDefaults();
             this.ActionItems = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Project.IActionItem>();
             this.CourtEvidences = new System.Collections.ObjectModel.ObservableCollection<CourtEvidenceViewModel>();
-            this.Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
-            this.RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+            this.Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+            this.RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
             this.EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<IEntityIdentifier>();
             this.Facts = new System.Collections.ObjectModel.ObservableCollection<IFact>();
-            this.RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.ViewModel.IEntity, SolreTro.ConfigurationPackage.Investigation.ViewModel.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>>();
+            this.RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<IEvidenceEntityType>>>();
         }
 
         protected override void OnPropertyChanged(string propertyName)

@@ -1,22 +1,13 @@
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {
     using SolreTro.Annotations.Attributes;
-    using SolreTro.Annotations.InteractionEnvironment.Reports;
-    using SolreTro.Annotations.InteractionEnvironment.Reports.Entries;
-    using SolreTro.Annotations.Services;
     using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
-    using SolreTro.ConfigurationPackage.Investigation.ViewModel.Services;
     using SolreTro.DataTypes;
-    using SolreTro.DataTypes.Serialization;
     using SolreTro.DataTypes.ViewModel;
     using SolreTro.Entities;
     using SolreTro.Entities.ViewModel;
-    using SolreTro.Entities.ViewModel.Services;
-    using SolreTro.Financials.ViewModel.Entities;
     using SolreTro.Forms;
     using SolreTro.Forms.ViewModel;
-    using SolreTro.Forms.ViewModel.ExtensionMethods;
-    using SolreTro.Forms.ViewModel.Interfaces;
     using SolreTro.Platform.ViewModel;
     using SolreTro.ConfigurationPackage.Investigation;
     using System.ComponentModel;

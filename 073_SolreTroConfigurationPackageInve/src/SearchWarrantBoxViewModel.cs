@@ -10,6 +10,7 @@
   using SolreTro.UserActivity;
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
+  using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
   using SolreTro.DataTypes.ViewModel;
   using SolreTro.Entities.ViewModel;
   using SolreTro.DataTypes;

@@ -8,7 +8,6 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using global::System.Windows;
     using global::System.Linq;
     using global::System.Reflection;
-    using global::System.Windows.Media;
     using SolreTro.DataTypes;
     using SolreTro.DataTypes.ViewModel;
     using SolreTro.Annotations;

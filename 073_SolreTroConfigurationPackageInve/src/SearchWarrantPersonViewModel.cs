@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using global::SolreTro.DataTypes;
 using global::SolreTro.DataTypes.Annotations;
 using global::SolreTro.Annotations.Attributes;

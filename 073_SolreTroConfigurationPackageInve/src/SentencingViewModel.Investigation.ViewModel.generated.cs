@@ -1,10 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
 using System.Collections.Generic;
-using SolreTro.DataTypes.ViewModel.Extensions;
 using SolreTro.Annotations.Attributes;
 using System.ComponentModel;
-using SolreTro.Project.API;
 using SolreTro.DataTypes.ViewModel;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -4,6 +4,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using System.Collections.ObjectModel;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 	using SolreTro.Annotations.Attributes;
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.Annotations;
@@ -41,7 +42,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		/// Backing field
 		/// See <see cref = "PhoneTollOwners" />
 		/// </summary>
-		private ICollection<IPersonBusiness> phoneTollOwners;
+		private ICollection<SolreTro.Entities.IPersonBusiness> phoneTollOwners;
 		/// <summary>
 		/// Backing field
 		/// See <see cref = "PhoneTollType" />
@@ -155,7 +156,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[Display(Name = "resourceF21B551D45B9729F6C478E2E34E3C6BE99AC5980BF153F818BF8F2E5E6DD4772", ShortName = "resourceF21B551D45B9729F6C478E2E34E3C6BE99AC5980BF153F818BF8F2E5E6DD4772", Description = "resourceF21B551D45B9729F6C478E2E34E3C6BE99AC5980BF153F818BF8F2E5E6DD4772", Prompt = "resourceF21B551D45B9729F6C478E2E34E3C6BE99AC5980BF153F818BF8F2E5E6DD4772", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof (SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
 		[In8UIVisible]
 		[Browsable(false)]
-		public virtual ICollection<IPersonBusiness> PhoneTollOwners
+		public virtual ICollection<SolreTro.Entities.IPersonBusiness> PhoneTollOwners
 		{
 			get
 			{
@@ -238,7 +239,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			// to automatically handle notifications between them.
 			this.PhoneNumbers = new ObservableCollection<PhoneNumberViewModel>();
 			this.PhoneTollItemDetails = new ObservableCollection<PhoneTollItemDetailViewModel>();
-			this.PhoneTollOwners = new ObservableCollection<IPersonBusiness>();
+			this.PhoneTollOwners = new ObservableCollection<SolreTro.Entities.IPersonBusiness>();
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using System.Collections.ObjectModel;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 	using SolreTro.Annotations.Attributes;
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.Annotations;

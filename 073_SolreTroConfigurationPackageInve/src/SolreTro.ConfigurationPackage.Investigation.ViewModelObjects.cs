@@ -22,14 +22,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		private ViewModel.DocumentPageFragmentViewModel documentPageFragment;
 		private System.Collections.Generic.ICollection<SolreTro.Project.IActionItem> actionItems;
 		private System.Collections.Generic.ICollection<ViewModel.CourtEvidenceViewModel> courtEvidences;
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> evidences;
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> relatedEvidences;
-		private ViewModel.IEvidenceType evidenceType;
-		private System.Collections.Generic.ICollection<ViewModel.IEntityIdentifier> entityIdentifiers;
-		private System.Collections.Generic.ICollection<ViewModel.IFact> facts;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> evidences;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> relatedEvidences;
+		private SolreTro.ConfigurationPackage.Investigation.IEvidenceType evidenceType;
+		private System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier> entityIdentifiers;
+		private System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact> facts;
 		private ViewModel.InvestigationProjectViewModel investigationProject;
 		private ViewModel.InvestigationReportParagraphViewModel investigationReportParagraph;
-		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEntity, ViewModel.IEvidence, System.Collections.Generic.ICollection<ViewModel.IEvidenceEntityType>>> relatedEntities;
+		private System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>> relatedEntities;
 		#endregion PocoBackingProperties
 		#region Associations
 		/// <summary>Gets or sets the investigation document.</summary>
@@ -45,7 +45,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.ComponentModel.ReadOnlyAttribute(true)]
-		public virtual ViewModel.IDocument InvestigationDocument
+		public virtual SolreTro.ConfigurationPackage.Investigation.IDocument InvestigationDocument
 		{
 			// Reads back null whenever DocumentBase holds an IDocument that is not a
 			// DocumentViewModel, even though the setter below accepts any IDocument. Every
@@ -300,12 +300,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "EvidenceLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Evidences
 		{
 			get { return this.evidences; }
 			// Each entry is a qualified relationship between two IEvidence values carrying a
 			// collection of qualifiers. The collection itself starts null until SetDefaults runs.
-			set { this.evidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.evidences, newValue: value, propertyName: nameof(Evidences)); }
+			set { this.evidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.evidences, newValue: value, propertyName: nameof(Evidences)); }
 		}			
 		
 		/// <summary>Gets or sets the evidence links.</summary>
@@ -325,13 +325,13 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "RelatedEvidenceLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> RelatedEvidences
 		{
 			get { return this.relatedEvidences; }
 			// This property has the same element type as Evidences but is a separate collection
 			// with its own link property, RelatedEvidenceLinks. Items added to one are not
 			// reflected in the other by anything in this class.
-			set { this.relatedEvidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.relatedEvidences, newValue: value, propertyName: nameof(RelatedEvidences)); }
+			set { this.relatedEvidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.relatedEvidences, newValue: value, propertyName: nameof(RelatedEvidences)); }
 		}			
 		
 		/// <summary>Gets or sets the related evidence links.</summary>
@@ -350,12 +350,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "EvidenceTypeLink")]
-		public virtual ViewModel.IEvidenceType EvidenceType
+		public virtual SolreTro.ConfigurationPackage.Investigation.IEvidenceType EvidenceType
 		{
 			get { return this.evidenceType; }
 			// A single-valued association that SetDefaults does not set, so it stays null until
 			// assigned. Its key is carried in EvidenceTypeLink.
-			set { this.evidenceType = this.ChangeProperty<ViewModel.IEvidenceType>(backingProperty: ref this.evidenceType, newValue: value, propertyName: nameof(EvidenceType)); }
+			set { this.evidenceType = this.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.IEvidenceType>(backingProperty: ref this.evidenceType, newValue: value, propertyName: nameof(EvidenceType)); }
 		}			
 		
 		/// <summary>Gets or sets the type of the evidence link.</summary>
@@ -374,11 +374,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "EntityIdentifierLinks")]
-		public virtual System.Collections.Generic.ICollection<ViewModel.IEntityIdentifier> EntityIdentifiers
+		public virtual System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier> EntityIdentifiers
 		{
 			get { return this.entityIdentifiers; }
 			// Holds null until SetDefaults or a caller assigns a collection.
-			set { this.entityIdentifiers = this.ChangeProperty<System.Collections.Generic.ICollection<ViewModel.IEntityIdentifier>>(backingProperty: ref this.entityIdentifiers, newValue: value, propertyName: nameof(EntityIdentifiers)); }
+			set { this.entityIdentifiers = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier>>(backingProperty: ref this.entityIdentifiers, newValue: value, propertyName: nameof(EntityIdentifiers)); }
 		}			
 		
 		/// <summary>Gets or sets the entity identifier links.</summary>
@@ -397,11 +397,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "FactLinks")]
-		public virtual System.Collections.Generic.ICollection<ViewModel.IFact> Facts
+		public virtual System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact> Facts
 		{
 			get { return this.facts; }
 			// Holds null until SetDefaults or a caller assigns a collection.
-			set { this.facts = this.ChangeProperty<System.Collections.Generic.ICollection<ViewModel.IFact>>(backingProperty: ref this.facts, newValue: value, propertyName: nameof(Facts)); }
+			set { this.facts = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact>>(backingProperty: ref this.facts, newValue: value, propertyName: nameof(Facts)); }
 		}			
 		
 		/// <summary>Gets or sets the fact links.</summary>
@@ -469,12 +469,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SolreTro.Annotations.Attributes.In8UIVisibleAttribute]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[SolreTro.Annotations.Attributes.LinkPropertyAttribute(LinkPropertyName = "RelatedEntityLinks")]
-		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEntity, ViewModel.IEvidence, System.Collections.Generic.ICollection<ViewModel.IEvidenceEntityType>>> RelatedEntities
+		public virtual System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>> RelatedEntities
 		{
 			get { return this.relatedEntities; }
 			// Each entry links an IEntity to an IEvidence and carries a collection of
 			// IEvidenceEntityType qualifiers. The collection starts null until SetDefaults runs.
-			set { this.relatedEntities = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEntity, ViewModel.IEvidence, System.Collections.Generic.ICollection<ViewModel.IEvidenceEntityType>>>>(backingProperty: ref this.relatedEntities, newValue: value, propertyName: nameof(RelatedEntities)); }
+			set { this.relatedEntities = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>>>(backingProperty: ref this.relatedEntities, newValue: value, propertyName: nameof(RelatedEntities)); }
 		}			
 		
 		/// <summary>Gets or sets the related entity links.</summary>
@@ -524,13 +524,13 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			// DocumentPageFragment are left null here.
 			this.ActionItems = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Project.IActionItem>();
 			this.CourtEvidences = new System.Collections.ObjectModel.ObservableCollection<ViewModel.CourtEvidenceViewModel>();
-			this.Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
-			this.RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEvidence, ViewModel.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
-			this.EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<ViewModel.IEntityIdentifier>();
-			this.Facts = new System.Collections.ObjectModel.ObservableCollection<ViewModel.IFact>();
+			this.Evidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+			this.RelatedEvidences = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>();
+			this.EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier>();
+			this.Facts = new System.Collections.ObjectModel.ObservableCollection<SolreTro.ConfigurationPackage.Investigation.IFact>();
 			// The Link and Links properties are not touched in this method, so their initial
 			// values are whatever the auto-properties default to.
-			this.RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<ViewModel.IEntity, ViewModel.IEvidence, System.Collections.Generic.ICollection<ViewModel.IEvidenceEntityType>>>();
+			this.RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>>();
 		}
 		#endregion General
 

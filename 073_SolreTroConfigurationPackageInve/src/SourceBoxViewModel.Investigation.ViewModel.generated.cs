@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using SolreTro.DataTypes.ViewModel.Extensions;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Project.API;
 using SolreTro.DataTypes.ViewModel;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel;

@@ -11,13 +11,10 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using SolreTro.DataTypes;
     using SolreTro.DataTypes.Annotations;
     using SolreTro.Entities;
-    using SolreTro.DataTypes.Fields;
     using SolreTro.Forms;
     using SolreTro.Platform;
     using SolreTro.DataTypes.ViewModel;
     using SolreTro.Entities.ViewModel;
-    using SolreTro.DataTypes.ViewModel.Fields;
-    using SolreTro.Entities.ViewModel.Fields;
     using SolreTro.Forms.ViewModel;
     using SolreTro.Locations;
     using SolreTro.Locations.ViewModel;

@@ -44,7 +44,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         private ICollection<TestifyingWitnessQuestionViewModel> anticipatedCrossQuestions; 
         private ICollection<TestifyingWitnessQuestionViewModel> directQuestions; 
         private ICollection<TestifyingWitnessQuestionViewModel> redirectQuestions; 
-        private IPerson  witness; 
+        private SolreTro.Entities.IPerson  witness; 
         #endregion
         #region Public Properties
         /// <summary>
@@ -463,7 +463,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty("WitnessLink")]
-        public virtual IPerson  Witness
+        public virtual SolreTro.Entities.IPerson  Witness
         {
 	        get { return witness; }
             set { ChangeProperty(ref witness, value, "Witness"); }

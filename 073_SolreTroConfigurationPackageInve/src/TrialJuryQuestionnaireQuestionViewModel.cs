@@ -5,6 +5,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using Annotations.Attributes;
     using DataTypes;
     using DataTypes.ViewModel;
+    using System;
     using JetBrains.Annotations;
     using Project;
     using Properties;

@@ -8,6 +8,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
     using System.Diagnostics;
     using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 

@@ -2,15 +2,10 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.Enums;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Entities;
-using SolreTro.Entities.Enums;
 using SolreTro.Platform.ViewModel;
-using SolreTro.Project.DocumentTasks;
-using SolreTro.Project.Entities;
-using SolreTro.Project.Entities.Attributes;
-using SolreTro.Project.Enums;
+using JetBrains.Annotations;
 #nullable enable
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel

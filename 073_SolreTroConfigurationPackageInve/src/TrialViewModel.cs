@@ -1,16 +1,13 @@
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.ValidationAttributes;	
 using SolreTro.DataTypes;
 using SolreTro.Project;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using System.Windows;
-using SolreTro.DataTypes.Geometry;
-using SolreTro.Reports.ViewModel.RichTextEditorHelpFile;
-using SolreTro.Annotations.ValidationAttributes.ValidIf;
 using SolreTro.Financials.ViewModel;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel

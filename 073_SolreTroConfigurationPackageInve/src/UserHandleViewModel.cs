@@ -10,7 +10,6 @@ using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Annotations;
 using SolreTro.DataTypes.Extensions;
-using SolreTro.DataTypes.OperationPhases;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;

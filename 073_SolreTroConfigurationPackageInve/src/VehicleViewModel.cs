@@ -10,8 +10,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using System.Collections.ObjectModel;
-using SolreTro.DataTypes.ViewModel.Bindings;
-using SolreTro.Forms.ViewModel.Attributes;
 using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 

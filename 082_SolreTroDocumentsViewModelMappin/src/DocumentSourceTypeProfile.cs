@@ -4,7 +4,6 @@ using AutoMapper;
 
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.DataTypes.ViewModel.Mapping.Resolvers;
 using SolreTro.Documents.Dto;
 
 

@@ -663,7 +663,7 @@ namespace SolreTro.Financials.ViewModel
 
         protected override bool OnPropertyChanging(string propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -705,10 +705,10 @@ namespace SolreTro.Financials.ViewModel
                     }
                 }
 
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         void AmountPropertyChangedEventHandler(object sender, PropertyChangedEventArgs e)

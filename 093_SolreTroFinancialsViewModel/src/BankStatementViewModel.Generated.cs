@@ -428,7 +428,7 @@ namespace SolreTro.Financials.ViewModel
         /// <param name="propertyName">The name of the property that is about to change.</param>
         protected override bool OnPropertyChanging(string propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -461,9 +461,9 @@ namespace SolreTro.Financials.ViewModel
                             break;
                         }
                 }
-                return true;
+                return false;
             }
-            return false;
+            return true;
         }
 
         private void BeginDatePropertyChangedEventHandler(object sender, System.ComponentModel.PropertyChangedEventArgs e)

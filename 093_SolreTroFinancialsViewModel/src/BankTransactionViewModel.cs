@@ -529,9 +529,9 @@ public class BankTransactionViewModel : CitableItemViewModel,
 
 	protected override bool OnPropertyChanging(string propertyName)
 	{
-		if (!base.OnPropertyChanging(propertyName))
+		if (base.OnPropertyChanging(propertyName))
 		{
-			return false;
+			return true;
 		}
 
 		switch (propertyName)
@@ -566,7 +566,7 @@ public class BankTransactionViewModel : CitableItemViewModel,
 				break;
 		}
 
-		return true;
+		return false;
 	}
 
 	#endregion

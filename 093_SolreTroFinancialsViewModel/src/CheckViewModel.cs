@@ -303,7 +303,7 @@ namespace SolreTro.Financials.ViewModel
 
         protected override bool OnPropertyChanging(string propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -315,10 +315,10 @@ namespace SolreTro.Financials.ViewModel
                         break;
                 }
 
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         private void AmountPropertyChangedEventHandler(object sender, PropertyChangedEventArgs e)

@@ -162,13 +162,13 @@ public class EftViewModel : BankItemViewModel, SolreTro.Financials.IEft
     }
 
     /// <summary>
-    /// A false return from the base vetoes the change. In that case the old account keeps its
+    /// A true return from the base vetoes the change. In that case the old account keeps its
     /// handler, which matches the value staying as it is.
     /// </summary>
     protected override bool OnPropertyChanging(string propertyName)
     {
-        if (!base.OnPropertyChanging(propertyName))
-            return false;
+        if (base.OnPropertyChanging(propertyName))
+            return true;
         switch (propertyName)
         {
             // Runs while BankAccount still holds the old account. Removing the handler here pairs
@@ -180,7 +180,7 @@ public class EftViewModel : BankItemViewModel, SolreTro.Financials.IEft
                     global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(bankAccountINotifyPropertyChanged, BankAccountNumberPropertyChangedEventHandler, "Number");
                 break;
         }
-        return true;
+        return false;
     }
 
     /// <summary>

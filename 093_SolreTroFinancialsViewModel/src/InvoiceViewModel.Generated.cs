@@ -200,7 +200,7 @@ namespace SolreTro.Financials.ViewModel
 
         protected override bool OnPropertyChanging(string propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 if (propertyName == nameof(this.InvoiceAmount))
                 {
@@ -209,9 +209,9 @@ namespace SolreTro.Financials.ViewModel
                         PropertyChangedEventManager.RemoveHandler(notifyObject, InvoiceAmountPropertyChangedEventHandler, String.Empty);
                     }
                 }
-                return true;
+                return false;
             }
-            return false;
+            return true;
         }
 
         private void InvoiceAmountPropertyChangedEventHandler(Object sender, PropertyChangedEventArgs e)

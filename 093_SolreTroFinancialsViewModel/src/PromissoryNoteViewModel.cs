@@ -341,7 +341,7 @@ namespace SolreTro.Financials.ViewModel
 		
 		protected override bool OnPropertyChanging(string propertyName)
 		{
-			if (base.OnPropertyChanging(propertyName))
+			if (!base.OnPropertyChanging(propertyName))
 			{
 				switch (propertyName)
 				{
@@ -358,9 +358,9 @@ namespace SolreTro.Financials.ViewModel
 							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(((global::System.ComponentModel.INotifyPropertyChanged)(((object)(this.NoteDateEnd)))), this.NoteDateEndPropertyChangedEventHandler, string.Empty);
 						break;
 				}
-				return true;
+				return false;
 			}
-			return false;
+			return true;
 		}
 		
 		private void CiteDatePropertyChangedEventHandler(global::System.Object sender, global::System.ComponentModel.PropertyChangedEventArgs e)

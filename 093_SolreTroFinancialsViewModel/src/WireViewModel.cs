@@ -213,7 +213,7 @@ namespace SolreTro.Financials.ViewModel
 
         protected override bool OnPropertyChanging(string propertyName)
         {
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -226,9 +226,9 @@ namespace SolreTro.Financials.ViewModel
                         }
                         break;
                 }
-                return true;
+                return false;
             }
-            return false;
+            return true;
         }
 
         private void BankAccountNumberPropertyChangedEventHandler(object sender, System.ComponentModel.PropertyChangedEventArgs e)

@@ -13,12 +13,12 @@ namespace SolreTro.UserActivity.ViewModel.Mapping
         public UserTimeHourProfile()
         {
             CreateMap<UserTimeHour, UserTimeHourViewModel>().ReverseMap()
-                .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (Int32)vm.Id)}}))
-                .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (Int32)vm.Id)}}))
-                .ForPath(vm => vm.TimeAttributeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/TimeAttribute", (Int32)vm.Id) }))
-                .ForPath(vm => vm.UserTimeActivityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeActivities", (Int32)vm.Id)}}))
-                .ForPath(vm => vm.UserTimeHourTypeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeHourType", (Int32)vm.Id) }))
-                .ForPath(vm => vm.UserTimeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTime", (Int32)vm.Id) }));
+                .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (object)vm.Id)}}))
+                .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (object)vm.Id)}}))
+                .ForPath(vm => vm.TimeAttributeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/TimeAttribute", (object)vm.Id) }))
+                .ForPath(vm => vm.UserTimeActivityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeActivities", (object)vm.Id)}}))
+                .ForPath(vm => vm.UserTimeHourTypeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTimeHourType", (object)vm.Id) }))
+                .ForPath(vm => vm.UserTimeLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTime", (object)vm.Id) }));
         }
     }
 }

@@ -465,9 +465,9 @@ namespace SolreTro.Documents.ViewModel
 
         protected override bool OnPropertyChanging(string propertyName)
         {
-            // When the base refuses the change, no handler is removed and false is returned. The
-            // current value keeps its subscriptions, which is right as long as it stays in place.
-            if (base.OnPropertyChanging(propertyName))
+            // When the base refuses the change, no handler is removed and true (cancel) is
+            // returned. The current value keeps its subscriptions while it stays in place.
+            if (!base.OnPropertyChanging(propertyName))
             {
                 switch (propertyName)
                 {
@@ -510,11 +510,11 @@ namespace SolreTro.Documents.ViewModel
                         break;
                 }
 
-                // True is returned only after the outgoing value has been detached.
-                return true;
+                // False (go ahead) is returned only after the outgoing value has been detached.
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>

@@ -141,12 +141,12 @@ namespace SolreTro.Documents.ViewModel
         /// Raises the <see cref="PropertyChanging"/> event.
         /// </summary>
         /// <param name="propertyName">A string containing the name of the property that is changing.</param>
-        /// <returns>True if the property changing should proceed; false otherwise.</returns>
+        /// <returns>True if the property change is cancelled; false if it proceeds.</returns>
         protected override bool OnPropertyChanging(string propertyName)
         {
             // A refused change leaves the current settings subscribed, since the handler is only
             // removed when the change proceeds.
-            if (base.OnPropertyChanging(propertyName))
+            if (!base.OnPropertyChanging(propertyName))
             {
                 if (propertyName == "ItemKeySettings")
                 {
@@ -159,10 +159,10 @@ namespace SolreTro.Documents.ViewModel
                     }
                 }
 
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         private void ItemKeySettingsPropertyChangedEventHandler(object sender, PropertyChangedEventArgs e)

@@ -76,5 +76,40 @@ namespace Program.Tests
             Assert.Equal("\"2024-03-01T08:00:00.0000000Z\"", json);
             Assert.Equal(timestamp, JsonSerializer.Deserialize<Timestamp>(json, options));
         }
+
+        [Theory]
+        [InlineData(typeof(SolreTro.Reports.Dto.Report))]
+        [InlineData(typeof(SolreTro.Locations.Dto.SourceShelf))]
+        [InlineData(typeof(SolreTro.Financials.Dto.Check))]
+        [InlineData(typeof(SolreTro.Platform.Dto.User))]
+        [InlineData(typeof(SolreTro.UserActivity.Dto.UserTimeHour))]
+        [InlineData(typeof(SolreTro.Documents.Dto.DocumentBase))]
+        [InlineData(typeof(SolreTro.Entities.Dto.GpsTracker))]
+        [InlineData(typeof(SolreTro.Project.Dto.ActionItem))]
+        [InlineData(typeof(SolreTro.Forms.Dto.Form))]
+        [InlineData(typeof(UndercoverOperation))]
+        public void FileDescriptorsOfDtoPart_BuildFromTheirImportsAndBindEveryField(System.Type messageOfPart)
+        {
+            foreach (System.Type holder in messageOfPart.Assembly.GetTypes())
+            {
+                var property = holder.GetProperty("Descriptor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+                if (!holder.IsAbstract || !holder.IsSealed || property?.PropertyType != typeof(Google.Protobuf.Reflection.FileDescriptor))
+                {
+                    continue;
+                }
+
+                // Reading the descriptor builds it against its imports; a missing or mismatched
+                // import throws here.
+                var file = (Google.Protobuf.Reflection.FileDescriptor)property.GetValue(null);
+                foreach (var message in file.MessageTypes)
+                {
+                    foreach (var field in message.Fields.InFieldNumberOrder())
+                    {
+                        Assert.NotNull(field.Accessor);
+                    }
+                    Assert.Same(message, ((IMessage)Activator.CreateInstance(message.ClrType)).Descriptor);
+                }
+            }
+        }
     }
 }

@@ -1797,8 +1797,8 @@ public class InvestigationReferenceStyle : BibliographicReferenceStyleBase, IWor
             return false;
         }
         // MISCELLANEOUS
-        if (bibliographicSourceViewModel.SourceType == OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.MISCELLANEOUS ||
-            bibliographicSourceViewModel.SourceType == OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.DOCUMENT_FROM_INTERNET_SITE)
+        if (bibliographicSourceViewModel.SourceType == OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Misc ||
+            bibliographicSourceViewModel.SourceType == OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.DocumentFromInternetSite)
         {
             switch (propertyName)
             {

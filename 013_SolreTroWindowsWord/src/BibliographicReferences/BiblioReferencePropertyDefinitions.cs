@@ -27,7 +27,7 @@ namespace SolreTro.Windows.Word.BibliographicReferences
                     return GetBookSectionFields();
                 case BibliographicSourceType.JournalArticle:
                     return GetJournalArticleFields();
-                case BibliographicSourceType.ArticleInPeriodical:
+                case BibliographicSourceType.ArticleInAPeriodical:
                     return GetArticleInPeriodicalFields();
                 case BibliographicSourceType.ConferenceProceedings:
                     return GetConferenceProceedingsFields();

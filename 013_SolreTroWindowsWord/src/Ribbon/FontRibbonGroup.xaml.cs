@@ -4,7 +4,6 @@ using System.Windows.Input;
 
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.Primitives;
-using Telerik.Windows.Controls.RichTextBoxUI.ColorPickers;
 
 using SolreTro.Extensions;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;

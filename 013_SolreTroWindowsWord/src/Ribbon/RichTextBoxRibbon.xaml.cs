@@ -1,7 +1,6 @@
 using System.Windows;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.RichTextBoxCommands;
-using SolreTro.Windows.Word.Dialogs;
 using System.Collections.Generic;
 using System.Windows.Threading;
 using SolreTro.Extensions;

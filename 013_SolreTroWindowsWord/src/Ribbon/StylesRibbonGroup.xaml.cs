@@ -1,8 +1,6 @@
-using SolreTro.Diagnostics.Tracing;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.RichTextBoxCommands;
-using Telerik.Windows.Documents.RichTextBoxCommands.Styles.Dialog.ViewModel;
 using SolreTro.Extensions;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;

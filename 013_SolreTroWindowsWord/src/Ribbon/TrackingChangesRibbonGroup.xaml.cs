@@ -1,6 +1,5 @@
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.RichTextBoxUI;
-using Telerik.Windows.Controls.RichTextBoxUI.TrackChanges;
 
 namespace SolreTro.Windows.Word.Ribbon;
 /// <summary>

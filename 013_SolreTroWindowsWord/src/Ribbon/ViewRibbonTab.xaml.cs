@@ -1,6 +1,4 @@
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Ribbon;
-using SolreTro.Windows.Word.Dialogs;
 using System.Windows;
 using SolreTro.Extensions;
 

@@ -2,6 +2,7 @@ namespace SolreTro.Windows.Word.StatusBar
 {
     using System;
     using System.ComponentModel;
+    using System.Windows;
     using System.Windows.Controls;
 
     using Telerik.Windows.Controls;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.IO;
 using SolreTro.Annotations.Attributes;
-using SolreTro.Annotations.Attributes.Ui;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.IO;
 

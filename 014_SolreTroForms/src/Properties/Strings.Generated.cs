@@ -239,5 +239,68 @@ namespace SolreTro.Forms.Properties
                 return ResourceManager.GetString("resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Normal.
+        /// </summary>
+        public static string FormImportanceNormal {
+            get {
+                return ResourceManager.GetString("FormImportanceNormal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Low.
+        /// </summary>
+        public static string FormImportanceLow {
+            get {
+                return ResourceManager.GetString("FormImportanceLow", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to High.
+        /// </summary>
+        public static string FormImportanceHigh {
+            get {
+                return ResourceManager.GetString("FormImportanceHigh", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Waiting Approval.
+        /// </summary>
+        public static string FormStatusWaitingApproval {
+            get {
+                return ResourceManager.GetString("FormStatusWaitingApproval", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Reviewing.
+        /// </summary>
+        public static string FormStatusReviewing {
+            get {
+                return ResourceManager.GetString("FormStatusReviewing", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rejected.
+        /// </summary>
+        public static string FormStatusRejected {
+            get {
+                return ResourceManager.GetString("FormStatusRejected", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Removed.
+        /// </summary>
+        public static string FormStatusRemoved {
+            get {
+                return ResourceManager.GetString("FormStatusRemoved", resourceCulture);
+            }
+        }
     }
 }

@@ -1,5 +1,4 @@
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.Windows.GridView.Annotations;
 using System.IO;
 using System.Windows.Input;
 using SolreTro.IO;

@@ -2391,5 +2391,23 @@ namespace SolreTro.Entities.ViewModel.Properties {
                 return ResourceManager.GetString("AddressViewModel_Longitude", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Project.
+        /// </summary>
+        public static string EntityProjectViewModel_Name {
+            get {
+                return ResourceManager.GetString("EntityProjectViewModel_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Entity Projects.
+        /// </summary>
+        public static string EntityProjectViewModel_PluralName {
+            get {
+                return ResourceManager.GetString("EntityProjectViewModel_PluralName", resourceCulture);
+            }
+        }
     }
 }

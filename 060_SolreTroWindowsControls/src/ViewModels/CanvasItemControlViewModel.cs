@@ -5,6 +5,7 @@ using SolreTro.Documents;
 using SolreTro.Documents.ViewModel;
 using System;
 using System.ComponentModel;
+using PropertyChangedEventManager = System.ComponentModel.PropertyChangedEventManager;
 using System.Linq;
 
 namespace SolreTro.Windows.Controls.ViewModels

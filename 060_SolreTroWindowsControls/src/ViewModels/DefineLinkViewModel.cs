@@ -24,7 +24,7 @@ namespace SolreTro.Windows.Controls.ViewModels
             Watermark = string.IsNullOrWhiteSpace(context?.Watermark) ? "Undefined" : context.Watermark;
             AvailableTypes = new ObservableCollection<IKeyedObjectBase>(context?.AvailableTypes ?? Enumerable.Empty<IKeyedObjectBase>());
             SelectedTypes = new ObservableCollection<IKeyedObjectBase>();
-            UIEditor = context?.UIEditor ?? CanvasLinkUiMetadata.CreateEditor();
+            UIEditor = context?.UIEditor ?? CanvasLinkUiMetadata.CreateEditor(null);
             ProjectId = context?.ProjectId ?? Guid.Empty;
             MetaDataItemsSource = AvailableTypes.OfType<IMetadataItem>().ToList();
             CanvasLoadedItems = new List<IMetadataItem>();

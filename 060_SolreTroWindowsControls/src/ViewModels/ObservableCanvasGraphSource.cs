@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using PropertyChangedEventManager = System.ComponentModel.PropertyChangedEventManager;
 using System.Linq;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Windows.Controls.Input;

@@ -28,7 +28,7 @@ namespace SolreTro.Windows.Controls.Workflows
         private DefineLinkWorkflowContext originalContext;
         private UIWorkflowStateViewModel defineState;
 
-        public DefineLinkWorkflow(IGenericProvider<IMapper> mapperGenericProvider) : base(mapperGenericProvider)
+        public DefineLinkWorkflow(IGenericProvider<IMapper> mapperGenericProvider)
         {
         }
 

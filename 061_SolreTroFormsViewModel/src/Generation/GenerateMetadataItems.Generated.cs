@@ -79,7 +79,7 @@ namespace SolreTro.Forms.ViewModel.Generation
 	        // changes the position of every later entry.
 	        instance = FormStatusViewModel.CreateWithDefaults();
 	        instance.ProgrammaticId = @"Editing";
-	        instance.Description = Strings.FormStatusEditing;
+	        instance.Description = Strings.resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A;
             instances.Add(instance);
 
 	        instance = FormStatusViewModel.CreateWithDefaults();
@@ -96,7 +96,7 @@ namespace SolreTro.Forms.ViewModel.Generation
 
 	        instance = FormStatusViewModel.CreateWithDefaults();
 	        instance.ProgrammaticId = @"Approved";
-	        instance.Description = Strings.FormStatusApproved;
+	        instance.Description = Strings.resourceF793DE205EAD5AC302C4A1627829DEA41F176B1068B993A32373FC869918374B;
             instances.Add(instance);
 
 	        instance = FormStatusViewModel.CreateWithDefaults();

@@ -364,5 +364,203 @@ namespace SolreTro.Forms.ViewModel.Properties {
                 return ResourceManager.GetString("resource99008B850BD77684F3914D08D40EF467DA7C66094DA785DE4D2548A63AA0EEF4", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to General.
+        /// </summary>
+        public static string GroupName {
+            get {
+                return ResourceManager.GetString("GroupName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string Description_Caption {
+            get {
+                return ResourceManager.GetString("Description_Caption", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The name of the entry.
+        /// </summary>
+        public static string Description_Description {
+            get {
+                return ResourceManager.GetString("Description_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        public static string Description_WaterMark {
+            get {
+                return ResourceManager.GetString("Description_WaterMark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string DisplayDescription_Caption {
+            get {
+                return ResourceManager.GetString("DisplayDescription_Caption", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The description shown for the entry.
+        /// </summary>
+        public static string DisplayDescription_Description {
+            get {
+                return ResourceManager.GetString("DisplayDescription_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Display Description.
+        /// </summary>
+        public static string DisplayDescription_WaterMark {
+            get {
+                return ResourceManager.GetString("DisplayDescription_WaterMark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string DetailDescription_Caption {
+            get {
+                return ResourceManager.GetString("DetailDescription_Caption", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The detail shown for the entry.
+        /// </summary>
+        public static string DetailDescription_Description {
+            get {
+                return ResourceManager.GetString("DetailDescription_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail Description.
+        /// </summary>
+        public static string DetailDescription_WaterMark {
+            get {
+                return ResourceManager.GetString("DetailDescription_WaterMark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forms.
+        /// </summary>
+        public static string FormLinks_Caption {
+            get {
+                return ResourceManager.GetString("FormLinks_Caption", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The forms that use this entry.
+        /// </summary>
+        public static string FormLinks_Description {
+            get {
+                return ResourceManager.GetString("FormLinks_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forms.
+        /// </summary>
+        public static string FormLinks_WaterMark {
+            get {
+                return ResourceManager.GetString("FormLinks_WaterMark", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Importance.
+        /// </summary>
+        public static string FormImportanceViewModel_Class_Description {
+            get {
+                return ResourceManager.GetString("FormImportanceViewModel_Class_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Importance.
+        /// </summary>
+        public static string FormImportanceViewModel_Singular_Name {
+            get {
+                return ResourceManager.GetString("FormImportanceViewModel_Singular_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Importances.
+        /// </summary>
+        public static string FormImportanceViewModel_Plural_Name {
+            get {
+                return ResourceManager.GetString("FormImportanceViewModel_Plural_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Status.
+        /// </summary>
+        public static string FormStatusViewModel_Class_Description {
+            get {
+                return ResourceManager.GetString("FormStatusViewModel_Class_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Status.
+        /// </summary>
+        public static string FormStatusViewModel_Singular_Name {
+            get {
+                return ResourceManager.GetString("FormStatusViewModel_Singular_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Form Statuses.
+        /// </summary>
+        public static string FormStatusViewModel_Plural_Name {
+            get {
+                return ResourceManager.GetString("FormStatusViewModel_Plural_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forms Project.
+        /// </summary>
+        public static string FormsProjectViewModel_Class_Description {
+            get {
+                return ResourceManager.GetString("FormsProjectViewModel_Class_Description", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forms Project.
+        /// </summary>
+        public static string FormsProjectViewModel_Singular_Name {
+            get {
+                return ResourceManager.GetString("FormsProjectViewModel_Singular_Name", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forms Projects.
+        /// </summary>
+        public static string FormsProjectViewModel_Plural_Name {
+            get {
+                return ResourceManager.GetString("FormsProjectViewModel_Plural_Name", resourceCulture);
+            }
+        }
     }
 }

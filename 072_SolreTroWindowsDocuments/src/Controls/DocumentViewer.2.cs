@@ -44,7 +44,7 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                                 // When the page is not larger than the warning type,
                                 // DocumentHeaderMessage is left as it was, so an earlier warning
                                 // can stay shown.
-                                if(this.PdfDocumentPageSizeTypeExceedingWarning != SolreTro.Documents.Pdf.PdfDocumentPageSizeType.None){
+                                if(this.PdfDocumentPageSizeTypeExceedingWarning != SolreTro.Documents.Pdf.PdfDocumentPageSizeType.NA){
                                     if(currentPagePdfDocumentPageSize.IsBiggerThanType(this.PdfDocumentPageSizeTypeExceedingWarning)){
                                         var tempText = Windows.Documents.Properties.Resources.WarningBiggerThanText + " " + 
                                                         this.PdfDocumentPageSizeTypeExceedingWarning.AsDisplayString() ;

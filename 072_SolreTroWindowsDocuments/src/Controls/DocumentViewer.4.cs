@@ -11,6 +11,7 @@ using SolreTro.Windows.Converters;
 using SolreTro.Windows.Documents.Diagnostics;
 using SolreTro.Windows.Documents.EventArguments;
 using SolreTro.Windows.Documents.Models;
+using SolreTro.Windows.Documents.Pdf;
 using SolreTro.Windows.Documents.Properties;
 using System;
 using System.Collections.ObjectModel;
@@ -138,7 +139,7 @@ namespace SolreTro.Windows.Documents.Controls
 
         private void BurnRedactionsAndExport(object obj)
         {
-            PdfAnnotationManager annotationManager = this.PdfAnnotationManager;
+            PdfAnnotationManagerUI annotationManager = this.PdfAnnotationManager;
             if (annotationManager == null)
                 return;
             annotationManager.BurnRedactionsAndExport(this.pdf);
@@ -331,7 +332,7 @@ namespace SolreTro.Windows.Documents.Controls
             if (string.IsNullOrWhiteSpace(this.SearchText) && !this.TryGetHighlightSearchTerms(out str, out caseSensitive, out wholeWord))
             {
                 DocumentViewerSearchTracing.Warning("Search aborted: SearchText is empty.");
-                this.ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, MessageBoxImage.Asterisk);
+                ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, MessageBoxImage.Asterisk);
             }
             else
             {
@@ -350,7 +351,7 @@ namespace SolreTro.Windows.Documents.Controls
                     if (this.gdViewer == null)
                     {
                         DocumentViewerSearchTracing.Warning("Search aborted: gdViewer is null.");
-                        this.ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoDocumentLoadedText, MessageBoxImage.Asterisk);
+                        ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoDocumentLoadedText, MessageBoxImage.Asterisk);
                     }
                     else
                     {
@@ -367,7 +368,7 @@ namespace SolreTro.Windows.Documents.Controls
                         bool searchCompleted = false;
                         int matchCount = 0;
                         this.Cursor = System.Windows.Input.Cursors.Wait;
-                        this.ProgressBarValue = 1.0;
+                        this.ProgressBarValue = 1;
                         this.SearchProgressVisibility = Visibility.Visible;
                         ListViewItem item = (ListViewItem) null;
                         // Runs once when SearchCurrentPage is set, otherwise from the start page
@@ -409,7 +410,7 @@ namespace SolreTro.Windows.Documents.Controls
                         if (flag1)
                             this.SearchResultListSelectedItem = item;
                         else
-                            this.ShowSearchInformationMessage(summary, MessageBoxImage.Asterisk);
+                            ShowSearchInformationMessage(summary, MessageBoxImage.Asterisk);
                     }
                 }
             }
@@ -561,7 +562,7 @@ namespace SolreTro.Windows.Documents.Controls
             this.MarkedAsSavedChanges();
             // Only an OCR-repaired document is reverted to the previous source path; other
             // discards just clear the change state.
-            if (this.OcrProcessingType != OcrProcessingType.Repaired)
+            if (this.OcrProcessingType != OcrProcessingType.OcrRepair)
                 return;
             this.SetPreviouslyLoadedFile();
         }
@@ -584,7 +585,7 @@ namespace SolreTro.Windows.Documents.Controls
             string tempName = this.GetLoadedFileTempName();
             bool hasTempFile = !string.IsNullOrEmpty(tempName);
             string extension = Path.GetExtension(this.LoadedFullFileName);
-            DocumentChanges documentChanges = this.DocumentChanges;
+            IDocumentChanges documentChanges = this.DocumentChanges;
 
             return new SaveLoadedFileEventArgs(hasTempFile, tempName, extension, documentChanges);
         }
@@ -681,12 +682,12 @@ namespace SolreTro.Windows.Documents.Controls
             bool wholeWord;
             if (!this.TryGetHighlightSearchTerms(out searchText, out caseSensitive, out wholeWord))
             {
-                this.ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, MessageBoxImage.Asterisk);
+                ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, MessageBoxImage.Asterisk);
                 return;
             }
             if (this.GlobalSearchResultList == null || this.GlobalSearchResultList.Count == 0)
             {
-                this.ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText, MessageBoxImage.Asterisk);
+                ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText, MessageBoxImage.Asterisk);
                 return;
             }
             SupportingDocumentSearchMatch documentSearchMatch = this.GlobalSearchResultSelectedItem ?? this.GlobalSearchResultList[0];
@@ -721,7 +722,7 @@ namespace SolreTro.Windows.Documents.Controls
                 this.NavigateToGlobalSearchResult(match, Math.Max(match.MatchCount, 1));
                 return;
             }
-            this.ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText, MessageBoxImage.Asterisk);
+            ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText, MessageBoxImage.Asterisk);
         }
 
         private bool IsViewingGlobalSearchMatch(SupportingDocumentSearchMatch match)

@@ -686,11 +686,11 @@ public partial class DocumentViewer : ContentControl, IDisposable, IDocumentView
                 var docDetailOcr = pdf.OcrPdf(backgroundWorker);
                 CurrentPageLocalPdfPageText();
                 this.UpdateStatus();
-                OnOCRCompleted(new OCRDocumentEventArgs(true, docDetailOcr, OcrProcessingType.RecognizeText));
+                OnOCRCompleted(new OCRDocumentEventArgs(true, docDetailOcr, OcrProcessingType.Ocr));
 
                 this.SetCurrentPage(currentPageNum, true);
 
-                DocumentChangeOCRDocument ocrChange = new DocumentChangeOCRDocument(docDetailOcr, OcrProcessingType.RecognizeText);
+                DocumentChangeOCRDocument ocrChange = new DocumentChangeOCRDocument(docDetailOcr, OcrProcessingType.Ocr);
                 this.DocumentChanges.Changes.Add(ocrChange);
                 LoadedFileChanged = true;
 
@@ -739,10 +739,10 @@ public partial class DocumentViewer : ContentControl, IDisposable, IDocumentView
 
                 CurrentPageLocalPdfPageText();
                 this.UpdateStatus();
-                OnOCRCompleted(new OCRDocumentEventArgs(true, docDetailOcr, OcrProcessingType.RecognizeTextRebuild));
+                OnOCRCompleted(new OCRDocumentEventArgs(true, docDetailOcr, OcrProcessingType.OcrRepair));
                 this.SetCurrentPage(currentPageNum, true);
 
-                DocumentChangeOCRDocument ocrChange = new DocumentChangeOCRDocument(docDetailOcr, OcrProcessingType.RecognizeTextRebuild);
+                DocumentChangeOCRDocument ocrChange = new DocumentChangeOCRDocument(docDetailOcr, OcrProcessingType.OcrRepair);
                 this.DocumentChanges.Changes.Add(ocrChange);
                 LoadedFileChanged = true;
 

@@ -89,6 +89,7 @@ public partial class DocumentViewer:
 
     public DocumentViewer()
     {
+        InitializeComponent();
         OpenFileCommand = new RelayCommand(OpenFile);
         HyperlinkNavigationCommand = new RelayCommand(HyperlinkToggle);
         this.CodeTestCommand = new RelayCommand(ExecuteCodeTest);
@@ -216,7 +217,7 @@ public partial class DocumentViewer:
         // This is set on the worker thread and read later in RunWorkerCompleted on the UI thread.
         // It must be written before the OCR call so the completion handler sees the right kind of
         // run.
-        OcrProcessingType = OcrProcessingType.OcrFile;
+        OcrProcessingType = OcrProcessingType.Ocr;
         // The shared pdf instance is used here off the UI thread. Nothing else should touch it
         // while a worker is busy.
         pdfDocumentDetail = pdf.OcrPdf(oCRFileBackgroundWorker);
@@ -224,7 +225,7 @@ public partial class DocumentViewer:
 
     private void BackgroundWorker_OCRRepairFile(object sender, DoWorkEventArgs e)
     {
-        OcrProcessingType = OcrProcessingType.OcrRepairFile;
+        OcrProcessingType = OcrProcessingType.OcrRepair;
         // GetTempFileName creates an empty .tmp file on disk. Changing the extension gives a
         // separate .pdf path that does not exist yet. Repair writes its converted and OCR'd output
         // to that path.
@@ -266,7 +267,7 @@ public partial class DocumentViewer:
         OnOCRCompleted(new OCRDocumentEventArgs(true, pdfDocumentDetail, OcrProcessingType));
         // Repair produces a new file, so the viewer switches to it. A plain OCR keeps the same
         // file, so the view returns to the page the progress display last reported.
-        if (OcrProcessingType == OcrProcessingType.OcrRepairFile)
+        if (OcrProcessingType == OcrProcessingType.OcrRepair)
         {
             SourcePath = pdfDocumentDetail.OcredFileName;
         }

@@ -115,7 +115,7 @@ internal static class InputDialogOptionList
                 return;
             }
 
-            var keyNumber = e.ConvertKeyToNumberLookup();
+            var keyNumber = PdfWindowUtility.ConvertKeyToNumberLookup(e);
             // A result of 0 means the key is not a number key, so option number 0 cannot be picked
             // this way.
             if (keyNumber != 0)

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -90,7 +92,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
     private IList<PdfLoadedAnnotation> LoadedAnnotations { get; set; }
 
-    private bool AnyPageBreaks => LoadedAnnotations.Any(o => o.PdfAnnotationType.Equals(PdfAnnotationType.PageBreakLine));
+    private bool AnyPageBreaks => LoadedAnnotations.Any(o => o.PdfAnnotationType.Equals(PdfAnnotationType.PageBreak));
         
     private PdfDocumentType PdfDocumentType => DocumentViewer?.PdfDocumentTextManagerUI?.PdfDocumentType;
 
@@ -198,14 +200,14 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
                 // page numbers.
                 DocumentViewer.SetCurrentPage(i);
 
-                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.TableAnnotation)))
+                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.Table)))
                 {
                     var tableAnnotation = AddTableAnnotation((AnnotationRectangle)annotation, i);
 
                     // Child lines are matched by checking whether their Tag contains the table id
                     // as text. Tags therefore have to carry the owning table's id for the lines to
                     // be reattached.
-                    var childAnnotations = annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.TableColumnLineAnnotation) && o.Tag.Contains(tableAnnotation.Id.ToString()));
+                    var childAnnotations = annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.TableColumn) && o.Tag.Contains(tableAnnotation.Id.ToString()));
 
                     foreach (var childAnnotation in childAnnotations)
                     {
@@ -224,7 +226,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
                         }
                     }
 
-                    childAnnotations = annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.TableRowLineAnnotation) && o.Tag.Contains(tableAnnotation.Id.ToString()));
+                    childAnnotations = annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.TableRow) && o.Tag.Contains(tableAnnotation.Id.ToString()));
 
                     foreach (var childAnnotation in childAnnotations)
                     {
@@ -243,14 +245,14 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
                 // Spell-check and format-error marks stored in the file are temporary, so they are
                 // removed on load and recomputed when checks run again.
-                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.MarkSpellcheckAnnotation)))
+                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.SpellingError)))
                 {
                     var spellCheckLine = AnnotationManager.GetOrderedAnnotations().ToList().FirstOrDefault(o => new Guid(o.Guid).Equals(new Guid(annotation.Guid)));
                     var deleteIdx = AnnotationManager.GetAnnotationIdx(spellCheckLine);
                     AnnotationManager.DeleteAnnotation(deleteIdx);
                 }
 
-                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.MarkFormatErrorAnnotation)))
+                foreach (var annotation in annotations.ToList().Where(o => o.GetPdfAnnotationType().Equals(PdfAnnotationType.FormatError)))
                 {
                     var spellCheckLine = AnnotationManager.GetOrderedAnnotations().ToList().FirstOrDefault(o => new Guid(o.Guid).Equals(new Guid(annotation.Guid)));
                     var deleteIdx = AnnotationManager.GetAnnotationIdx(spellCheckLine);
@@ -277,14 +279,14 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         
     internal void DrawTableColumn()
     {
-        DrawPdfAnnotationType = PdfAnnotationType.TableColumnLineAnnotation;
+        DrawPdfAnnotationType = PdfAnnotationType.TableColumn;
 
         gdViewer.AddLineAnnotInteractive(greenYellowColor.ToMediaColor(), 0.02f, PenLineCap.Flat, PenLineCap.Flat, 1);
     }
 
     internal void DrawTableRow()
     {
-        DrawPdfAnnotationType = PdfAnnotationType.TableRowLineAnnotation;
+        DrawPdfAnnotationType = PdfAnnotationType.TableRow;
 
         gdViewer.AddLineAnnotInteractive(greenYellowColor.ToMediaColor(), 0.02f, PenLineCap.Flat, PenLineCap.Flat, 1);
     }
@@ -293,7 +295,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     {
         var annotation = SelectedAnnotation;
 
-        if (annotation != null && annotation.GetPdfAnnotationType().Equals(PdfAnnotationType.TableAnnotation))
+        if (annotation != null && annotation.GetPdfAnnotationType().Equals(PdfAnnotationType.Table))
         {
             var tableAnnotation = GetTableAnnotation(annotation);
 
@@ -312,7 +314,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     {
         var annotation = SelectedAnnotation;
 
-        if (annotation != null && annotation.GetPdfAnnotationType().Equals(PdfAnnotationType.TableAnnotation))
+        if (annotation != null && annotation.GetPdfAnnotationType().Equals(PdfAnnotationType.Table))
         {
             var tableAnnotation = GetTableAnnotation(annotation);
             if (tableAnnotation != null)
@@ -328,7 +330,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
     internal void DrawTableArea()
     {
-        DrawPdfAnnotationType = PdfAnnotationType.TableAnnotation;
+        DrawPdfAnnotationType = PdfAnnotationType.Table;
 
         gdViewer.AddRectangleAnnotInteractive(true, true, blueColor.ToMediaColor(), blackColor.ToMediaColor(), 0.05f, 0.25f);
     }
@@ -440,7 +442,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
                 var folderPath = System.IO.Path.GetDirectoryName(DocumentViewer.LoadedFullFileName);
                 var fileName = System.IO.Path.GetFileNameWithoutExtension(DocumentViewer.LoadedFullFileName);
 
-                results = PdfDocumentUtility.Split(stream, fileName, folderPath, PdfSplitOptions.CreateDocumentFoldersFiles, pageBreaks, backgroundWorker);
+                results = PdfDocumentUtility.Split(stream, fileName, folderPath, PdfSplitOptions.None, pageBreaks, backgroundWorker);
             }
         }
 
@@ -644,14 +646,14 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
     internal void DrawExtractionArea()
     {
-        DrawPdfAnnotationType = PdfAnnotationType.ExtractionRectAnnotation;
+        DrawPdfAnnotationType = PdfAnnotationType.Extraction;
 
         gdViewer.AddRectangleAnnotInteractive(true, true, greenColor.ToMediaColor(), blackColor.ToMediaColor(), 0.05f, 0.25f);
     }
 
     internal void ExtractDefindedAreas()
     {
-        var pdfLoadedAnnotations = LoadedAnnotations.Where(o => o.Annotation.GetPdfAnnotationType() == PdfAnnotationType.ExtractionRectAnnotation).ToList();
+        var pdfLoadedAnnotations = LoadedAnnotations.Where(o => o.Annotation.GetPdfAnnotationType() == PdfAnnotationType.Extraction).ToList();
         ExportAreaToPdf(pdf, pdfLoadedAnnotations).ToList();
     }
 
@@ -663,7 +665,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     /// </summary>
     internal void ExtractDefindedAreasToFolder(string fileNamePreFix, string exportFolder)
     {
-        var pdfLoadedAnnotations = LoadedAnnotations.Where(o => o.Annotation.GetPdfAnnotationType() == PdfAnnotationType.ExtractionRectAnnotation).ToList();
+        var pdfLoadedAnnotations = LoadedAnnotations.Where(o => o.Annotation.GetPdfAnnotationType() == PdfAnnotationType.Extraction).ToList();
         var fileNames = ExportAreaToPdf(pdf, pdfLoadedAnnotations).ToList();
 
         var page = 1;
@@ -718,7 +720,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
                     // The rectangle is converted to pixels at PdfUtility.Dpi, with 5 passed as the
                     // extra argument.
-                    extractPdfAreas.Add(new ExtractPdfArea { PageNumber = pdfLoadedAnnotation.Page, Rectangle = rectangle.ConvertToRectangleF().GetRectanglePixels(PdfUtility.Dpi, 5) });
+                    extractPdfAreas.Add(new ExtractPdfArea { PageNumber = pdfLoadedAnnotation.Page, Rectangle = rectangle.ConvertToRectangleF().GetRectanglePixels(SolreTro.Documents.Pdf.PdfUtility.Dpi, 5) });
                 }
             }
         }
@@ -851,7 +853,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
             }
         }
 
-        DeleteAnnotationType(pageNumber, PdfAnnotationType.MarkSpellcheckAnnotation);
+        DeleteAnnotationType(pageNumber, PdfAnnotationType.SpellingError);
     }
 
     internal void DeleteFormatErrors()
@@ -875,7 +877,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
             }
         }
 
-        DeleteAnnotationType(pageNumber, PdfAnnotationType.MarkFormatErrorAnnotation);
+        DeleteAnnotationType(pageNumber, PdfAnnotationType.FormatError);
     }
         
     internal void DeleteAnnotationType(int pageNumber, PdfAnnotationType pdfAnnotationType)
@@ -909,9 +911,9 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
                     if (pdfLoadedAnnotation.Annotation != null)
                     {
-                        if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumnLineAnnotation
-                            || pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRowLineAnnotation
-                            || pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableAnnotation)
+                        if (pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumn
+                            || pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRow
+                            || pdfLoadedAnnotation.Annotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
                         {
                             DocumentViewer?.DocumentViewerTableGrid?.DisplayTableGridData(ActiveTableAnnotation, true, true);
                         }
@@ -1303,7 +1305,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
                 var annotationRectangleHighlighter = CreateAnnotationRectangleHighlighter(rect, System.Drawing.Color.MediumVioletRed);
                 // The tag marks these highlighters as format errors, so DeleteAnnotationType and
                 // the loader can find and drop them.
-                annotationRectangleHighlighter.Tag = PdfAnnotationType.MarkFormatErrorAnnotation.ToString();
+                annotationRectangleHighlighter.Tag = PdfAnnotationType.FormatError.ToString();
                 tableCellAnnotation.AnnotationFormatError = annotationRectangleHighlighter;
             }
         }
@@ -1361,7 +1363,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         else
         {
             existingTable = true;
-            AppendToList(annotationRectangle, annotationRectangle.ConvertToAnnotation(), pageNumber);
+            AppendToList(annotationRectangle, annotationRectangle.ConvertToAnnotation(Guid.Empty), pageNumber);
         }
 
         var tableAnnotation = new TableAnnotation(this, PdfDocumentTextManagerUI, annotationRectangle.Tag) { PageNumber = pageNumber };
@@ -1462,7 +1464,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     {
         Annotation annotation = gdViewer.GetAnnotationFromIdx(e.AnnotationIdx);
 
-        AppendToList(annotation, annotation.ConvertToAnnotation(), gdViewer.CurrentPage);
+        AppendToList(annotation, annotation.ConvertToAnnotation(Guid.Empty), gdViewer.CurrentPage);
 
         if (annotation is AnnotationStickyNote)
         {
@@ -1472,7 +1474,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         }
         else if (annotation is AnnotationRectangle)
         {
-            if (DrawPdfAnnotationType == PdfAnnotationType.TableAnnotation)
+            if (DrawPdfAnnotationType == PdfAnnotationType.Table)
             {
                 AddTableAnnotation((AnnotationRectangle)annotation, gdViewer.CurrentPage);
                     
@@ -1515,18 +1517,18 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
                 BankStatementPartSetFirstColumn = null;
                 TableColumnSettingSetFirstColumn = null;
             }
-            else if (DrawPdfAnnotationType == PdfAnnotationType.ExtractionRectAnnotation)
+            else if (DrawPdfAnnotationType == PdfAnnotationType.Extraction)
             {
                 AddExtractionAnnotation((AnnotationRectangle)annotation);
             }
         }
         else if (annotation is AnnotationLine)
         {
-            if (DrawPdfAnnotationType == PdfAnnotationType.TableColumnLineAnnotation)
+            if (DrawPdfAnnotationType == PdfAnnotationType.TableColumn)
             {  
                 AddTableColumnAnnotation((AnnotationLine)annotation);
             }
-            else if (DrawPdfAnnotationType == PdfAnnotationType.TableRowLineAnnotation)
+            else if (DrawPdfAnnotationType == PdfAnnotationType.TableRow)
             {
                 AddTableRowAnnotation((AnnotationLine)annotation);
             }
@@ -1547,7 +1549,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
         // Text is taken from gdViewer.CurrentPage, so the page being processed must be displayed
         // before this call.
-        tableAnnotation.TextLocationDetailRects = DocumentViewer.PdfDocumentTextManagerUI?.GetTextLocationDetailRectsWithin(pdfAnnotationRectangle, gdViewer.CurrentPage, RectTouchPoint.CentreObjectInsideSelection).ToList();
+        tableAnnotation.TextLocationDetailRects = DocumentViewer.PdfDocumentTextManagerUI?.GetTextLocationDetailRectsWithin(pdfAnnotationRectangle, gdViewer.CurrentPage, RectTouchPoint.CenterPoint).ToList();
 
         if (dontRedrawColumns)
         {
@@ -1555,7 +1557,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         }
         else
         {
-            var columns = PdfDocumentTextManager.GetColumns(pdfAnnotationRectangle, tableAnnotation.TextLocationDetailRects, ColumnLogic.BlanksConsideredPartOfAnnotation).ToList();
+            var columns = PdfDocumentTextManager.GetColumns(pdfAnnotationRectangle, tableAnnotation.TextLocationDetailRects, ColumnLogic.AllColumns).ToList();
 
             void PrepareTableColumns(PdfAnnotationLineDetail o)
             {
@@ -1582,7 +1584,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         }
         else
         {
-            var rows = PdfDocumentTextManager.GetRows(pdfAnnotationRectangle, tableAnnotation.TextLocationDetailRects, RowLogic.BlanksConsideredPartOfAnnotation).ToList();
+            var rows = PdfDocumentTextManager.GetRows(pdfAnnotationRectangle, tableAnnotation.TextLocationDetailRects, RowLogic.AllRows).ToList();
 
             void PrepareTableRows(PdfAnnotationLineDetail o)
             {
@@ -1633,7 +1635,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
         var annotation = gdViewer.GetAnnotationFromIdx(e.AnnotationIdx);
 
-        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumnLineAnnotation)
+        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumn)
         {
             // Column lines are kept vertical by forcing zero width after every user resize.
             internalResize = true;
@@ -1642,7 +1644,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
             tableResize = true;
         }
         
-        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRowLineAnnotation)
+        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRow)
         {
             // Row lines are kept horizontal by forcing zero height after every user resize.
             internalResize = true;
@@ -1651,7 +1653,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
             tableResize = true;
         }
         
-        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableAnnotation)
+        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
         {
             var tableAnnotation = TableAnnotations.FirstOrDefault(o => o.AnnotationRectangleTable.Guid.Equals(annotation.Guid));
 
@@ -1687,7 +1689,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     {
         var annotation = gdViewer.GetAnnotationFromIdx(e.AnnotationIdx);
 
-        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableAnnotation)
+        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
         {
             var tableAnnotation = TableAnnotations.FirstOrDefault(o => o.AnnotationRectangleTable.Guid.Equals(annotation.Guid));
                 
@@ -1699,7 +1701,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
         UpdateAnnotationChanges();
             
-        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumnLineAnnotation || annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRowLineAnnotation)
+        if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableColumn || annotation.GetPdfAnnotationType() == PdfAnnotationType.TableRow)
         {
             var tableAnnotation = UpdateAnnotationLine((AnnotationLine)annotation);
 
@@ -1721,7 +1723,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
         if (SelectedAnnotation != null)
         {
-            if (SelectedAnnotation.GetPdfAnnotationType() == PdfAnnotationType.TableAnnotation)
+            if (SelectedAnnotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
             {
                 var tableAnnotation = TableAnnotations.FirstOrDefault(o => o.AnnotationId == new Guid(SelectedAnnotation.Guid));
 
@@ -1770,7 +1772,7 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
             var pdfLoadedAnnotation = GetPdfLoadedAnnotation(new Guid(annotation.Guid));
 
-            if (annotation.GetPdfAnnotationType() == PdfAnnotationType.TableAnnotation)
+            if (annotation.GetPdfAnnotationType() == PdfAnnotationType.Table)
             {
                 var tableAnnotation = TableAnnotations.FirstOrDefault(o => o.AnnotationRectangleTable.Guid.Equals(annotation.Guid));
                     

@@ -206,7 +206,7 @@ namespace SolreTro.Windows.Documents.ViewModels
                 new AIRequestEventArgs(
                     requestId: currentRequestId,
                     operation: AIOperation.RewriteText,
-                    inputText: textToRewrite,
+                    textToProcess: textToRewrite,
                     context: requestContext),
                 sender: this);
 

@@ -1,4 +1,5 @@
 using SolreTro.DataTypes.ViewModel;
+using SolreTro.Windows.Collections.ObjectModel;
 using SolreTro.Windows.Documents.Mapping.Extensions;
 using SolreTro.Windows.Documents.Viewer;
 using System;

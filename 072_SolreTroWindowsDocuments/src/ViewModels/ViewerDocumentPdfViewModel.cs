@@ -33,7 +33,7 @@ namespace SolreTro.Windows.Documents.ViewModels
                 // Blank paths and non-PDF files leave PdfDocumentDetail unchanged.
                 if (!string.IsNullOrWhiteSpace(FileLocation) && new FileInfo(FileLocation).IsPDFFile() && !HasCachedPdfDocumentDetail())
                 {
-                    PdfDocumentDetail = PdfUtility.GetPdfDocumentDetail(FileLocation);
+                    PdfDocumentDetail = SolreTro.DocumentProcessing.PdfUtility.GetPdfDocumentDetail(FileLocation);
                 }
             }
         }

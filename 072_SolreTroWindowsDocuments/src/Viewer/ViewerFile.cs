@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using SolreTro.DocumentProcessing;
 using ThumbnailSize = SolreTro.Windows.Documents.Controls.ThumbnailSize;
 
@@ -52,7 +53,7 @@ public class ViewerFile
 
     public static ViewerFile PowerPointDefault => new() { ViewerFileType = ViewerFileType.PowerPoint, ViewerFileSizeProgrammaticId = ViewerFileSize.FileSize15MB.ProgrammaticId };
 
-    public static ViewerFile EmailDefault => new() { ViewerFileType = ViewerFileType.OutlookMsg, ViewerFileSizeProgrammaticId = ViewerFileSize.FileSize15MB.ProgrammaticId };
+    public static ViewerFile EmailDefault => new() { ViewerFileType = ViewerFileType.Email, ViewerFileSizeProgrammaticId = ViewerFileSize.FileSize15MB.ProgrammaticId };
 
     public static ViewerFile TextDefault => new() { ViewerFileType = ViewerFileType.Text, ViewerFileSizeProgrammaticId = ViewerFileSize.FileSize15MB.ProgrammaticId };
 }

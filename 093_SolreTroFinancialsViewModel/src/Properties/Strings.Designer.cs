@@ -1253,5 +1253,23 @@ namespace SolreTro.Financials.ViewModel.Properties
                 return ResourceManager.GetString("BankAccountType_PluralName", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bank Account.
+        /// </summary>
+        public static string BankAccount_SingularName {
+            get {
+                return ResourceManager.GetString("BankAccount_SingularName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bank Accounts.
+        /// </summary>
+        public static string BankAccount_PluralName {
+            get {
+                return ResourceManager.GetString("BankAccount_PluralName", resourceCulture);
+            }
+        }
     }
 }

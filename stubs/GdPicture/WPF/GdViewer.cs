@@ -220,6 +220,14 @@ namespace GdPicture14.WPF
             return status;
         }
 
+        public GdPictureStatus DisplayFirstPage() => DisplayPage(1);
+
+        public GdPictureStatus DisplayPreviousPage() => DisplayPage(CurrentPage - 1);
+
+        public GdPictureStatus DisplayNextPage() => DisplayPage(CurrentPage + 1);
+
+        public GdPictureStatus DisplayLastPage() => DisplayPage(PageCount);
+
         public GdPictureStatus CloseDocument()
         {
             annotationManager?.Dispose();

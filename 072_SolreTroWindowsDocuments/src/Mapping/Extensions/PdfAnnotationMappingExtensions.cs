@@ -129,7 +129,7 @@ namespace SolreTro.Windows.Documents.Mapping.Extensions
             target.BorderWidth = source.BorderWidth;
             // The PDF LineCap maps to the view model DashCap, and the reverse mapping swaps them
             // back.
-            target.DashCap = source.LineCap;
+            target.DashCap = (SolreTro.Drawing.DashCap)source.LineCap;
             target.DashStyle = source.DashStyle;
             target.Fill = source.Fill;
             target.FillColor = source.FillColor;
@@ -157,7 +157,7 @@ namespace SolreTro.Windows.Documents.Mapping.Extensions
             MapBaseProperties(source, target);
 
             target.BorderWidth = source.BorderWidth;
-            target.LineCap = source.DashCap;
+            target.LineCap = (SolreTro.Drawing.LineCap)source.DashCap;
             target.DashStyle = source.DashStyle;
             target.Fill = source.Fill;
             target.FillColor = source.FillColor;
@@ -374,7 +374,7 @@ namespace SolreTro.Windows.Documents.Mapping.Extensions
             MapBaseProperties(source, target);
 
             target.BorderWidth = source.BorderWidth;
-            target.DashCap = source.LineCap;
+            target.DashCap = (SolreTro.Drawing.DashCap)source.LineCap;
             target.DashStyle = source.DashStyle;
             target.Opacity = source.Opacity;
             target.StrokeColor = source.StrokeColor;
@@ -409,7 +409,7 @@ namespace SolreTro.Windows.Documents.Mapping.Extensions
             MapBaseProperties(source, target);
 
             target.BorderWidth = source.BorderWidth;
-            target.LineCap = source.DashCap;
+            target.LineCap = (SolreTro.Drawing.LineCap)source.DashCap;
             target.DashStyle = source.DashStyle;
             target.Opacity = source.Opacity;
             target.StrokeColor = source.StrokeColor;

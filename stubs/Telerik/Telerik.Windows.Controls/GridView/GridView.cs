@@ -278,6 +278,9 @@ namespace Telerik.Windows.Controls
 
         public string DataFormatString { get; set; }
 
+        /// <summary>Turns a distinct value into what the column's filter list shows; null shows the value itself.</summary>
+        protected virtual Func<object, object> FilteringDisplayFunc => null;
+
         /// <summary>The member's value for the row, formatted with <see cref="DataFormatString"/> when given.</summary>
         protected override object GetExportCellContent(object item)
         {
@@ -448,6 +451,11 @@ namespace Telerik.Windows.Controls.GridView
 
         public GridViewColumnCollection Columns { get; }
 
+        private DataItemCollection dataItems;
+
+        /// <summary>The rows, with their edit state and collection changes public.</summary>
+        public new DataItemCollection Items => dataItems ??= new DataItemCollection(base.Items);
+
         public FilterDescriptorCollection FilterDescriptors { get; } = new FilterDescriptorCollection();
 
         public GroupDescriptorCollection GroupDescriptors { get; } = new GroupDescriptorCollection();
@@ -514,7 +522,7 @@ namespace Telerik.Windows.Controls.GridView
                 CurrentCell.EditingElement.DataContext = item;
             }
 
-            if (Items is IEditableCollectionView editable && item != null && !editable.IsEditingItem)
+            if (base.Items is IEditableCollectionView editable && item != null && !editable.IsEditingItem)
             {
                 editable.EditItem(item);
             }
@@ -548,7 +556,7 @@ namespace Telerik.Windows.Controls.GridView
                 return false;
             }
 
-            if (Items is IEditableCollectionView editable && editable.IsEditingItem)
+            if (base.Items is IEditableCollectionView editable && editable.IsEditingItem)
             {
                 editable.CommitEdit();
             }
@@ -576,7 +584,7 @@ namespace Telerik.Windows.Controls.GridView
         public bool CancelEdit()
         {
             bool cancelled = CancelCellEdit();
-            if (Items is IEditableCollectionView editable && editable.IsEditingItem)
+            if (base.Items is IEditableCollectionView editable && editable.IsEditingItem)
             {
                 editable.CancelEdit();
                 cancelled = true;
@@ -767,7 +775,7 @@ namespace Telerik.Windows.Controls.GridView
 
     public class GridViewGroupingEventArgs : EventArgs
     {
-        public GridViewGroupingEventArgs(IGroupDescriptor groupDescriptor, int index, GroupingEventAction action)
+        public GridViewGroupingEventArgs(IGroupDescriptor groupDescriptor, int? index, GroupingEventAction action)
         {
             GroupDescriptor = groupDescriptor;
             Index = index;
@@ -776,7 +784,8 @@ namespace Telerik.Windows.Controls.GridView
 
         public IGroupDescriptor GroupDescriptor { get; }
 
-        public int Index { get; }
+        /// <summary>Where the group goes; null when no position is given.</summary>
+        public int? Index { get; }
 
         public GroupingEventAction Action { get; }
 
