@@ -34,9 +34,9 @@ public partial class CitationEditor : UserControl
     public static readonly DependencyProperty RefreshTimesCitedCommandProperty = DependencyProperty.Register(nameof(RefreshTimesCitedCommand), typeof(ICommand), typeof(CitationEditor));
     public static readonly DependencyProperty TagNameUpdatedCommandProperty = DependencyProperty.Register(nameof(TagNameUpdatedCommand), typeof(ICommand), typeof(CitationEditor));
     public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(CitationEditor), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
-    public static readonly DependencyProperty GridPersistenceEnabledProperty = DependencyProperty.Register(nameof(GridPersistenceEnabled), typeof(bool), typeof(CitationEditor));
-    public static readonly DependencyProperty GridPersistenceFolderPathProperty = DependencyProperty.Register(nameof(GridPersistenceFolderPath), typeof(string), typeof(CitationEditor));
-    public static readonly DependencyProperty GridPersistenceNameProperty = DependencyProperty.Register(nameof(GridPersistenceName), typeof(string), typeof(CitationEditor));
+    public static readonly DependencyProperty GridPersistenceEnabledProperty = DependencyProperty.RegisterAttached("GridPersistenceEnabled", typeof(bool), typeof(CitationEditor));
+    public static readonly DependencyProperty GridPersistenceFolderPathProperty = DependencyProperty.RegisterAttached("GridPersistenceFolderPath", typeof(string), typeof(CitationEditor));
+    public static readonly DependencyProperty GridPersistenceNameProperty = DependencyProperty.RegisterAttached("GridPersistenceName", typeof(string), typeof(CitationEditor));
 
     private GridViewControl gridView;
 

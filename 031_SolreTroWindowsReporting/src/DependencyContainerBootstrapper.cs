@@ -5,8 +5,6 @@ using SolreTro.Documents.ViewModel;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Reports.ViewModel;
 using SolreTro.Windows.Documents;
-using SolreTro.Windows.Documents.Windows;
-using SolreTro.Windows.Reporting.ViewModel.ImportInspectionResults;
 
 namespace SolreTro.Windows.Reporting
 {

@@ -47,7 +47,7 @@ namespace SolreTro.Windows.Reporting
                 AppendInstructions = true,
                 BookmarkReport = true,
                 FileItemNameType = FileItemNameType.DocumentPageNumber,
-                StampFontTypeBase = PdfFont.Helvetica,
+                StampFontTypeBase = PdfFont.Arial,
                 PdfDocumentPageSizeType = PdfDocumentPageSizeType.All,
                 CitationSearchOption = CitationSearchOption.FirstPage,
                 OpenAfterExported = true,
@@ -92,49 +92,49 @@ namespace SolreTro.Windows.Reporting
             // except in the default case.
             switch (settings.StampFontTypeBase)
             {
-                case PdfFont.TimesNewRoman:
-                case PdfFont.Courier:
-                case PdfFont.Helvetica:
+                case PdfFont.TimesRoman:
+                case PdfFont.CourierNew:
+                case PdfFont.Arial:
                     break;
 
-                case PdfFont.TimesNewRomanItalic:
-                    settings.StampFontTypeBase = PdfFont.TimesNewRoman;
+                case PdfFont.TimesRomanItalic:
+                    settings.StampFontTypeBase = PdfFont.TimesRoman;
                     settings.StampFontItalic = true;
                     break;
-                case PdfFont.TimesNewRomanBold:
-                    settings.StampFontTypeBase = PdfFont.TimesNewRoman;
+                case PdfFont.TimesRomanBold:
+                    settings.StampFontTypeBase = PdfFont.TimesRoman;
                     settings.StampFontBold = true;
                     break;
-                case PdfFont.TimesNewRomanBoldItalic:
-                    settings.StampFontTypeBase = PdfFont.TimesNewRoman;
-                    settings.StampFontBold = true;
-                    settings.StampFontItalic = true;
-                    break;
-
-                case PdfFont.CourierItalic:
-                    settings.StampFontTypeBase = PdfFont.Courier;
-                    settings.StampFontItalic = true;
-                    break;
-                case PdfFont.CourierBold:
-                    settings.StampFontTypeBase = PdfFont.Courier;
-                    settings.StampFontBold = true;
-                    break;
-                case PdfFont.CourierBoldItalic:
-                    settings.StampFontTypeBase = PdfFont.Courier;
+                case PdfFont.TimesRomanBoldItalic:
+                    settings.StampFontTypeBase = PdfFont.TimesRoman;
                     settings.StampFontBold = true;
                     settings.StampFontItalic = true;
                     break;
 
-                case PdfFont.HelveticaItalic:
-                    settings.StampFontTypeBase = PdfFont.Helvetica;
+                case PdfFont.CourierNewItalic:
+                    settings.StampFontTypeBase = PdfFont.CourierNew;
                     settings.StampFontItalic = true;
                     break;
-                case PdfFont.HelveticaBold:
-                    settings.StampFontTypeBase = PdfFont.Helvetica;
+                case PdfFont.CourierNewBold:
+                    settings.StampFontTypeBase = PdfFont.CourierNew;
                     settings.StampFontBold = true;
                     break;
-                case PdfFont.HelveticaBoldItalic:
-                    settings.StampFontTypeBase = PdfFont.Helvetica;
+                case PdfFont.CourierNewBoldItalic:
+                    settings.StampFontTypeBase = PdfFont.CourierNew;
+                    settings.StampFontBold = true;
+                    settings.StampFontItalic = true;
+                    break;
+
+                case PdfFont.ArialItalic:
+                    settings.StampFontTypeBase = PdfFont.Arial;
+                    settings.StampFontItalic = true;
+                    break;
+                case PdfFont.ArialBold:
+                    settings.StampFontTypeBase = PdfFont.Arial;
+                    settings.StampFontBold = true;
+                    break;
+                case PdfFont.ArialBoldItalic:
+                    settings.StampFontTypeBase = PdfFont.Arial;
                     settings.StampFontBold = true;
                     settings.StampFontItalic = true;
                     break;
@@ -142,7 +142,7 @@ namespace SolreTro.Windows.Reporting
                 // An unknown font value resets to plain Helvetica and clears both flags, so a
                 // combined style cannot survive.
                 default:
-                    settings.StampFontTypeBase = PdfFont.Helvetica;
+                    settings.StampFontTypeBase = PdfFont.Arial;
                     settings.StampFontBold = false;
                     settings.StampFontItalic = false;
                     break;

@@ -2,7 +2,6 @@ using SolreTro.ConfigurationPackage.Investigation.Dto;
 using SolreTro.Windows.Reporting.ViewModels;
 using SolreTro.DocumentProcessing;
 using SolreTro.Windows.Reporting.CitationReport;
-using SolreTro.Windows.Reporting.Internal;
 using SolreTro.Windows.Word.ViewModels;
 using SolreTro.Windows.Word.FormatProviders;
 using SolreTro.Windows.Word.Dto;

@@ -1,3 +1,5 @@
+using System.IO;
+using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.Windows.Word;
 using SolreTro.Windows.Word.BibliographicReferenceStyles;

@@ -1,3 +1,8 @@
+using System.Threading.Tasks;
+using System.Threading;
+using System.Linq;
+using System.Collections.Generic;
+using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using AutoMapper;

@@ -1,3 +1,7 @@
+using System.Threading.Tasks;
+using System.Linq;
+using System.Collections.Generic;
+using System;
 using System.Diagnostics;
 using System.Reflection;
 using SolreTro.Annotations.Attributes;
@@ -45,12 +49,12 @@ internal static class CardDisplayDataLoader
 
             // Captions with overlapping dependencies list each dependent property once, by name.
             var dependentProperties = displayProperties
-                .SelectMany(property => property.GetDependentProperties())
+                .SelectMany(property => TypeSystem.GetDependentProperties(property))
                 .DistinctBy(property => property.Name)
                 .ToArray();
 
             var linkedProperties = dependentProperties
-                .Select(property => (property, linkProperty: property.GetLinkProperty()))
+                .Select(property => (property, linkProperty: TypeSystem.GetLinkProperty(property)))
                 .Where(pair => pair.linkProperty != null)
                 .ToArray();
 
@@ -62,7 +66,7 @@ internal static class CardDisplayDataLoader
                 // Eager-load properties that have a link property are already covered by the
                 // related load, so they are left out here.
                 if (property.GetCustomAttribute<EagerLoadAttribute>() != null &&
-                    property.GetLinkProperty() == null)
+                    TypeSystem.GetLinkProperty(property) == null)
                     eagerLoadPropertyInfoMap.Add((viewModel, property));
             }
         }
@@ -162,7 +166,7 @@ internal static class CardDisplayDataLoader
         // along with the captions.
         foreach (var property in viewModel.GetProperties()
                      .Where(property => property.Name is "DisplayDescription" or "DetailDescription")
-                     .SelectMany(property => property.GetDependentProperties())
+                     .SelectMany(property => TypeSystem.GetDependentProperties(property))
                      .DistinctBy(property => property.Name))
             RaisePropertyChangedMethod.Invoke(viewModel, new object[] { property.Name });
     }

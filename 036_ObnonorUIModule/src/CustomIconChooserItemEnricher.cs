@@ -1,3 +1,7 @@
+using System.Threading.Tasks;
+using System.Linq;
+using System.Collections.Generic;
+using System;
 using System.Reflection;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;

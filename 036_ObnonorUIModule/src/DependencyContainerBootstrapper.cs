@@ -1,3 +1,4 @@
+using System;
 using SolreTro.DataTypes.Filters;
 using SolreTro.DependencyInjection;
 using SolreTro.Windows.Controls.ViewModels;

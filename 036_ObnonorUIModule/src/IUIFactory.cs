@@ -1,3 +1,4 @@
+using SolreTro.Annotations.Enums;
 using SolreTro.Api.Sdk;
 using SolreTro.DataTypes;
 using SolreTro.Platform;

@@ -14,14 +14,14 @@ namespace Obnonor.UIModule
         /// <summary>
         /// Each tuple pairs two property names that are used together in the load.
         /// </summary>
-        Task LoadRelatedAsync(object instance, (string, string)[] relatedProperties);
-        Task LoadRelatedAsync(object instance, (PropertyInfo, PropertyInfo)[] propertyPairs);
-        Task LoadRelatedAsync(IEnumerable<(object, (string, string)[])> loadContexts);
-        Task LoadRelatedAsync(IEnumerable<(object, (PropertyInfo, PropertyInfo)[])> loadContexts);
+        Task LoadRelatedAsync(object instance, (string Property, string LinkProperty)[] relatedProperties);
+        Task LoadRelatedAsync(object instance, (PropertyInfo PropertyInfo, PropertyInfo LinkPropertyInfo)[] propertyPairs);
+        Task LoadRelatedAsync(IEnumerable<(object Instance, (string Property, string LinkProperty)[] RelatedProperties)> loadContexts);
+        Task LoadRelatedAsync(IEnumerable<(object Instance, (PropertyInfo PropertyInfo, PropertyInfo LinkPropertyInfo)[] PropertyPairs)> loadContexts);
         /// <summary>
         /// Progress may be null, in which case no progress is reported.
         /// </summary>
-        Task LoadRelatedAsync(IEnumerable<(object, (PropertyInfo, PropertyInfo)[])> loadContexts, System.IProgress<RelatedLoadProgress>? progress);
+        Task LoadRelatedAsync(IEnumerable<(object Instance, (PropertyInfo PropertyInfo, PropertyInfo LinkPropertyInfo)[] PropertyPairs)> loadContexts, System.IProgress<RelatedLoadProgress>? progress);
         Task LoadRelatedAsync(IEnumerable<object> instances, string propertyName);
         Task LoadRelatedAsync(IEnumerable<object> instances, string propertyName, System.IProgress<RelatedLoadProgress>? progress);
         /// <summary>
@@ -29,7 +29,7 @@ namespace Obnonor.UIModule
         /// </summary>
         Task LoadRelationshipEndpointsAsync(IEnumerable<object> relationships);
         Task LoadRelationshipEndpointsAsync(IEnumerable<object> relationships, System.IProgress<RelatedLoadProgress>? progress);
-        Task LoadEagerLoadPropertiesAsync(IEnumerable<(object, PropertyInfo)> eagerLoadProperties);
+        Task LoadEagerLoadPropertiesAsync(IEnumerable<(object Instance, PropertyInfo PropertyInfo)> eagerLoadProperties);
         /// <summary>
         /// Loads eager properties that are still unset on the given instances.
         /// </summary>

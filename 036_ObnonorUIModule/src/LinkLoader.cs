@@ -1,3 +1,10 @@
+using Type = System.Type;
+using IMapper = AutoMapper.IMapper;
+using System.Threading.Tasks;
+using System.Threading;
+using System.Linq;
+using System.Collections.Generic;
+using System;
 using System.Collections.Concurrent;
 using AutoMapper;
 using Google.Protobuf.Reflection;

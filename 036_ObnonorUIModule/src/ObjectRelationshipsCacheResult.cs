@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Google.Protobuf.WellKnownTypes;
 
 namespace Obnonor.UIModule;

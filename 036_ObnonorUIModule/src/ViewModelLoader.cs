@@ -79,7 +79,7 @@ namespace Obnonor.UIModule
                     // declared on the property is used, and it stays null when the property itself
                     // is not found.
                     var linkPropertyInfo = allProperties.FirstOrDefault(property => property.Name == item.LinkProperty)
-                        ?? (propertyInfo != null ? propertyInfo.GetLinkProperty() : null);
+                        ?? (propertyInfo != null ? TypeSystem.GetLinkProperty(propertyInfo) : null);
                     return (PropertyInfo: propertyInfo, LinkPropertyInfo: linkPropertyInfo);
                 })
                 .ToArray();
@@ -104,7 +104,7 @@ namespace Obnonor.UIModule
                     {
                         var propertyInfo = allProperties.FirstOrDefault(property => property.Name == relatedProperty.Property);
                         var linkPropertyInfo = allProperties.FirstOrDefault(property => property.Name == relatedProperty.LinkProperty)
-                            ?? (propertyInfo != null ? propertyInfo.GetLinkProperty() : null);
+                            ?? (propertyInfo != null ? TypeSystem.GetLinkProperty(propertyInfo) : null);
                         return (PropertyInfo: propertyInfo, LinkPropertyInfo: linkPropertyInfo);
                     })
                     .ToArray();
@@ -678,7 +678,7 @@ namespace Obnonor.UIModule
                 }
             }
 
-            var singular = Regex.Replace(runtimeType.GetRealType().Name, "ViewModel$", string.Empty);
+            var singular = Regex.Replace(TypeSystem.GetRealType(runtimeType).Name, "ViewModel$", string.Empty);
             var plural = singular.ConvertToPlural();
             var path = $"{("/")}{plural}{("/")}{keyedObject.Id}{("/")}{propertyName}";
 
@@ -756,7 +756,7 @@ namespace Obnonor.UIModule
         /// </summary>
         internal static PropertyInfo ResolveLinkPropertyInfo(object instance, PropertyInfo propertyInfo)
         {
-            var linkPropertyInfo = propertyInfo.GetLinkProperty();
+            var linkPropertyInfo = TypeSystem.GetLinkProperty(propertyInfo);
             if (linkPropertyInfo != null)
             {
                 return linkPropertyInfo;

@@ -1,3 +1,4 @@
+using System;
 using SolreTro.Api.Sdk;
 using SolreTro.DependencyInjection;
 using SolreTro.Project.UI.ViewModel;

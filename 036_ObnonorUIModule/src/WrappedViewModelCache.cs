@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System;
 using System.Collections.Concurrent;
 using SolreTro.Windows.ViewModels;
 

@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+using System;
 using System.Windows;
 using SolreTro.DataTypes;
 using SolreTro.DependencyInjection;

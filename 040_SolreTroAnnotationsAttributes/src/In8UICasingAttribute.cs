@@ -44,6 +44,17 @@ namespace SolreTro.Annotations.Attributes
 		DefaultSentenceCase = Sentence,
 		Capitalize = FirstCharacterCapUpper,
 		Title = 10,
-		Proper = Title
+		Proper = Title,
+		NoCasing = None,
+		As_Is = None,
+		As_Entered = None,
+		NoChangeAppCasing = None,
+		Preserve = None,
+		Same = None,
+		AsTypedWithCurrentCapitalisation = None,
+		Captalize = FirstCharacterCapUpper,
+		FirstUpper = FirstCharacterCapUpper,
+		Both = UpperAndLower,
+		Text = 11
 	}
 }

@@ -8,7 +8,7 @@ public class FormImportanceProfile : AutoMapper.Profile
     public FormImportanceProfile()
     {
         this.CreateMap<Dto.FormImportance, FormImportanceViewModel>().ReverseMap()
-            .ForPath(vm => vm.FormLinks, dto => dto.MapFrom(vm => new()
+            .ForPath(vm => vm.FormLinks, dto => dto.MapFrom<DataTypes.Links>(vm => new()
             {
                 Link = new()
                 {

@@ -1,3 +1,4 @@
+using SolreTro.DataTypes.ViewModel;
 using Telerik.Windows.Controls;
 
 namespace SolreTro.Windows.Documents.Import

@@ -62,9 +62,9 @@ namespace SolreTro.Windows.Documents.Import
 
 
         /// <summary>
-        /// PDFs pass through unchanged as LeadDocument. A convertible format is converted when the
+        /// PDFs pass through unchanged as AlreadyAPdf. A convertible format is converted when the
         /// user answers Yes, or without asking when askForConversion is false. Cancel yields an
-        /// Aborted exception. No, or an unknown format, falls through to Inaccessible with
+        /// Aborted exception. No, or an unknown format, falls through to UnableToConvert with
         /// AccessDenied.
         /// </summary>
         public ConverterAction FileConvertFileOption(string filePath, bool askForConversion)
@@ -73,7 +73,7 @@ namespace SolreTro.Windows.Documents.Import
             // Files recognised as PDF by name skip the format probe done by the converter.
             if (StringExtensions.IsPDFFile(filePath))
             {
-                formatType = DocumentViewerFormat.PortableDocumentFormat;
+                formatType = DocumentViewerFormat.Pdf;
             }
             else
             {
@@ -81,15 +81,15 @@ namespace SolreTro.Windows.Documents.Import
             }
 
 
-            if (formatType == DocumentViewerFormat.PortableDocumentFormat)
+            if (formatType == DocumentViewerFormat.Pdf)
             {
                 return new ConverterAction
                 {
                     OutputFile = filePath,
-                    ConvertedResult = ConvertedResult.LeadDocument
+                    ConvertedResult = ConvertedResult.AlreadyAPdf
                 };
             }
-            if (formatType != DocumentViewerFormat.None)
+            if (formatType != DocumentViewerFormat.Unknown)
             {
                 var doIt = MessageBoxResult.Yes;
                 if (askForConversion)
@@ -115,7 +115,7 @@ namespace SolreTro.Windows.Documents.Import
             //Final Fallback just in case.
             return new ConverterAction
             {
-                ConvertedResult = ConvertedResult.Inaccessible,
+                ConvertedResult = ConvertedResult.UnableToConvert,
                 Exception = new Exception(DocumentProcessingResources.AccessDenied)
             };
         }

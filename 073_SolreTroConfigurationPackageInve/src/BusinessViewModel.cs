@@ -237,14 +237,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		/// <summary>
 		/// A set of related entity identifiers
 		/// </summary>
-		ICollection<IEntityIdentifier> entityIdentifiers;
+		ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
 
 		/// <summary>
 		/// A set of related entity identifiers
 		/// </summary>
 		[SolreTro.Annotations.Attributes.Association("EntityIdentifier", null, null)]
 		[In8UIPropertyLabel(ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings), ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A"), In8UIColumnLabel(ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings), ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A"), In8UIPropertyDescription(ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings), ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A"), In8UIPropertyWatermark(ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings), ResourceName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A"), Display(GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Name = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", Prompt = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", ShortName = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", Description = "resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings)), Relationship(RelationshipTypesLocked = true, RelationshipTypeObject1 = RelationshipType.OneToMany, RelationshipTypeObject2 = RelationshipType.ManyToOne), In8UIVisible, Browsable(false), LinkProperty("EntityIdentifierLinks")]
-		public override ICollection<IEntityIdentifier> EntityIdentifiers
+		public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
 		{
 			get
 			{
@@ -716,7 +716,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			this.RelatedEntities = new ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
 			this.ActionItems = new ObservableCollection<IActionItem>();
 			this.EntityRoleTypes = new ObservableCollection<IEntityRoleType>();
-			this.EntityIdentifiers = new ObservableCollection<IEntityIdentifier>();
+			this.EntityIdentifiers = new ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
 			this.Facts = new ObservableCollection<IFact>();
 			this.ChargedEntities = new ObservableCollection<ChargedEntityViewModel>();
 			this.InvestigationSummaryReportSubjects = new ObservableCollection<InvestigationSummaryReportSubjectViewModel>();

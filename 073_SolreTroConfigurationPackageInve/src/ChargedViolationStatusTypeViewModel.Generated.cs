@@ -6,8 +6,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Display = System.ComponentModel.DataAnnotations.DisplayAttribute;
-using Association = SolreTro.Annotations.Attributes.AssociationAttribute;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {

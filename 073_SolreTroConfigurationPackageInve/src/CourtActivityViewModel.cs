@@ -274,10 +274,10 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             base.SetDefaults();
 
             CourtActivityParticipants = new ObservableCollection<CourtActivityParticipantViewModel>();
-            DateOccurredEnd = FuzzyDateTimeOffset.CreateWithDefaults(); DateOccurredEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.NotApplicable;
-            DateOccurredStart = FuzzyDateTimeOffset.CreateWithDefaults(); DateOccurredStart.DateQualifier = FuzzyDateTimeOffsetQualifier.NotApplicable;
-            ScheduledDateEnd = FuzzyDateTimeOffset.CreateWithDefaults(); ScheduledDateEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.NotApplicable;
-            ScheduledDateStart = FuzzyDateTimeOffset.CreateWithDefaults(); ScheduledDateStart.DateQualifier = FuzzyDateTimeOffsetQualifier.NotApplicable;
+            DateOccurredEnd = FuzzyDateTimeOffset.CreateWithDefaults(); DateOccurredEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.NotAvailable;
+            DateOccurredStart = FuzzyDateTimeOffset.CreateWithDefaults(); DateOccurredStart.DateQualifier = FuzzyDateTimeOffsetQualifier.NotAvailable;
+            ScheduledDateEnd = FuzzyDateTimeOffset.CreateWithDefaults(); ScheduledDateEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.NotAvailable;
+            ScheduledDateStart = FuzzyDateTimeOffset.CreateWithDefaults(); ScheduledDateStart.DateQualifier = FuzzyDateTimeOffsetQualifier.NotAvailable;
         }
 
 		/// <inheritdoc />

@@ -67,7 +67,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         public virtual string Description
         {
             get { return this.description; }
-            set { this.ChangeProperty(ref this.description, value, () => this.Description); }
+            set { this.ChangeProperty(ref this.description, value, nameof(this.Description)); }
         }
 
         #endregion Description
@@ -159,7 +159,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         public virtual CourtActivityTypeViewModel CourtActivityType
         {
             get { return this.courtActivityType; }
-            set { this.ChangeProperty(ref this.courtActivityType, value, () => this.CourtActivityType); }
+            set { this.ChangeProperty(ref this.courtActivityType, value, nameof(this.CourtActivityType)); }
         }
 
         #endregion CourtActivityType
@@ -210,7 +210,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         public virtual ICollection<CourtActivityViewModel> CourtActivities
         {
             get { return this.courtActivities; }
-            set { this.ChangeProperty(ref this.courtActivities, value, () => this.CourtActivities); }
+            set { this.ChangeProperty(ref this.courtActivities, value, nameof(this.CourtActivities)); }
         }
 
         #endregion CourtActivity

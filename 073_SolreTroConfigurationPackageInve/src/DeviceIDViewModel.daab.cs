@@ -53,7 +53,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			RelatedEntities = new ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
 			ActionItems = new ObservableCollection<IActionItem>();
 			EntityRoleTypes = new ObservableCollection<IEntityRoleType>();
-			EntityIdentifiers = new ObservableCollection<IEntityIdentifier>();
+			EntityIdentifiers = new ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
 			Facts = new ObservableCollection<IFact>();
 			MailCoverItemFroms = new ObservableCollection<MailCoverItemViewModel>();
 			MailCoverItemTos = new ObservableCollection<MailCoverItemViewModel>();
@@ -291,7 +291,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[SourceProperty("EntityRoleTypes")]  
 		public virtual Links EntityRoleTypeLinks  { get; set; }
 
-		private ICollection<IEntityIdentifier> entityIdentifiers;
+		private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
 		/// <summary>
 		/// Gets or sets EntityIdentifiers.
 		/// </summary>
@@ -305,7 +305,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		[In8UIVisible]
 		[Browsable(false)]
 		[LinkProperty("EntityIdentifierLinks")]
-		public override ICollection<IEntityIdentifier> EntityIdentifiers
+		public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
 		{
 			get 
 			{ 

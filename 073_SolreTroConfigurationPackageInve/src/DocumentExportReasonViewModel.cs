@@ -173,7 +173,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             /// InvestigationDocumentExports of the object.
             /// </summary>
             [LinkProperty(nameof(InvestigationDocumentExportLinks))]
-            [Association(nameof(InvestigationDocumentExport), null, null)]
+            [Association("InvestigationDocumentExport", null, null)]
             [Browsable(false), In8UIVisible]
             [In8UIPropertyLabel(ResourceName = nameof(Properties.Strings.AssociationInvestigationDocumentExportPluralName), ResourceType = typeof(Properties.Strings))]
             [Display(Name = nameof(Properties.Strings.AssociationInvestigationDocumentExportPluralName), ShortName = nameof(Properties.Strings.AssociationInvestigationDocumentExportPluralName), Description = nameof(Properties.Strings.AssociationInvestigationDocumentExportPluralName), Prompt = nameof(Properties.Strings.AssociationInvestigationDocumentExportPluralName), GroupName = nameof(Properties.Strings.VisibleForGroup), ResourceType = typeof(Properties.Strings))]

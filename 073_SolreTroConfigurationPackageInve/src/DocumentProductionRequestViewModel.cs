@@ -57,7 +57,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     #endregion
 
     #region servedAt
-    private AddressViewModel servedAt = default(AddressViewModel);
+    private SolreTro.Entities.ViewModel.AddressViewModel servedAt = default(SolreTro.Entities.ViewModel.AddressViewModel);
     #endregion
 
     #region servedTo
@@ -479,7 +479,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [SolreTro.Annotations.Attributes.In8UIVisible]
     [Browsable(false)]
     [SolreTro.Annotations.Attributes.LinkProperty("ServedAtLink")]  
-    public virtual AddressViewModel ServedAt
+    public virtual SolreTro.Entities.ViewModel.AddressViewModel ServedAt
     {
       get
       {
@@ -564,7 +564,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
           System.ComponentModel.INotifyPropertyChanged newDocumentProductionRequestStatusNotifyingObject = this.DocumentProductionRequestStatus as System.ComponentModel.INotifyPropertyChanged;
           if((newDocumentProductionRequestStatusNotifyingObject != null))
           {
-            System.ComponentModel.PropertyChangedEventManager
+            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager
               .AddHandler(
                 newDocumentProductionRequestStatusNotifyingObject,
                 DocumentProductionRequestStatusPropertyChangedEventHandler,String.Empty);
@@ -598,7 +598,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
           System.ComponentModel.INotifyPropertyChanged newServedToNotifyingObject = this.ServedTo as System.ComponentModel.INotifyPropertyChanged;
           if((newServedToNotifyingObject != null))
           {
-            System.ComponentModel.PropertyChangedEventManager
+            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager
               .AddHandler(
                 newServedToNotifyingObject,
                 ServedToPropertyChangedEventHandler,String.Empty);
@@ -624,7 +624,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             {
               // Remove Event Listener
               // Unsubscribe the handler from weak PropertyChanged event
-              System.ComponentModel.PropertyChangedEventManager
+              SolreTro.DataTypes.ViewModel.PropertyChangedEventManager
                 .RemoveHandler(
                   oldDocumentProductionRequestStatusNotifyingObject,
                   DocumentProductionRequestStatusPropertyChangedEventHandler,String.Empty);
@@ -636,7 +636,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             {
               // Remove Event Listener
               // Unsubscribe the handler from weak PropertyChanged event
-              System.ComponentModel.PropertyChangedEventManager
+              SolreTro.DataTypes.ViewModel.PropertyChangedEventManager
                 .RemoveHandler(
                   oldServedToNotifyingObject,
                   ServedToPropertyChangedEventHandler,String.Empty);

@@ -29,6 +29,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using SolreTro.Reports.ViewModel;
     using System.CodeDom.Compiler;
     using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
+    using IEntity = SolreTro.ConfigurationPackage.Investigation.IEntity;
+    using IEntityIdentifier = SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier;
 
     [SearchCategoryAttribute(CategoryName="Evidence")]
     [In8UIClassDescriptionAttribute(ResourceType=typeof(global::SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings),ResourceName="resource2F70929162C0519DCB8F7BBFDD059C7F868B1E2A9B1E1C56387750CA6F11C664")]
@@ -192,7 +194,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         {
             get
             {
-                return this.DocumentBase as SolreTro.Documents.ViewModel.DocumentViewModel;
+                return this.DocumentBase as SolreTro.ConfigurationPackage.Investigation.ViewModel.DocumentViewModel;
             }
             set
             {

@@ -20,6 +20,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	using Properties;
 	
 	using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
+	using IEntity = SolreTro.ConfigurationPackage.Investigation.IEntity;
 	
 
 	/// <summary>

@@ -980,7 +980,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 				case "DocumentBase":
 					if (DocumentBase is System.ComponentModel.INotifyPropertyChanged documentBaseNotifyPropertyChanged)
 					{
-						System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged, DocumentBasePropertyChangedEventHandler, String.Empty);
+						SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseNotifyPropertyChanged, DocumentBasePropertyChangedEventHandler, String.Empty);
 					}
 
 					this.RaisePropertyChanged("InvestigationDocument");
@@ -988,8 +988,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 				case "EvidenceType":
 					if (EvidenceType is System.ComponentModel.INotifyPropertyChanged evidenceTypeNotifyPropertyChanged)
 					{
-						System.ComponentModel.PropertyChangedEventManager.AddHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypeDescriptionPropertyChangedEventHandler, "Description");
-						System.ComponentModel.PropertyChangedEventManager.AddHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypePropertyChangedEventHandler, String.Empty);
+						SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypeDescriptionPropertyChangedEventHandler, "Description");
+						SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypePropertyChangedEventHandler, String.Empty);
 					}
 
 					this.RaisePropertyChanged("DisplayDescription");
@@ -999,7 +999,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 				case "InvestigationDocument":
 					if (InvestigationDocument is System.ComponentModel.INotifyPropertyChanged investigationDocumentNotifyPropertyChanged)
 					{
-						System.ComponentModel.PropertyChangedEventManager.AddHandler(investigationDocumentNotifyPropertyChanged, InvestigationDocumentPropertyChangedEventHandler, String.Empty);
+						SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(investigationDocumentNotifyPropertyChanged, InvestigationDocumentPropertyChangedEventHandler, String.Empty);
 					}
 
 					this.RaisePropertyChanged("Brady");
@@ -1012,7 +1012,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 				case "ItemDocument":
 					if (ItemDocument is System.ComponentModel.INotifyPropertyChanged itemDocumentNotifyPropertyChanged)
 					{
-						System.ComponentModel.PropertyChangedEventManager.AddHandler(itemDocumentNotifyPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+						SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(itemDocumentNotifyPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
 					}
 
 					this.RaisePropertyChanged("DisplayDescription");
@@ -1034,26 +1034,26 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 					case "DocumentBase":
 						if (DocumentBase is System.ComponentModel.INotifyPropertyChanged documentBaseNotifyPropertyChanged)
 						{
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged, DocumentBasePropertyChangedEventHandler, String.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseNotifyPropertyChanged, DocumentBasePropertyChangedEventHandler, String.Empty);
 						}
 						break;
 					case "EvidenceType":
 						if (EvidenceType is System.ComponentModel.INotifyPropertyChanged evidenceTypeNotifyPropertyChanged)
 						{
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypeDescriptionPropertyChangedEventHandler, "Description");
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypePropertyChangedEventHandler, String.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypeDescriptionPropertyChangedEventHandler, "Description");
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeNotifyPropertyChanged, EvidenceTypePropertyChangedEventHandler, String.Empty);
 						}
 						break;
 					case "InvestigationDocument":
 						if (InvestigationDocument is System.ComponentModel.INotifyPropertyChanged investigationDocumentNotifyPropertyChanged)
 						{
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(investigationDocumentNotifyPropertyChanged, InvestigationDocumentPropertyChangedEventHandler, String.Empty);
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(investigationDocumentNotifyPropertyChanged, InvestigationDocumentPropertyChangedEventHandler, String.Empty);
 						}
 						break;
 					case "ItemDocument":
 						if (ItemDocument is System.ComponentModel.INotifyPropertyChanged itemDocumentNotifyPropertyChanged)
 						{
-							System.ComponentModel.PropertyChangedEventManager.RemoveHandler(itemDocumentNotifyPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+							SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(itemDocumentNotifyPropertyChanged, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
 						}
 						break;
 

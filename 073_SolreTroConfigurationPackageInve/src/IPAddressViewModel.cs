@@ -124,7 +124,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty(nameof(EntityLinks))]
-        public override Collections.ICollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>> Entities
+        public override Collections.ICollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>> Entities
         {
             get
             {
@@ -152,7 +152,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty(nameof(RelatedEntityLinks))]
-        public override Collections.ICollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>> RelatedEntities
+        public override Collections.ICollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>> RelatedEntities
         {
             get
             {
@@ -239,7 +239,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty(nameof(EntityIdentifierLinks))]
-        public override Collections.ICollection<IEntityIdentifier> EntityIdentifiers
+        public override Collections.ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
         {
             get
             {
@@ -503,11 +503,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             EntityDocumentPageAnnotations = new System.Collections.ObjectModel.ObservableCollection<IDocumentPageAnnotation>();
             SearchWarrantEntitiesPossiblePresents = new System.Collections.ObjectModel.ObservableCollection<SearchWarrantPlanViewModel>();
             SearchWarrantEntitiesPresents = new System.Collections.ObjectModel.ObservableCollection<SearchWarrantViewModel>();
-            Entities = new System.Collections.ObjectModel.ObservableCollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>>();
-            RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>>();
+            Entities = new System.Collections.ObjectModel.ObservableCollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>>();
+            RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>>();
             ActionItems = new System.Collections.ObjectModel.ObservableCollection<IActionItem>();
             EntityRoleTypes = new System.Collections.ObjectModel.ObservableCollection<IEntityRoleType>();
-            EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<IEntityIdentifier>();
+            EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
             Facts = new System.Collections.ObjectModel.ObservableCollection<IFact>();
             MailCoverItemFroms = new System.Collections.ObjectModel.ObservableCollection<MailCoverItemViewModel>();
             MailCoverItemTos = new System.Collections.ObjectModel.ObservableCollection<MailCoverItemViewModel>();
@@ -532,11 +532,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         #endregion
 
         #region Attribute trackers
-		Collections.ICollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>> entities;
+		Collections.ICollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>> entities;
         #endregion
 
         #region Attribute trackers
-		Collections.ICollection<DataTypes.IQualifiedRelationship<IEntity, IEntity, Collections.ICollection<DataTypes.IQualifier>>> relatedEntities;
+		Collections.ICollection<DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, Collections.ICollection<DataTypes.IQualifier>>> relatedEntities;
         #endregion
 
         #region Attribute trackers
@@ -548,7 +548,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         #endregion
 
         #region Attribute trackers
-		Collections.ICollection<IEntityIdentifier> entityIdentifiers;
+		Collections.ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
         #endregion
 
         #region Attribute trackers

@@ -36,7 +36,7 @@ using System;
 using System.ComponentModel;
 using Calendar = global::System.Globalization.Calendar;
 using Environment = global::System.Environment;
-using DocumentExportReasonViewModel = global::SolreTro.Documents.ViewModel.DocumentExportReasonViewModel;
+using DocumentExportReasonViewModel = global::SolreTro.ConfigurationPackage.Investigation.ViewModel.DocumentExportReasonViewModel;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {

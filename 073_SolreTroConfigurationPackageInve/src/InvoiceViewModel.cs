@@ -742,14 +742,14 @@ public virtual global::SolreTro.DataTypes.Links RelatedEntityLinks { get; set; }
                 case "DocumentBase":
                     if (this.DocumentBase is INotifyPropertyChanged documentBase)
                     {
-                        PropertyChangedEventManager.AddHandler(documentBase, DocumentBasePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBase, DocumentBasePropertyChangedEventHandler, string.Empty);
                     }
                     RaisePropertyChanged("InvestigationDocument");
                     break;
                 case "EvidenceType":
                     if (EvidenceType is INotifyPropertyChanged evidenceType)
                     {
-                        PropertyChangedEventManager.AddHandler(evidenceType, EvidenceTypePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(evidenceType, EvidenceTypePropertyChangedEventHandler, string.Empty);
                     }
                     RaisePropertyChanged("DisplayDescription");
                     RaisePropertyChanged("EvidenceTypeString");
@@ -758,7 +758,7 @@ public virtual global::SolreTro.DataTypes.Links RelatedEntityLinks { get; set; }
                 case "InvestigationDocument":
                     if (InvestigationDocument is INotifyPropertyChanged investigationDocument)
                     {
-                        PropertyChangedEventManager.AddHandler(investigationDocument, InvestigationDocumentPropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(investigationDocument, InvestigationDocumentPropertyChangedEventHandler, string.Empty);
                     }
                     RaisePropertyChanged("Brady");
                     RaisePropertyChanged("Giglio");
@@ -770,7 +770,7 @@ public virtual global::SolreTro.DataTypes.Links RelatedEntityLinks { get; set; }
                 case "ItemDocument":
                     if (this.ItemDocument is INotifyPropertyChanged itemDocument)
                     {
-                        PropertyChangedEventManager.AddHandler(itemDocument, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(itemDocument, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
                     }
                     RaisePropertyChanged("DisplayDescription");
                     break;
@@ -787,25 +787,25 @@ public virtual global::SolreTro.DataTypes.Links RelatedEntityLinks { get; set; }
                 case "DocumentBase":
                     if (this.DocumentBase is INotifyPropertyChanged documentBase)
                     {
-                        PropertyChangedEventManager.RemoveHandler(documentBase, DocumentBasePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBase, DocumentBasePropertyChangedEventHandler, string.Empty);
                     }
                     break;
                 case "EvidenceType":
                     if (EvidenceType is INotifyPropertyChanged evidenceType)
                     {
-                        PropertyChangedEventManager.RemoveHandler(evidenceType, EvidenceTypePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(evidenceType, EvidenceTypePropertyChangedEventHandler, string.Empty);
                     }
                     break;
                 case "InvestigationDocument":
                     if (InvestigationDocument is INotifyPropertyChanged investigationDocument)
                     {
-                        PropertyChangedEventManager.RemoveHandler(investigationDocument, InvestigationDocumentPropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(investigationDocument, InvestigationDocumentPropertyChangedEventHandler, string.Empty);
                     }
                     break;
                 case "ItemDocument":
                     if (this.ItemDocument is INotifyPropertyChanged itemDocument)
                     {
-                        PropertyChangedEventManager.RemoveHandler(itemDocument, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(itemDocument, ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
                     }
                     break;
             }

@@ -124,7 +124,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// Stays null until SetDefaults or a caller assigns a collection. Code reading Accounts on
         /// an instance not built through CreateWithDefaults must allow for null.
         /// </summary>
-        private global::System.Collections.Generic.ICollection<AccountViewModel> accounts = default(global::System.Collections.Generic.ICollection<AccountViewModel>);
+        private global::System.Collections.Generic.ICollection<global::SolreTro.Entities.ViewModel.AccountViewModel> accounts = default(global::System.Collections.Generic.ICollection<global::SolreTro.Entities.ViewModel.AccountViewModel>);
         /// <summary>
         /// Definition for 'Account'
         /// </summary>
@@ -137,7 +137,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [SolreTro.Annotations.Attributes.In8UIVisibleAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkProperty("AccountLinks")]
-        public virtual global::System.Collections.Generic.ICollection<AccountViewModel> Accounts
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Entities.ViewModel.AccountViewModel> Accounts
         {
             get
             {
@@ -157,7 +157,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// nothing, and this class never keeps it in step with Accounts.
         /// </summary>
         [global::SolreTro.Annotations.Attributes.SourceProperty("Accounts")]
-        public virtual global::SolreTro.DataTypes.Links AccountLinks { get; set; }     private global::System.Collections.Generic.ICollection<BankStatementViewModel> bankStatements = default(global::System.Collections.Generic.ICollection<BankStatementViewModel>);
+        public virtual global::SolreTro.DataTypes.Links AccountLinks { get; set; }     private global::System.Collections.Generic.ICollection<global::SolreTro.Financials.ViewModel.BankStatementViewModel> bankStatements = default(global::System.Collections.Generic.ICollection<global::SolreTro.Financials.ViewModel.BankStatementViewModel>);
         /// <summary>
         /// Definition for 'BankStatement'
         /// </summary>
@@ -170,7 +170,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [SolreTro.Annotations.Attributes.In8UIVisibleAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::SolreTro.Annotations.Attributes.LinkProperty("BankStatementLinks")]
-        public virtual global::System.Collections.Generic.ICollection<BankStatementViewModel> BankStatements
+        public virtual global::System.Collections.Generic.ICollection<global::SolreTro.Financials.ViewModel.BankStatementViewModel> BankStatements
         {
             get
             {
@@ -220,8 +220,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             base.SetDefaults();
             // A new empty collection is assigned on every call, so calling SetDefaults on a
             // populated instance discards any linked accounts.
-            Accounts = new global::System.Collections.ObjectModel.ObservableCollection<AccountViewModel>();
-            BankStatements = new global::System.Collections.ObjectModel.ObservableCollection<BankStatementViewModel>();
+            Accounts = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.Entities.ViewModel.AccountViewModel>();
+            BankStatements = new global::System.Collections.ObjectModel.ObservableCollection<global::SolreTro.Financials.ViewModel.BankStatementViewModel>();
         }
     }
 }

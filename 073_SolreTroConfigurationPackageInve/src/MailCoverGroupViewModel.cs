@@ -293,9 +293,9 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             base.SetDefaults();
             this.MailCoverItems = new System.Collections.ObjectModel.ObservableCollection<MailCoverItemViewModel>();
             this.DateRecieved = FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DateRecieved.DateQualifier = FuzzyDateTimeOffsetQualifier.Never;
+            this.DateRecieved.DateQualifier = FuzzyDateTimeOffsetQualifier.ToBeDone;
             this.DateReturned = FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DateReturned.DateQualifier = FuzzyDateTimeOffsetQualifier.Never;
+            this.DateReturned.DateQualifier = FuzzyDateTimeOffsetQualifier.ToBeDone;
         }
         
         /// <summary>

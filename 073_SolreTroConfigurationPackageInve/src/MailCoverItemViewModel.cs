@@ -358,7 +358,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             // stored in LetterDate. Reversing the two lines would dereference the previous value,
             // which is null on a new instance. The qualifier is set on the object itself, not
             // through ChangeProperty.
-            this.LetterDate.DateQualifier = global::SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.PostTimeRange;
+            this.LetterDate.DateQualifier = global::SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.After;
 
         }
                 

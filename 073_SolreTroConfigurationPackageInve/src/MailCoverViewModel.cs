@@ -52,13 +52,13 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             this.NamesOnRequests = new System.Collections.ObjectModel.ObservableCollection<IPersonBusiness>();
 
             this.DateApproved = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DateApproved.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.UnknownPrecisionTimePeriod;
+            this.DateApproved.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown;
 
             this.DateTimeEnd = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DateTimeEnd.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.UnknownPrecisionTimePeriod;
+            this.DateTimeEnd.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown;
 
             this.DateTimeStart = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-            this.DateTimeStart.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.UnknownPrecisionTimePeriod;
+            this.DateTimeStart.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown;
         }
 
         

@@ -370,9 +370,9 @@ public class MotionViewModel : InvestigationActionItemViewModel, IUserCreatable,
         TestifyingWitnesses = new System.Collections.ObjectModel.ObservableCollection<TestifyingWitnessViewModel>();
         RelatedMotions = new System.Collections.ObjectModel.ObservableCollection<MotionViewModel>();
         DateFiled = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-        DateFiled.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Exact;
+        DateFiled.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.On;
         HearingDate = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
-        HearingDate.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Exact;
+        HearingDate.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.On;
         Joint = false;
     }
     #endregion

@@ -139,7 +139,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
 
 
-        private ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> entities;
+        private ICollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>> entities;
 
         [RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent, RelationshipTypeObject2 = RelationshipType.Child, RelationshipTypesLocked = true)]
         [In8UIPropertyLabel(ResourceName = nameof(Strings.resource2ED3BB60C9AF04774F0EA421F81BD64E65083C969A43360C5887B6E17D050794), ResourceType = typeof (Strings))]
@@ -151,7 +151,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Association("Entity")]
         [LinkProperty(nameof(EntityLinks))]
-        public override ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> Entities
+        public override ICollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>> Entities
         {
             get
             {
@@ -175,7 +175,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
 
 
-        private ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> relatedEntities;
+        private ICollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>> relatedEntities;
 
         [RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent, RelationshipTypeObject2 = RelationshipType.Child, RelationshipTypesLocked = true)]
         [In8UIPropertyLabel(ResourceName = nameof(Strings.resource94E53AB4335AF72CC4DC944FCC438281B9610FAF2D1D4B2834C9B08100F86768), ResourceType = typeof (Strings))]
@@ -187,7 +187,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Association("RelatedEntity")]
         [LinkProperty(nameof(RelatedEntityLinks))]
-        public override ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> RelatedEntities
+        public override ICollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>> RelatedEntities
         {
             get
             {
@@ -286,7 +286,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
 
 
-        private ICollection<IEntityIdentifier> entityIdentifiers;
+        private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
 
         [RelationshipAttribute(RelationshipTypeObject1 = RelationshipType.Parent, RelationshipTypeObject2 = RelationshipType.Child, RelationshipTypesLocked = true)]
         [In8UIPropertyLabel(ResourceName = nameof(Strings.resourceE560ECB7736B92740F3B8D3403453AEA31892C018359794C7DE7420F2A09FF9A), ResourceType = typeof (Strings))]
@@ -298,7 +298,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Association("EntityIdentifier")]
         [LinkProperty(nameof(EntityIdentifierLinks))]
-        public override ICollection<IEntityIdentifier> EntityIdentifiers
+        public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
         {
             get
             {
@@ -700,11 +700,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             this.EntityDocumentPageAnnotations = new ObservableCollection<IDocumentPageAnnotation>();
             this.SearchWarrantEntitiesPossiblePresents = new ObservableCollection<SearchWarrantPlanViewModel>();
             this.SearchWarrantEntitiesPresents = new ObservableCollection<SearchWarrantViewModel>();
-            this.Entities = new ObservableCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>();
-            this.RelatedEntities = new ObservableCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>();
+            this.Entities = new ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
+            this.RelatedEntities = new ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
             this.ActionItems = new ObservableCollection<IActionItem>();
             this.EntityRoleTypes = new ObservableCollection<IEntityRoleType>();
-            this.EntityIdentifiers = new ObservableCollection<IEntityIdentifier>();
+            this.EntityIdentifiers = new ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
             this.Facts = new ObservableCollection<IFact>();
             this.MailCoverItemFroms = new ObservableCollection<MailCoverItemViewModel>();
             this.MailCoverItemTos = new ObservableCollection<MailCoverItemViewModel>();

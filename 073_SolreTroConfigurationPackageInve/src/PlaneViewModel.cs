@@ -44,7 +44,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         // Backing Store for the EntityRoleTypes link
         private ICollection<IEntityRoleType> entityRoleTypes;
         // Backing Store for the EntityIdentifiers link
-        private ICollection<IEntityIdentifier> entityIdentifiers;
+        private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
         // Backing Store for the Facts link
         private ICollection<IFact> facts;
         // Backing Store for the MailCoverItemFroms link
@@ -402,7 +402,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Browsable(false)]
         [LinkProperty("EntityIdentifierLinks")]
         [Relationship(RelationshipTypesLocked=true, RelationshipTypeObject1=RelationshipType.HasMany, RelationshipTypeObject2=RelationshipType.HasOne)]
-        public override ICollection<IEntityIdentifier> EntityIdentifiers
+        public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
         {
             get
             {
@@ -411,7 +411,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty<ICollection<IEntityIdentifier>>(ref entityIdentifiers, value, "EntityIdentifiers"                                );
+                this.ChangeProperty<ICollection<SolreTro.Entities.IEntityIdentifier>>(ref entityIdentifiers, value, "EntityIdentifiers"                                );
             }
         }
 
@@ -820,7 +820,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             this.RelatedEntities = new ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
             this.ActionItems = new ObservableCollection<IActionItem>();
             this.EntityRoleTypes = new ObservableCollection<IEntityRoleType>();
-            this.EntityIdentifiers = new ObservableCollection<IEntityIdentifier>();
+            this.EntityIdentifiers = new ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
             this.Facts = new ObservableCollection<IFact>();
             this.MailCoverItemFroms = new ObservableCollection<MailCoverItemViewModel>();
             this.MailCoverItemTos = new ObservableCollection<MailCoverItemViewModel>();

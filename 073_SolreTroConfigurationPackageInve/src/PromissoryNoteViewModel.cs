@@ -610,7 +610,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                     var documentBaseINPC = this.DocumentBase as System.ComponentModel.INotifyPropertyChanged;
                     if (documentBaseINPC != null)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(documentBaseINPC, this.DocumentBasePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(documentBaseINPC, this.DocumentBasePropertyChangedEventHandler, string.Empty);
                     }
 
                     this.RaisePropertyChanged("InvestigationDocument");
@@ -619,7 +619,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                     var evidenceTypeINPC = this.EvidenceType as System.ComponentModel.INotifyPropertyChanged;
                     if (evidenceTypeINPC != null)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(evidenceTypeINPC, this.EvidenceTypePropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(evidenceTypeINPC, this.EvidenceTypePropertyChangedEventHandler, string.Empty);
                     }
 
                     this.RaisePropertyChanged("DisplayDescription");
@@ -630,7 +630,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                     var investigationDocumentINPC = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
                     if (investigationDocumentINPC != null)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(investigationDocumentINPC, this.InvestigationDocumentPropertyChangedEventHandler, string.Empty);
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(investigationDocumentINPC, this.InvestigationDocumentPropertyChangedEventHandler, string.Empty);
                     }
 
                     this.RaisePropertyChanged("Brady");
@@ -644,7 +644,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                     var itemDocumentFirstPageItemKeyValueINPC = this.ItemDocument as System.ComponentModel.INotifyPropertyChanged;
                     if (itemDocumentFirstPageItemKeyValueINPC != null)
                     {
-                        System.ComponentModel.PropertyChangedEventManager.AddHandler(itemDocumentFirstPageItemKeyValueINPC, this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+                        SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(itemDocumentFirstPageItemKeyValueINPC, this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
                     }
 
                     this.RaisePropertyChanged("DisplayDescription");
@@ -662,7 +662,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                         var documentBaseINPC = this.DocumentBase as System.ComponentModel.INotifyPropertyChanged;
                         if (documentBaseINPC != null)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.RemoveHandler(documentBaseINPC, this.DocumentBasePropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(documentBaseINPC, this.DocumentBasePropertyChangedEventHandler, string.Empty);
                         }
 
                         break;
@@ -670,7 +670,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                         var evidenceTypeINPC = this.EvidenceType as System.ComponentModel.INotifyPropertyChanged;
                         if (evidenceTypeINPC != null)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeINPC, this.EvidenceTypePropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(evidenceTypeINPC, this.EvidenceTypePropertyChangedEventHandler, string.Empty);
                         }
 
                         break;
@@ -678,7 +678,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                         var investigationDocumentINPC = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
                         if (investigationDocumentINPC != null)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.RemoveHandler(investigationDocumentINPC, this.InvestigationDocumentPropertyChangedEventHandler, string.Empty);
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(investigationDocumentINPC, this.InvestigationDocumentPropertyChangedEventHandler, string.Empty);
                         }
 
                         break;
@@ -686,7 +686,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                         var itemDocumentFirstPageItemKeyValueINPC = this.ItemDocument as System.ComponentModel.INotifyPropertyChanged;
                         if (itemDocumentFirstPageItemKeyValueINPC != null)
                         {
-                            System.ComponentModel.PropertyChangedEventManager.RemoveHandler(itemDocumentFirstPageItemKeyValueINPC, this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
+                            SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(itemDocumentFirstPageItemKeyValueINPC, this.ItemDocumentFirstPageItemKeyValuePropertyChangedEventHandler, "FirstPageItemKeyValue");
                         }
 
                         break;

@@ -56,7 +56,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty(ref this.description, value, () => this.Description);
+                this.ChangeProperty(ref this.description, value, nameof(this.Description));
             }
         }
 

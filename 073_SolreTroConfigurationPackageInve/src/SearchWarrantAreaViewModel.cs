@@ -55,7 +55,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty(ref this.code, value, () => this.Code);
+                this.ChangeProperty(ref this.code, value, nameof(this.Code));
             }
         }
 
@@ -80,7 +80,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty(ref this.description, value, () => this.Description);
+                this.ChangeProperty(ref this.description, value, nameof(this.Description));
             }
         }
 
@@ -141,7 +141,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty(ref this.searchWarrant, value, () => this.SearchWarrant);
+                this.ChangeProperty(ref this.searchWarrant, value, nameof(this.SearchWarrant));
             }
         }
 
@@ -166,7 +166,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
             set
             {
-                this.ChangeProperty(ref this.searchWarrantItems, value, () => this.SearchWarrantItems);
+                this.ChangeProperty(ref this.searchWarrantItems, value, nameof(this.SearchWarrantItems));
             }
         }
 

@@ -373,9 +373,9 @@ public class SearchWarrantPersonViewModel :
     this.SearchWarrantPersonRoles = new ObservableCollection<SearchWarrantPersonRoleViewModel>();
     this.SearchWarrantPlans = new ObservableCollection<SearchWarrantPlanViewModel>();
     this.DateTimeEnd = FuzzyDateTimeOffset.CreateWithDefaults();
-    this.DateTimeEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.UnknownFull;
+    this.DateTimeEnd.DateQualifier = FuzzyDateTimeOffsetQualifier.Unknown;
     this.DateTimeStart = FuzzyDateTimeOffset.CreateWithDefaults();
-    this.DateTimeStart.DateQualifier = FuzzyDateTimeOffsetQualifier.UnknownFull;
+    this.DateTimeStart.DateQualifier = FuzzyDateTimeOffsetQualifier.Unknown;
   }
 
   /// <exclude />

@@ -452,9 +452,9 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			this.EntitiesPossiblePresents = new ObservableCollection<IEntity>();
 			this.SearchWarrantPersons = new ObservableCollection<SearchWarrantPersonViewModel>();
 			this.ExecutionTime = FuzzyDateTimeOffset.CreateWithDefaults();
-			this.ExecutionTime.DateQualifier = FuzzyDateTimeOffsetQualifier.NullUnknown;
+			this.ExecutionTime.DateQualifier = FuzzyDateTimeOffsetQualifier.Unknown;
 			this.StagingTime = FuzzyDateTimeOffset.CreateWithDefaults();
-			this.StagingTime.DateQualifier = FuzzyDateTimeOffsetQualifier.NullUnknown;
+			this.StagingTime.DateQualifier = FuzzyDateTimeOffsetQualifier.Unknown;
 		}
 		
 		protected override void OnPropertyChanged(string propertyName)

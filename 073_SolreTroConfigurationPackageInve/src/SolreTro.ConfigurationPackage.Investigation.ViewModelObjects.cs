@@ -227,11 +227,10 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		public virtual ViewModel.DocumentPageFragmentViewModel DocumentPageFragment
 		{
 			get { return this.documentPageFragment; }
-			// The result of ChangeProperty is assigned back into the same field that is passed by
-			// ref, so that result is the value stored. The fragment's storage key is held apart in
-			// DocumentPageFragmentLink, which is paired with this property through the link
-			// attributes.
-			set { this.documentPageFragment = this.ChangeProperty<ViewModel.DocumentPageFragmentViewModel>(backingProperty: ref this.documentPageFragment, newValue: value, propertyName: nameof(DocumentPageFragment)); }
+			// ChangeProperty stores the value in the field that is passed by ref. The fragment's
+			// storage key is held apart in DocumentPageFragmentLink, which is paired with this
+			// property through the link attributes.
+			set { this.ChangeProperty<ViewModel.DocumentPageFragmentViewModel>(ref this.documentPageFragment, value, nameof(DocumentPageFragment)); }
 		}			
 		
 		/// <summary>Gets or sets the document page fragment link.</summary>
@@ -255,7 +254,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.actionItems; }
 			// Holds null on an instance that has not gone through SetDefaults. Callers that add
 			// items must either use CreateWithDefaults or assign a collection first.
-			set { this.actionItems = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.Project.IActionItem>>(backingProperty: ref this.actionItems, newValue: value, propertyName: nameof(ActionItems)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.Project.IActionItem>>(ref this.actionItems, value, nameof(ActionItems)); }
 		}			
 		
 		/// <summary>Gets or sets the action item links.</summary>
@@ -280,7 +279,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			// Holds null until SetDefaults or a caller assigns a collection. Replacing the whole
 			// collection goes through ChangeProperty, but adding to or removing from it does not
 			// pass through this setter.
-			set { this.courtEvidences = this.ChangeProperty<System.Collections.Generic.ICollection<ViewModel.CourtEvidenceViewModel>>(backingProperty: ref this.courtEvidences, newValue: value, propertyName: nameof(CourtEvidences)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<ViewModel.CourtEvidenceViewModel>>(ref this.courtEvidences, value, nameof(CourtEvidences)); }
 		}			
 		
 		/// <summary>Gets or sets the court evidence links.</summary>
@@ -305,7 +304,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.evidences; }
 			// Each entry is a qualified relationship between two IEvidence values carrying a
 			// collection of qualifiers. The collection itself starts null until SetDefaults runs.
-			set { this.evidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.evidences, newValue: value, propertyName: nameof(Evidences)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(ref this.evidences, value, nameof(Evidences)); }
 		}			
 		
 		/// <summary>Gets or sets the evidence links.</summary>
@@ -331,7 +330,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			// This property has the same element type as Evidences but is a separate collection
 			// with its own link property, RelatedEvidenceLinks. Items added to one are not
 			// reflected in the other by anything in this class.
-			set { this.relatedEvidences = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(backingProperty: ref this.relatedEvidences, newValue: value, propertyName: nameof(RelatedEvidences)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>>>(ref this.relatedEvidences, value, nameof(RelatedEvidences)); }
 		}			
 		
 		/// <summary>Gets or sets the related evidence links.</summary>
@@ -355,7 +354,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.evidenceType; }
 			// A single-valued association that SetDefaults does not set, so it stays null until
 			// assigned. Its key is carried in EvidenceTypeLink.
-			set { this.evidenceType = this.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.IEvidenceType>(backingProperty: ref this.evidenceType, newValue: value, propertyName: nameof(EvidenceType)); }
+			set { this.ChangeProperty<SolreTro.ConfigurationPackage.Investigation.IEvidenceType>(ref this.evidenceType, value, nameof(EvidenceType)); }
 		}			
 		
 		/// <summary>Gets or sets the type of the evidence link.</summary>
@@ -378,7 +377,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		{
 			get { return this.entityIdentifiers; }
 			// Holds null until SetDefaults or a caller assigns a collection.
-			set { this.entityIdentifiers = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier>>(backingProperty: ref this.entityIdentifiers, newValue: value, propertyName: nameof(EntityIdentifiers)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEntityIdentifier>>(ref this.entityIdentifiers, value, nameof(EntityIdentifiers)); }
 		}			
 		
 		/// <summary>Gets or sets the entity identifier links.</summary>
@@ -401,7 +400,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 		{
 			get { return this.facts; }
 			// Holds null until SetDefaults or a caller assigns a collection.
-			set { this.facts = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact>>(backingProperty: ref this.facts, newValue: value, propertyName: nameof(Facts)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IFact>>(ref this.facts, value, nameof(Facts)); }
 		}			
 		
 		/// <summary>Gets or sets the fact links.</summary>
@@ -426,7 +425,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.investigationProject; }
 			// Not set by SetDefaults, so a newly created item belongs to no investigation project
 			// until one is assigned. Its key is carried in InvestigationProjectLink.
-			set { this.investigationProject = this.ChangeProperty<ViewModel.InvestigationProjectViewModel>(backingProperty: ref this.investigationProject, newValue: value, propertyName: nameof(InvestigationProject)); }
+			set { this.ChangeProperty<ViewModel.InvestigationProjectViewModel>(ref this.investigationProject, value, nameof(InvestigationProject)); }
 		}			
 		
 		/// <summary>Gets or sets the investigation project link.</summary>
@@ -450,7 +449,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.investigationReportParagraph; }
 			// Not set by SetDefaults, so it stays null until assigned. Its key is carried in
 			// InvestigationReportParagraphLink.
-			set { this.investigationReportParagraph = this.ChangeProperty<ViewModel.InvestigationReportParagraphViewModel>(backingProperty: ref this.investigationReportParagraph, newValue: value, propertyName: nameof(InvestigationReportParagraph)); }
+			set { this.ChangeProperty<ViewModel.InvestigationReportParagraphViewModel>(ref this.investigationReportParagraph, value, nameof(InvestigationReportParagraph)); }
 		}			
 		
 		/// <summary>Gets or sets the investigation report paragraph link.</summary>
@@ -474,7 +473,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			get { return this.relatedEntities; }
 			// Each entry links an IEntity to an IEvidence and carries a collection of
 			// IEvidenceEntityType qualifiers. The collection starts null until SetDefaults runs.
-			set { this.relatedEntities = this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>>>(backingProperty: ref this.relatedEntities, newValue: value, propertyName: nameof(RelatedEntities)); }
+			set { this.ChangeProperty<System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.ConfigurationPackage.Investigation.IEntity, SolreTro.ConfigurationPackage.Investigation.IEvidence, System.Collections.Generic.ICollection<SolreTro.ConfigurationPackage.Investigation.IEvidenceEntityType>>>>(ref this.relatedEntities, value, nameof(RelatedEntities)); }
 		}			
 		
 		/// <summary>Gets or sets the related entity links.</summary>
@@ -563,7 +562,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 						// PropertyChangedEventManager holds the subscription weakly, so the
 						// document does not keep this view model alive. An empty property name
 						// subscribes to every property change on the source.
-						global::System.ComponentModel.PropertyChangedEventManager.AddHandler(source: notifyDocumentBase, handler: DocumentBasePropertyChangedEventHandler, propertyName: string.Empty);
+						global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(source: notifyDocumentBase, handler: DocumentBasePropertyChangedEventHandler, propertyName: string.Empty);
 					}
 
 					// InvestigationDocument is computed from DocumentBase, so a new DocumentBase
@@ -581,7 +580,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 						// This uses the same weak, all-properties subscription as for
 						// DocumentBase, but with a separate handler. Adding and removing must use
 						// the same handler and the same source, or detaching will miss.
-						global::System.ComponentModel.PropertyChangedEventManager.AddHandler(source: notifyInvestigationDocument, handler: InvestigationDocumentPropertyChangedEventHandler, propertyName: string.Empty);
+						global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.AddHandler(source: notifyInvestigationDocument, handler: InvestigationDocumentPropertyChangedEventHandler, propertyName: string.Empty);
 					}
 
 					// All six disclosure flags are derived from the document, so each one is
@@ -620,7 +619,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 							// RemoveHandler must name the same source, handler and property name
 							// as the AddHandler call in OnPropertyChanged, or the old subscription
 							// stays attached.
-							global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(source: notifyDocumentBase, handler: DocumentBasePropertyChangedEventHandler, propertyName: string.Empty);
+							global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(source: notifyDocumentBase, handler: DocumentBasePropertyChangedEventHandler, propertyName: string.Empty);
 						}
 
 						break;
@@ -629,7 +628,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 						// so skipped, if the old DocumentBase was not a DocumentViewModel.
 						if (this.InvestigationDocument is global::System.ComponentModel.INotifyPropertyChanged notifyInvestigationDocument)
 						{
-							global::System.ComponentModel.PropertyChangedEventManager.RemoveHandler(source: notifyInvestigationDocument, handler: InvestigationDocumentPropertyChangedEventHandler, propertyName: string.Empty);
+							global::SolreTro.DataTypes.ViewModel.PropertyChangedEventManager.RemoveHandler(source: notifyInvestigationDocument, handler: InvestigationDocumentPropertyChangedEventHandler, propertyName: string.Empty);
 						}
 
 						break;

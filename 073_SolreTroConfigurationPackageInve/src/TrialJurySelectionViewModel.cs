@@ -56,7 +56,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			}
 			set
 			{
-				this.ChangeProperty(ref this.numberofPeremptoryChallenges, value, () => this.NumberofPeremptoryChallenges);
+				this.ChangeProperty(ref this.numberofPeremptoryChallenges, value, nameof(this.NumberofPeremptoryChallenges));
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			}
 			set
 			{
-				this.ChangeProperty(ref this.trialJury, value, () => this.TrialJury);
+				this.ChangeProperty(ref this.trialJury, value, nameof(this.TrialJury));
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			}
 			set
 			{
-				this.ChangeProperty(ref this.courtActivityAttachments, value, () => this.CourtActivityAttachments);
+				this.ChangeProperty(ref this.courtActivityAttachments, value, nameof(this.CourtActivityAttachments));
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			}
 			set
 			{
-				this.ChangeProperty(ref this.jurorPools, value, () => this.JurorPools);
+				this.ChangeProperty(ref this.jurorPools, value, nameof(this.JurorPools));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			}
 			set
 			{
-				this.ChangeProperty(ref this.trialJuryQuestionnaires, value, () => this.TrialJuryQuestionnaires);
+				this.ChangeProperty(ref this.trialJuryQuestionnaires, value, nameof(this.TrialJuryQuestionnaires));
 			}
 		}
 

@@ -116,6 +116,19 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         }
 
         /// <summary>
+        /// The accessors name their property by a literal; the check stops an access whose literal
+        /// no longer names a property of this type, for instance after a rename on one side only.
+        /// </summary>
+        /// <param name="propertyName">The property name.</param>
+        private void CheckUnlockedProperty(string propertyName)
+        {
+            if (this.GetType().GetProperty(propertyName) == null)
+            {
+                throw new System.ArgumentException(propertyName, nameof(propertyName));
+            }
+        }
+
+        /// <summary>
         /// Called when a property has changed.
         /// </summary>
         /// <param name="propertyName">The property name.</param>

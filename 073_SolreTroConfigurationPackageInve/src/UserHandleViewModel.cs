@@ -32,7 +32,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [In8UIPluralName(ResourceType = typeof(Properties.Strings), ResourceName = "resourceD8BF32C57CC9E8BD9A0B881DED60CFD66D595A0FFCA0DFDBDAB6B69B7455EABE")]
     [In8UIIconGlyph(ResourceKey = "UserHandleGlyph", ResourceUri = "pack://application:,,,/SolreTro.ConfigurationPackage.Investigation.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
     [System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    public class UserHandleViewModel : SolreTro.Entities.ViewModel.UserHandleViewModel, IDeconflictionEntity, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.Entities.IDeconflictionEntity, IEntity, SolreTro.Entities.IEntity
+    public class UserHandleViewModel : SolreTro.Entities.ViewModel.UserHandleViewModel, SolreTro.DataTypes.IKeyedObjectBase, SolreTro.Entities.IDeconflictionEntity, IEntity, SolreTro.Entities.IEntity
     {
         #region Navigation Properties
 
@@ -260,7 +260,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Browsable(false)]
         [SolreTro.Annotations.Attributes.Association("EntityIdentifier", null, null)]
         [LinkProperty("EntityIdentifierLinks")]
-        public override ICollection<IEntityIdentifier> EntityIdentifiers
+        public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
         {
             get { return entityIdentifiers; }
             set
@@ -523,7 +523,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         private ICollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>> relatedEntities;
         private ICollection<IActionItem> actionItems;
         private ICollection<IEntityRoleType> entityRoleTypes;
-        private ICollection<IEntityIdentifier> entityIdentifiers;
+        private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
         private ICollection<IFact> facts;
         private ICollection<MailCoverItemViewModel> mailCoverItemFroms;
         private ICollection<MailCoverItemViewModel> mailCoverItemTos;
@@ -573,7 +573,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             this.RelatedEntities = new System.Collections.ObjectModel.ObservableCollection<IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<IQualifier>>>();
             this.ActionItems = new System.Collections.ObjectModel.ObservableCollection<IActionItem>();
             this.EntityRoleTypes = new System.Collections.ObjectModel.ObservableCollection<IEntityRoleType>();
-            this.EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<IEntityIdentifier>();
+            this.EntityIdentifiers = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
             this.Facts = new System.Collections.ObjectModel.ObservableCollection<IFact>();
             this.MailCoverItemFroms = new System.Collections.ObjectModel.ObservableCollection<MailCoverItemViewModel>();
             this.MailCoverItemTos = new System.Collections.ObjectModel.ObservableCollection<MailCoverItemViewModel>();

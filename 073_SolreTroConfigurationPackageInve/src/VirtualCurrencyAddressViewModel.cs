@@ -31,7 +31,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         private ICollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>> relatedEntities;
         private ICollection<IActionItem> actionItems;
         private ICollection<IEntityRoleType> entityRoleTypes;
-        private ICollection<IEntityIdentifier> entityIdentifiers;
+        private ICollection<SolreTro.Entities.IEntityIdentifier> entityIdentifiers;
         private ICollection<IFact> facts;
         private ICollection<MailCoverItemViewModel> mailCoverItemFroms;
         private ICollection<MailCoverItemViewModel> mailCoverItemTos;
@@ -226,7 +226,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [In8UIVisible]
         [Browsable(false)]
         [LinkProperty("EntityIdentifierLinks")]
-        public override ICollection<IEntityIdentifier> EntityIdentifiers
+        public override ICollection<SolreTro.Entities.IEntityIdentifier> EntityIdentifiers
         {
             get
             {
@@ -463,7 +463,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             this.RelatedEntities = new ObservableCollection<SolreTro.DataTypes.IQualifiedRelationship<SolreTro.Entities.IEntity, SolreTro.Entities.IEntity, ICollection<SolreTro.DataTypes.IQualifier>>>();
             this.ActionItems = new ObservableCollection<IActionItem>();
             this.EntityRoleTypes = new ObservableCollection<IEntityRoleType>();
-            this.EntityIdentifiers = new ObservableCollection<IEntityIdentifier>();
+            this.EntityIdentifiers = new ObservableCollection<SolreTro.Entities.IEntityIdentifier>();
             this.Facts = new ObservableCollection<IFact>();
             this.MailCoverItemFroms = new ObservableCollection<MailCoverItemViewModel>();
             this.MailCoverItemTos = new ObservableCollection<MailCoverItemViewModel>();

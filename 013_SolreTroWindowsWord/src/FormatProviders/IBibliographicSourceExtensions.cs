@@ -52,7 +52,7 @@ namespace SolreTro.Windows.Word.FormatProviders
             // attached-file check runs. A URL with Pages set falls through to the file checks.
             if (bibliographicSource.URL.IsURL() && string.IsNullOrEmpty(bibliographicSource.Pages))
             {
-                return CitationType.LinkedWebAddress;
+                return CitationType.WebAddress;
             }
 
             if (bibliographicSource.IsAttachedFile())
@@ -60,7 +60,7 @@ namespace SolreTro.Windows.Word.FormatProviders
                 return CitationType.AttachedFile;
             }
 
-            return CitationType.LinkedFile;
+            return CitationType.PDF;
         }
 
         /// <summary>

@@ -91,7 +91,7 @@ namespace SolreTro.Windows.Word.FormatProviders
 					}
 
 					// Find the span that covers the citation field
-					var citationSpan = field.GetCitationSpan();
+					var citationSpan = RadDocumentEditorExtensionsCitation.GetCitationSpan(field);
 					
 					// Citations whose span cannot be found are skipped and not counted.
 					if (citationSpan is not null)
@@ -132,7 +132,7 @@ namespace SolreTro.Windows.Word.FormatProviders
 									if (bibliographicSource is not null && bibliographicSource.URL is not null)
 									{
 										// A file path citation is an attachment; otherwise it's a link
-										targetStyleName = bibliographicSource.GetCitationFileType() == CitationType.CitationPath 
+										targetStyleName = bibliographicSource.GetCitationFileType() == CitationType.AttachedFile 
 											? attachmentStyleDefinition?.Name 
 											: linkStyleDefinition?.Name;
 									}

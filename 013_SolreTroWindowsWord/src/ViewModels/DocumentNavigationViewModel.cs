@@ -147,7 +147,7 @@ namespace SolreTro.Windows.Word.ViewModels
 
 
                 // Fills the root's children from the defined heading styles, starting at level 1.
-                GetDefinedHeadingStyleAsTOCFields( radDocument, 1, dTOCField );
+                radDocument.GetDefinedHeadingStyleAsTOCFields( 1, dTOCField );
                 var tOCField = dTOCField.ToViewModel();
 
                 TOCFields.Add( tOCField );

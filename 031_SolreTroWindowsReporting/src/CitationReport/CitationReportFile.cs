@@ -10,7 +10,6 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using SolreTro.Windows.Word.ViewModels;
 using SolreTro.Windows.Word.Citation;
-using Telerik.Windows.Documents.Fixed.Model;
 using System.IO;
 using IMapper = SolreTro.DataTypes.Mapping.IMapper;
 

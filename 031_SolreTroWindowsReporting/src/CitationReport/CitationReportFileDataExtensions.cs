@@ -10,7 +10,6 @@ using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.Dto.JsonConverters;
 using SolreTro.DataTypes.Mapping;
 using SolreTro.DataTypes.ViewModel.Mapping;
-using SolreTro.DataTypes.Ui;
 using SolreTro.Documents.Dto;
 using SolreTro.Windows.Word.Dto;
 using SolreTro.Windows.Word.FormatProviders;

@@ -11,7 +11,6 @@ using SolreTro.DependencyInjection;
 using SolreTro.OpenXml.Office.Word;
 using SolreTro.OpenXml.Office.Word.BibliographicReferences;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
-using SolreTro.Platform.DocumentFile;
 using SolreTro.Platform.Dto;
 using SolreTro.Windows.Reporting.CitationReport.Packaging;
 using SolreTro.Windows.Reporting.Extensions;

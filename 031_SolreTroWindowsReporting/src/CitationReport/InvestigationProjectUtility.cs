@@ -3,7 +3,6 @@ using Google.Protobuf.WellKnownTypes;
 using SolreTro.ConfigurationPackage.Investigation.Dto;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.Linq;
 using SolreTro.DataTypes.Mapping;
 using SolreTro.DependencyInjection;
 using SolreTro.Documents;
@@ -14,10 +13,7 @@ using SolreTro.Platform.ViewModel;
 using SolreTro.Reports;
 using SolreTro.Reports.Dto;
 using SolreTro.Reports.ViewModel;
-using SolreTro.ViewModel;
 using SolreTro.Windows.Diagnostics;
-using SolreTro.Windows.Messaging;
-using SolreTro.Windows.Navigation;
 using SolreTro.Windows.Reporting.Mapping;
 using SolreTro.Windows.Reporting.Mapping.Extensions;
 using Microsoft.Win32;
@@ -28,7 +24,6 @@ using System.Linq;
 using System.Windows;
 using System.Xml.Linq;
 using Telerik.Windows.Controls;
-using Extensions = SolreTro.DataTypes.Linq.Extensions;
 
 namespace SolreTro.Windows.Reporting.CitationReport
 {
@@ -129,7 +124,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
             // Only entities that implement the investigation package's IPersonBusiness are passed
             // on. Any other entity types in Entities are left out of storage.
-            var personBusinessCollection = investigationProjectViewModel.Entities.OfType<SolreTro.ConfigurationPackage.Investigation.IPersonBusiness>();
+            var personBusinessCollection = investigationProjectViewModel.Entities.OfType<SolreTro.Entities.IPersonBusiness>();
             InvestigationStorageExtensions.ConvertPersonBusinessToStorage(storage,linkBuilder,Mapper,personBusinessCollection);
 
             // Convert investigation reports

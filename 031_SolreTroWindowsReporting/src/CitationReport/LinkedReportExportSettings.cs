@@ -24,7 +24,7 @@ public class LinkedReportExportSettings
 
     public bool AppendInstructions { get; set; } = true;
     public bool BookmarkReport { get; set; } = true;
-    public PdfFont StampFontTypeBase { get; set; } = PdfFont.Helvetica;
+    public PdfFont StampFontTypeBase { get; set; } = PdfFont.Arial;
     public bool OpenAfterExported { get; set; } = true;
     public bool KeepProgressDialogOpen { get; set; }
     public string? LastLinkedPdfExportPath { get; set; }

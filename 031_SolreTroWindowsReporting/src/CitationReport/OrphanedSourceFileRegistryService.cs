@@ -1,7 +1,6 @@
 using System.IO.Compression;
 using System.Text;
 using System.Text.Json;
-using SolreTro.IO.Archive;
 
 namespace SolreTro.Windows.Reporting.CitationReport;
 

@@ -200,7 +200,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
         /// Courier is the starting base font. StampFontType holds the font actually used and is
         /// recomputed from this base and the bold and italic flags.
         /// </summary>
-        PdfFont stampFontTypeBase = PdfFont.Courier;
+        PdfFont stampFontTypeBase = PdfFont.CourierNew;
         PdfFont stampFontType;
         bool stampFontBold;
         bool stampFontItalic;
@@ -878,47 +878,47 @@ namespace SolreTro.Windows.Reporting.ViewModels
 
                     StampFontType = PdfFont.TimesRoman;
                     break;               
-                case PdfFont.Helvetica:
+                case PdfFont.Arial:
                     if (StampFontBold && StampFontItalic)
                     {
-                        StampFontType = PdfFont.HelveticaBoldItalic;
+                        StampFontType = PdfFont.ArialBoldItalic;
                         break;
                     }
 
                     if (StampFontBold)
                     {
-                        StampFontType = PdfFont.HelviticaBold;
+                        StampFontType = PdfFont.ArialBold;
                         break;
                     }
 
                     if (StampFontItalic)
                     {
-                        StampFontType = PdfFont.HelveticaItalic;
+                        StampFontType = PdfFont.ArialItalic;
                         break;
                     }
 
-                    StampFontType = PdfFont.Helvetica;
+                    StampFontType = PdfFont.Arial;
                     break;                    
-                case PdfFont.Courier:
+                case PdfFont.CourierNew:
                     if (StampFontBold && StampFontItalic)
                     {
-                        StampFontType = PdfFont.CourierBoldItalic;
+                        StampFontType = PdfFont.CourierNewBoldItalic;
                         break;
                     }
 
                     if (StampFontBold)
                     {
-                        StampFontType = PdfFont.CourierBold;
+                        StampFontType = PdfFont.CourierNewBold;
                         break;
                     }
 
                     if (StampFontItalic)
                     {
-                        StampFontType = PdfFont.CourierItalic;
+                        StampFontType = PdfFont.CourierNewItalic;
                         break;
                     }
 
-                    StampFontType = PdfFont.Courier;
+                    StampFontType = PdfFont.CourierNew;
                     break;
             }
         }

@@ -87,7 +87,7 @@ public partial class CustomizeEditorControl : UserControl
             return null;
         }
         // Setting the owner keeps the modal dialog centred and stacked over the hosting window.
-        window.Owner = WindowDependencyObjectExtensions.FindParentWindow(this);
+        window.Owner = DependencyObjectExtensions.FindParentWindow(this);
         return window;
     }
 

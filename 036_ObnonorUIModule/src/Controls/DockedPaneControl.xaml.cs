@@ -1,6 +1,5 @@
 using System.Windows.Markup;
 
-using Obnonor.UIModule.DataTemplateSelectors;
 
 using SolreTro.Project.UI;
 using SolreTro.Project.UI.ViewModel;

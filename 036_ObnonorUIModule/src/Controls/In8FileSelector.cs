@@ -1,3 +1,4 @@
+using SolreTro.Windows.Themes.Default.Icons;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -17,8 +18,6 @@ using SolreTro.Documents.Extensions;
 using SolreTro.Documents.ViewModel;
 using SolreTro.DocumentProcessing;
 using SolreTro.Reflection;
-using SolreTro.Windows.Drawing;
-using SolreTro.Windows.Icons;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.ViewModels;
 
@@ -318,7 +317,7 @@ namespace Obnonor.UIModule.Controls
                 using (var documentFileStream = File.OpenRead(fileInfo.FullName))
                 {
                     var pageNumber = 0;
-                    foreach (var pageAsDocument in PdfDocumentUtility.Split(documentFileStream, temporaryFolder, SolreTro.Documents.Pdf.PdfSplitOptions.Single))
+                    foreach (var pageAsDocument in PdfDocumentUtility.Split(documentFileStream, temporaryFolder, SolreTro.Documents.Pdf.PdfSplitOptions.None))
                     {
                         // Page numbers start at 1, so the first page gets the code "D" and names
                         // like "Page1.pdf".

@@ -1,7 +1,6 @@
 namespace Obnonor.UIModule.Controls {
     using Telerik.Windows.Controls;
     using System.Windows.Controls;
-    using Obnonor.UIModule.Documents.SourceDataFields;
     using System;
     using System.Windows;
     using System.Xaml;

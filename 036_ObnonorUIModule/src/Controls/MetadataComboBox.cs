@@ -361,7 +361,7 @@ public partial class MetadataComboBox : RadComboBox
         try
         {
             var mapper = mapperGenericProvider.Create();
-            var itemType = item.GetType().GetRealType();
+            var itemType = TypeSystem.GetRealType(item.GetType());
             var dtoType = itemType.GetDtoType();
             var itemDto = mapper.Map(item, itemType, dtoType);
             // The project id uses the braced "B" format, and the list name has every "ViewModel"
@@ -394,7 +394,7 @@ public partial class MetadataComboBox : RadComboBox
         }
         catch (Exception ex)
         {
-            var itemType = item == null ? null : item.GetType().GetRealType();
+            var itemType = item == null ? null : TypeSystem.GetRealType(item.GetType());
             MetadataComboBoxDiagnostics.Warning(
                 "AddNewItem failed. List={0} Item={1} ProjectId={2} SourceType={3} Error={4}",
                 MetadataList ?? "(none)",
@@ -586,7 +586,7 @@ public partial class MetadataComboBox : RadComboBox
 
         // The programmatic id is built from the raw text, so "Red" becomes "User_Red". SetDefaults
         // runs last and can overwrite the fields set before it.
-        var metadataItem = Activator.CreateInstance(itemType.GetRealType()) as MetadataItemViewModel;
+        var metadataItem = Activator.CreateInstance(TypeSystem.GetRealType(itemType)) as MetadataItemViewModel;
         metadataItem.ProgrammaticId = "User_" + textValue;
         metadataItem.Description = textValue;
         metadataItem.SetDefaults();

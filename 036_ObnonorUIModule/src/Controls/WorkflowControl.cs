@@ -8,11 +8,11 @@ using SolreTro.DataTypes.ViewModel;
 using SolreTro.DependencyInjection;
 using SolreTro.Platform.Windows.Workflow;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.Xaml;
 using Telerik.Windows.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using SolreTro.Platform.ViewModel.Workflow;
+using WorkflowViewModel = Obnonor.UIModule.ViewModels.WorkflowViewModel;
 namespace Obnonor.UIModule.Controls;
 
 /// <summary>

@@ -50,7 +50,7 @@ namespace Obnonor.UIModule.Export
             int count = 0;
             foreach (var column in columns)
             {
-                cellXml = sheetXML.GetNextCell();
+                cellXml = sheetXML.GetNextCell(false);
                 cellXml.Value = column.HeaderText;
                 sheetXML.CellsXml.Add(cellXml);
 
@@ -58,7 +58,7 @@ namespace Obnonor.UIModule.Export
                 // tracks these extra cells so the last column index stays correct.
                 if (column.PropertyInfo != null && column.PropertyInfo.PropertyType.Name == "FuzzyDateTimeOffset")
                 {
-                    cellXml = sheetXML.GetNextCell();
+                    cellXml = sheetXML.GetNextCell(false);
                     cellXml.Value = column.HeaderText + "("+UIModuleResources.SortText+")";
                     sheetXML.CellsXml.Add(cellXml);
                     count++;
@@ -74,7 +74,7 @@ namespace Obnonor.UIModule.Export
                 {
                     // Each row starts a new line once the previous cell sat in the last column.
                     // The first row reads the last header cell, so cellXml is never null here.
-                    cellXml = sheetXML.GetNextCell(endOfRow:cellXml.ColumnIndex == LastColumnIndex ? true : false);
+                    cellXml = sheetXML.GetNextCell(newRow:cellXml.ColumnIndex == LastColumnIndex ? true : false);
 
                     if (column.PropertyInfo != null)
                     {
@@ -89,7 +89,7 @@ namespace Obnonor.UIModule.Export
                             {
                                 cellXml.Value = fuzzyVal.ToString("wL");//wL-long date with day of week
                                 sheetXML.CellsXml.Add(cellXml);
-                                cellXml = sheetXML.GetNextCell();
+                                cellXml = sheetXML.GetNextCell(false);
                                 // The OLE automation date turns the value into a number so the
                                 // spreadsheet sorts the column by time.
                                 cellXml.Value = fuzzyVal.DateTimeOffset.LocalDateTime.ToOADate().ToString();//converting to number for sorting purpose

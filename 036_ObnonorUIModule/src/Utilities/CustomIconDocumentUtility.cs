@@ -1,3 +1,4 @@
+using System.Linq;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Documents;

@@ -18,12 +18,10 @@ using SolreTro.Platform.Model;
 using SolreTro.Platform.ViewModel;
 using SolreTro.Platform.Workflow;
 using SolreTro.Project.UI.ViewModel;
-using SolreTro.Project.UI.ViewModel.Interfaces;
 using SolreTro.Security;
 using SolreTro.Threading;
 using SolreTro.Windows.Controls;
 using SolreTro.Windows.Controls.ViewModels;
-using SolreTro.Windows.Events;
 using AutoMapper;
 
 namespace Obnonor.UIModule.ViewModels

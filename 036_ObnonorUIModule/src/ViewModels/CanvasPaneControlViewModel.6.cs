@@ -7,19 +7,16 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf.WellKnownTypes;
+using SolreTro.Api.Dto.Project;
 using SolreTro.Api.Sdk;
 using SolreTro.Api.ServiceDefinitions;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Mapping;
-using SolreTro.DataTypes.Serialization;
 using SolreTro.Threading;
-using SolreTro.Platform.Module;
 using SolreTro.Project.UI.ViewModel;
 using SolreTro.Windows.Controls;
-using SolreTro.Windows.Controls.Models;
 using SolreTro.Windows.Controls.ViewModels;
 using Obnonor.UIModule.Diagnostics;
-using Obnonor.UIModule.Dto;
 
 namespace Obnonor.UIModule.ViewModels
 {
@@ -450,15 +447,13 @@ namespace Obnonor.UIModule.ViewModels
             try
             {
                 IList<Any> relationshipAnys = null;
-                await AsyncHelper.RunAsync(async () =>
+                await AsyncHelper.RunAsync(() =>
                 {
-                    var request = CreateRequest<GetObjectRelationshipsRequest>();
-                    request.ObjectId = ByteStringConverter.ToByteString(objectId);
+                    var request = new GetObjectRelationshipsRequest();
+                    request.ObjectId = objectId.ToString("B");
                     request.IncludeReferenced = true;
 
-                    var response = await GetService<ICanvasModelService>()
-                        .GetObjectRelationshipsAsync(request)
-                        .ConfigureAwait(false);
+                    var response = projectService.GetObjectRelationships(request);
 
                     relationshipAnys = response?.Relationships != null
                         ? new List<Any>(response.Relationships)

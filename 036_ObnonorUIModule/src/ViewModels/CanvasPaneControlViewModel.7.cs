@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using AutoMapper;
 using Obnonor.UIModule.Diagnostics;
-using Obnonor.UIModule.Helpers;
 using SolreTro;
 using SolreTro.Api.Dto.Project;
 using SolreTro.Api.ServiceDefinitions;

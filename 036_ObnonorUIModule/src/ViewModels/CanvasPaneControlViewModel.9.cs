@@ -425,7 +425,7 @@ namespace Obnonor.UIModule.ViewModels
         {
             var arranger = new CanvasArranger(
                 generator,
-                new IncludedTypesArrangeFilter(typeof(CanvasItemControlViewModel)));
+                new IncludedTypesArrangeFilter(new[] { typeof(CanvasItemControlViewModel) }));
 
             arranger.Deconflict(sourceItem);
             AssureWidthExtents(sourceItem);

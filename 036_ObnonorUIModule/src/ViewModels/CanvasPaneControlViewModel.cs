@@ -1,3 +1,4 @@
+using Type = System.Type;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -28,7 +29,6 @@ using SolreTro.Windows.Converters;
 using SolreTro.Windows.Controls;
 using SolreTro.Windows.Controls.Input;
 using SolreTro.Windows.Controls.ViewModels;
-using SolreTro.Windows.DataServices;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.Threading;
 using Telerik.Windows.Diagrams.Core;

@@ -1,3 +1,4 @@
+using SolreTro.Annotations;
 using System;
 using System.Collections.ObjectModel;
 using System.Globalization;
@@ -168,7 +169,7 @@ namespace Obnonor.UIModule.ViewModels
         public ObservableCollection<ModelTypeMetadata> ModelTypeMetadatas
         {
             get { return this.modelTypeMetadatas; }
-            set { this.ChangeProperty(ref modelTypeMetadatas, value, () => ModelTypeMetadatas); }
+            set { this.ChangeProperty(ref modelTypeMetadatas, value, nameof(ModelTypeMetadatas)); }
         }
 
         /// <summary>
@@ -179,7 +180,7 @@ namespace Obnonor.UIModule.ViewModels
         public ModelTypeMetadata SelectedModelTypeMetadata
         {
             get { return this.selectedModelTypeMetadata; }
-            set { this.ChangeProperty(ref selectedModelTypeMetadata, value, () => SelectedModelTypeMetadata); }
+            set { this.ChangeProperty(ref selectedModelTypeMetadata, value, nameof(SelectedModelTypeMetadata)); }
         }
 
         /// <summary>

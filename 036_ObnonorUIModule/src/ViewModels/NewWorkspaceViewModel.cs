@@ -1,3 +1,4 @@
+using SolreTro.Annotations;
 using System;
 using System.Linq;
 using Obnonor.UIModule.Properties;
@@ -34,13 +35,13 @@ namespace Obnonor.UIModule.ViewModels
         public String Name
         {
             get => name;
-            set => ChangeProperty(ref name, value, () => Name);
+            set => ChangeProperty(ref name, value, nameof(Name));
         }
 
         public String[] RestrictedNames
         {
             get => restrictedNames;
-            set => ChangeProperty(ref restrictedNames, value, () => RestrictedNames);
+            set => ChangeProperty(ref restrictedNames, value, nameof(RestrictedNames));
         }
 
         #endregion

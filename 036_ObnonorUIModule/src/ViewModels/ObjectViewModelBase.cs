@@ -272,7 +272,7 @@ public abstract class ObjectViewModelBase : ViewModelBase
         // view and the second filter would replace the first.
         var extended = CollectionViewSource.GetDefaultView(properties.ToList());
         (extended as ListCollectionView).CustomSort = comparer;
-        ((CollectionView)extended as ListCollectionView).Filter = item => ((ReflectedPropertyViewModel)item).SequenceType == UISequenceType.Advanced;
+        ((CollectionView)extended as ListCollectionView).Filter = item => ((ReflectedPropertyViewModel)item).SequenceType == UISequenceType.Extended;
 
         this.ExtendedProperties = extended;
     }

@@ -1,6 +1,5 @@
 using SolreTro.Platform.Workflow;
 using System;
-using UserControl = SolreTro.Windows.Controls.UserControl;
 
 namespace Obnonor.UIModule.ViewModels
 {

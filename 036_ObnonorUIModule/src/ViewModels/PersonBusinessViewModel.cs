@@ -1,3 +1,4 @@
+using PropertyChangedEventManager = SolreTro.DataTypes.ViewModel.PropertyChangedEventManager;
 using SolreTro.Api.ServiceDefinitions;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;

@@ -57,7 +57,7 @@ namespace Obnonor.UIModule.ViewModels
             // A new target gets a fresh Unchanged baseline, so changes are detected only from the
             // moment it was assigned.
             if (propertyName == "TargetInstance")
-                this.ObjectStateEntry = new ObjectStateEntry(TargetInstance, ObjectState.Unchanged);
+                this.ObjectStateEntry = new ObjectStateEntry(TargetInstance, ObjectState.Unmodified);
         }
 
         private void ExecuteLostKeyboardFocusCommand(object arg)
@@ -105,7 +105,7 @@ namespace Obnonor.UIModule.ViewModels
                 // After submitting, the baseline is reset so the same edits are not sent again on
                 // the next focus loss.
                 this.ProjectService.SubmitChanges(requestManager.CreateRequestAndClear());
-                this.ObjectStateEntry = new ObjectStateEntry(TargetInstance, ObjectState.Unchanged);
+                this.ObjectStateEntry = new ObjectStateEntry(TargetInstance, ObjectState.Unmodified);
             }
         }
 

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Navigation;
 
 namespace SolreTro.Windows.Documents.Import.Controls;
 

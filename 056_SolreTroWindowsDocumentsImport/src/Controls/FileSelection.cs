@@ -347,20 +347,20 @@ public class FileSelection : FileWizardPageBase
                     if (!IsFileNew(duplicateCheckFilePaths, selectedFiles, item) && filter?.ShouldFilterOut(item) != true)
                     {
                         flag = true;
-                        reason = Resources.Resources.FileAlreadyImportedText;
+                        reason = SolreTro.Windows.Documents.Import.Resources.Resources.FileAlreadyImportedText;
                         allowOptionToInclude = false;
                         num++;
                     }
                     else if (!isHiddenFilesVisible && fileInfo.IsHiddenFile())
                     {
                         flag = true;
-                        reason = Resources.Resources.HiddenFileText;
+                        reason = SolreTro.Windows.Documents.Import.Resources.Resources.HiddenFileText;
                         allowOptionToInclude = true;
                     }
                     else if (!isSystemFilesVisible && fileInfo.IsSystemFile())
                     {
                         flag = true;
-                        reason = Resources.Resources.SystemFileText;
+                        reason = SolreTro.Windows.Documents.Import.Resources.Resources.SystemFileText;
                         allowOptionToInclude = true;
                     }
                 }
@@ -400,7 +400,7 @@ public class FileSelection : FileWizardPageBase
             if (task.IsCompletedSuccessfully)
             {
                 int result = task.Result;
-                base.NotificationMessage = ((result > 0) ? string.Format(Resources.Resources.FilesNotAdded, result) : null);
+                base.NotificationMessage = ((result > 0) ? string.Format(SolreTro.Windows.Documents.Import.Resources.Resources.FilesNotAdded, result) : null);
             }
             Reset();
             SetBusy(isBusy: false);
@@ -482,7 +482,7 @@ public class FileSelection : FileWizardPageBase
             if (AttachmentsFound)
             {
                 HasFoundAttachedFiles = true;
-                WrappedRadWindow.Alert(Resources.Resources.ImportAttachmentsFoundMessage);
+                WrappedRadWindow.Alert(SolreTro.Windows.Documents.Import.Resources.Resources.ImportAttachmentsFoundMessage);
             }
         }, TaskScheduler.FromCurrentSynchronizationContext());
     }

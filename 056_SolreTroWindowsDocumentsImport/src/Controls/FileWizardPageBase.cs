@@ -20,7 +20,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
         /// <summary>
         /// Gets or sets the header for the display name column.
         /// </summary>
-        public static readonly DependencyProperty DisplayNameHeaderProperty = DependencyProperty.Register(nameof(DisplayNameHeader), typeof(string), typeof(FileWizardPageBase), new PropertyMetadata(Resources.Resources.DisplayNameHeader));
+        public static readonly DependencyProperty DisplayNameHeaderProperty = DependencyProperty.Register(nameof(DisplayNameHeader), typeof(string), typeof(FileWizardPageBase), new PropertyMetadata(SolreTro.Windows.Documents.Import.Resources.Resources.DisplayNameHeader));
 
         /// <summary>
         /// Gets or sets a collection of strings representing the files to check for duplicates.

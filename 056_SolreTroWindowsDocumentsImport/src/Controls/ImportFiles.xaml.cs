@@ -8,12 +8,10 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Telerik.Windows.Controls.Wizard;
 using SolreTro.DocumentProcessing;
 using SolreTro.IO;
 using SolreTro.Windows.Documents.Import.ViewModels;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.Extensions;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.GridView;
 using PdfUtility = SolreTro.DocumentProcessing.PdfUtility;
@@ -25,7 +23,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
     /// Wizard page that validates the chosen files and imports them one at a time on a background
     /// task. It reports each imported file through FileImported.
     /// </summary>
-    public class ImportFiles : FileWizardPageBase, IImportItemPublisher
+    public partial class ImportFiles : FileWizardPageBase, IImportItemPublisher
     {
         #region Events
         public event EventHandler<FileImportedEventArgs> FileImported;
@@ -104,6 +102,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
         /// </summary>
         public ImportFiles()
         {
+            InitializeComponent();
             AllowFinish = false;
             ImportFilesCommand = new RelayCommand(ImportFilesCommandHandler, CanExecuteImportFilesCommand);
             StopImportFilesCommand = new RelayCommand(StopImportFilesCommandHandler, CanExecuteStopImportFilesCommand);
@@ -191,7 +190,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
                 if (!((IFile)fileItem).Exists())
                 {                    
                     hasError = true;
-                    fileItem.ImportStatus = Resources.Resources.FileDoesNotExistMessage;
+                    fileItem.ImportStatus = SolreTro.Windows.Documents.Import.Resources.Resources.FileDoesNotExistMessage;
                 }
                 // check file isn't locked
                 else if (((IFile)fileItem).IsFileLocked())
@@ -207,7 +206,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
 
             if (hasError)
             {
-                WrappedRadWindow.Alert(Resources.Resources.ResolveImportErrorsMessage);
+                WrappedRadWindow.Alert(SolreTro.Windows.Documents.Import.Resources.Resources.ResolveImportErrorsMessage);
                 return;
             }
             // Mode flags are set before the task starts, so the loop's first cancellation check

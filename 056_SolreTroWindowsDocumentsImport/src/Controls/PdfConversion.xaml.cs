@@ -12,7 +12,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
     /// Wizard page with bulk actions that turn on PDF conversion or text recognition for every
     /// selected file.
     /// </summary>
-    public class PdfConversion : FileWizardPageBase
+    public partial class PdfConversion : FileWizardPageBase
     {
         #region Fields
         public static readonly DependencyProperty OcrAllFilesCommandProperty = DependencyProperty.Register(nameof(OcrAllFilesCommand), typeof(ICommand), typeof(PdfConversion));
@@ -46,6 +46,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
         #region Construction
         public PdfConversion()
         {
+            InitializeComponent();
             ConvertAllFilesToPdfCommand = new RelayCommand(ConvertAllFilesToPdfCommandHandler, (o => true));
             OcrAllFilesCommand = new RelayCommand(OcrAllFilesCommandHandler, (o => true));
         }

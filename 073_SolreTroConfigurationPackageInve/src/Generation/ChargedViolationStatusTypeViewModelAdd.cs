@@ -19,7 +19,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
 
 			// The empty collection is registered before any entry is added, so the list handed to
 			// the metadata and the one returned are the same instance and receive every later Add.
-			metadata.CreateList<ChargedViolationStatusTypeViewModel>(nameof( ChargedViolationStatusType ), chargedViolationStatusTypeViewModelList );
+			metadata.CreateList<ChargedViolationStatusTypeViewModel>("ChargedViolationStatusType", chargedViolationStatusTypeViewModelList );
 
 
 

@@ -17,7 +17,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
 
 			// Registered while still empty; the two entries added below reach the metadata through
 			// this same collection.
-			metadata.CreateList<ChargingPresentationPresentedToTypeViewModel>(nameof( ChargingPresentationPresentedToType ), chargingPresentationPresentedToTypeViewModelList );
+			metadata.CreateList<ChargingPresentationPresentedToTypeViewModel>("ChargingPresentationPresentedToType", chargingPresentationPresentedToTypeViewModelList );
 
 
 

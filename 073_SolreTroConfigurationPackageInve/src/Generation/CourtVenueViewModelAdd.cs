@@ -1,4 +1,4 @@
-using SolreTro.ConfigurationPackage.Investigation.Properties;
+using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using SolreTro.ConfigurationPackage.Investigation.Properties;
+using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.DataTypes;
 using SolreTro.Platform.ViewModel;
 

@@ -1,5 +1,4 @@
 using SolreTro.ConfigurationPackage.Investigation.Dto;
-using SolreTro.ConfigurationPackage.Investigation.Dto.Mapping.Extensions;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
 using SolreTro.DataTypes.Mapping.Extensions;
 

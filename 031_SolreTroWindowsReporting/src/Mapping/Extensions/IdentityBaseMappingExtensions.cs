@@ -1,4 +1,3 @@
-using SolreTro.ConfigurationPackage.Investigation.Dto.Mapping.Extensions;
 using SolreTro.DataTypes.Mapping.Extensions;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Platform.Dto;

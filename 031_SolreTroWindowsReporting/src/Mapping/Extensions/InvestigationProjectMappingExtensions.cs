@@ -1,10 +1,8 @@
 using SolreTro.ConfigurationPackage.Investigation.Dto;
-using SolreTro.ConfigurationPackage.Investigation.Dto.Mapping.Extensions;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
 using SolreTro.DataTypes.Dto.Mapping.Extensions;
 using SolreTro.DataTypes.Mapping.Extensions;
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.Platform.Dto.Mapping.Extensions;
 using SolreTro.DataTypes.ViewModel.Mapping.Extensions;
 
 namespace SolreTro.Windows.Reporting.Mapping.Extensions;

@@ -1,3 +1,4 @@
+using Canvas = System.Windows.Controls.Canvas;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using AutoMapper;
 
 namespace Obnonor.UIModule.Mapping.ViewModel;

@@ -228,8 +228,25 @@ namespace Telerik.Windows.Controls
 
         public IFilteringControl FilteringControl { get; set; }
 
-        /// <summary>The grid holding the column.</summary>
-        public GridViewDataControl DataControl { get; internal set; }
+        private GridViewDataControl dataControl;
+
+        /// <summary>The grid holding the column; a change is announced as a property change.</summary>
+        public GridViewDataControl DataControl
+        {
+            get => dataControl;
+            internal set
+            {
+                dataControl = value;
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(DataControl)));
+            }
+        }
+
+        /// <summary>Shows the column's cells again: the grid lays out its rows anew once the change at hand is done.</summary>
+        public void Refresh()
+        {
+            GridViewDataControl grid = DataControl;
+            grid?.Dispatcher.BeginInvoke(new Action(() => grid.Items.Refresh()));
+        }
 
         /// <summary>The column's own filter (distinct values and up to two field conditions).</summary>
         public IColumnFilterDescriptor ColumnFilterDescriptor => columnFilterDescriptor ??= new ColumnFilterDescriptor(this);

@@ -1,0 +1,16 @@
+using AutoMapper;
+using SolreTro.Entities.Dto;
+using System.CodeDom.Compiler;
+
+namespace SolreTro.Entities.ViewModel.Mapping
+{
+    [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    public class IMEIProfile : Profile
+    {
+        public IMEIProfile()
+        {
+            this.CreateMap<IMEI, IMEIViewModel>()
+                .ReverseMap();
+        }
+    }
+}
