@@ -35,7 +35,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	[In8UIPluralName(ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings), ResourceName = "resourceB11179E648F3C6EFF23013BAFEE9D2AB998446A35F2D08519E0A7C25D6A55C38")]
 	[In8UIIconGlyph(ResourceKey = "BusinessGlyph", ResourceUri = "pack://application:,,,/SolreTro.ConfigurationPackage.Investigation.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
 	[System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-	public class BusinessViewModel : SolreTro.Entities.ViewModel.BusinessViewModel, IWitness
+	public class BusinessViewModel : SolreTro.Entities.ViewModel.BusinessViewModel, IEntity, IWitness
 	{
 		#region "Properties"
 		/// <summary>

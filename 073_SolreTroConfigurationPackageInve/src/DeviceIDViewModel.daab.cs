@@ -24,7 +24,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 	[In8UIClassDescription(ResourceName="resource6E0A0B9D8C5EE4D9FB14BE1C846A402634B77030C53B3F328007CD1C9CD43ECE", ResourceType=typeof(Properties.Strings))]
 	[In8UISingularName(ResourceName="resource6E0A0B9D8C5EE4D9FB14BE1C846A402634B77030C53B3F328007CD1C9CD43ECE", ResourceType=typeof(Properties.Strings))]
 	[In8UIPluralName(ResourceName="resource00C0E6769B60B9E377EA9DB5C2D6DBC00A42669AB19A6734A43F6B52B5C0A3C6", ResourceType=typeof(Properties.Strings))]
-	public class DeviceIDViewModel : Entities.ViewModel.DeviceIDViewModel, IDeconflictionEntity
+	public class DeviceIDViewModel : Entities.ViewModel.DeviceIDViewModel, IDeconflictionEntity, global::SolreTro.ConfigurationPackage.Investigation.IEntity
 	{
 		#region Initialization
 

@@ -19,7 +19,7 @@ using SolreTro.ConfigurationPackage.Investigation;
 [In8UIPluralName(ResourceName = "resourceA0B7B67096E0482A3C8049E304A2FAD76790033646F7FE516C153D173BC7F135", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
 [In8UIIconGlyph(ResourceKey = "IMEIGlyph", ResourceUri = "pack://application:,,,/SolreTro.ConfigurationPackage.Investigation.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
 [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-public class IMEIViewModel : global::SolreTro.Entities.ViewModel.IMEIViewModel, global::SolreTro.Entities.IDeconflictionEntity
+public class IMEIViewModel : global::SolreTro.Entities.ViewModel.IMEIViewModel, global::SolreTro.Entities.IDeconflictionEntity, global::SolreTro.ConfigurationPackage.Investigation.IEntity
 {
 				
 		[Association("EntityDocumentPageAnnotation")]

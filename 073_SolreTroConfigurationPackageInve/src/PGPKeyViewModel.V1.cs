@@ -13,6 +13,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     using System.Windows;
     using System.ComponentModel.DataAnnotations;
     using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
+    using IEntity = SolreTro.ConfigurationPackage.Investigation.IEntity;
     using System.ComponentModel;
     
     [In8UIClassDescription(ResourceName = "resourceC6B9E369E00E64E89BABF590CC9DBA7FC19D1130245A99EB92FDD1C3660C8D97", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
@@ -20,7 +21,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [In8UIPluralName(ResourceName = "resource8F38CB465E80F1EFB32D266F60E10529406AB1AF76D35EFAE0F0BFAF6F889AD7", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
     [In8UIIconGlyph(ResourceKey = "PGPKeyGlyph", ResourceUri = "pack://application:,,,/SolreTro.ConfigurationPackage.Investigation.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    public class PGPKeyViewModel : SolreTro.Entities.ViewModel.PGPKeyViewModel, IDeconflictionEntity
+    public class PGPKeyViewModel : SolreTro.Entities.ViewModel.PGPKeyViewModel, IDeconflictionEntity, global::SolreTro.ConfigurationPackage.Investigation.IEntity
     {
         private ICollection<IDocumentPageAnnotation> entityDocumentPageAnnotations;
         

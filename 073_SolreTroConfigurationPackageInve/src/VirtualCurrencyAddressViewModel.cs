@@ -22,7 +22,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [In8UIPluralName(ResourceName = "resource347D96C8E5EE5A168FFA80D90219A35F825337739C021F570BF83B2296A73964", ResourceType = typeof(SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties.Strings))]
     [In8UIIconGlyph(ResourceKey = "VirtualCurrencyAddressGlyph", ResourceUri = "pack://application:,,,/SolreTro.ConfigurationPackage.Investigation.ViewModel;V1.0.0;c4430964a8ffe078;component/Icons/Glyphs.xaml")]
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    public class VirtualCurrencyAddressViewModel : SolreTro.Entities.ViewModel.VirtualCurrencyAddressViewModel, IDeconflictionEntity
+    public class VirtualCurrencyAddressViewModel : SolreTro.Entities.ViewModel.VirtualCurrencyAddressViewModel, IDeconflictionEntity, global::SolreTro.ConfigurationPackage.Investigation.IEntity
     {
         private ICollection<IDocumentPageAnnotation> entityDocumentPageAnnotations;
         private ICollection<SearchWarrantPlanViewModel> searchWarrantEntitiesPossiblePresents;

@@ -1,5 +1,4 @@
 using System;
-using SolreTro.Platform.Mapping;
 using SolreTro.ConfigurationPackage.Investigation.Dto;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping

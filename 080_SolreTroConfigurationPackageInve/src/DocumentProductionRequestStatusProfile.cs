@@ -22,7 +22,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self", // "self" is reserved and must use snakeCase, so we don't use nameof
-                        Href = $"/{nameof(DocumentProductionRequestStatuses)}/{vm.Id}/{nameof(DocumentProductionRequests)}"
+                        Href = $"/DocumentProductionRequestStatuses/{vm.Id}/DocumentProductionRequests"
                     }
                 }));  
         }

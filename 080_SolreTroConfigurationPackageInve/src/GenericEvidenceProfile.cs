@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Linq.Expressions;
 
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Financials.ViewModel;

@@ -24,7 +24,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .As<BoatViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Business, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<BusinessViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Business, SolreTro.ConfigurationPackage.Investigation.IPersonBusiness>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Business, SolreTro.Entities.IPersonBusiness>()
                 .As<BusinessViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Business, SolreTro.ConfigurationPackage.Investigation.IWitness>()
                 .As<BusinessViewModel>();
@@ -36,7 +36,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .As<DepositViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.DepositItem, SolreTro.ConfigurationPackage.Investigation.IEvidence>()
                 .As<DepositItemViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.DeviceID, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.DeviceID, SolreTro.Entities.IDeconflictionEntity>()
                 .As<DeviceIDViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.DeviceID, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<DeviceIDViewModel>();
@@ -60,7 +60,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .As<FactViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.GenericEvidence, SolreTro.ConfigurationPackage.Investigation.IEvidence>()
                 .As<GenericEvidenceViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.IMEI, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.IMEI, SolreTro.Entities.IDeconflictionEntity>()
                 .As<IMEIViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.IMEI, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<IMEIViewModel>();
@@ -74,19 +74,19 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .As<InvoiceViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.OtherEntity, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<OtherEntityViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKey, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKey, SolreTro.Entities.IDeconflictionEntity>()
                 .As<PGPKeyViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKey, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<PGPKeyViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKeyID, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKeyID, SolreTro.Entities.IDeconflictionEntity>()
                 .As<PGPKeyIDViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.PGPKeyID, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<PGPKeyIDViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<PersonViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.ConfigurationPackage.Investigation.IPerson>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.Entities.IPerson>()
                 .As<PersonViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.ConfigurationPackage.Investigation.IPersonBusiness>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.Entities.IPersonBusiness>()
                 .As<PersonViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Person, SolreTro.ConfigurationPackage.Investigation.IWitness>()
                 .As<PersonViewModel>();
@@ -98,13 +98,13 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .As<PromissoryNoteViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.SourceBuilding, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<SourceBuildingViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.UserHandle, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.UserHandle, SolreTro.Entities.IDeconflictionEntity>()
                 .As<UserHandleViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.UserHandle, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<UserHandleViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Vehicle, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<VehicleViewModel>();
-            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.VirtualCurrencyAddress, SolreTro.ConfigurationPackage.Investigation.IDeconflictionEntity>()
+            CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.VirtualCurrencyAddress, SolreTro.Entities.IDeconflictionEntity>()
                 .As<VirtualCurrencyAddressViewModel>();
             CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.VirtualCurrencyAddress, SolreTro.ConfigurationPackage.Investigation.IEntity>()
                 .As<VirtualCurrencyAddressViewModel>();

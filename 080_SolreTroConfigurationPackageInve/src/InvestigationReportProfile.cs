@@ -125,13 +125,6 @@ public class InvestigationReportProfile : Profile
                             "/Evidences/{0}/InvestigationProject",
                             vm.Id)
         }))
-        .ForPath(dto => dto.InvestigationReportParagraphLink, dto => dto.MapFrom(vm => new Link()
-        {
-            Relationship = "self",
-            Href = string.Format(
-                            "/Evidences/{0}/InvestigationReportParagraph",
-                            vm.Id)
-        }))
         .ForPath(dto => dto.InvestigationReportParagraphLinks, dto => dto.MapFrom(vm => new Links()
         {
             Link = new Link()

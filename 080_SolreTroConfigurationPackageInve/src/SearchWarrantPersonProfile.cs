@@ -1,6 +1,5 @@
 using AutoMapper;
 using SolreTro.DataTypes;
-using SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DataTypes.ViewModel.Mapping;
 using System.CodeDom.Compiler;

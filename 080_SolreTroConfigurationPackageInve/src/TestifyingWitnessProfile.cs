@@ -22,8 +22,6 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 	using SolreTro.DataTypes;
 	using SolreTro.DataTypes.ViewModel;
 	using Entity = SolreTro.Entities.ViewModel.EntityViewModel;
-	using Account = SolreTro.Financials.ViewModel.AccountViewModel;
-	using Payment = SolreTro.Financials.ViewModel.PaymentViewModel;
 
 	[GeneratedCodeAttribute("ProjectConfigurationGenerator", "3.0.0")]
 	public class TestifyingWitnessProfile : Profile

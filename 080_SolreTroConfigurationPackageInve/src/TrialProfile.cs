@@ -5,7 +5,6 @@ using SolreTro.ConfigurationPackage.Investigation.ViewModel;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DataTypes.ViewModel.Mapping;
-using SolreTro.DataTypes.Dto;
 using SolreTro.Documents.ViewModel.Mapping;
 using SolreTro.Entities.ViewModel.Mapping;
 using SolreTro.Financials.ViewModel.Mapping;
