@@ -8,6 +8,7 @@ using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Extensions;
+using SolreTro.Project.UI.ViewModel;
 using Obnonor.UIModule.Diagnostics;
 
 namespace Obnonor.UIModule;
@@ -105,6 +106,85 @@ internal static class CardDisplayDataLoader
         // with complete data.
         foreach (var viewModel in objectArray.OfType<IViewModelBase>())
             NotifyDisplayPropertiesChanged(viewModel);
+    }
+
+    /// <summary>
+    ///     Loads the panel data of the workspace cards in two stages: first the display data behind
+    ///     each card's captions, eight cards at a time, then the cards' attachment properties, one
+    ///     property name at a time. The ids of the cards whose display data is loaded are added to
+    ///     <paramref name="loadedCardIds" />; cards already in it are not loaded again. Each step is
+    ///     reported to <paramref name="progress" /> with its context and to
+    ///     <paramref name="stageCallback" /> with its stage, and a last PanelHolds report marks
+    ///     the whole load done.
+    /// </summary>
+    public static async Task LoadPanelDataWithProgressAsync(
+        IViewModelLoader viewModelLoader,
+        IEnumerable<CanvasItemViewModel>? cardItems,
+        HashSet<Guid> loadedCardIds,
+        IProgress<RelatedLoadProgress>? progress,
+        WorkspaceCardHydrationStageCallback? stageCallback)
+    {
+        var cards = (cardItems ?? Array.Empty<CanvasItemViewModel>())
+            .Where(item => item?.ModelObject is IViewModelBase)
+            .ToList();
+        var cardTotal = cards.Count;
+        var cardsCompleted = cards.Count(item => loadedCardIds.Contains(item.Id));
+
+        if (stageCallback != null)
+            await stageCallback(WorkspaceCardHydrationStage.PropertyPhaseStarted, cardsCompleted, cardTotal);
+
+        foreach (var chunk in cards.Where(item => !loadedCardIds.Contains(item.Id)).Chunk(8))
+        {
+            await LoadAsync(viewModelLoader, chunk.Select(item => (object)item.ModelObject));
+            foreach (var card in chunk)
+                loadedCardIds.Add(card.Id);
+
+            cardsCompleted += chunk.Length;
+            progress?.Report(new RelatedLoadProgress
+            {
+                Context = nameof(RelatedLoadProgressContext.NodePropertyMetadata),
+                CompletedCount = cardsCompleted,
+                TotalCount = cardTotal
+            });
+            if (stageCallback != null)
+                await stageCallback(WorkspaceCardHydrationStage.PropertyProgress, cardsCompleted, cardTotal);
+        }
+
+        // Attachment properties are grouped by name, so each name costs one load for all cards.
+        var attachmentLoads = cards
+            .SelectMany(item => ModelTypeMetadata.FromKeyedObject(item.ModelObject).ModelPropertyMetadatas
+                .Where(property => property.IsAttachment)
+                .Select(property => (ModelObject: (object)item.ModelObject, PropertyName: property.ModelPropertyInfo.Name)))
+            .GroupBy(pair => pair.PropertyName)
+            .ToList();
+
+        if (attachmentLoads.Count > 0)
+        {
+            if (stageCallback != null)
+                await stageCallback(WorkspaceCardHydrationStage.AttachmentsStarted, cardsCompleted, attachmentLoads.Count);
+
+            var attachmentsCompleted = 0;
+            foreach (var attachmentLoad in attachmentLoads)
+            {
+                await viewModelLoader.LoadRelatedAsync(attachmentLoad.Select(pair => pair.ModelObject).Distinct(), attachmentLoad.Key);
+                attachmentsCompleted++;
+                progress?.Report(new RelatedLoadProgress
+                {
+                    Context = nameof(RelatedLoadProgressContext.AttachmentReferences),
+                    CompletedCount = attachmentsCompleted,
+                    TotalCount = attachmentLoads.Count
+                });
+                if (stageCallback != null)
+                    await stageCallback(WorkspaceCardHydrationStage.AttachmentProgress, attachmentsCompleted, attachmentLoads.Count);
+            }
+        }
+
+        progress?.Report(new RelatedLoadProgress
+        {
+            Context = nameof(RelatedLoadProgressContext.PanelHolds),
+            CompletedCount = cardTotal,
+            TotalCount = cardTotal
+        });
     }
 
     private static async Task LoadBankItemAmountCurrenciesAsync(

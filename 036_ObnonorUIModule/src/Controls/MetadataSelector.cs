@@ -134,6 +134,50 @@ DependencyProperty.Register("MetadataList", typeof(string), typeof(MetadataSelec
 
         protected override bool DoesListSupportAdding() => true;
 
+        /// <summary>
+        /// Loads the items of <see cref="MetadataList"/> for the current enterprise, project type
+        /// and project into a list typed by <see cref="MetadataListItemTypeName"/>, so that typed
+        /// entries can be added to it. Nothing is queried until both names are set.
+        /// </summary>
+        private void RefreshList()
+        {
+            if (metadataService == null
+                || string.IsNullOrWhiteSpace(MetadataList)
+                || string.IsNullOrWhiteSpace(MetadataListItemTypeName))
+            {
+                return;
+            }
+
+            System.Type itemType = System.Type.GetType(MetadataListItemTypeName);
+            if (itemType == null)
+            {
+                throw new InvalidOperationException("The type name '" + MetadataListItemTypeName + "' is not valid.");
+            }
+
+            // A ProjectId set on the control wins over the project of the current context.
+            var response = metadataService.GetMetadataList(new GetMetadataListRequest
+            {
+                EnterpriseId = userContext.EnterpriseId.ToString("B"),
+                ProjectTypeName = ProjectTypeName ?? string.Empty,
+                ProjectId = (ProjectId ?? GetCurrentProjectId()).ToString("B"),
+                ListName = MetadataList
+            });
+
+            // Each Any is unpacked to its graph object and then mapped to the item type.
+            var mapper = mapperGenericProvider.Create();
+            var items = (IList)Activator.CreateInstance(typeof(System.Collections.ObjectModel.ObservableCollection<>).MakeGenericType(itemType));
+            foreach (Any listItem in response?.ListItems ?? new Google.Protobuf.Collections.RepeatedField<Any>())
+            {
+                object graphResult = mapper.Map<object>(listItem);
+                if (graphResult != null)
+                {
+                    items.Add(mapper.Map(graphResult, graphResult.GetType(), itemType));
+                }
+            }
+
+            this.ItemsSource = items;
+        }
+
 
         /// <summary>
         /// Prefers the project being created over the open project; returns Guid.Empty when neither

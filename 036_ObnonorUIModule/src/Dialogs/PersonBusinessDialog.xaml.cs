@@ -1,3 +1,4 @@
+using Obnonor.UIModule.ViewModels;
 using SolreTro.Windows.Dialogs;
 
 namespace Obnonor.UIModule.Dialogs
@@ -13,6 +14,10 @@ namespace Obnonor.UIModule.Dialogs
         public PersonBusinessDialog()
         {
             InitializeComponent();
+
+            // The view model comes from the program's container, so it works over the blob and
+            // project services the program registers.
+            DataContext = DependencyContainerBootstrapper.DependencyContainer.Resolve<PersonBusinessViewModel>();
         }
     }
 }

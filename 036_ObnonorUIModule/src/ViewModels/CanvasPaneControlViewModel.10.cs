@@ -123,7 +123,7 @@ namespace Obnonor.UIModule.ViewModels
             // twice.
             HashSet<CanvasItemControlViewModelBase> placementsToDelete = new HashSet<CanvasItemControlViewModelBase>();
 
-            List<CanvasItemControlViewModelBase> workspaceRemovals = canvasGraphSource.RemoveFromWorkspace(viewModelToRemove);
+            IList<CanvasItemControlViewModelBase> workspaceRemovals = canvasGraphSource.RemoveFromWorkspace(viewModelToRemove);
             foreach (var workspaceRemoval in workspaceRemovals)
             {
                 placementsToDelete.Add(workspaceRemoval);

@@ -53,6 +53,22 @@ namespace Obnonor.UIModule.ViewModels
 
             public int CardTotal { get; set; }
 
+            /// <summary>
+            /// Cards whose panel data has loaded in the current phase.
+            /// </summary>
+            public int CardsCompleted { get; set; }
+
+            /// <summary>
+            /// Set when a card count changed since the status was last painted.
+            /// </summary>
+            public bool CardsLoadedDirty { get; set; }
+
+            public WorkspaceCardHydrationPhase CardHydrationPhase { get; set; }
+
+            public int WorkOrderDocumentsCompleted { get; set; }
+
+            public int WorkOrderDocumentsTotal { get; set; }
+
             public int PersistedRelationshipCount { get; set; }
 
             public int CardRelatedCompleted { get; set; }
@@ -387,8 +403,8 @@ namespace Obnonor.UIModule.ViewModels
                 existingLink = FindExistingCardLink(sourceItem, targetItem);
             }
 
-            if (existingLink == null && TryGetRelationshipEndpointId(candidateLink, isStart: true, out var firstObjectId) &&
-                TryGetRelationshipEndpointId(candidateLink, isStart: false, out var secondObjectId))
+            if (existingLink == null && TryGetRelationshipEndpointId(candidateLink, isObject1: true, out var firstObjectId) &&
+                TryGetRelationshipEndpointId(candidateLink, isObject1: false, out var secondObjectId))
             {
                 var object1Link = FindCanvasItemByObject(firstObjectId);
                 var object2Link = FindCanvasItemByObject(secondObjectId);

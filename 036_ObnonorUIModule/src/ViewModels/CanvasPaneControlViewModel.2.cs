@@ -151,12 +151,12 @@ namespace Obnonor.UIModule.ViewModels
                     // Link-to-link items are folded into the same array as plain links; a null
                     // link-to-link collection adds nothing, and Union drops any item present in
                     // both.
-                    var pendingRelationshipModels = ResolvePendingWorkspaceRelationshipModels(deferredLinks.Union(deferredLinksToLinks?.Cast<CanvasLinkViewModel>() ?? Enumerable.Empty<CanvasLinkViewModel>()).ToArray());
+                    var pendingRelationshipModels = ResolvePendingWorkspaceRelationshipModels(deferredLinks.Cast<CanvasItemBaseViewModel>().Union(deferredLinksToLinks ?? Enumerable.Empty<CanvasItemBaseViewModel>()).ToArray());
                     if (pendingRelationshipModels.Length > 0)
                     {
                         hydrateProgress.CardHydrationPhase = WorkspaceCardHydrationPhase.Relationships;
-                        hydrateProgress.RelatedCompleted = 0;
-                        hydrateProgress.RelatedTotal = 0;
+                        hydrateProgress.ExtraRelatedCompleted = 0;
+                        hydrateProgress.ExtraRelatedTotal = 0;
                         RefreshWorkspaceHydrateStatus(hydrateProgress);
                         await RelationshipDisplayDataLoader.EnsureParentDisplayDataAsync(
                             viewModelLoader,
@@ -497,7 +497,7 @@ namespace Obnonor.UIModule.ViewModels
                 dispatcher.BeginInvoke(action, DispatcherPriority.Render);
         }
 
-        private async Task FlushWorkspaceUiRefreshAsync(Action action)
+        private async Task FlushWorkspaceUiRefreshAsync(Action action = null)
         {
             var dispatcher = GetWorkspaceDispatcher();
             if (dispatcher == null)

@@ -102,7 +102,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 		object[] relationshipsNeedingEndpoints = (from item in deferredLinks.Select((CanvasLinkViewModel item) => item.ModelObject).Where(delegate(IKeyedObjectBase item)
 			{
 				IRelationship relationship = item as IRelationship;
-				return relationship != null && (!TryGetRelationshipEndpointId(relationship, isFromEndpoint: true, out var _) || !TryGetRelationshipEndpointId(relationship, isFromEndpoint: false, out var _));
+				return relationship != null && (!TryGetRelationshipEndpointId(relationship, isObject1: true, out var _) || !TryGetRelationshipEndpointId(relationship, isObject1: false, out var _));
 			})
 			select item).ToArray();
 		object[] array = relationshipsNeedingEndpoints;
@@ -124,10 +124,10 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 		// after visible links are restored, so it can attach to lines that only exist from that
 		// point on.
 		await WirePersistedCanvasLinksAsync(deferredLinks);
-		WirePersistedLinkToLinks(deferredLinksToLinks, resolveEndpoints: true);
+		WirePersistedLinkToLinks(deferredLinksToLinks, logSkips: true);
 		LogWorkspaceHydrateTiming(hydrateProgress, "WirePersistedLinks", $"Links={deferredLinks.Count}");
 		RestorePersistedVisibleLinks(deferredLinks);
-		WirePersistedLinkToLinks(deferredLinksToLinks, resolveEndpoints: false);
+		WirePersistedLinkToLinks(deferredLinksToLinks, logSkips: false);
 		// Association lines are hidden on hidden parents only after visible relationships are
 		// shown, so the hide step applies to lines that were just shown.
 		await ShowRelationshipsForVisibleCardsAsync();
@@ -362,7 +362,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 		{
 			return Array.Empty<CanvasLinkControlViewModel>();
 		}
-		IEnumerable<CanvasLinkControlViewModel> first = base.ViewModels.OfType<CanvasLinkControlViewModel>().Where((CanvasLinkControlViewModel linkViewModel) => linkViewModel.ConnectsTo(viewModel));
+		IEnumerable<CanvasLinkControlViewModel> first = ViewModels.OfType<CanvasLinkControlViewModel>().Where((CanvasLinkControlViewModel linkViewModel) => linkViewModel.ConnectsTo(viewModel));
 		if (canvasGraphSource?.CanvasLinks == null)
 		{
 			return first;
@@ -375,7 +375,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 
 	public IEnumerable<CanvasLinkControlViewModel> GetAllCanvasLinks()
 	{
-		IEnumerable<CanvasLinkControlViewModel> first = base.ViewModels.OfType<CanvasLinkControlViewModel>();
+		IEnumerable<CanvasLinkControlViewModel> first = ViewModels.OfType<CanvasLinkControlViewModel>();
 		if (canvasGraphSource?.CanvasLinks == null)
 		{
 			return first;
@@ -414,7 +414,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 			}
 			return true;
 		}
-		if (base.ViewModels.OfType<CanvasLinkControlViewModel>().Any((CanvasLinkControlViewModel item) => IsAssociationForRelationship(item, relationshipId)))
+		if (ViewModels.OfType<CanvasLinkControlViewModel>().Any((CanvasLinkControlViewModel item) => IsAssociationForRelationship(item, relationshipId)))
 		{
 			return true;
 		}

@@ -107,7 +107,7 @@ namespace Obnonor.UIModule.ViewModels
             linkControlVm.Canvas = (ICanvas)canvas;
             // The link attaches to the target link's center anchor when it has one, and otherwise
             // to the link itself.
-            linkControlVm.Object1 = targetItem.CenterAnchor ?? targetItem;
+            linkControlVm.Object1 = (CanvasItemControlViewModelBase)targetItem.CenterAnchor ?? targetItem;
             linkControlVm.Object2 = sourceItem;
 
             return linkControlVm;
@@ -577,10 +577,10 @@ namespace Obnonor.UIModule.ViewModels
 
             // Only persistable collection properties that hold canvas link relationships are read.
             // Other collections on the card are skipped.
-            var modelCollectionPropertyNames = this.GetModelPersistableCollectionPropertyNames(modelObject);
+            var modelCollectionPropertyNames = GetModelPersistableCollectionPropertyNames(modelObject);
             foreach (System.Reflection.PropertyInfo collectionProperty in TypeSystem.GetCollectionProperties(modelObject.GetType())
                 .Where(item => modelCollectionPropertyNames.Contains(item.Name))
-                .Where(this.IsCanvasLinkRelationshipCollection))
+                .Where(IsCanvasLinkRelationshipCollection))
             {
                 if (collectionProperty.GetValue(modelObject) is not System.Collections.IEnumerable collection)
                 {

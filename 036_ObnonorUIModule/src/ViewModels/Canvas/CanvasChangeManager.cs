@@ -60,7 +60,7 @@ namespace Obnonor.UIModule.ViewModels.Canvas
                 manager.AddCreateModel(canvasItem);
                 manager.AddCreateRelationship(ObjectRelationship.FromProperty(canvasItem.ParentCanvas,
                                                                               canvasItem,
-                                                                              nameof(CanvasViewModel.Items)));
+                                                                              nameof(CanvasPaneViewModel.Items)));
                 manager.AddCreateRelationship(ObjectRelationship.FromProperty(canvasItem,
                                                                               canvasItem.ModelObject,
                                                                               nameof(canvasItem.ModelObject)));
