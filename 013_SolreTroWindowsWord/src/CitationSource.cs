@@ -8,6 +8,7 @@ namespace SolreTro.Windows.Word
         PdfFile = 0,
         Attachment = 1,
         WebAddress = 2,
-        Unknown = 3
+        Unknown = 3,
+        Table = 4
     }
 }

@@ -48,7 +48,7 @@ namespace SolreTro.Windows.Reporting
                 BookmarkReport = true,
                 FileItemNameType = FileItemNameType.DocumentPageNumber,
                 StampFontTypeBase = PdfFont.Arial,
-                PdfDocumentPageSizeType = PdfDocumentPageSizeType.All,
+                PdfDocumentPageSizeType = PdfDocumentPageSizeType.NA,
                 CitationSearchOption = CitationSearchOption.FirstPage,
                 OpenAfterExported = true,
                 KeepProgressDialogOpen = false,
@@ -338,8 +338,8 @@ namespace SolreTro.Windows.Reporting
                 viewModel.CitationsUsed = bibliographicSources.Where(o => o.IsCitationUsed()).Count();
                 viewModel.CitationsNotUsed = bibliographicSources.Where(o => !o.IsCitationUsed()).Count();
                 viewModel.CitationsAttachments = bibliographicSources.Where(o => o.IsAttachedFile()).Count();
-                viewModel.InvalidLinks = bibliographicSources.Where(o => o.InvalidLink).Count();
-                viewModel.MissingLinks = bibliographicSources.Where(o => o.MissingLink).Count();
+                viewModel.InvalidLinks = bibliographicSources.Where(o => o.IsInvalidLink()).Count();
+                viewModel.MissingLinks = bibliographicSources.Where(o => o.IsMissingLink()).Count();
 
                 // When citations are hidden, cited pages are not added, so both final totals equal
                 // the report's own page count.

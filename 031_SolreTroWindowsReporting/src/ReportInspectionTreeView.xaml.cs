@@ -14,7 +14,7 @@ namespace SolreTro.Windows.Reporting
             InitializeComponent();
             // The viewer mode is set after InitializeComponent because the DocumentViewer element
             // only exists once the XAML has loaded.
-            DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.PageView);
+            DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.ViewerOnly);
         }
 
     }

@@ -7,6 +7,10 @@ namespace SolreTro.Windows.Word.FormatProviders
     {
         ReportOnly = 0,
         IdentifiedCitations = 1,
-        AllCitations = 2
+        AllCitations = 2,
+        None = 3,
+        FirstPage = 4,
+        FirstAndLastPages = 5,
+        AllPages = 6
     }
 }

@@ -8,6 +8,10 @@ namespace SolreTro.Windows.Word.FormatProviders
         TagName = 0,
         FileName = 1,
         FileDescription = 2,
-        None = 3
+        None = 3,
+        DocumentPageNumber = 4,
+        ExportAllPages = 5,
+        MergeBatesNumber = 6,
+        FileNameWithoutExtension = 7
     }
 }

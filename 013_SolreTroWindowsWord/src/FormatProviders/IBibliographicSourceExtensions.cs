@@ -130,6 +130,15 @@ namespace SolreTro.Windows.Word.FormatProviders
         }
 
         /// <summary>
+        /// A link that is set but leads nowhere: neither a web address nor a file stored with the
+        /// report.
+        /// </summary>
+        public static bool IsInvalidLink(this IBibliographicSource bibliographicSource)
+        {
+            return !bibliographicSource.IsMissingLink() && !bibliographicSource.URL.IsURL() && bibliographicSource.StoredFileGuid == Guid.Empty;
+        }
+
+        /// <summary>
         /// Guid.Empty means no converted file is stored.
         /// </summary>
         public static bool HasSourceFileConverted(this IBibliographicSource bibliographicSource)

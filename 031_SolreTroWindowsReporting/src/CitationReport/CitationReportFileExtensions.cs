@@ -37,6 +37,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
 {
     public static class CitationReportFileExtensions
     {
+        public const string SourcesFolderName = "Sources";
         private const string ReportsFolder = "Reports";
         private const string ReportManifestFileName = "report.manifest.json";
         private const string ReportBindingsFileName = "bindings.json";
@@ -1146,7 +1147,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                                     Id = System.Guid.NewGuid(),
                                     StoredFileGuid = stored,
                                     FileExtension = ext,
-                                    CitationSource = SolreTro.Windows.Word.CitationSource.None,
+                                    CitationSource = SolreTro.Windows.Word.CitationSource.Unknown,
                                     Description = null,
                                     TagName = null
                                 });
@@ -1543,7 +1544,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     ReportTreeItem reportTreeItem = new ReportTreeItem() { BaseObject = bibliographicSource, Children = new ObservableCollection<ReportTreeItem>() };
                     reportTreeItems.Add(reportTreeItem);
 
-                    if (bibliographicSource.CitationSource == CitationSource.Internet)
+                    if (bibliographicSource.CitationSource == SolreTro.Windows.Word.CitationSource.WebAddress)
                     {
                         reportTreeItem.Description = bibliographicSource.TagName + "-" + Properties.Resources.InternetCitationText;
                         reportTreeItem.Children.Add(new ReportTreeItem() { Description = bibliographicSource.URL.ToString() });
@@ -1836,7 +1837,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
                         if (changes.Count > 0)
                         {
-                            ImportLogService.LogFieldUpdate(citationReportFile, newSource.Id, changes);
+                            ImportLogService.LogFieldUpdate(citationReportFile, newSource.Id, changes, true);
                         }
                     }
                 }

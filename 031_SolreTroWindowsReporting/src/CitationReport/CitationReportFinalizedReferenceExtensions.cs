@@ -1,4 +1,5 @@
 using SolreTro.Reports.Dto;
+using System.IO;
 using System.IO.Compression;
 using Telerik.Windows.Documents.Model;
 

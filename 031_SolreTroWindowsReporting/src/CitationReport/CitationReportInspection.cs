@@ -391,7 +391,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             }
 
             returnValue.BibliographicSourcesParentCount = BibliographicSourceViewModelParents
-                .Where(o => o.SourceType != BibliographicSourceType.WebSiteBookmark)
+                .Where(o => o.SourceType != BibliographicSourceType.InternetSite)
                 .Count();
             returnValue.TotalSourceFileCount = CitationArchiveEntriesSources.Count();
 
@@ -439,7 +439,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             }
 
             //We loop thru the Bibliographic Sources and ensure there is one file in the sources folder per source
-            foreach (var item in BibliographicSourceViewModelParents.Where(o => o.SourceType != BibliographicSourceType.WebSiteBookmark))
+            foreach (var item in BibliographicSourceViewModelParents.Where(o => o.SourceType != BibliographicSourceType.InternetSite))
             {
                 // Exactly one archive entry must carry the source's stored GUID. A duplicate is
                 // reported the same way as a missing file.

@@ -317,7 +317,7 @@ public static class ImportLogService
 			{
 				// Sources without a stored file are skipped unless they are websites, since a
 				// website needs no file.
-				if (source.StoredFileGuid == Guid.Empty && source.CitationSource != SolreTro.Windows.Word.CitationSource.Website)
+				if (source.StoredFileGuid == Guid.Empty && source.CitationSource != SolreTro.Windows.Word.CitationSource.WebAddress)
 				{
 					// Überspringe leere Quellen ohne Datei
 					continue;
@@ -332,7 +332,7 @@ public static class ImportLogService
 					{
 						filePath = $"{source.FileName ?? "Unknown"}{source.FileExtension ?? String.Empty}";
 					}
-					else if (source.CitationSource == SolreTro.Windows.Word.CitationSource.Website)
+					else if (source.CitationSource == SolreTro.Windows.Word.CitationSource.WebAddress)
 					{
 						// This branch still yields "Unknown" in practice, because the URL has
 						// already been found to be blank.

@@ -147,7 +147,7 @@ namespace SolreTro.Windows.Reporting.FormatProviders
 
                 // we are only interested in web sources
                 var webSources = BibliographicSources
-                    .Where(b => b.GetCitationFileType() == OpenXml.CitationType.Web);
+                    .Where(b => b.GetCitationFileType() == OpenXml.CitationType.WebAddress);
                 
                 // for each citations, we check if we have a corresponding source with type web
                 foreach (Telerik.Windows.Documents.Model.FieldRangeStart f in copyOfRadDocument.EnumerateChildrenOfType<Telerik.Windows.Documents.Model.FieldRangeStart>().Where(f =>
@@ -192,7 +192,7 @@ namespace SolreTro.Windows.Reporting.FormatProviders
             {
                 // The XAML provider is set up before the export below, which writes the copy
                 // through it into the temporary stream.
-                xamlProvider.ConfigureAllowedAssemblies();
+                XamlFormatProviderUtility.ConfigureAllowedAssemblies(xamlProvider);
             }
 
             // remove reference styles before we export
@@ -313,12 +313,12 @@ namespace SolreTro.Windows.Reporting.FormatProviders
                 string fileItemName = string.Empty;
                 switch (LinkedReportSaveOptionsViewModel.FileItemNameType)
                 {
-                    case FileItemNameType.CitationReference:
+                    case FileItemNameType.TagName:
                     // CitationReference and Filename both use the tag name here.
-                    case FileItemNameType.Filename:
+                    case FileItemNameType.FileName:
                         fileItemName = o.TagName;
                         break;
-                    case FileItemNameType.Description:
+                    case FileItemNameType.FileDescription:
                         fileItemName = o.Description;
                         break;
                     default:

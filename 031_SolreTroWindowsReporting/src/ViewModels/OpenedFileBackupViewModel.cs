@@ -224,7 +224,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
             BibliographicSourceViewModel bibliographicSourceViewModel, string storageApplicationName, CitationReportFile citationReportFile,
             List<CitationArchiveEntry> citationArchiveEntriesSources, BibliographicSource item)
         {
-            string fileName = bibliographicSourceViewModel.CacheFileLocation(storageApplicationName);
+            string fileName = bibliographicSourceViewModel.CacheFileLocation(storageApplicationName, false);
             string filePath = String.Empty;
             FoundLocation foundLocation = FoundLocation.NotFound;
 

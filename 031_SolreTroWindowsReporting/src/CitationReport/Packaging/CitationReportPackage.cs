@@ -96,7 +96,7 @@ namespace SolreTro.Windows.Reporting.CitationReport.Packaging
         /// Serializer options for citation report JSON. Apply every writer concern (null suppression, indentation,
         /// proto timestamp text dates) in one place.
         /// </summary>
-        public static JsonSerializerOptions BuildSerializerOptions(IJsonTypeInfoResolver jsonTypeInfoResolver)
+        public static JsonSerializerOptions BuildSerializerOptions(IJsonTypeInfoResolver jsonTypeInfoResolver = null)
         {
             var options = new JsonSerializerOptions
             {

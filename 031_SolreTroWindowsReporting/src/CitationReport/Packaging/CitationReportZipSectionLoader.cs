@@ -139,7 +139,7 @@ internal sealed class CitationReportZipSectionLoader : ICitationReportSectionLoa
 
         // Page text is left out of this read; each page fetches its own text later through the
         // deferred reader.
-        var docsJson = CitationReportPackage.ReadDocumentsArray(this.archiveProvider(), includePages: false);
+        var docsJson = CitationReportPackage.ReadDocumentsArray(this.archiveProvider(), includePageText: false);
         if (docsJson is null)
         {
             return;

@@ -112,7 +112,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       viewModel.PersonBusinessLink = source.PersonBusinessLink;
       // The remaining members are set on result, which is the same object as viewModel.
       BibliographicSourceViewModel result = viewModel;
-      result.SourceType = source.SourceType;
+      result.SourceType = (SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType) source.SourceType;
       // A missing stored date still yields a view-model value through ToViewModelOrDefault.
       result.FuzzyDateTimeOffset = FuzzyDateTimeOffsetMappingExtensions.ToViewModelOrDefault(source.FuzzyDateTimeOffset);
       // A null or empty stored list leaves the view model's own collection as constructed;
@@ -222,7 +222,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       IKeyedObjectBase personBusiness = (IKeyedObjectBase) source.PersonBusiness;
       dto.PersonBusinessLink = personBusiness != null ? LinkBuilder.Default.CreateAsRelatedAbsoluteUri(personBusiness) : source.PersonBusinessLink;
       BibliographicSource result = dto;
-      result.SourceType = source.SourceType;
+      result.SourceType = (SolreTro.Windows.Word.SourceType) source.SourceType;
       // A null date leaves the record's date as the constructor set it.
       if (source.FuzzyDateTimeOffset != null)
         result.FuzzyDateTimeOffset = SolreTro.DataTypes.ViewModel.Mapping.Extensions.FuzzyDateTimeOffsetMappingExtensions.ToDto(source.FuzzyDateTimeOffset);

@@ -1,3 +1,4 @@
+using System.IO;
 using SolreTro.Windows.Reporting.Dto;
 using SolreTro.Windows.Reporting.ViewModels;
 

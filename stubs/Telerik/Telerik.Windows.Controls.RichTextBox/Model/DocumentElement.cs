@@ -39,7 +39,7 @@ namespace Telerik.Windows.Documents.Model
             }
         }
 
-        public object Tag { get; set; }
+        public string Tag { get; set; }
 
         public string StyleName { get; set; }
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Documents.Pdf;
 using SolreTro.OpenXml;
-using SolreTro.Windows.Word.ViewModels.OcrSelector.SourceTypes;
 
 namespace SolreTro.Windows.Word.ViewModels
 {
