@@ -580,7 +580,7 @@ public static class FileGenerator
 
                               var columnIndex = Excel.SpreadsheetUtility.GetColumnIndex((string)cell.CellReference);
                               // Cells whose column index is beyond the column count are skipped.
-                              if (columnIndex != null && columnIndex.Value <= newDataTable.Columns.Count)
+                              if (columnIndex != null && columnIndex.Value < newDataTable.Columns.Count)
                               {
                                 var dataColumn = newDataTable.Columns[columnIndex.Value];
                                 var cellValue = Excel.SpreadsheetUtility.GetCellValue(sharedStringItems, cell);

@@ -578,7 +578,7 @@ namespace SolreTro.DocumentProcessing
                 {
                     // KeyDescription must be unique across all cited pages because it keys the
                     // stamp dictionary; a repeat throws instead of overwriting a stamp.
-                    if (!linkList.ContainsKey(pageUsed.KeyDescription))
+                    if (!pageStampCollection.ContainsKey(pageUsed.KeyDescription))
                     {
                         globalPageCount++;
                         pageUsed.GlobalPageNumber = globalPageCount;

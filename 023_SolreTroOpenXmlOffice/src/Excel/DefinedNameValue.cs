@@ -113,7 +113,7 @@ public class DefinedNameValue
 
         if (columnIndex.Value >= StartColumnIndex && columnIndex.Value <= EndColumnIndex)
         {
-            int? row = SpreadsheetUtility.GetRow((string)cell.CellReference);
+            int? row = SpreadsheetUtility.GetRowIndex((string)cell.CellReference);
 
             if (!row.HasValue || StartRowIndex == -1 || EndRowIndex == -1)
                 return false;
