@@ -11,20 +11,16 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using CitationEditor.Controls;
 using CitationEditor.Helpers;
-using CitationEditor.Localization;
 using CitationEditor.Startup;
 using CitationEditor.Utilities;
 using SolreTro.DataTypes;
 using SolreTro.Diagnostics;
 using SolreTro.Messaging;
 using SolreTro.Reports;
-using SolreTro.Reports.Display;
-using SolreTro.Reports.Printing;
 using SolreTro.Windows.Dialogs;
 using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.GridView;
 using SolreTro.Windows.StyleManager;
-using SolreTro.Windows.Word.Serialization;
 using SolreTro.Windows.Word.ViewModels;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.SplashScreen;
@@ -1136,7 +1132,7 @@ namespace CitationEditor
                         // constructed. GetOrCreateStartupMainWindow registers them too when there
                         // is no prewarmed window.
                         GridViewPersistenceProvider.RegisterPersistenceProviders(
-                            SolreTro.Windows.GridView.Serialization.PropertyProviderType.LocalApplicationData);
+                            SolreTro.Windows.GridView.Serialization.PropertyProviderType.GridViewLayout);
 
                         startupPrewarmedMainWindow = new MainWindow();
                         startupPrewarmedMainWindow.PrewarmVisualTreeForStartupLaunch();
@@ -1174,7 +1170,7 @@ namespace CitationEditor
             }
 
             GridViewPersistenceProvider.RegisterPersistenceProviders(
-                SolreTro.Windows.GridView.Serialization.PropertyProviderType.LocalApplicationData);
+                SolreTro.Windows.GridView.Serialization.PropertyProviderType.GridViewLayout);
             StartupLaunchTiming.LogPhase("Creating MainWindow instance (no prewarm)");
             return new MainWindow();
         }
@@ -1579,7 +1575,7 @@ namespace CitationEditor
             {
                 // In test mode, skip deferred initialization
                 GridViewPersistenceProvider.RegisterPersistenceProviders(
-                    SolreTro.Windows.GridView.Serialization.PropertyProviderType.LocalApplicationData);
+                    SolreTro.Windows.GridView.Serialization.PropertyProviderType.GridViewLayout);
                 StartupTracing.TraceSource.TraceEventAsync(
                     TraceEventType.Verbose,
                     0,
@@ -1619,7 +1615,7 @@ namespace CitationEditor
                             0,
                             $"Before GridViewPersistenceProvider registration: {stopwatch.ElapsedMilliseconds} ms");
                         GridViewPersistenceProvider.RegisterPersistenceProviders(
-                            SolreTro.Windows.GridView.Serialization.PropertyProviderType.LocalApplicationData);
+                            SolreTro.Windows.GridView.Serialization.PropertyProviderType.GridViewLayout);
                         StartupTracing.TraceSource.TraceEventAsync(
                             TraceEventType.Verbose,
                             0,

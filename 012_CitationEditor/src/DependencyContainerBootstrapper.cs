@@ -51,6 +51,9 @@ namespace CitationEditor
             // a partly filled container.
             var container = new SolreTro.DependencyInjection.DependencyContainer();
             DependencyContainer = container;
+            // The view model base resolves its event aggregator from the container it is handed
+            // here; the early IEventAggregator instance below replaces the type registered here.
+            SolreTro.DataTypes.ViewModel.DependencyContainerBootstrapper.Initialize(container);
             StartupTracing.TraceSource.TraceEventAsync(System.Diagnostics.TraceEventType.Verbose, 0, $"After DependencyContainer creation: {initStopwatch.ElapsedMilliseconds} ms");
 
             // Register IEventAggregator as EARLY as possible - before any other bootstrapper initialization
@@ -174,6 +177,10 @@ namespace CitationEditor
 
             // Register the shared Mapper instance directly
             container.RegisterInstance(typeof(IMapper), MapConfiguration.Mapper);
+
+            // The AutoMapper mapper of the reporting module (report, Word and view model profiles);
+            // MappingExtensions.MapTo resolves it from this container before its other strategies.
+            container.RegisterInstance(typeof(AutoMapper.IMapper), SolreTro.Windows.Reporting.Mapping.MapConfiguration.Mapper, new ContainerControlledLifetimeManager());
 
             // Register factory functions
             container.RegisterInstance(typeof(Func<IMapper>), new Func<IMapper>(() => MapConfiguration.Mapper));
@@ -366,6 +373,8 @@ namespace CitationEditor
             // registration, including those made after this line.
             var serviceProvider = new ServiceProviderAdapter(container);
             container.RegisterInstance(typeof(IServiceProvider), serviceProvider, new ContainerControlledLifetimeManager());
+            // Controls that look services up through the process-wide locator see this container.
+            DependencyContainerLocator.Instance = new DependencyContainerLocator(serviceProvider);
             StartupTracing.TraceSource.TraceEventAsync(System.Diagnostics.TraceEventType.Verbose, 0, $"After ServiceProviderAdapter creation: {initStopwatch.ElapsedMilliseconds} ms");
 
             // Register logging services

@@ -1003,13 +1003,13 @@ namespace CitationEditor
             return File.Exists(storageFile) == false;
         }
 
-        public void AddNewStyleDefinition(StyleDefinition styleDefinition, StyleCitationType styleCitationType = StyleCitationType.Undefined)
+        public void AddNewStyleDefinition(StyleDefinition styleDefinition, StyleCitationType styleCitationType = StyleCitationType.None)
         {
             if (styleDefinition is not null)
             {
-                // Linked and attached styles are never primary. Only Undefined leaves IsPrimary as
+                // Linked and attached styles are never primary. Only None leaves IsPrimary as
                 // supplied.
-                if (styleCitationType != StyleCitationType.Undefined)
+                if (styleCitationType != StyleCitationType.None)
                 {
                     styleDefinition.IsPrimary = false;
                 }
@@ -1108,7 +1108,7 @@ namespace CitationEditor
             var maskPaths = CiteReportEnvironmentViewModel?.MaskDiagnosticsPaths ?? true;
             var verbosity = CiteReportEnvironmentViewModel?.EnableVerboseDiagnostics == true
                 ? DiagnosticsVerbosity.Verbose
-                : DiagnosticsVerbosity.Default;
+                : DiagnosticsVerbosity.Normal;
             var saveLoggingEnabled = CiteReportEnvironmentViewModel?.EnableReportSaveLogging ?? true;
 
             LoadDiagnosticsUtility.SetLoggingEnabledProvider(() =>

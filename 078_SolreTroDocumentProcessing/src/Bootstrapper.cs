@@ -10,6 +10,8 @@ public static class Bootstrapper
 
     private static bool initialized;
 
+    public static bool IsInitialized => initialized;
+
     public static void Initialize()
     {
         lock (initializeLock)

@@ -3,15 +3,6 @@ using System.IO;
 
 namespace CitationEditor.Contexts
 {
-    public interface IApplicationContext
-    {
-        string CompanyName { get; }
-
-        string ApplicationName { get; }
-
-        string LocalUserAppDataFolder { get; }
-    }
-
     public class ApplicationContext : IApplicationContext
     {
         public static IApplicationContext Instance => lazyInstance.Value;

@@ -1,6 +1,9 @@
+using System;
 using System.Xml;
 
+using CitationEditor.Helpers;
 using CitationEditor.ViewModels;
+using CitationEditor.Views;
 
 using SolreTro.Windows.Docking;
 using SolreTro.Windows.Docking.Behaviors;
@@ -78,7 +81,7 @@ internal class DockingLayoutMigrator : DefaultDockingLayoutMigrator
                 AddAttribute(node, DockingPanePersistence.HeaderBindingPathPropertyName, "SupportingDocumentsDetailHeader");
                 break;
             case "helpradpaneserializationtag":
-                AddAttribute(node, DockingPanePersistence.ContentResourceKeyPropertyName, nameof(HelpTopicControl));
+                AddAttribute(node, DockingPanePersistence.ContentResourceKeyPropertyName, UserHelpUtility.HelpPaneContentResourceKey);
                 // SetAttribute here rather than AddAttribute, so an existing IsDockable value is
                 // overwritten.
                 SetAttribute(node, "IsDockable", "true");

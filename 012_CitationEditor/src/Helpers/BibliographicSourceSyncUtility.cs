@@ -1,6 +1,5 @@
-using SolreTro.Platform.Dto.Lookups;
-using SolreTro.Platform.ViewModel.Lookups;
 using SolreTro.Windows.Collections.ObjectModel;
+using SolreTro.Windows.Reporting;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Reporting.Mapping.Extensions;
 using SolreTro.Windows.Word.ViewModels;
@@ -24,11 +23,9 @@ namespace CitationEditor.Helpers
     using System.Threading.Tasks;
     using System.Windows;
     using ViewModels;
-    using SolreTro.DataTypes.ViewModel.Helpers;
     using SolreTro.Windows.Dialogs;
     using SolreTro.Windows.Word.BibliographicReferences;
     using SolreTro.Windows.Word.FormatProviders;
-    using Telerik.Windows.Controls.Notifications;
     using Telerik.Windows.Documents.Model;
     using SolreTro.OpenXml.Office.Word.TelerikExtension;
 
@@ -1303,7 +1300,7 @@ namespace CitationEditor.Helpers
                 "PromptShown");
             var promptResult = this.citationSyncPromptService.PromptForCitationUpdate(reportTitle);
 
-            if (promptResult != CitationSyncPromptDialogResult.Yes)
+            if (promptResult != CitationSyncPromptDialogResult.Apply)
             {
                 this.citationSyncDiagnostics?.LogSyncDecision(
                     reportId,

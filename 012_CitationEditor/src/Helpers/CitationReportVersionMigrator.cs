@@ -18,7 +18,6 @@ using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;
 using SolreTro.IO;
 using SolreTro.OpenXml.Office.Word.Annotations;
-using SolreTro.OpenXml.Office.Word.Report.CitationNumbers;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.Platform;
 using SolreTro.Platform.Dto;
@@ -31,8 +30,6 @@ using SolreTro.Windows.Word;
 using SolreTro.Windows.Word.BibliographicReferenceStyles;
 using SolreTro.Windows.Word.Dto;
 using SolreTro.Windows.Word.ViewModels;
-using SolreTro.Windows.Word.Supporting;
-using SolreTro.Windows.Word.VersioningSupport;
 using SolreTro.Windows.Word.FormatProviders;
 using SolreTro.Reports.ViewModel;
 using CitationEditor.Mapping;
@@ -790,9 +787,9 @@ public class CitationReportVersionMigrator
 			migrationLogWriter = new DiagnosticsLogWriter(
 				"[Migration]",
 				fileOptions,
-				isEnabled: () => IsLoggingEnabled(),
-				verbositySelector: () => GetVerbosity(),
-				logDateProvider: () => DateTime.UtcNow);
+				loggingEnabledEvaluator: () => IsLoggingEnabled(),
+				verbosityEvaluator: () => GetVerbosity(),
+				utcNowProvider: () => DateTime.UtcNow);
 
 			// Write all initialization info to log file only (not to main debug console)
 			// This keeps the main debug uninterrupted while still capturing detailed migration logs
@@ -1257,7 +1254,7 @@ public class CitationReportVersionMigrator
 			{
 				if (bibliographicSourceViewModel.FuzzyDateTimeOffset is null)
 				{
-					bibliographicSourceViewModel.FuzzyDateTimeOffset = FuzzyDateTimeOffset.CreateWithDefaults();
+					bibliographicSourceViewModel.FuzzyDateTimeOffset = SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset.CreateWithDefaults();
 				}
 
 				// Worked example: ChapterNumber "12" sets PageNumber to 12. Values that are not

@@ -7,13 +7,11 @@ using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.RadDocumentPdfExport;
 using SolreTro.Reports.Dto;
 using SolreTro.Reports.ViewModel;
+using SolreTro.ConfigurationPackage.Investigation.ViewModel;
+using SolreTro.Documents.ViewModel;
 using SolreTro.Windows;
 using SolreTro.Windows.Controls.ViewModels;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.DialogViewModels;
-using SolreTro.Windows.Documents.Specialized;
-using SolreTro.Windows.Documents.TopicsToSourceDocumentAssist;
-using SolreTro.Windows.GenericProvider;
 using SolreTro.Windows.Reporting;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Reporting.FormatProviders;
@@ -24,7 +22,6 @@ using SolreTro.Windows.Word.BibliographicReferences;
 using SolreTro.Windows.Word.BibliographicReferenceStyles;
 using SolreTro.Windows.Word.Citation;
 using SolreTro.Windows.Word.FormatProviders;
-using SolreTro.Windows.Word.Helpers;
 using SolreTro.ComponentModel;
 using CitationEditor.EventArguments;
 using CitationEditor.Mapping.Extensions;
@@ -50,7 +47,6 @@ using Telerik.Windows.Documents.FormatProviders;
 using Telerik.Windows.Documents.FormatProviders.Pdf;
 using Telerik.Windows.Documents.FormatProviders.Xaml;
 using Telerik.Windows.Documents.Model;
-using IMessage = SolreTro.Messaging.IMessage;
 using System.ComponentModel;
 using SolreTro.Messaging;
 using SolreTro.Documents.Pdf;
@@ -504,7 +500,7 @@ namespace CitationEditor.Helpers
 			}
 
 			// Don't Save
-			if (result == SaveChangesDialogResult.No)
+			if (result == SaveChangesDialogResult.DontSave)
 			{
 				// "Don't Save" only clears this object's flag; the viewer's LoadedFileChanged flag
 				// is left untouched.
@@ -1078,7 +1074,7 @@ namespace CitationEditor.Helpers
 			}
 
 			var stopwatch = Stopwatch.StartNew();
-			saveDiagnosticsUtility?.LogSaveStarted("SaveLoadedFile", loadedFileName, reportGuid);
+			saveDiagnosticsUtility?.LogSaveStarted("SaveLoadedFile", loadedFileName, reportGuid, false);
 			var outcome = SaveDiagnosticsOutcome.Unknown;
 			string skipReason = null;
 			Exception saveException = null;
@@ -1184,7 +1180,7 @@ namespace CitationEditor.Helpers
 
 							if (!IsNewDefaultFile)
 							{
-								mainWindowViewModel.SyncOpenedFileTracking(mainWindowViewModel.LoadedFileName);
+								mainWindowViewModel.SyncOpenedFileTracking(mainWindowViewModel.LoadedFileName, true);
 							}
 
 							if (mainWindowViewModel.OpenedFile != null)
@@ -1594,7 +1590,7 @@ namespace CitationEditor.Helpers
 
 			mainWindowViewModel.SetLoadedFileNameWithoutOpening(filePath);
 			mainWindowViewModel.SetRibbonTitleToFileName();
-			mainWindowViewModel.SyncOpenedFileTracking(filePath);
+			mainWindowViewModel.SyncOpenedFileTracking(filePath, true);
 			mainWindowViewModel.UpdateMruFileCount();
 			// Marking the new file as the initial document makes the next pending-changes check
 			// skip the prompt.
@@ -2726,7 +2722,7 @@ namespace CitationEditor.Helpers
 			citationReportFileData.PdfDocumentInfo = linkedReportOptionsViewModel.GetPdfDocumentInfo();
 			citationReportFileData.CitationFileType = linkedReportOptionsViewModel.CitationFileType;
 			// Throws when ItemKeySettings is null.
-			citationReportFileData.InvestigationStorage.ItemKeySettings = linkedReportOptionsViewModel.ItemKeySettings.ToDto();
+			citationReportFileData.InvestigationStorage.ItemKeySettings = CitationEditor.Mapping.Extensions.ItemKeySettingsMappingExtensions.ToDto(linkedReportOptionsViewModel.ItemKeySettings);
 		}
 
 		private void FileBackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)

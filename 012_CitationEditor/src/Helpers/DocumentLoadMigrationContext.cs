@@ -2,7 +2,6 @@ using System;
 
 using SolreTro.DataTypes;
 using SolreTro.Platform.ViewModel;
-using SolreTro.Windows.Documents.DocumentProcessing;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Word.ViewModels;
 using Telerik.Windows.Documents.Model;

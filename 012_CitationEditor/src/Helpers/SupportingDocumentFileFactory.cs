@@ -74,10 +74,10 @@ namespace CitationEditor.Helpers
             return excluded;
         }
 
-        private PdfDocumentDetail GetDocumentDetail(string file) => PdfUtility.GetPdfDocumentDetail(file);
+        private PdfDocumentDetail GetDocumentDetail(string file) => SolreTro.DocumentProcessing.PdfUtility.GetPdfDocumentDetail(file);
 
         private bool CanConvertToPdf(string file) => DocumentConverter.GetDocumentFormat(file) != DocumentViewerFormat.Unknown &&
-                DocumentConverter.GetDocumentFormat(file) != DocumentViewerFormat.PDF;
+                DocumentConverter.GetDocumentFormat(file) != DocumentViewerFormat.Pdf;
 
         private bool IsFileTypeDefaultConvertToPDF(IFile file)
         {

@@ -91,7 +91,7 @@ namespace CitationEditor.Helpers
             if (!string.IsNullOrEmpty(pdfImportResult.DisplayName))
                 bibliographicSourceViewModel.TagName = pdfImportResult.DisplayName;
             bibliographicSourceViewModel.SourceType = BibliographicSourceType.Report;
-            bibliographicSourceViewModel.CitationSource = pdfImportResult.IsPdf ? CitationSource.Pdf : CitationSource.Other;
+            bibliographicSourceViewModel.CitationSource = pdfImportResult.IsPdf ? CitationSource.PdfFile : CitationSource.Unknown;
             bibliographicSourceViewModel.URL = pdfImportResult.FilePath;
             // Pages is a string count, "0" when no detail was produced.
             bibliographicSourceViewModel.Pages = pdfImportResult.DocumentDetail == null ? "0" : pdfImportResult.DocumentDetail.TotalPages.ToString();
@@ -192,7 +192,7 @@ namespace CitationEditor.Helpers
                 }
             }
 
-            if (moveToLocalFolder && bibliographicSourceViewModel.SourceType != BibliographicSourceType.WebSite)
+            if (moveToLocalFolder && bibliographicSourceViewModel.SourceType != BibliographicSourceType.InternetSite)
             {
                 var linkContent = string.Empty;
 

@@ -79,7 +79,7 @@ public class UserHelpUtility
             LicenseKey = mainWindowViewModel.LocalLicenseInformation?.Key,//local License Key
         };
 
-        var aboutWindow = new HelpAboutWindow() { Owner = (System.Windows.Controls.ContentControl)System.Windows.Application.Current?.MainWindow, WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner, DataContext = helpAboutViewModel };
+        var aboutWindow = new HelpAboutWindow() { Owner = System.Windows.Application.Current?.MainWindow, WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner, DataContext = helpAboutViewModel };
         aboutWindow.ShowDialog();
     }
 
@@ -116,7 +116,7 @@ public class UserHelpUtility
 
         if (helpTopicItemViewModel != null)
         {
-            var helpStartupVideoWindow = new HelpStartupVideoWindow() { Owner = (System.Windows.Controls.ContentControl)System.Windows.Application.Current?.MainWindow, WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner };
+            var helpStartupVideoWindow = new HelpStartupVideoWindow() { Owner = System.Windows.Application.Current?.MainWindow, WindowStartupLocation = System.Windows.WindowStartupLocation.CenterOwner };
             // The window supplies its own StartupVideoViewModel as DataContext. This cast throws
             // if it supplies anything else.
             var viewModel = (ViewModels.StartupVideoViewModel)helpStartupVideoWindow.DataContext;

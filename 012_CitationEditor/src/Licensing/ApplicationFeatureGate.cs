@@ -74,7 +74,7 @@ public class ApplicationFeatureGate: SolreTro.Licensing.IApplicationFeatureGate
             var aiDisableFeature = FindFeatureByPath(AiDisableFeaturePath);
             // True only when the license selection marked this node, which also sets Disabled. If
             // the template has no such node, AI stays enabled.
-            return aiDisableFeature?.IsSelectedInLicense == true && aiDisableFeature.Status == FeatureStatus.Disabled;
+            return aiDisableFeature?.IsSelectedInLicense == true && aiDisableFeature.Status == FeatureStatus.DisabledByLicense;
         }
     }
 
@@ -111,9 +111,9 @@ public class ApplicationFeatureGate: SolreTro.Licensing.IApplicationFeatureGate
             return true; // Feature not found in tree, default to enabled (missing rule = enabled)
         }
 
-        // Enabled features: Unchanged or Enabled status
-        // Disabled features: Disabled status
-        return feature.Status == FeatureStatus.Unchanged || feature.Status == FeatureStatus.Enabled;
+        // Enabled features: Enabled status
+        // Disabled features: any other status
+        return feature.Status == FeatureStatus.Enabled;
     }
 
     /// <summary>
@@ -346,7 +346,7 @@ public class ApplicationFeatureGate: SolreTro.Licensing.IApplicationFeatureGate
             if (selectedPaths.Contains(node.DotPath))
             {
                 node.IsSelectedInLicense = true;
-                node.Status = FeatureStatus.Disabled;
+                node.Status = FeatureStatus.DisabledByLicense;
             }
 
             // Children are checked whether or not their parent matched.

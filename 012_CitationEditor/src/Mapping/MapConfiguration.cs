@@ -46,7 +46,7 @@ namespace CitationEditor.Mapping
             public T Map<T>(object source)
             {
                 // Use the new extension method system
-                return source.MapTo<T>(context: null);
+                return source.MapTo<T>(autoMapper: null);
             }
 
             /// <summary>
@@ -56,7 +56,7 @@ namespace CitationEditor.Mapping
             public object Map(object source, Type sourceType, Type destinationType)
             {
                 // Delegate to extension methods directly with explicit types
-                return source.MapTo(sourceType, destinationType, context: null);
+                return source.MapTo(sourceType, destinationType, autoMapper: null);
             }
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 
-namespace CitationEditor.Resources
+namespace CitationEditor
 {
     public class EmbeddedResourceAccessor
     {

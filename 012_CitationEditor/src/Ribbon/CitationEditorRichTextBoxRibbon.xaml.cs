@@ -4,7 +4,6 @@ using CitationEditor.Startup;
 using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.Word.Ribbon;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.RibbonView;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.RichTextBoxCommands;
 using System.Linq;

@@ -3,12 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 
 using Telerik.Windows.Controls;
-using Telerik.Windows.Documents.Ribbon.Popups;
-using Telerik.Windows.Documents.Ribbon.Commands;
 
-using SolreTro.Windows.Word.Backstage;
 using Telerik.Windows.Documents.RichTextBoxCommands;
-using SolreTro.Windows.Helpers;
 using SolreTro.Windows.Word.Ribbon;
 
 namespace CitationEditor.Ribbon

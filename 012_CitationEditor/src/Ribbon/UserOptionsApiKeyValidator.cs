@@ -3,7 +3,6 @@ using CitationEditor.Properties;
 using CitationEditor.Services;
 using SolreTro.AI.Factory;
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.Windows.Validation;
 using System;
 using System.Linq;
 using System.Threading;

@@ -1,4 +1,3 @@
-using SolreTro.Windows.Session;
 using System.Windows;
 using System.Windows.Controls;
 

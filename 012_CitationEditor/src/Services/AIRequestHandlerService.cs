@@ -2,8 +2,6 @@ using System;
 using SolreTro.Messaging;
 using SolreTro.AI.Framework.Events;
 using SolreTro.AI.Factory;
-using SolreTro.AI.Framework.AIServices;
-using SolreTro.Windows.Reporting.Models;
 using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;
 using System.Windows;

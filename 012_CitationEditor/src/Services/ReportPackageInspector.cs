@@ -3,7 +3,6 @@ using System.IO;
 using System.Text.Json.Serialization.Metadata;
 using CitationEditor.Helpers;
 using SolreTro.Windows.Reporting.CitationReport;
-using SolreTro.Windows.Reporting.Models;
 using SolreTro.DataTypes;
 using SolreTro.DependencyInjection;
 using SolreTro.DataTypes.Mapping;

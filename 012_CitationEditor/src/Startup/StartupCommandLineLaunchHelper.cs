@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+
 namespace CitationEditor.Startup;
 
 internal static class StartupCommandLineLaunchHelper

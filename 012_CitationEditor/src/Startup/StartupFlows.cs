@@ -16,7 +16,6 @@ using SolreTro.Licensing;
 using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.Dialogs;
 using SolreTro.Windows.Help;
-using SolreTro.Windows.Help.Dto;
 using SolreTro.Windows.Help.ViewModels;
 using SolreTro.Windows.Licensing;
 using SolreTro.Windows.Licensing.ViewModels;
@@ -158,7 +157,7 @@ internal static class StartupAboutHostHelper
 	{
 		// Attaching the content before reading its DataContext lets the About control pick up the
 		// feature view model's commands.
-		aboutControl.SetLicenseFeaturesContent(licenseFeaturesControl, monitorVisibility: true);
+		aboutControl.SetLicenseFeaturesContent(licenseFeaturesControl, hideEmbeddedActionButtons: true);
 		if (licenseFeaturesControl.DataContext is LicenseFeaturesViewModel licenseFeaturesViewModel)
 		{
 			aboutControl.RefreshLicenseCommand = licenseFeaturesViewModel.RefreshLicenseCommand;

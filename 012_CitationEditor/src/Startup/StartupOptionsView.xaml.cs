@@ -1,3 +1,9 @@
+using SolreTro.Windows.Controls;
+using Telerik.Windows.Controls;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
 using CitationEditor.Ribbon;
 
 namespace CitationEditor.Startup;

@@ -1,3 +1,4 @@
+using System.Windows;
 using Microsoft.Win32;
 
 namespace CitationEditor.Startup;

@@ -1,3 +1,5 @@
+using System;
+using System.Windows;
 using SolreTro.Messaging;
 using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.Input;

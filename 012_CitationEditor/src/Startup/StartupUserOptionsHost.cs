@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using CitationEditor.Ribbon;
-using CitationEditor.Spellcheck;
 using SolreTro.Licensing;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.Reporting.CitationReport;

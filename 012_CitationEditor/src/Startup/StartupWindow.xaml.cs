@@ -1,8 +1,16 @@
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Data;
 using CitationEditor.Ribbon;
 using CitationEditor.ViewModels;
 using SolreTro.Windows.StyleManager;
 using SolreTro.Windows.Word.ViewModels;
-using Telerik.Windows.Controls.Navigation;
+using Telerik.Windows.Controls;
 
 namespace CitationEditor.Startup;
 

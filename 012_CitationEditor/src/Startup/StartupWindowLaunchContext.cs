@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace CitationEditor.Startup;
 
 internal sealed class StartupWindowLaunchContext

@@ -1,7 +1,6 @@
 using CitationEditor.Helpers;
 using SolreTro.Windows.Documents;
 using Microsoft.Win32;
-using Telerik.Windows.Documents.Commands;
 using Telerik.Windows.Documents.Model;
 using SolreTro.Windows.Word;
 

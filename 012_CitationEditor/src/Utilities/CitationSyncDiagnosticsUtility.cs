@@ -33,7 +33,7 @@ namespace CitationEditor.Utilities
         /// dropped until a provider reports Verbose.
         /// </summary>
         private static Func<bool> loggingEnabledEvaluator = () => true;
-        private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.None;
+        private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Normal;
 
         /// <summary>
         /// The logger is optional. Without it, entries still reach the trace source and the log
@@ -57,7 +57,7 @@ namespace CitationEditor.Utilities
         /// </summary>
         public static void SetDiagnosticsVerbosityProvider(Func<DiagnosticsVerbosity> provider)
         {
-            verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.None);
+            verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Normal);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace CitationEditor.Utilities
                     }
                     catch
                     {
-                        return DiagnosticsVerbosity.None;
+                        return DiagnosticsVerbosity.Normal;
                     }
                 },
                 () => DateTime.UtcNow,

@@ -1,5 +1,4 @@
 using SolreTro.Windows.Reporting.ViewModels;
-using SolreTro.Windows.Word.Templates;
 
 namespace CitationEditor.Utilities
 {

@@ -11,7 +11,7 @@ namespace CitationEditor.Utilities
     /// Lightweight per-operation <see cref="Stopwatch"/> phases for save/open paths (diagnostic grep: [SavePhase], [OpenPhase]).
     /// Captured per thread so keyed task saves on the thread pool do not interleave CallContext state.
     /// </summary>
-    public sealed class CiteOperationPhaseTiming : IDisposable
+    public sealed partial class CiteOperationPhaseTiming
     {
         /// <summary>
         /// Per thread, so scopes opened on different threads never see each other's timing.

@@ -17,7 +17,7 @@ namespace CitationEditor.Utilities
         private static readonly object LogManagerLock = new();
         private static DiagnosticsLogWriter diagnosticsLogWriter;
         private static Func<bool> loggingEnabledEvaluator = () => true;
-        private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.None;
+        private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Normal;
 
         public static void SetLoggingEnabledProvider(Func<bool> provider)
         {
@@ -26,7 +26,7 @@ namespace CitationEditor.Utilities
 
         public static void SetDiagnosticsVerbosityProvider(Func<DiagnosticsVerbosity> provider)
         {
-            verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.None);
+            verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Normal);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace CitationEditor.Utilities
             }
             catch
             {
-                return DiagnosticsVerbosity.None;
+                return DiagnosticsVerbosity.Normal;
             }
         }
 
@@ -186,7 +186,7 @@ namespace CitationEditor.Utilities
                     }
                     catch
                     {
-                        return DiagnosticsVerbosity.None;
+                        return DiagnosticsVerbosity.Normal;
                     }
                 },
                 () => DateTime.UtcNow,

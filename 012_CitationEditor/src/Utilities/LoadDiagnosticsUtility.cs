@@ -35,11 +35,11 @@ public class LoadDiagnosticsUtility : ILoadDiagnosticsUtility
     /// The default masks file names as well as directories, so raw paths are not logged unless a
     /// provider is installed.
     /// </summary>
-    private static Func<string, Guid?, string> pathMaskingProvider = (path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskFileNames: true);
+    private static Func<string, Guid?, string> pathMaskingProvider = (path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskPaths: true);
     /// <summary>
     /// Summary by default, which keeps Debug entries out of every sink until Verbose is configured.
     /// </summary>
-    private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Summary;
+    private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Normal;
 
     /// <summary>
     /// The logger is optional; without one, entries still reach trace output and the log file.
@@ -59,13 +59,13 @@ public class LoadDiagnosticsUtility : ILoadDiagnosticsUtility
     public static void SetPathMaskingProvider(Func<string, Guid?, string> provider)
     {
         // Null restores the default masking, which hides file names too.
-        pathMaskingProvider = provider ?? ((path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskFileNames: true));
+        pathMaskingProvider = provider ?? ((path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskPaths: true));
     }
 
     public static void SetDiagnosticsVerbosityProvider(Func<DiagnosticsVerbosity> provider)
     {
         // Null restores Summary, which turns debug output off again.
-        verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Summary);
+        verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Normal);
     }
 
     public static bool IsLoggingEnabledForTesting()
@@ -140,7 +140,7 @@ public class LoadDiagnosticsUtility : ILoadDiagnosticsUtility
         // A null request still produces a full entry, with placeholder values in each field.
         string correlationId = request?.CorrelationId ?? "n/a";
         string source = request?.Source.ToString() ?? ReportLoadSource.Unknown.ToString();
-        string behavior = request?.LoadBehavior.ToString() ?? ReportLoadBehavior.Standard.ToString();
+        string behavior = request?.LoadBehavior.ToString() ?? ReportLoadBehavior.Editable.ToString();
         string previousFile = request?.PreviousLoadedFileName;
         string previousRecentPath = request?.PreviousRecentFilePath;
         Guid? targetReportGuid = request?.TargetReportGuid;
@@ -310,7 +310,7 @@ public class LoadDiagnosticsUtility : ILoadDiagnosticsUtility
                 }
                 catch
                 {
-                    return DiagnosticsVerbosity.Summary;
+                    return DiagnosticsVerbosity.Normal;
                 }
             },
             () => DateTime.UtcNow,

@@ -169,7 +169,7 @@ namespace CitationEditor.Utilities
                 // The behavior is captured before it is overwritten, so cancel, null-result and
                 // most failure paths can restore it.
                 var previousBehavior = host.LoadBehavior;
-                var behavior = request?.LoadBehavior ?? ReportLoadBehavior.Normal;
+                var behavior = request?.LoadBehavior ?? ReportLoadBehavior.Editable;
                 await dispatcher.InvokeAsync(() =>
                 {
                     host.LoadBehavior = behavior;
@@ -197,8 +197,8 @@ namespace CitationEditor.Utilities
                     {
                         diagnosticsUtility.LogDebug("LoadInternalAsync success");
                         LicenseDiagnosticsUtility.LogVerbose("LoadInternalAsync success; preserving requested LoadBehavior.");
-                        // Remote inspections are kept out of the recent-files list.
-                        if (behavior != ReportLoadBehavior.RemoteInspect)
+                        // Inspections are kept out of the recent-files list.
+                        if (behavior != ReportLoadBehavior.Inspect)
                         {
                             // Promote uses host.OpenedFile, which is assumed to have been set by
                             // the coordinator during the load.

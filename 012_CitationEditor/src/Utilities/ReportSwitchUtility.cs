@@ -3,6 +3,7 @@ using CitationEditor.Properties;
 using CitationEditor.ViewModels;
 using SolreTro.Reports.ViewModel;
 using SolreTro.Windows.Documents;
+using SolreTro.Windows.Reporting;
 using SolreTro.Windows.Reporting.CitationReport;
 using Microsoft.Extensions.Logging;
 using System;
@@ -267,7 +268,7 @@ namespace CitationEditor.Utilities
                 ReportSwitchPhaseTiming.LogPhase("LoadReportDocument-complete");
                 // The dirty baseline is reset after loading so the freshly loaded document does
                 // not count as unsaved changes.
-                host.CiteReportUtility.ResetDirtyState(refreshPackageBaseline: true);
+                host.CiteReportUtility.ResetDirtyState(treatAsInitialDocument: true);
                 host.RefreshReportsManager();
                 ReportSwitchPhaseTiming.LogPhase("RefreshReportsManager-complete");
                 // Edit protection is applied last because it depends on the new active report's

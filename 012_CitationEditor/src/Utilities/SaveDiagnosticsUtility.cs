@@ -32,11 +32,11 @@ public class SaveDiagnosticsUtility : ISaveDiagnosticsUtility
     /// <summary>
     /// The default hides file names as well as directories.
     /// </summary>
-    private static Func<string, Guid?, string> pathMaskingProvider = (path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskFileNames: true);
+    private static Func<string, Guid?, string> pathMaskingProvider = (path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskPaths: true);
     /// <summary>
     /// Summary by default; Debug entries are dropped unless Verbose is set.
     /// </summary>
-    private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Summary;
+    private static Func<DiagnosticsVerbosity> verbosityEvaluator = () => DiagnosticsVerbosity.Normal;
 
     public SaveDiagnosticsUtility(ILogger<SaveDiagnosticsUtility> logger = null)
     {
@@ -52,13 +52,13 @@ public class SaveDiagnosticsUtility : ISaveDiagnosticsUtility
     public static void SetPathMaskingProvider(Func<string, Guid?, string> provider)
     {
         // Null restores the default masking.
-        pathMaskingProvider = provider ?? ((path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskFileNames: true));
+        pathMaskingProvider = provider ?? ((path, reportGuid) => DiagnosticsMaskingUtility.MaskPath(path, reportGuid, maskPaths: true));
     }
 
     public static void SetDiagnosticsVerbosityProvider(Func<DiagnosticsVerbosity> provider)
     {
         // Null restores Summary, which turns debug output off.
-        verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Summary);
+        verbosityEvaluator = provider ?? (() => DiagnosticsVerbosity.Normal);
     }
 
     public static bool IsLoggingEnabledForTesting()
@@ -292,7 +292,7 @@ public class SaveDiagnosticsUtility : ISaveDiagnosticsUtility
                 }
                 catch
                 {
-                    return DiagnosticsVerbosity.Summary;
+                    return DiagnosticsVerbosity.Normal;
                 }
             },
             () => DateTime.UtcNow,

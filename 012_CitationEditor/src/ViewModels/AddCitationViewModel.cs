@@ -9,10 +9,10 @@ namespace CitationEditor.ViewModels
     public class AddCitationViewModel : ViewModelBase
     {
         /// <summary>
-        /// ImportWebsite is the starting action, so the address is required until another action is
+        /// URL is the starting action, so the address is required until another action is
         /// chosen.
         /// </summary>
-        private AddCitationAction addCitationAction = AddCitationAction.ImportWebsite;
+        private AddCitationAction addCitationAction = AddCitationAction.URL;
         private string urlAddress;
         private string importMessage;
         private bool validAddCitationOption;
@@ -34,10 +34,10 @@ namespace CitationEditor.ViewModels
         }
 
         /// <summary>
-        /// The address is required only while the chosen action is ImportWebsite; the message comes
+        /// The address is required only while the chosen action is URL; the message comes
         /// from the resource named here.
         /// </summary>
-        [RequiredIf(nameof(AddCitationAction), AddCitationAction.ImportWebsite, ErrorMessageResourceName = nameof(Resources.WebAddressIsRequiredText), ErrorMessageResourceType = typeof(Resources))]
+        [RequiredIf(nameof(AddCitationAction), AddCitationAction.URL, ErrorMessageResourceName = nameof(Properties.Resources.WebAddressIsRequiredText), ErrorMessageResourceType = typeof(Properties.Resources))]
         public string UrlAddress
         {
             get

@@ -62,7 +62,7 @@ namespace CitationEditor.ViewModels
             LocalFilesHelper.StartHelper();
             StartupTracing.TraceSource.TraceEventAsync(System.Diagnostics.TraceEventType.Verbose, 0, $"After LocalFilesHelper.StartHelper(): {viewModelStopwatch?.ElapsedMilliseconds ?? 0} ms");
 
-            SetDocumentTitle();
+            SetDocumentTitle(null);
             StartupTracing.TraceSource.TraceEventAsync(System.Diagnostics.TraceEventType.Information, 0, $"LoadWordCitationEditor complete: {viewModelStopwatch?.ElapsedMilliseconds ?? 0} ms");
         }
 
@@ -144,7 +144,7 @@ namespace CitationEditor.ViewModels
                         .Select(source => source.PersonBusiness)
                         .Where(personBusiness => personBusiness != null));
 
-            SolreTro.Windows.Reporting.CitationReport.PersonBusinessPersistenceDiagnostics.LogStorage(
+            SolreTro.Windows.Reporting.PersonBusinessPersistenceDiagnostics.LogStorage(
                 "SyncInvestigationStorage",
                 CitationReportFileData.InvestigationStorage,
                 BibliographicSources);
@@ -155,7 +155,7 @@ namespace CitationEditor.ViewModels
             // The snapshot is synced before it is logged, so the log shows current project state.
             // A null phase is logged as "Snapshot".
             SyncInvestigationStorageFromProject();
-            SolreTro.Windows.Reporting.CitationReport.PersonBusinessPersistenceDiagnostics.LogStorages(
+            SolreTro.Windows.Reporting.PersonBusinessPersistenceDiagnostics.LogStorages(
                 phase ?? "Snapshot",
                 CitationReportFileData?.InvestigationStorage,
                 CitationReportFileData?.BibliographicSourceStorages);
@@ -210,12 +210,12 @@ namespace CitationEditor.ViewModels
                 }
 
                 string reportName = System.IO.Path.GetFileNameWithoutExtension(templatePath);
-                // Only the last existing template path saves storage. Every report creation defers
-                // the active-report switch, so storage is written once rather than once per
-                // template. If the last path is blank or missing, no call saves storage, and only
-                // SaveLoadedFile below persists the result.
+                // Only the last existing template path switches to its new report; pending
+                // changes are saved without a prompt before each creation. If the last path is
+                // blank or missing, no report is switched to, and only SaveLoadedFile below
+                // persists the result.
                 bool isActiveReport = i == templatePaths.Count - 1;
-                reportSwitchUtility.TryCreateReport(reportName, copyCitationStyles: false, templatePath: templatePath, deferActiveReportSwitch: true, saveStorage: isActiveReport);
+                reportSwitchUtility.TryCreateReport(reportName, duplicateActive: false, templatePath: templatePath, autoSavePendingChanges: true, switchToNewReport: isActiveReport);
             }
 
             reportsManagerViewModel?.RefreshItems();
@@ -377,11 +377,11 @@ namespace CitationEditor.ViewModels
 
                 if (displayedSource == null)
                 {
-                    InsertText(sourcePath, pageNumber, string.Empty);
+                    InsertText(sourcePath, pageNumber, string.Empty, true);
                 }
                 else
                 {
-                    InsertText(displayedSource, string.Empty, pageNumber);
+                    InsertText(displayedSource, string.Empty, pageNumber, true);
                 }
             });
         }
@@ -409,11 +409,11 @@ namespace CitationEditor.ViewModels
                 {
                     if (displayedSource == null)
                     {
-                        InsertText(sourcePath, pageNumber, insertText);
+                        InsertText(sourcePath, pageNumber, insertText, true);
                     }
                     else
                     {
-                        InsertText(displayedSource, insertText, pageNumber);
+                        InsertText(displayedSource, insertText, pageNumber, true);
                     }
                 }
             });

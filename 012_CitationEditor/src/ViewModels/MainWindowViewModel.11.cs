@@ -1,45 +1,12 @@
-using CitationEditor.Commands;
 using CitationEditor.Helpers;
-using CitationEditor.iManage;
-using CitationEditor.IO.Dto;
-using CitationEditor.ICProcessSnoop;
-using CitationEditor.Logic;
 using CitationEditor.Utilities;
-using Obnonor.Ui.Module.ViewModel;
-using SolreTro.AI.Contract;
-using SolreTro.AI.Framework.Abstract;
-using SolreTro.AI.Framework.Enum;
-using SolreTro.AI.Framework.Helpers;
-using SolreTro.AI.Services;
-using SolreTro.Api.Dto.Annotation;
-using SolreTro.Api.Dto.Bibliography;
-using SolreTro.Api.Dto.Comment;
-using SolreTro.Api.Dto.Compare;
-using SolreTro.Api.Dto.Extensions;
-using SolreTro.Api.Dto.Reporting;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
-using SolreTro.Contract.Identity.Dto.Identity;
-using SolreTro.Contract.Platform.FileManager.Dto;
-using SolreTro.Contract.Platform.FileManager.Dto.Request;
-using SolreTro.Contract.Platform.FileManager.ServiceContract;
 using SolreTro.DataTypes.Dto;
-using SolreTro.DataTypes.Enum;
-using SolreTro.DataTypes.Exceptions;
-using SolreTro.DataTypes.Helpers;
-using SolreTro.DataTypes.Helpers.Extension;
 using SolreTro.DataTypes.Mapping;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.DependencyInjection;
 using SolreTro.Documents.Dto;
-using SolreTro.Documents.Enum;
-using SolreTro.Documents.ServiceDefinition;
-using SolreTro.Messages;
-using SolreTro.Messages.Enum;
-using SolreTro.Messages.Security;
 using SolreTro.Messaging;
-using SolreTro.OpenXml.Extensions;
-using SolreTro.OpenXml.Office.CompareAPI;
-using SolreTro.OpenXml.Office.CompareAPI.Exceptions;
 using SolreTro.OpenXml.Office.Word;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.Platform.Dto;
@@ -47,13 +14,8 @@ using SolreTro.Windows;
 using SolreTro.Windows.Documents;
 using SolreTro.Windows.Documents.Controls;
 using SolreTro.Windows.Documents.Import.Dialogs;
-using SolreTro.Windows.Documents.Import.Types;
-using SolreTro.Windows.Documents.Types;
 using SolreTro.Windows.Documents.ViewModels;
-using SolreTro.Windows.GridView.Controls;
 using SolreTro.Windows.Licensing;
-using SolreTro.Windows.Microsoft.Office.Word;
-using SolreTro.Windows.Microsoft.Office.Word.Exceptions;
 using SolreTro.Windows.Reporting;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Reporting.ViewModels;
@@ -74,10 +36,6 @@ using System.Windows;
 using System.Windows.Threading;
 using Telerik.Windows;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.GridView.SearchFiltering;
-using Telerik.Windows.Controls.ListBox;
-using Telerik.Windows.Controls.MessageBox.Core;
-using Telerik.Windows.Controls.Navigation;
 using System.Text.Json;
 using Telerik.Windows.Data;
 using Telerik.Windows.Documents;
@@ -86,15 +44,10 @@ using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.Proofing;
 using Telerik.Windows.Documents.RichTextBoxCommands;
 using Telerik.Windows.Documents.Selection;
-using Telerik.Windows.Documents.Workflow.Common.Models;
-using Telerik.Windows.Extensions;
-using SolreTro.OpenXml.Office.Word.DocumentHelpers;
 
 //open xml sdk
 using OXml = DocumentFormat.OpenXml;
 using WXml = DocumentFormat.OpenXml.Wordprocessing;
-using Telerik.Licensing.Runtime;
-using PageOrientation = Telerik.Windows.Documents.Model.PageOrientation;
 
 namespace CitationEditor.ViewModels;
 
@@ -146,7 +99,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
     {
         CiteReportUtility.ShowPropertiesWindow(
             CiteReportUtility.CitationReportFileData,
-            InvestigationProjectViewModel.DocumentManager.ItemKeySettings,
+            InvestigationProjectViewModel.DocumentManager.ItemKeySettings as SolreTro.Documents.ViewModel.ItemKeySettingsViewModel,
             CiteReportUtility.IsNewDefaultFile,
             this.WordEnvironmentManagerStorage
         );

@@ -1,17 +1,11 @@
 using CitationEditor.Helpers;
 using CitationEditor.Models;
-using CitationEditor.Resources;
-using CitationEditor.Windows;
 using SolreTro.AI.Factory;
-using SolreTro.AI.Framework.Common;
-using SolreTro.AI.Framework.Exceptions;
 using SolreTro.Api.Dto;
 using SolreTro.Api.ServiceDefinitions;
 using SolreTro.DataTypes.ViewModel;
-using SolreTro.DataTypes.ViewModel.Navigation;
 using SolreTro.Documents.Pdf;
 using SolreTro.Extensions;
-using SolreTro.FileMerger.Utility;
 using SolreTro.Platform.Dto;
 using SolreTro.Platform.ViewModel;
 using SolreTro.Reports.ViewModel;
@@ -26,8 +20,6 @@ using SolreTro.Windows.Documents.Import.ViewModels;
 using SolreTro.Windows.Reporting;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Reporting.ViewModels;
-using SolreTro.Windows.Reporting.Windows;
-using SolreTro.Windows.Reporting.Windows.Dialogs;
 using SolreTro.Windows.Word.Citation;
 using SolreTro.Windows.Word.Dto;
 using SolreTro.Windows.Word.FormatProviders;
@@ -40,21 +32,18 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using Telerik.Licensing;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.RichTextBoxUI;
 using Telerik.Windows.Documents.UI;
-using Telerik.Windows.Documents.UI.Spellchecking;
 using SolreTro.DataTypes;
 using SolreTro.Documents.ViewModel;
 using SolreTro.DependencyInjection;
 using SolreTro.Entities;
-using SolreTro.Entities.ExportManager;
 using SolreTro.Licensing;
+using SolreTro.IO;
+using SolreTro.Windows.Word;
 using SolreTro.Messaging;
-using SolreTro.Entities.Contracts;
 using CitationEditor.Utilities;
-using SolreTro.Argus;
 using SolreTro.Reports;
 using System.Diagnostics;
 
@@ -74,7 +63,7 @@ namespace CitationEditor.ViewModels
             if(source != null)
             {
                 // Web page sources have no file to replace, so the replacement is refused.
-                if(source.SourceType == SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Webpage)
+                if(source.SourceType == SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.InternetSite)
                 {
                     MessageBox.Show(Properties.Resources.ReplaceURLMessage, string.Empty, MessageBoxButton.OK, MessageBoxImage.Question);
                     return;
@@ -172,14 +161,14 @@ namespace CitationEditor.ViewModels
             {
                 // If conversion does not succeed, the original path is used unchanged.
                 var check = fileHelper.FileConvertFileOption(filePath, true);
-                if (check.ConvertedResult == ConvertedResult.Successful)
+                if (check.ConvertedResult == ConvertedResult.ConvertedToPdf)
                 {
                     filePathUse = check.OutputFile;
                 }
             }
 
             int pgs = 0;
-            var citationSource = CitationSource.User;
+            var citationSource = CitationSource.Unknown;
             if (filePathUse.IsPDFFile())
             {
                 // PDF portfolios are refused as attachments.
@@ -190,9 +179,9 @@ namespace CitationEditor.ViewModels
                 }
 
                 //If it is a pdf we also do the OCR.
-                fileHelper.FeedbackWindow = FeedbackWindow.Progress;
+                fileHelper.FeedbackWindow = FeedbackWindow.ProgressWindow;
                 // When OCR returns no document, the page count stays 0 and the source stays marked
-                // as User.
+                // as Unknown.
                 document = await fileHelper.OCRFileOptionAsync(filePathUse);
                 if (document != null)
                 {
@@ -203,7 +192,7 @@ namespace CitationEditor.ViewModels
                         filePathUse = document.OcredFileName;
                     }
                     pgs = document.TotalPages;
-                    citationSource = CitationSource.Evidence;
+                    citationSource = CitationSource.PdfFile;
                 }
             }
             else
@@ -219,7 +208,7 @@ namespace CitationEditor.ViewModels
 
                 // Non-PDF files are recorded with a System citation source; PDFs with OCR results
                 // get Evidence.
-                citationSource = CitationSource.System;
+                citationSource = CitationSource.Attachment;
             }
             var pdfImportResult = new PdfFileViewModel
             {
@@ -296,7 +285,7 @@ namespace CitationEditor.ViewModels
                                 var pgs = 0;
                                 if (newfile.IsPDFFile())
                                 {
-                                    fileHelper.FeedbackWindow = FeedbackWindow.Progress;
+                                    fileHelper.FeedbackWindow = FeedbackWindow.ProgressWindow;
                                     var document = await fileHelper.OCRFileOptionAsync(newfile);                                                                                                            
                                     // The OCRed copy is used only when the document viewer
                                     // produced it; otherwise the original path is kept.

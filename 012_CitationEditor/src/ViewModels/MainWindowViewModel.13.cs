@@ -1,7 +1,5 @@
-using CitationEditor.Dialogs;
 using CitationEditor.Helpers;
 using CitationEditor.Mapping.Extensions;
-using CitationEditor.Messaging;
 using CitationEditor.Properties;
 using CitationEditor.Ribbon;
 using CitationEditor.Services;
@@ -193,7 +191,7 @@ namespace CitationEditor.ViewModels
                         break;
                     case nameof(LinkedReportOptionsViewModel.CitationHide):
                         // Log the PropertyChanged event
-                        this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationHide = {viewModel.CitationHide}");
+                        LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationHide = {viewModel.CitationHide}");
                         this.CitationReportFileData.CitationHide = viewModel.CitationHide;
                         // Update the current InvestigationReferenceStyle
                         if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleHide)
@@ -211,7 +209,7 @@ namespace CitationEditor.ViewModels
                                 this.BibliographicSourcesViewModel.ShowHiddenCitationsMessage = viewModel.CitationHide;
                                 
                                 // Refresh the document display
-                                this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationHide - About to call RefreshInvestigationSeparators()");
+                                LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationHide - About to call RefreshInvestigationSeparators()");
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -226,7 +224,7 @@ namespace CitationEditor.ViewModels
                         break;
                     case nameof(LinkedReportOptionsViewModel.CitationUseSeparator):
                         // Log the PropertyChanged event
-                        this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator = {viewModel.CitationUseSeparator}");
+                        LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator = {viewModel.CitationUseSeparator}");
                         this.CitationReportFileData.CitationUseSeperator = viewModel.CitationUseSeparator;
                         // Update the current InvestigationReferenceStyle
                         if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle5)
@@ -238,7 +236,7 @@ namespace CitationEditor.ViewModels
                                 bool newUseSeparator = viewModel.CitationUseSeparator && !viewModel.CitationHide;
                                 invStyle5.CitationUseSeparator = newUseSeparator;
                                 // Refresh the document display using the centralized refresh logic
-                                this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator - About to call RefreshInvestigationSeparators()");
+                                LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator - About to call RefreshInvestigationSeparators()");
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -250,7 +248,7 @@ namespace CitationEditor.ViewModels
 
                     case nameof(LinkedReportOptionsViewModel.CitationSeparator):
                         // Log the PropertyChanged event
-                        this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationSeparator = '{viewModel.CitationSeparator}'");
+                        LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationSeparator = '{viewModel.CitationSeparator}'");
                         this.CitationReportFileData.CitationSeperator = viewModel.CitationSeparator;
                         // Skip the refresh while a document is loading or when the current open skips citation field refresh;
                         // only a genuine user change retargets all fields.
@@ -265,7 +263,7 @@ namespace CitationEditor.ViewModels
                             {
                                 invStyle6.CitationSeparator = viewModel.CitationSeparator;
                                 // Refresh the document display using the centralized refresh logic
-                                this.LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationSeparator - About to call RefreshInvestigationSeparators()");
+                                LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationSeparator - About to call RefreshInvestigationSeparators()");
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -347,7 +345,7 @@ namespace CitationEditor.ViewModels
                                 // With no source storages, an empty list is passed, so the call
                                 // still runs over the citations.
                                 List<IBibliographicSource> bibliographicSources = this.CitationReportFileData.BibliographicSourceStorages?.Cast<IBibliographicSource>().ToList() ?? new System.Collections.Generic.List<IBibliographicSource>();
-                                this.MainDocumentEditor?.ChangeAllCitationStylesByType(CitationType.Link, styleDefinition, bibliographicSources);
+                                this.MainDocumentEditor?.ChangeAllCitationStylesByType(CitationType.WebAddress, styleDefinition, bibliographicSources);
                                 // After the styles change, cite fields are updated so each tag
                                 // uses the right link-style mapping.
                                 this.MainDocumentEditor?.UpdateCiteFields(this.GetTagNameToUseLinkStyleMap());
@@ -430,7 +428,7 @@ namespace CitationEditor.ViewModels
                                 StyleDefinition styleDefinition = this.CitationReportFileData.GetAttachedStyleDefinition(this.MainDocument);
 
                                 List<IBibliographicSource> bibliographicSources = this.CitationReportFileData.BibliographicSourceStorages?.Cast<IBibliographicSource>().ToList() ?? new System.Collections.Generic.List<IBibliographicSource>();
-                                this.MainDocumentEditor?.ChangeAllCitationStylesByType(CitationType.Attachment, styleDefinition, bibliographicSources);
+                                this.MainDocumentEditor?.ChangeAllCitationStylesByType(CitationType.AttachedFile, styleDefinition, bibliographicSources);
                                 this.MainDocumentEditor?.UpdateCiteFields(this.GetTagNameToUseLinkStyleMap());
                                 this.UpdateStatsBarCitationFormat();
                                 
@@ -568,7 +566,7 @@ namespace CitationEditor.ViewModels
             }
         }
 
-        private void RewriteAIMenuItem_Click(object sender, RadRoutedEventArgs e)
+        private void RewriteAIMenuItem_Click(object sender, RoutedEventArgs e)
         {
             // The rewrite is deferred until the menus close, so it runs after the popup has gone
             // and not inside its click handling.
@@ -665,7 +663,7 @@ namespace CitationEditor.ViewModels
             {
                 foreach (var key in preferences.ApiKeys)
                 {
-                    System.Diagnostics.Debug.WriteLine($"DEBUG: API Key Provider: '{key.ProgrammaticId}', DisplayName: '{key.DisplayName}'");
+                    System.Diagnostics.Debug.WriteLine($"DEBUG: API Key Provider: '{key.ProgrammaticId}', Category: '{key.Category}'");
                 }
             }
 

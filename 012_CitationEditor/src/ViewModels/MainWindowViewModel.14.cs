@@ -21,11 +21,9 @@ using System.Windows.Threading;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.RichTextBoxUI.Menus;
 using Telerik.Windows.Documents;
-using Telerik.Windows.Documents.Media;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.BibliographicReferences;
 using Telerik.Windows.Documents.Model.Styles;
-using Telerik.Windows.Documents.UI.Commands;
 
 namespace CitationEditor.ViewModels
 {
@@ -35,8 +33,6 @@ namespace CitationEditor.ViewModels
     using CitationEditor.Ribbon;
     using CitationEditor.Services;
     using CitationEditor.Utilities;
-    using global::CitationEditor.Commands;
-    using global::CitationEditor.DependencyInjection;
     using global::CitationEditor.Properties;
     using global::CitationEditor.Services;
     using SolreTro.DataTypes;
@@ -46,11 +42,9 @@ namespace CitationEditor.ViewModels
     using SolreTro.IO.Diagnostics;
     using SolreTro.Licensing;
     using SolreTro.Platform;
-    using SolreTro.Windows.Controls.Demonstration;
     using SolreTro.Windows.Documents;
     using SolreTro.Windows.Documents.Import.ViewModels;
     using SolreTro.Windows.GridView;
-    using SolreTro.Windows.Reporting.WordReport.Events;
     using SolreTro.Windows.Word;
     using SolreTro.Windows.Word.Events;
     using System.Diagnostics.CodeAnalysis;
@@ -120,7 +114,7 @@ namespace CitationEditor.ViewModels
                 }
 
                 // Get the service provider to resolve the logger
-                var serviceProviderWrapper = new ServiceProviderWrapper(DependencyContainerBootstrapper.DependencyContainer);
+                var serviceProviderWrapper = new ServiceProviderWrapper(global::CitationEditor.DependencyContainerBootstrapper.DependencyContainer);
                 ILogger<AITextProcessingDialogViewModel> logger = null;
 
                 // A failure to resolve the logger must not stop the rewrite, so it falls back to a
@@ -272,7 +266,7 @@ namespace CitationEditor.ViewModels
             this.WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ReportTemplateManagementViewModelSnippets.ReportTemplateTreeItemSelected = null;
         }
 
-        private void InsertSnippetMenuItem_Click(object sender, Telerik.Windows.RadRoutedEventArgs e)
+        private void InsertSnippetMenuItem_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // The context menu is closed first and the modal dialog is shown afterwards, so the
             // menu does not stay open behind it.
@@ -394,11 +388,11 @@ namespace CitationEditor.ViewModels
 
         private void OnLicenseStateChanged(object sender, LicenseStateChangedEventArgs e)
         {
-            // Only Unlicensed forces read-only contract mode; Licensed, OfflineGrace and
+            // Only Invalid forces read-only mode; Valid, Offline and
             // Validating all allow normal editing.
-            var desiredLoadBehavior = e.NewState == LicenseValidationState.Unlicensed
-                ? ReportLoadBehavior.ForceReadOnlyContractMode
-                : ReportLoadBehavior.NormalEditing;
+            var desiredLoadBehavior = e.NewState == LicenseValidationState.Invalid
+                ? ReportLoadBehavior.ReadOnly
+                : ReportLoadBehavior.Editable;
 
             // Setting LoadBehavior to its current value would presumably not refresh anything, so
             // the read-only state is refreshed directly in that case.
@@ -429,16 +423,16 @@ namespace CitationEditor.ViewModels
         {
             switch (state)
             {
-                case LicenseValidationState.Licensed:
+                case LicenseValidationState.Valid:
                     return Properties.Resources.ValidLicenseStatusBarText;
 
-                case LicenseValidationState.OfflineGrace:
+                case LicenseValidationState.Offline:
                     return Properties.Resources.OfflineLicenseStatusBarText;
 
                 case LicenseValidationState.Validating:
                     return Properties.Resources.ValidatingLicenseStatusBarText;
 
-                case LicenseValidationState.Unlicensed:
+                case LicenseValidationState.Invalid:
                     return Properties.Resources.NotLicensedStatusBarText;
 
                 // Any unlisted state clears the licence text in the status bar.

@@ -56,7 +56,7 @@ namespace CitationEditor.ViewModels
 
         private SelectedTextIssuesViewModel SelectedTextIssuesViewModel = new SelectedTextIssuesViewModel();
 
-        private Dictionary<string, (BibliographicSourceViewModel vm, BibliographicSource bs)> cachedBibliographicSources = new Dictionary<string, (BibliographicSourceViewModel vm, BibliographicSource bs)>();
+        private Dictionary<string, (BibliographicSourceViewModel SourceViewModel, BibliographicSource Mapped)> cachedBibliographicSources = new Dictionary<string, (BibliographicSourceViewModel SourceViewModel, BibliographicSource Mapped)>();
 
         private readonly List<(INotifyPropertyChanged SessionReport, PropertyChangedEventHandler Handler)> reportDataChangeSubscriptions = new();
 
@@ -607,10 +607,10 @@ namespace CitationEditor.ViewModels
             dispatchTimerStatusBar = new DispatcherTimer();
             dispatchTimerStatusBar.Interval = TimeSpan.FromSeconds(5);
             dispatchTimerStatusBar.Tick += DispatchTimerStatusBar_Tick;
-            // A report is opened read-only only when the license state is Expired. Other invalid
+            // A report is opened read-only only when the license state is Invalid. Other
             // states leave editing on and rely on the CanUseLicensedFeatures checks in the
             // commands.
-            ReadOnlyReport = LicenseState == LicenseValidationState.Expired;
+            ReadOnlyReport = LicenseState == LicenseValidationState.Invalid;
             LicenseDiagnosticsUtility.LogInfo($"MainWindowViewModel initialized. initialLicenseState={LicenseState}");
             // Initialize API key wrapper with proper event handling using WeakEventManager
             if (WordEnvironmentManagerStorage?.CiteReportEnvironmentViewModel != null)

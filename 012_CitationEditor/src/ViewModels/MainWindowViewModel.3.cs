@@ -278,17 +278,17 @@ namespace CitationEditor.ViewModels
 
         public ILocalLicenseInformation LocalLicenseInformation => licenseManager?.LocalLicenseInformation;
         /// <summary>
-        /// With no licence manager the state is Pending. Validation then looks as if it is still in
+        /// With no licence manager the state is Validating. Validation then looks as if it is still in
         /// progress, and licensed features stay unavailable.
         /// </summary>
-        public LicenseValidationState LicenseState => licenseManager?.CurrentState ?? LicenseValidationState.Pending;
-        public bool IsLicenseValidationInProgress => LicenseState == LicenseValidationState.Pending;
-        public bool HasLicenseValidationCompleted => LicenseState != LicenseValidationState.Pending;
+        public LicenseValidationState LicenseState => licenseManager?.CurrentState ?? LicenseValidationState.Validating;
+        public bool IsLicenseValidationInProgress => LicenseState == LicenseValidationState.Validating;
+        public bool HasLicenseValidationCompleted => LicenseState != LicenseValidationState.Validating;
         /// <summary>
-        /// Trial counts as valid. Expired does not, and puts the editor into read-only mode.
+        /// Offline counts as valid. Invalid does not, and puts the editor into read-only mode.
         /// </summary>
         public bool IsLicenseValid => LicenseState == LicenseValidationState.Valid ||
-                                       LicenseState == LicenseValidationState.Trial;
+                                       LicenseState == LicenseValidationState.Offline;
         public bool CanUseLicensedFeatures
         {
             get
@@ -306,7 +306,7 @@ namespace CitationEditor.ViewModels
             }
         }
 
-        public bool IsReadOnlyMode => LicenseState == LicenseValidationState.Expired;
+        public bool IsReadOnlyMode => LicenseState == LicenseValidationState.Invalid;
         public string LicenseStatusMessage => licenseManager?.StatusMessage ?? string.Empty;
 
         public Task WaitForLicenseValidationAsync()

@@ -259,7 +259,7 @@ namespace CitationEditor.ViewModels
                     }
                     ReportLoadRequest request = new ReportLoadRequest
                     {
-                        Source = ReportLoadSource.RecentFilesSelection,
+                        Source = ReportLoadSource.RecentFile,
                         PreviousRecentFile = previousSelectedRecentFile,
                         PreviousLoadedFileName = previousLoadedFileName ?? this.loadedFileName,
                         TargetReportGuid = selectedRecent.FileGuid == Guid.Empty ? (Guid?)null : selectedRecent.FileGuid,
@@ -287,7 +287,7 @@ namespace CitationEditor.ViewModels
 
                     ReportLoadRequest loadFileNameRequest = new ReportLoadRequest
                     {
-                        Source = ReportLoadSource.LoadedFileNameProperty,
+                        Source = ReportLoadSource.Automation,
                         PreviousRecentFile = previousSelectedRecentFile,
                         PreviousLoadedFileName = previousLoadedFileName,
                         LoadBehavior = ResolveRequestedLoadBehavior()
@@ -422,13 +422,13 @@ namespace CitationEditor.ViewModels
                     {
                         // Insert-selected-text is on only with no special mouse mode; every listed
                         // mode turns it off.
-                        case DocumentViewerMouseMode.None:
+                        case DocumentViewerMouseMode.Default:
                             this.InsertSelectedTextOption = true;
                             break;
-                        case DocumentViewerMouseMode.Hide:
-                        case DocumentViewerMouseMode.Show:
-                        case DocumentViewerMouseMode.Delete:
-                        case DocumentViewerMouseMode.Sources:
+                        case DocumentViewerMouseMode.AreaSelection:
+                        case DocumentViewerMouseMode.AreaZooming:
+                        case DocumentViewerMouseMode.AreaMagnifier:
+                        case DocumentViewerMouseMode.Pan:
                             this.InsertSelectedTextOption = false;
                             break;
                     }

@@ -316,7 +316,7 @@ namespace CitationEditor.ViewModels
         /// </summary>
         private void ApplyCitationFileEditProtection(FileInspectionRecoveryOffer offer)
         {
-            if (LicenseState == LicenseValidationState.NoLicenseFileFound)
+            if (LicenseState == LicenseValidationState.Invalid)
             {
                 citationPackageEditsBlocked = false;
                 retainLoadedFileForEditProtection = false;
@@ -345,14 +345,14 @@ namespace CitationEditor.ViewModels
             citationPackageEditsBlocked = protectEdits;
             retainLoadedFileForEditProtection = protectEdits;
 
-            // ReadonlyByLicensing is never overwritten here, so licensing read-only stays the
+            // ReadOnly (licensing) is never overwritten here, so licensing read-only stays the
             // stronger reason.
             if (protectEdits)
             {
-                if (LoadBehavior != ReportLoadBehavior.ReadonlyByLicensing &&
-                    LoadBehavior != ReportLoadBehavior.ReadonlyByFileInspector)
+                if (LoadBehavior != ReportLoadBehavior.ReadOnly &&
+                    LoadBehavior != ReportLoadBehavior.Inspect)
                 {
-                    LoadBehavior = ReportLoadBehavior.ReadonlyByFileInspector;
+                    LoadBehavior = ReportLoadBehavior.Inspect;
                 }
 
                 ApplyReadOnlySessionState();
@@ -361,7 +361,7 @@ namespace CitationEditor.ViewModels
 
             // Leaving inspector read-only means setting LoadBehavior back to Editable and
             // returning without calling ApplyReadOnlySessionState here.
-            if (LoadBehavior == ReportLoadBehavior.ReadonlyByFileInspector)
+            if (LoadBehavior == ReportLoadBehavior.Inspect)
             {
                 LoadBehavior = ReportLoadBehavior.Editable;
                 return;
@@ -397,8 +397,8 @@ namespace CitationEditor.ViewModels
         private bool IsApplicationLevelReadOnly()
         {
             return
-                LicenseState == LicenseValidationState.NoLicenseFileFound ||
-                LoadBehavior == ReportLoadBehavior.ReadonlyByLicensing;
+                LicenseState == LicenseValidationState.Invalid ||
+                LoadBehavior == ReportLoadBehavior.ReadOnly;
         }
 
         private void ApplyReadOnlySessionState()
@@ -408,11 +408,11 @@ namespace CitationEditor.ViewModels
             // citing into the report.
             void Apply()
             {
-                var licenseLocked = LicenseState == LicenseValidationState.NoLicenseFileFound;
+                var licenseLocked = LicenseState == LicenseValidationState.Invalid;
                 var fileInspectionProtected =
-                    LoadBehavior == ReportLoadBehavior.ReadonlyByFileInspector ||
+                    LoadBehavior == ReportLoadBehavior.Inspect ||
                     citationPackageEditsBlocked;
-                var licensingReadOnly = LoadBehavior == ReportLoadBehavior.ReadonlyByLicensing;
+                var licensingReadOnly = LoadBehavior == ReportLoadBehavior.ReadOnly;
                 var activeReportDocumentProtected = IsActiveReportDocumentReadOnly();
                 var blockDocumentEdits =
                     licenseLocked ||
@@ -568,7 +568,7 @@ namespace CitationEditor.ViewModels
 
         private void RestoreLoadBehaviorAfterFileInspection()
         {
-            if (LoadBehavior == ReportLoadBehavior.ReadonlyByFileInspector)
+            if (LoadBehavior == ReportLoadBehavior.Inspect)
             {
                 LoadBehavior = ResolveRequestedLoadBehavior();
             }
@@ -619,7 +619,7 @@ namespace CitationEditor.ViewModels
 
         private void InitializeDocumentViewer(DocumentViewer documentViewer)
         {
-            documentViewer.SetDocumentViewerMode(DocumentViewerMode.Editor);
+            documentViewer.SetDocumentViewerMode(DocumentViewerMode.CitationEditor);
             SetDocumentViewerDefaultSettingsDocumentViewer(documentViewer);
             documentViewer.AllowGlobalSearch = true;
             // Attach is called before the host is assigned to the viewer, so the host can reach
@@ -637,7 +637,7 @@ namespace CitationEditor.ViewModels
 
         private void InitializeDocumentViewerReport(DocumentViewer documentViewer)
         {
-            documentViewer.SetDocumentViewerMode(DocumentViewerMode.Editor);
+            documentViewer.SetDocumentViewerMode(DocumentViewerMode.CitationEditor);
             documentViewer.AllowViewDocumentIndex = false;
             documentViewer.AllowOCR = false;
             SetDocumentViewerDefaultSettingsDocumentViewer(documentViewer);
@@ -649,10 +649,10 @@ namespace CitationEditor.ViewModels
             // If the date text does not parse, result is DateTime.MinValue, and that value is what
             // goes to the resource cache.
             DateTime.TryParse(Properties.Resources.NoRenderInViewerDate, out DateTime result);
-            documentViewer.UnsupportedFormatFile = base.CacheResourceFile(Properties.Resources.NoRenderInViewer,
+            documentViewer.UnsupportedFormatFile = CacheResourceFile(Properties.Resources.NoRenderInViewer,
                 "NoRenderInViewer.pdf", result);
             DateTime.TryParse(Properties.Resources.PromptShowFileDate, out result);
-            documentViewer.PromptShowFile = base.CacheResourceFile(Properties.Resources.PromptShowFile,
+            documentViewer.PromptShowFile = CacheResourceFile(Properties.Resources.PromptShowFile,
                 "PromptShowFile.pdf", result);
             // SaveLoadedFile is added without removing it first, so each call on the same viewer
             // adds another handler.

@@ -444,7 +444,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
             else
             {
                 // Source already in the document — refresh its type and URL only.
-                existing.SourceType = bibliographicSourceViewModel.SourceType;
+                existing.SourceType = (Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSourceType)bibliographicSourceViewModel.SourceType;
                 existing.URL = CitationEditor.Mapping.Extensions.BibliographicSourceMappingExtensions.GetUrlForDocumentStyling(bibliographicSourceViewModel);
             }
 

@@ -1,14 +1,8 @@
-using CitationEditor.Controllers;
-using CitationEditor.CustomComponents;
-using CitationEditor.CustomComponents.UserOptions;
 using CitationEditor.Helpers;
 using CitationEditor.Models;
-using CitationEditor.Models.AI;
-using CitationEditor.MultipleUserSupport;
 using CitationEditor.Properties;
 using CitationEditor.Services;
 using CitationEditor.Ribbon;
-using CitationEditor.ServiceModels;
 using CitationEditor.Utilities;
 using SolreTro.ConfigurationPackage.Investigation.Dto;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
@@ -18,24 +12,17 @@ using SolreTro.Extensions;
 using DataTypes = SolreTro.DataTypes;
 using SolreTro.IO;
 using SolreTro.IO.Diagnostics;
-using SolreTro.Support;
 using SolreTro.Windows.Dialogs;
-using SolreTro.Windows.ExtensionMethods;
+using SolreTro.Licensing;
+using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.Licensing;
-using SolreTro.Windows.Milestones;
 using SolreTro.Windows.Reporting.ViewModels;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.StyleManager;
-using SolreTro.Windows.Updates;
 using SolreTro.Windows.Word;
-using SolreTro.Windows.Word.Annotations;
+using SolreTro.Windows.Word.BibliographicReferenceStyles;
 using SolreTro.Windows.Word.Citation;
-using SolreTro.Windows.Word.LinkBuilding;
-using SolreTro.Windows.Word.LinkControls;
-using SolreTro.Windows.Word.LinkControls.Properties;
 using SolreTro.Windows.Word.ViewModels;
-using SolreTro.ConfigurationPackage.Investigation.Options;
-using SolreTro.Windows.Word.TemporaryFiles;
 using SolreTro.OpenXml.Office.Word.Annotations;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using Microsoft.Extensions.Logging;
@@ -59,62 +46,29 @@ using System.Windows.Threading;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.CustomProperties;
 using DocumentFormat.OpenXml.VariantTypes;
-using GeminiAI = SolreTro.AI.Gemini.AI;
-using OpenAI = SolreTro.AI.OpenAI.AI;
 using Microsoft.Win32;
-using Telerik.Licensing;
 using Telerik.Windows;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.ChartView;
 using Telerik.Windows.Controls.GridView;
-using Telerik.Windows.Controls.GridView.Commands;
-using Telerik.Windows.Controls.Input;
 using Telerik.Windows.Controls.RichTextBoxUI;
-using Telerik.Windows.Controls.HeatMap;
-using Telerik.Windows.Controls.RibbonView;
-using Telerik.Windows.Controls.Scheduler;
-using Telerik.Windows.Controls.SpellChecker;
-using Telerik.Windows.Diagram.Core.Functional;
 using Telerik.Windows.Documents;
-using Telerik.Windows.Documents.Core.Fonts;
-using Telerik.Windows.Documents.Media;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.BibliographicReferences;
 using Telerik.Windows.Documents.Model.Styles;
 using Telerik.Windows.Documents.RichTextBoxCommands;
 using Telerik.Windows.Documents.UI;
-using Telerik.Windows.Licensing;
 using System.Security.Cryptography;
-using Telerik.Windows.Documents.Fixed.FormatProviders.Pdf;
-using Telerik.Windows.Documents.Fixed.FormatProviders.Rtf;
-using Telerik.Windows.Documents.Fixed.Model;
-using Telerik.Windows.Documents.Fixed.Model.Editing.Flow;
-using Telerik.Windows.Documents.Flow.FormatProviders.Html;
-using Telerik.Windows.Documents.Spreadsheet.Model.Printing;
-using Telerik.Windows.Documents.Utilities;
-using Telerik.Windows.Documents.Flow.Model.Styles;
-using Html = SolreTro.Platform.Dto.Html;
-using ColorScheme = Telerik.Windows.Documents.Model.ColorScheme;
 using SolidColorBrush = System.Windows.Media.SolidColorBrush;
 using SourceType = SolreTro.Windows.Word.SourceType;
 using Telerik.Windows.Data;
 using System.Windows.Media;
 using Telerik.Windows.Controls.Diagrams;
-using Telerik.Windows.Documents.Flow.FormatProviders.Txt;
-using Telerik.Windows.Documents.Flow.FormatProviders.OpenXml.Docx;
-using Telerik.Windows.Documents.Flow.FormatProviders.Rtf.Native;
-using Telerik.Windows.Documents.Media.Grid;
 using Telerik.Windows.Documents.Spreadsheet.Model;
-using CitationEditor.Helpers.Search;
-using SolreTro.Windows.Help.Help;
-using SolreTro.Windows.Documents.ExtensionMethods;
 using SolreTro.Windows.Documents.Import;
-using SolreTro.Windows.Dto.HelpLinks;
-using CitationEditor.ViewModels.ReportViewModels;
 
 namespace CitationEditor.ViewModels
 {
-    public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlobalSupportingDocumentSearchContext, IUserOptionsHost, IReportSwitchHost
+    public partial class MainWindowViewModel : DataTypes.ViewModel.ViewModelBase, IReportLoadHost, IGlobalSupportingDocumentSearchContext, IUserOptionsHost, IReportSwitchHost
     {
         #region Methods
 
@@ -145,7 +99,7 @@ namespace CitationEditor.ViewModels
                 // Typed text only marks the document as changed and lets the command run normally.
                 if (executingEventArgs.Command is InsertTextCommand)
                 {
-                    CiteReportUtility.TrySetDocumentChanged();
+                    CiteReportUtility.TrySetDocumentChanged(true);
                     return;
                 }
 
@@ -217,7 +171,7 @@ namespace CitationEditor.ViewModels
 
                     // Reached only when the delete is allowed to proceed, so a declined
                     // confirmation leaves the changed flag untouched.
-                    CiteReportUtility.TrySetDocumentChanged();
+                    CiteReportUtility.TrySetDocumentChanged(true);
                     return;
                 }
 
@@ -270,7 +224,7 @@ namespace CitationEditor.ViewModels
                         "RichTextSaveCommand",
                         LoadedFileName,
                         GetActiveReportGuid(),
-                        hasPendingOpen: false);
+                        isAutoSave: false);
 
                     // A "xaml" parameter saves into the first report template folder when one is
                     // configured. Otherwise the directory stays an empty string.
@@ -281,15 +235,15 @@ namespace CitationEditor.ViewModels
                         {
                             directoryPath = WordEnvironmentManagerStorage?.CiteReportEnvironmentViewModel?.ReportTemplateManagementViewModelCitation?.ReportTemplateFolderViewModels[0].FolderPath;
                         }
-                        CiteReportUtility.SaveFile(value, directoryPath: directoryPath);
+                        CiteReportUtility.SaveFile(value, executingEventArgs.Command.AssociatedRichTextBox.ShowComments, startingFolder: directoryPath);
                         return;
                     }
 
                     // A document that was never loaded from a file is handled through NewDocument
-                    // with saveFileIfNotEmpty set, instead of being saved in place.
+                    // with useCurrentDocument set, instead of being saved in place.
                     if (!CiteReportUtility.LoadedFile)
                     {
-                        CiteReportUtility.NewDocument(saveFileIfNotEmpty: true);
+                        CiteReportUtility.NewDocument(useCurrentDocument: true);
                         return;
                     }
 
@@ -415,7 +369,7 @@ namespace CitationEditor.ViewModels
                             MessageBox.Show(Properties.Resources.CantPasteCiteInTrackChangesMessage,
                                 string.Empty, MessageBoxButton.OK, MessageBoxImage.Warning);
                         }
-                        else if (fragments.Any(o => o.ReportExist == false))
+                        else if (fragments.Any(o => o.Exists == false))
                         {
                             executingEventArgs.Cancel = true;
                             MessageBox.Show(Properties.Resources.CantPasteCiteThatDontExistMessage,
@@ -425,7 +379,7 @@ namespace CitationEditor.ViewModels
 
                     // The changed flag is set only for a paste that is still allowed to run.
                     if (executingEventArgs.Cancel == false)
-                        CiteReportUtility.TrySetDocumentChanged();
+                        CiteReportUtility.TrySetDocumentChanged(true);
                 }
             }
         }
@@ -545,7 +499,7 @@ namespace CitationEditor.ViewModels
             {
                 // Protected packages and list-only loads skip migration entirely and end in the
                 // protected open state instead of the read-only session state.
-                bool blockCitationPackageEdits = citationPackageEditsBlocked || LoadBehavior == ReportLoadBehavior.ListOnly;
+                bool blockCitationPackageEdits = citationPackageEditsBlocked || LoadBehavior == ReportLoadBehavior.Inspect;
                 if (CiteReportUtility.CitationReportFileData == null)
                 {
                     CiteReportUtility.NewCitationReportFileData();
@@ -641,18 +595,17 @@ namespace CitationEditor.ViewModels
                 if (CitationReportFileData.BibliographicSourceStorages != null)
                 {
                     // Source types are repaired only when every stored source shares the same
-                    // type. Only sources with type None are changed: newspapers become periodical
-                    // articles and everything else becomes Document. The matching document source,
-                    // found by tag name, is kept in step.
+                    // type. Only sources with type Misc are changed: they stay Misc, and the
+                    // matching document source, found by tag name, is kept in step.
                     if (CitationReportFileData.BibliographicSourceStorages.AreAllPropertyValuesEqual(item => item.SourceType))
                     {
-                        foreach (SolreTro.Windows.Word.Dto.BibliographicSource bibliographicSource in CitationReportFileData.BibliographicSourceStorages.Where(o => o.SourceType == SourceType.None))
+                        foreach (SolreTro.Windows.Word.Dto.BibliographicSource bibliographicSource in CitationReportFileData.BibliographicSourceStorages.Where(o => o.SourceType == SourceType.Misc))
                         {
-                            bibliographicSource.SourceType = bibliographicSource.CitationSource == CitationSource.Newspaper ? SourceType.ArticleInAPeriodical : SourceType.Document;
+                            bibliographicSource.SourceType = SourceType.Misc;
                             Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSource documentBibliographicSource = MainDocument.BibliographicSources.FirstOrDefault(o => o.TagName == bibliographicSource.TagName);
                             if (documentBibliographicSource != null)
                             {
-                                documentBibliographicSource.SourceType = bibliographicSource.SourceType;
+                                documentBibliographicSource.SourceType = (Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSourceType)bibliographicSource.SourceType;
                             }
                         }
                     }

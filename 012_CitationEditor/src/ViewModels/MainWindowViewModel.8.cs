@@ -12,7 +12,6 @@ using CitationEditor.Helpers;
 using CitationEditor.Properties;
 using CitationEditor.Ribbon;
 using CitationEditor.Utilities;
-using CitationEditor.ViewModels.Backstage;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.Reports.ViewModel;
@@ -320,8 +319,8 @@ namespace CitationEditor.ViewModels
                 }
                 BibliographicSourceViewModel newSourceViewModel = BibliographicSourceViewModel.CreateWithDefaults();
                 newSourceViewModel.URL = AddCitationViewModel.UrlAddress;
-                newSourceViewModel.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.WebSite;
-                newSourceViewModel.CitationSource = SolreTro.Windows.Word.CitationSource.FromWeb;
+                newSourceViewModel.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.InternetSite;
+                newSourceViewModel.CitationSource = SolreTro.Windows.Word.CitationSource.WebAddress;
                 // The source gets a temporary tag name from the report data at creation.
                 newSourceViewModel.TagName = CitationReportFileData.GetTempTagName();
                 newSourceViewModel.Description = AddCitationViewModel.UrlAddress;
@@ -340,14 +339,14 @@ namespace CitationEditor.ViewModels
             // Only an Alt-click toggles the viewer; other invocations do nothing.
             if (obj is MouseButtonEventArgs && Keyboard.Modifiers.HasFlag(ModifierKeys.Alt))
             {
-                if (DocumentViewer.DocumentViewerMode == DocumentViewerMode.Closed)
+                if (DocumentViewer.DocumentViewerMode == DocumentViewerMode.ViewerOnly)
                 {
-                    DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.Experimental);
+                    DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.Full);
                     DocumentViewer.AllowViewDocumentIndex = false;
                 }
                 else
                 {
-                    DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.Closed);
+                    DocumentViewer.SetDocumentViewerMode(DocumentViewerMode.ViewerOnly);
                 }
             }
         }
@@ -752,16 +751,16 @@ namespace CitationEditor.ViewModels
         {
             switch (e.PropertyName)
             {
-                case nameof(BackstageTemplateSelectionViewModel.SelectedCitationTemplateDisplay):
+                case nameof(CitationTemplateSelectionCoordinator.SelectedCitationTemplateDisplay):
                     RaisePropertyChanged(nameof(SelectedCitationTemplateDisplay));
                     break;
-                case nameof(BackstageTemplateSelectionViewModel.CanCreateFromSelectedCitationTemplate):
+                case nameof(CitationTemplateSelectionCoordinator.CanCreateFromSelectedCitationTemplate):
                     RaisePropertyChanged(nameof(CanCreateFromSelectedCitationTemplate));
                     break;
-                case nameof(BackstageTemplateSelectionViewModel.CreateFromTemplateButtonText):
+                case nameof(CitationTemplateSelectionCoordinator.CreateFromTemplateButtonText):
                     RaisePropertyChanged(nameof(CreateFromTemplateButtonText));
                     break;
-                case nameof(BackstageTemplateSelectionViewModel.AllowMultipleTemplateSelection):
+                case nameof(CitationTemplateSelectionCoordinator.AllowMultipleTemplateSelection):
                     RaisePropertyChanged(nameof(AllowMultipleTemplateSelection));
                     break;
             }

@@ -1,6 +1,5 @@
 namespace CitationEditor.ViewModels
 {
-    using CitationEditor.Attributes;
     using CitationEditor.Helpers;
     using CitationEditor.Models;
     using CitationEditor.Properties;
@@ -9,30 +8,23 @@ namespace CitationEditor.ViewModels
     using CitationEditor.Utilities;
     using SolreTro.AI.Factory;
     using SolreTro.Api.ServiceDefinitions;
-    using SolreTro.Collections.Generic;
     using SolreTro.DataTypes.ViewModel;
     using SolreTro.Documents;
     using SolreTro.Documents.Pdf;
     using SolreTro.IO;
     using SolreTro.Licensing;
-    using SolreTro.Licensing.Core;
     using SolreTro.Messaging;
     using SolreTro.OpenXml;
     using SolreTro.OpenXml.Office.Word.TelerikExtension;
-    using SolreTro.Reporting.CitationReport;
-    using SolreTro.Reporting.Dto;
-    using SolreTro.ReportProcessing;
     using SolreTro.Windows;
     using SolreTro.Windows.Controls;
     using SolreTro.Windows.Dialogs;
     using SolreTro.Windows.Diagnostics;
     using SolreTro.Windows.Documents.Controls;
     using SolreTro.Windows.Documents.Import;
-    using SolreTro.Windows.Dto;
     using SolreTro.Windows.Licensing;
     using SolreTro.Windows.Reporting.CitationReport;
     using SolreTro.Windows.Reporting.ViewModels;
-    using SolreTro.Windows.Storage;
     using SolreTro.Windows.StyleManager;
     using SolreTro.Windows.Threading;
     using SolreTro.Windows.Word;
@@ -50,14 +42,9 @@ namespace CitationEditor.ViewModels
     using System.Windows;
     using System.Windows.Input;
     using Telerik.Windows.Controls;
-    using Telerik.Windows.Documents.Fixed.Model;
-    using Telerik.Windows.Documents.Fixed.Model.Editing;
-    using Telerik.Windows.Documents.Fixed.Model.Fonts;
+    using Telerik.Windows.Controls.GridView;
     using Telerik.Windows.Documents.Model;
-    using Telerik.Windows.Documents.Model.Patch;
     using Telerik.Windows.Documents.Model.Styles;
-    using Telerik.Windows.UI.Input;
-    using Telerik.Windows.Zip;
     using CitationSource = SolreTro.Windows.Word.CitationSource;
 
     public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlobalSupportingDocumentSearchContext, IUserOptionsHost, IReportSwitchHost
@@ -92,7 +79,7 @@ namespace CitationEditor.ViewModels
             {
                 // The factory is created on first use and then kept, so every later validation
                 // shares one instance.
-                var aiServiceFactory = this._aiServiceFactory ??= new AIServiceFactory(new ServiceProviderWrapper(DependencyContainerBootstrapper.DependencyContainer));
+                var aiServiceFactory = this._aiServiceFactory ??= new AIServiceFactory(new ServiceProviderWrapper(global::CitationEditor.DependencyContainerBootstrapper.DependencyContainer));
                 // A null preferred model lets the helper fall back to the first available model.
                 var preferredModelName = this.WordEnvironmentManagerStorage?.CiteReportEnvironmentViewModel?.PreferredAIModel;
 
@@ -145,8 +132,8 @@ namespace CitationEditor.ViewModels
                             // The count is taken across all reports, so the confirmation can warn
                             // how many citations the delete will remove.
                             var usage = this.CiteReportUtility.GetSupportingDocumentCitationUsageAcrossReports(bibliographicSourceViewModel.TagName);
-                            int totalCitationCount = usage.totalCitationCount;
-                            int reportsReferencingCount = usage.reportsReferencing;
+                            int totalCitationCount = usage.TimesCited;
+                            int reportsReferencingCount = usage.ReportsCited;
                             var relationshipCountText = string.Empty;
                             if (totalCitationCount > 0)
                             {
@@ -331,9 +318,9 @@ namespace CitationEditor.ViewModels
                     }
 
                     // When no view model matches the tag, the field is still removed, using the
-                    // plain Citation type.
+                    // Unknown citation type.
                     var citationType = bibliographicSourceViewModel == null
-                        ? CitationType.Citation
+                        ? CitationType.Unknown
                         : bibliographicSourceViewModel.GetCitationFileType();
                     this.MainDocumentEditor.RemoveCitationField(tagName, citationType, linkedStyle, attachedStyle);
 
@@ -495,7 +482,7 @@ namespace CitationEditor.ViewModels
                 string sourcePath;
                 // Unsupported sources show the viewer's placeholder file in place of a cached
                 // copy.
-                if (bibliographicSourceViewModel.CitationSource == CitationSource.Unsupported)
+                if (bibliographicSourceViewModel.CitationSource == CitationSource.Unknown)
                 {
                     sourcePath = this.DocumentViewer.UnsupportedFormatFile;
                 }
@@ -559,7 +546,7 @@ namespace CitationEditor.ViewModels
                 }
 
                 // If we are in Editor mode and we do not have pages already populated, then populate it with what is in the viewer
-                if (string.IsNullOrEmpty(bibliographicSourceViewModel.Pages) && bibliographicSourceViewModel.CitationSource != CitationSource.Unsupported)
+                if (string.IsNullOrEmpty(bibliographicSourceViewModel.Pages) && bibliographicSourceViewModel.CitationSource != CitationSource.Unknown)
                 {
                     bibliographicSourceViewModel.Pages = this.DocumentViewer.LastPageNumber.ToString();
                 }

@@ -13,7 +13,6 @@ using CitationEditor.Docking;
 using Telerik.Windows.Documents.Model;
 using Telerik.Windows.Documents.Model.Revisions;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
-using SolreTro.Reports.ViewModel.CitationReport;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Word.BibliographicReferences;
 using SolreTro.Windows.Word.BibliographicReferenceStyles;
@@ -190,7 +189,7 @@ public partial class MainWindowViewModel
             ReportLoadPhaseTiming.LogPhase("OrphanRegistry-sync-complete");
             // A null result from corruption detection is treated as no issues. Found issues are
             // applied now; the same list is also passed to the deferred inspection at the end.
-            inspectionIssues = ImportLogRecoveryUtility.DetectCorruption(CiteReportUtility.CitationReportFile, readOnly: false)
+            inspectionIssues = ImportLogRecoveryUtility.DetectCorruption(CiteReportUtility.CitationReportFile, includeXamlValidation: false)
                 ?? new List<string>();
             ReportLoadPhaseTiming.LogPhase($"StructuralCorruptionCheck-complete issues={inspectionIssues.Count}");
             if (inspectionIssues.Count > 0)
@@ -198,9 +197,7 @@ public partial class MainWindowViewModel
                 ApplyOpenFileInspectionResults(
                     inspectionIssues,
                     new List<string>(),
-                    null,
-                    cloneLegacyDataToNewOptions: false,
-                    legacyDataCloned: false);
+                    null);
             }
 
             if (ribbonUserControlHelper != null)
@@ -276,7 +273,7 @@ public partial class MainWindowViewModel
             EnsureLinkedReportSaveOptionsViewModel();
             RefreshLinkedReportSaveOptionsFromFileData();
             LinkedReportOptionsViewModel.ItemKeySettings =
-                InvestigationProjectViewModel.DocumentManager.ItemKeySettings;
+                InvestigationProjectViewModel.DocumentManager.ItemKeySettings as SolreTro.Documents.ViewModel.ItemKeySettingsViewModel;
 
             if (radDocking != null)
                 DockingPaneHeaderUtility.ApplyViewPaneHeaders(radDocking, this);
@@ -314,12 +311,12 @@ public partial class MainWindowViewModel
         {
             suppressCitationRefreshDuringLoad = false;
             // The live-link sync is queued at ApplicationIdle only after a successful open with
-            // package edits unblocked and a load behavior other than FocusOnly; running it inside
+            // package edits unblocked and a load behavior other than ReadOnly; running it inside
             // the load would mark a freshly opened document as changed before the dirty state
             // settles.
             if (legacyOpenSucceeded
                 && !citationPackageEditsBlocked
-                && LoadBehavior != ReportLoadBehavior.FocusOnly)
+                && LoadBehavior != ReportLoadBehavior.ReadOnly)
             {
                 Dispatcher.BeginInvoke(DispatcherPriority.ApplicationIdle, () =>
                 {
@@ -488,7 +485,7 @@ public partial class MainWindowViewModel
         // id.
         var request = new ReportLoadRequest
         {
-            Source = ReportLoadSource.Save,
+            Source = ReportLoadSource.Command,
             PreviousRecentFile = previousSelectedRecentFile,
             PreviousLoadedFileName = previousLoadedFileName,
             TargetReportGuid = CiteReportUtility?.CitationReportFileData?.FileGuid is { } guid && guid != Guid.Empty

@@ -6,7 +6,6 @@ namespace CitationEditor.ViewModels
     using CitationEditor.Views;
     using SolreTro.AI.Factory;
     using SolreTro.AI.Framework;
-    using SolreTro.ConfigurationPackage.Entities;
     using SolreTro.ConfigurationPackage.Investigation.ViewModel;
     using SolreTro.DataTypes;
     using SolreTro.DataTypes.Dto;
@@ -18,38 +17,22 @@ namespace CitationEditor.ViewModels
     using SolreTro.IO;
     using SolreTro.IO.Diagnostics;
     using SolreTro.Licensing;
-    using SolreTro.LoggingModule;
     using SolreTro.Messaging;
     using SolreTro.OpenXml.Office.Word.Annotations;
-    using SolreTro.OpenXml.Office.Word.Annotations.Elements;
-    using SolreTro.OpenXml.Office.Word.AnnotationUtilities;
-    using SolreTro.OpenXml.Office.Word.Document;
-    using SolreTro.OpenXml.Office.Word.Settings;
     using SolreTro.Reports.ViewModel;
-    using SolreTro.UIModule;
-    using SolreTro.Windows.AIUI;
     using SolreTro.Windows.Collections;
     using SolreTro.Windows.Collections.ObjectModel;
     using SolreTro.Windows.Controls;
-    using SolreTro.Windows.Controls.GridView;
     using SolreTro.Windows.Diagnostics;
     using SolreTro.Windows.Documents;
     using SolreTro.Windows.Documents.Controls;
     using SolreTro.Windows.Documents.Import;
-    using SolreTro.Windows.Drawing;
-    using SolreTro.Windows.Extensions;
     using SolreTro.Windows.Input;
-    using SolreTro.Windows.IO;
     using SolreTro.Windows.Licensing;
-    using SolreTro.Windows.LoggingModule;
     using SolreTro.Windows.Reporting;
     using SolreTro.Windows.Reporting.CitationReport;
-    using SolreTro.Windows.Reporting.Integration;
     using SolreTro.Windows.Reporting.ViewModels;
-    using SolreTro.Windows.Security;
-    using SolreTro.Windows.SmartText;
     using SolreTro.Windows.StyleManager;
-    using SolreTro.Windows.Utilities;
     using SolreTro.Windows.Word.Citation;
     using SolreTro.Windows.Word.ViewModels;
     using Microsoft.Win32;
@@ -68,12 +51,7 @@ namespace CitationEditor.ViewModels
     using Telerik.Windows.Controls;
     using Telerik.Windows.Documents.Model;
     using Telerik.Windows.Documents.RichTextBoxCommands;
-    using Telerik.Windows.Documents.RichTextBoxCommands.Extensions;
-    using Telerik.Windows.Documents.SpellChecking;
-    using Telerik.Windows.SyntaxEditor.Core.Utilities;
-    using Workflow = SolreTro.Windows.Reporting.CitationReport.Workflow;
 
-    using Workflow4 = SolreTro.Windows.Reporting.CitationReport.Workflow;
 
     /// <summary>
     /// Represents the ViewModel for the main window of the Citation Editor application.
@@ -706,7 +684,7 @@ namespace CitationEditor.ViewModels
         /// <summary>
         /// Backing field for the AI service factory instance used to create services at runtime.
         /// </summary>
-        private SolreTro.AI.Factory.AIServiceFactory _aiServiceFactory = new SolreTro.AI.Factory.AIServiceFactory();
+        private SolreTro.AI.Factory.AIServiceFactory _aiServiceFactory = new SolreTro.AI.Factory.AIServiceFactory(new global::CitationEditor.ServiceProviderAdapter(global::CitationEditor.DependencyContainerBootstrapper.DependencyContainer));
 
         /// <summary>
         /// Backing field for the AI text processor instance.
@@ -1144,13 +1122,12 @@ namespace CitationEditor.ViewModels
         {
             get
             {
-                // A session is read-only if any one of four conditions holds; a blocked citation
+                // A session is read-only if any one of three conditions holds; a blocked citation
                 // package or an expired licence forces read-only whatever LoadBehavior says, so
-                // setting LoadBehavior back to Full does not by itself make the session editable.
+                // setting LoadBehavior back to Editable does not by itself make the session editable.
                 return citationPackageEditsBlocked
-                    || LoadBehavior == ReportLoadBehavior.ReadOnlyLicense
-                    || LoadBehavior == ReportLoadBehavior.ReadOnlySecurityFailed
-                    || LicenseState == LicenseValidationState.Expired;
+                    || LoadBehavior == ReportLoadBehavior.ReadOnly
+                    || LicenseState == LicenseValidationState.Invalid;
             }
         }
 
@@ -1159,10 +1136,10 @@ namespace CitationEditor.ViewModels
         /// </summary>
         private ReportLoadBehavior ResolveRequestedLoadBehavior()
         {
-            // Only an Expired licence state maps to ReadOnlyLicense; every other state, including
-            // ones not yet validated, resolves to Full, so the read-only decision for those states
+            // Only an Invalid licence state maps to ReadOnly; every other state, including
+            // ones not yet validated, resolves to Editable, so the read-only decision for those states
             // rests on IsReadOnlySession and the other flags.
-            var requestedBehavior = LicenseState == LicenseValidationState.Expired ? ReportLoadBehavior.ReadOnlyLicense : ReportLoadBehavior.Full;
+            var requestedBehavior = LicenseState == LicenseValidationState.Invalid ? ReportLoadBehavior.ReadOnly : ReportLoadBehavior.Editable;
             CitationEditor.Utilities.LicenseDiagnosticsUtility.LogVerbose($"ResolveRequestedLoadBehavior resolved to {requestedBehavior} (licenseState={LicenseState})");
             return requestedBehavior;
         }

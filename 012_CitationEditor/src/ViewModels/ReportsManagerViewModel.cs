@@ -329,7 +329,7 @@ namespace CitationEditor.ViewModels {
                 case nameof(ReportListItemViewModel.IsActive):
                     // If the switch is refused, the rows are rebuilt so the checkbox reflects the
                     // report that is actually active.
-                    if (row.IsActive && !reportSwitchUtility.TrySwitchToReport(row.ReportId, autoSavePendingChanges: true)) {
+                    if (row.IsActive && !reportSwitchUtility.TrySwitchToReport(row.ReportId, confirmPendingChanges: false)) {
                         RefreshItems();
                     }
                     break;

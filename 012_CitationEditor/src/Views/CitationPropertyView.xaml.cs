@@ -4,8 +4,6 @@ using CitationEditor.Properties;
 using CitationEditor.ViewModels;
 using System.Windows.Controls;
 using SolreTro.Entities;
-using SolreTro.Utility;
-using SolreTro.Windows.Docking.ToolWindow;
 using SolreTro.Windows.Diagnostics;
 using SolreTro.Windows.Word;
 using SolreTro.Windows.Word.Citation;

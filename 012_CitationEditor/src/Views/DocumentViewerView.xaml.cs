@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using SolreTro.Utility;
 using System.Windows.Controls;
 using CitationEditor.ViewModels;
 using SolreTro.Windows.Diagnostics;

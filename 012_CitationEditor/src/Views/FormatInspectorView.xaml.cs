@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using CitationEditor.ViewModels;
 using SolreTro.OpenXml.Office.Word.TelerikExtension;
-using SolreTro.Utility;
 using SolreTro.Windows.Reporting.ViewModels;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.SyntaxEditor;

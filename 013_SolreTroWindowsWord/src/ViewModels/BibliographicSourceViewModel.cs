@@ -16,7 +16,7 @@ namespace SolreTro.Windows.Word.ViewModels
     /// citation shows (the members of a document's BibliographicSource), the stored files behind it,
     /// its page within a PDF and its citation counts. TagName is the key citations use to find it.
     /// </summary>
-    public class BibliographicSourceViewModel : ViewModelBase, IBibliographicSource
+    public partial class BibliographicSourceViewModel : ViewModelBase, IBibliographicSource
     {
         #region Declarations
         private string performer;

@@ -24,7 +24,7 @@ namespace CitationEditor.Mapping.Extensions
             return new Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSource
             {
                 TagName = source.TagName,
-                SourceType = source.SourceType,
+                SourceType = (Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSourceType)source.SourceType,
                 Author = source.Author,
                 Title = source.Title,
                 Year = source.Year,
@@ -63,9 +63,9 @@ namespace CitationEditor.Mapping.Extensions
             var url = source.URL ?? string.Empty;
 
             var citationType = source.GetCitationFileType();
-            // Link citations and empty URLs are left unchanged; only file-type citations get a new
+            // Web address citations and empty URLs are left unchanged; only file-type citations get a new
             // extension.
-            if (citationType != SolreTro.OpenXml.CitationType.Link && !string.IsNullOrEmpty(url))
+            if (citationType != SolreTro.OpenXml.CitationType.WebAddress && !string.IsNullOrEmpty(url))
             {
                 var newExtension = source.GetDisplayFileExtension();
                 // With no display extension, the original URL is kept.
@@ -92,7 +92,7 @@ namespace CitationEditor.Mapping.Extensions
             // Null strings become "" so bindings never see null.
             var viewModel = SolreTro.Windows.Word.ViewModels.BibliographicSourceViewModel.CreateWithDefaults();
             viewModel.TagName = source.TagName ?? string.Empty;
-            viewModel.SourceType = source.SourceType;
+            viewModel.SourceType = (SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType)source.SourceType;
             viewModel.Author = source.Author ?? string.Empty;
             viewModel.Title = source.Title ?? string.Empty;
             viewModel.Year = source.Year ?? string.Empty;

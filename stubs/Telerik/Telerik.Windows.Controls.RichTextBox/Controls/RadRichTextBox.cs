@@ -376,19 +376,19 @@ namespace Telerik.Windows.Documents.Model
 {
     public class UserInfo
     {
-        public UserInfo(string group, string username, string displayName, string email)
+        public UserInfo(string group, string realName, string username, string email)
         {
             this.Group = group;
+            this.RealName = realName;
             this.Username = username;
-            this.DisplayName = displayName;
             this.Email = email;
         }
 
         public string Group { get; }
 
-        public string Username { get; }
+        public string RealName { get; }
 
-        public string DisplayName { get; }
+        public string Username { get; }
 
         public string Email { get; }
     }

@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WPF: the ribbon window, ribbon view, tabs, groups and backstage as plain
 // WPF controls.
 using System;
+using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -23,6 +24,9 @@ namespace Telerik.Windows.Controls
             get => (RadRibbonBackstage)GetValue(BackstageProperty);
             set => SetValue(BackstageProperty, value);
         }
+
+        /// <summary>The contextual groups (tab sets shown only in a context, such as table tools) of the ribbon.</summary>
+        public ObservableCollection<RadRibbonContextualGroup> ContextualGroups { get; } = new ObservableCollection<RadRibbonContextualGroup>();
     }
 
     public class RadRibbonTab : HeaderedItemsControl { }

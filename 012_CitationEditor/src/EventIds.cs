@@ -1,0 +1,10 @@
+namespace CitationEditor
+{
+    /// <summary>
+    /// Event ids of the program's trace messages.
+    /// </summary>
+    internal enum EventIds
+    {
+        Exception = 1
+    }
+}
