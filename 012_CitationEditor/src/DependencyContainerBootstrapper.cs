@@ -178,9 +178,18 @@ namespace CitationEditor
             // Register the shared Mapper instance directly
             container.RegisterInstance(typeof(IMapper), MapConfiguration.Mapper);
 
-            // The AutoMapper mapper of the reporting module (report, Word and view model profiles);
-            // MappingExtensions.MapTo resolves it from this container before its other strategies.
-            container.RegisterInstance(typeof(AutoMapper.IMapper), SolreTro.Windows.Reporting.Mapping.MapConfiguration.Mapper, new ContainerControlledLifetimeManager());
+            // The program's AutoMapper mapper: the reporting module's profiles (report and Word) and
+            // the investigation mapping's (its dependent parts' view model profiles, then its own),
+            // so the person, business and identity maps that report load and settings go through
+            // are reached. MappingExtensions.MapTo resolves it from this container before its
+            // other strategies.
+            container.RegisterInstance(typeof(AutoMapper.IMapper), new AutoMapper.Mapper(new AutoMapper.MapperConfiguration(mapperConfigurationExpression =>
+            {
+                SolreTro.Windows.Reporting.Mapping.MapConfiguration.AddProfiles(mapperConfigurationExpression);
+                SolreTro.Windows.Word.Mapping.MapConfiguration.AddProfiles(mapperConfigurationExpression);
+                SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping.ViewModelMapperConfiguration.AddDependentProfiles(mapperConfigurationExpression);
+                SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping.ViewModelMapperConfiguration.AddProfiles(mapperConfigurationExpression);
+            })), new ContainerControlledLifetimeManager());
 
             // Register factory functions
             container.RegisterInstance(typeof(Func<IMapper>), new Func<IMapper>(() => MapConfiguration.Mapper));
