@@ -38,8 +38,21 @@ namespace SolreTro.Windows.Controls
                 ListName = MetadataList
             });
 
-            // Each Any is unpacked to its graph object and then mapped to the item type.
-            IMapper mapper = mapperGenericProvider.Create();
+            ItemsSource = MetadataListItems.ToTypedList(mapperGenericProvider.Create(), source, itemType);
+        }
+    }
+
+    /// <summary>
+    /// Turns the items of a metadata list response into a list typed by the control's item type.
+    /// </summary>
+    public static class MetadataListItems
+    {
+        /// <summary>
+        /// Each Any is unpacked to its graph object and then mapped to <paramref name="itemType"/>;
+        /// the result is an ObservableCollection of that type, so typed entries can be added to it.
+        /// </summary>
+        public static IList ToTypedList(IMapper mapper, GetMetadataListResponse source, Type itemType)
+        {
             IList items = (IList)Activator.CreateInstance(typeof(ObservableCollection<>).MakeGenericType(itemType));
             foreach (Any listItem in source?.ListItems ?? Enumerable.Empty<Any>())
             {
@@ -50,7 +63,7 @@ namespace SolreTro.Windows.Controls
                 }
             }
 
-            ItemsSource = items;
+            return items;
         }
     }
 }

@@ -1,10 +1,6 @@
 using System;
-using System.Collections;
-using System.Collections.ObjectModel;
-using System.Linq;
-using AutoMapper;
 using SolreTro.Api.Dto.Metadata;
-using Any = Google.Protobuf.WellKnownTypes.Any;
+using SolreTro.Windows.Controls;
 
 namespace Obnonor.UIModule.Controls;
 
@@ -39,18 +35,6 @@ public partial class MetadataComboBox
             ListName = MetadataList.Replace("ViewModel", string.Empty)
         });
 
-        // Each Any is unpacked to its graph object and then mapped to the item type.
-        IMapper mapper = mapperGenericProvider.Create();
-        IList items = (IList)Activator.CreateInstance(typeof(ObservableCollection<>).MakeGenericType(itemType));
-        foreach (Any listItem in source?.ListItems ?? Enumerable.Empty<Any>())
-        {
-            object graphResult = mapper.Map<object>(listItem);
-            if (graphResult != null)
-            {
-                items.Add(mapper.Map(graphResult, graphResult.GetType(), itemType));
-            }
-        }
-
-        ItemsSource = items;
+        ItemsSource = MetadataListItems.ToTypedList(mapperGenericProvider.Create(), source, itemType);
     }
 }

@@ -163,19 +163,7 @@ DependencyProperty.Register("MetadataList", typeof(string), typeof(MetadataSelec
                 ListName = MetadataList
             });
 
-            // Each Any is unpacked to its graph object and then mapped to the item type.
-            var mapper = mapperGenericProvider.Create();
-            var items = (IList)Activator.CreateInstance(typeof(System.Collections.ObjectModel.ObservableCollection<>).MakeGenericType(itemType));
-            foreach (Any listItem in response?.ListItems ?? new Google.Protobuf.Collections.RepeatedField<Any>())
-            {
-                object graphResult = mapper.Map<object>(listItem);
-                if (graphResult != null)
-                {
-                    items.Add(mapper.Map(graphResult, graphResult.GetType(), itemType));
-                }
-            }
-
-            this.ItemsSource = items;
+            this.ItemsSource = MetadataListItems.ToTypedList(mapperGenericProvider.Create(), response, itemType);
         }
 
 
