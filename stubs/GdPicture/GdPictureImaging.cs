@@ -41,18 +41,9 @@ namespace GdPicture14
                 status = GdPictureStatus.InvalidParameter;
                 return 0;
             }
-            try
-            {
-                var area = new CroppedBitmap(entry.Current, new Int32Rect(left, top, width, height));
-                area.Freeze();
-                status = GdPictureStatus.OK;
-                return ImageStore.Add(new BitmapSource[] { area });
-            }
-            catch (ArgumentException)
-            {
-                status = GdPictureStatus.InvalidParameter;
-                return 0;
-            }
+            int areaId = ImageStore.AddArea(entry.Current, left, top, width, height);
+            status = areaId != 0 ? GdPictureStatus.OK : GdPictureStatus.InvalidParameter;
+            return areaId;
         }
 
         public int GetPageCount(int imageId)

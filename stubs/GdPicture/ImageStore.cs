@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Windows;
 using System.Windows.Media.Imaging;
 
 namespace GdPicture14
@@ -42,6 +43,23 @@ namespace GdPicture14
                 int id = ++lastId;
                 images[id] = new ImageEntry(frames);
                 return id;
+            }
+        }
+
+        /// <summary>
+        /// Adds an area of <paramref name="source"/> as a new image; 0 when the area lies outside it.
+        /// </summary>
+        internal static int AddArea(BitmapSource source, int left, int top, int width, int height)
+        {
+            try
+            {
+                var area = new CroppedBitmap(source, new Int32Rect(left, top, width, height));
+                area.Freeze();
+                return Add(new BitmapSource[] { area });
+            }
+            catch (ArgumentException)
+            {
+                return 0;
             }
         }
 

@@ -481,18 +481,9 @@ namespace GdPicture14.WPF
                 status = pdf?.Document != null ? GdPictureStatus.NotImplemented : GdPictureStatus.WrongState;
                 return 0;
             }
-            try
-            {
-                var area = new CroppedBitmap(imageFrames[CurrentPage - 1], new Int32Rect(left, top, width, height));
-                area.Freeze();
-                status = GdPictureStatus.OK;
-                return ImageStore.Add(new BitmapSource[] { area });
-            }
-            catch (ArgumentException)
-            {
-                status = GdPictureStatus.InvalidParameter;
-                return 0;
-            }
+            int areaId = ImageStore.AddArea(imageFrames[CurrentPage - 1], left, top, width, height);
+            status = areaId != 0 ? GdPictureStatus.OK : GdPictureStatus.InvalidParameter;
+            return areaId;
         }
 
         public GdPictureStatus ReleaseGdPictureImage(int imageId)
