@@ -1,5 +1,6 @@
 // Stand-in for Telerik UI for WPF: RadGridView as a plain WPF multi-selector that keeps its columns,
 // the current cell, pending commands and the filter/group/sort descriptors the project puts on it,
+// deletes its selected rows (Delete key or command) between its Deleting and Deleted events,
 // and writes its rows as CSV on Export.
 using System;
 using System.Collections;
@@ -139,6 +140,9 @@ namespace Telerik.Windows.Controls
         public static RoutedUICommand MoveRight { get; } = new RoutedUICommand(nameof(MoveRight), nameof(MoveRight), typeof(RadGridViewCommands));
 
         public static RoutedUICommand SelectCurrentUnit { get; } = new RoutedUICommand(nameof(SelectCurrentUnit), nameof(SelectCurrentUnit), typeof(RadGridViewCommands));
+
+        /// <summary>Deletes the grid's selected rows.</summary>
+        public static RoutedUICommand Delete { get; } = new RoutedUICommand(nameof(Delete), nameof(Delete), typeof(RadGridViewCommands));
     }
 
     /// <summary>A column: its name, header, place, width, visibility and the cells it makes.</summary>
@@ -460,6 +464,14 @@ namespace Telerik.Windows.Controls.GridView
 
         private GridViewCellInfo currentCellInfo;
 
+        static GridViewDataControl()
+        {
+            CommandManager.RegisterClassCommandBinding(typeof(GridViewDataControl), new CommandBinding(RadGridViewCommands.Delete,
+                (sender, e) => ((GridViewDataControl)sender).DeleteSelectedItems(),
+                (sender, e) => e.CanExecute = ((GridViewDataControl)sender).CanDeleteSelectedItems));
+            CommandManager.RegisterClassInputBinding(typeof(GridViewDataControl), new KeyBinding(RadGridViewCommands.Delete, Key.Delete, ModifierKeys.None));
+        }
+
         public GridViewDataControl()
         {
             CanSelectMultipleItems = true;
@@ -523,6 +535,52 @@ namespace Telerik.Windows.Controls.GridView
         public event EventHandler<GridViewCellClipboardEventArgs> PastingCellClipboardContent;
 
         public event EventHandler<GridViewClipboardEventArgs> Pasting;
+
+        /// <summary>Raised before the selected rows are deleted; a handler may cancel.</summary>
+        public event EventHandler<GridViewDeletingEventArgs> Deleting;
+
+        /// <summary>Raised after the rows were taken out of the items.</summary>
+        public event EventHandler<GridViewDeletedEventArgs> Deleted;
+
+        /// <summary>The selection change, with the rows added to and removed from the selection.</summary>
+        public new event EventHandler<SelectionChangeEventArgs> SelectionChanged;
+
+        private bool CanDeleteSelectedItems => CanUserDeleteRows && !IsReadOnly && SelectedItems.Count > 0;
+
+        /// <summary>
+        /// Deletes the selected rows (the Delete key or <see cref="RadGridViewCommands.Delete"/>):
+        /// raises Deleting, and unless a handler cancels, removes the rows from the items source
+        /// (or the items) and raises Deleted.
+        /// </summary>
+        public void DeleteSelectedItems()
+        {
+            if (!CanDeleteSelectedItems)
+            {
+                return;
+            }
+
+            List<object> items = SelectedItems.Cast<object>().ToList();
+            var deleting = new GridViewDeletingEventArgs(items);
+            Deleting?.Invoke(this, deleting);
+            if (deleting.Cancel)
+            {
+                return;
+            }
+
+            IList source = ItemsSource as IList ?? base.Items;
+            foreach (object item in items)
+            {
+                source.Remove(item);
+            }
+
+            Deleted?.Invoke(this, new GridViewDeletedEventArgs(items));
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            SelectionChanged?.Invoke(this, new SelectionChangeEventArgs(e.RemovedItems, e.AddedItems));
+        }
 
         /// <summary>Starts editing the current cell: makes its editing element.</summary>
         public bool BeginEdit()

@@ -4,7 +4,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -88,11 +90,16 @@ namespace Telerik.Windows.Controls
         }
     }
 
-    /// <summary>Lists the properties of its item; raises FieldLoaded for each field it shows.</summary>
-    public class RadPropertyGrid : Control
+    /// <summary>
+    /// Lists the browsable properties of its item, a field (label and editor) each, and raises
+    /// FieldLoaded for each field it shows. A property definition with an editor template gives the
+    /// editor of the property its binding names; other properties get a check box (bool), a list of
+    /// values (enum), a text box (text and values convertible from text) or their text.
+    /// </summary>
+    public class RadPropertyGrid : ContentControl
     {
         public static readonly DependencyProperty ItemProperty =
-            DependencyProperty.Register(nameof(Item), typeof(object), typeof(RadPropertyGrid));
+            DependencyProperty.Register(nameof(Item), typeof(object), typeof(RadPropertyGrid), new PropertyMetadata(null, (d, e) => ((RadPropertyGrid)d).LoadFields()));
 
         public object Item
         {
@@ -100,7 +107,87 @@ namespace Telerik.Windows.Controls
             set => SetValue(ItemProperty, value);
         }
 
+        public ObservableCollection<PropertyDefinition> PropertyDefinitions { get; } = new ObservableCollection<PropertyDefinition>();
+
         public event EventHandler<FieldEventArgs> FieldLoaded;
+
+        private void LoadFields()
+        {
+            object item = Item;
+            var panel = new StackPanel();
+            Content = new ScrollViewer { Content = panel, VerticalScrollBarVisibility = ScrollBarVisibility.Auto };
+            if (item == null)
+            {
+                return;
+            }
+
+            foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(item))
+            {
+                if (!property.IsBrowsable)
+                {
+                    continue;
+                }
+
+                PropertyDefinition definition = PropertyDefinitions.FirstOrDefault(d => (d.Binding as Binding)?.Path?.Path == property.Name);
+                var display = property.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayAttribute)] as System.ComponentModel.DataAnnotations.DisplayAttribute;
+                var field = new Field { Content = CreateEditor(item, property, definition) };
+                var row = new DockPanel { Margin = new Thickness(0, 0, 0, 4) };
+                var label = new TextBlock { Text = definition?.DisplayName ?? display?.GetName() ?? property.DisplayName, Width = 160 };
+                DockPanel.SetDock(label, Dock.Left);
+                row.Children.Add(label);
+                row.Children.Add(field);
+                panel.Children.Add(row);
+                FieldLoaded?.Invoke(this, new FieldEventArgs(field));
+            }
+        }
+
+        private static FrameworkElement CreateEditor(object item, PropertyDescriptor property, PropertyDefinition definition)
+        {
+            if (definition?.EditorTemplate?.LoadContent() is FrameworkElement templated)
+            {
+                templated.DataContext = item;
+                return templated;
+            }
+
+            var binding = new Binding(property.Name) { Source = item, Mode = property.IsReadOnly ? BindingMode.OneWay : BindingMode.TwoWay };
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            FrameworkElement editor;
+            DependencyProperty target;
+            if (type == typeof(bool))
+            {
+                editor = new CheckBox { IsEnabled = !property.IsReadOnly };
+                target = ToggleButton.IsCheckedProperty;
+            }
+            else if (type.IsEnum)
+            {
+                editor = new ComboBox { ItemsSource = Enum.GetValues(type), IsEnabled = !property.IsReadOnly };
+                target = Selector.SelectedItemProperty;
+            }
+            else if (type == typeof(string) || property.Converter.CanConvertFrom(typeof(string)))
+            {
+                editor = new TextBox { IsReadOnly = property.IsReadOnly };
+                target = TextBox.TextProperty;
+            }
+            else
+            {
+                binding.Mode = BindingMode.OneWay;
+                editor = new TextBlock();
+                target = TextBlock.TextProperty;
+            }
+
+            editor.SetBinding(target, binding);
+            return editor;
+        }
+    }
+
+    /// <summary>How the property grid shows the property its binding names: label and editor template.</summary>
+    public class PropertyDefinition
+    {
+        public BindingBase Binding { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public DataTemplate EditorTemplate { get; set; }
     }
 
     public class RadWizard : Selector
