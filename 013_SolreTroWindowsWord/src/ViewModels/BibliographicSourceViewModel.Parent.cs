@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace SolreTro.Windows.Word.ViewModels
 {
@@ -10,6 +11,7 @@ namespace SolreTro.Windows.Word.ViewModels
         /// The Id of the source that this one was extracted from (a file embedded in a PDF);
         /// Guid.Empty when the source has no parent.
         /// </summary>
+        [Browsable(false)]
         public Guid ParentBibliographicSourceId
         {
             get

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Reflection;
+using SolreTro.Annotations.Attributes;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
 using SolreTro.Entities;
@@ -113,6 +116,7 @@ namespace SolreTro.Windows.Word.ViewModels
 
         #region Properties
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Performer), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Performer), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(68, HiddenByDefault = true)]
         public string Performer
         {
             get
@@ -125,6 +129,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Conductor), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Conductor), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(69, HiddenByDefault = true)]
         public string Conductor
         {
             get
@@ -137,6 +142,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.DescriptionText), Description = nameof(Properties.Resources.DescriptionText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.DescriptionText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(2)]
         public string Description
         {
             get
@@ -149,6 +155,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Composer), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Composer), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(70, HiddenByDefault = true)]
         public string Composer
         {
             get
@@ -161,6 +168,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Artist), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Artist), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(71, HiddenByDefault = true)]
         public string Artist
         {
             get
@@ -173,6 +181,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_PublicationTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_PublicationTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(38, HiddenByDefault = true)]
         public string PublicationTitle
         {
             get
@@ -185,6 +194,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Version), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Version), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(74, HiddenByDefault = true)]
         public string Version
         {
             get
@@ -197,6 +207,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ProductionCompany), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ProductionCompany), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(67, HiddenByDefault = true)]
         public string ProductionCompany
         {
             get
@@ -209,6 +220,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ProducerName), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ProducerName), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(66, HiddenByDefault = true)]
         public string ProducerName
         {
             get
@@ -221,6 +233,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_NameOfWebsite), Description = nameof(Properties.Resources.Documents_BibliographicProperty_NameOfWebsite_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_NameOfWebsite), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(40, HiddenByDefault = true)]
         public string NameOfWebSite
         {
             get
@@ -233,6 +246,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ReportType), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ReportType), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(47, HiddenByDefault = true)]
         public string ReportType
         {
             get
@@ -245,6 +259,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Institution), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Institution), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(48, HiddenByDefault = true)]
         public string Institution
         {
             get
@@ -257,6 +272,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Department), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Department), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(49, HiddenByDefault = true)]
         public string Department
         {
             get
@@ -269,6 +285,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ConferencePublicationName), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ConferencePublicationName), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(39, HiddenByDefault = true)]
         public string ConferencePublicationName
         {
             get
@@ -281,6 +298,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_PeriodicalTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_PeriodicalTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(36, HiddenByDefault = true)]
         public string PeriodicalTitle
         {
             get
@@ -293,6 +311,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_AlbumTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_AlbumTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(72, HiddenByDefault = true)]
         public string AlbumTitle
         {
             get
@@ -305,6 +324,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_RecordingNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_RecordingNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(73, HiddenByDefault = true)]
         public string RecordingNumber
         {
             get
@@ -317,6 +337,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Director), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Director), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(62, HiddenByDefault = true)]
         public string Director
         {
             get
@@ -329,6 +350,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Issue), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Issue), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(37, HiddenByDefault = true)]
         public string Issue
         {
             get
@@ -341,6 +363,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Counsel), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Counsel), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(54, HiddenByDefault = true)]
         public string Counsel
         {
             get
@@ -353,6 +376,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Court), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Court), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(50, HiddenByDefault = true)]
         public string Court
         {
             get
@@ -365,6 +389,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Reporter), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Reporter), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(51, HiddenByDefault = true)]
         public string Reporter
         {
             get
@@ -377,6 +402,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_CaseNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_CaseNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(52, HiddenByDefault = true)]
         public string CaseNumber
         {
             get
@@ -389,6 +415,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_PatentNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_PatentNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(55, HiddenByDefault = true)]
         public string PatentNumber
         {
             get
@@ -401,6 +428,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Type), Description = nameof(Properties.Resources.Documents_BibliographicProperty_Type_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Type), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(3), In8UIEditor("ComboBoxEditor"), In8UIEditorParameter("ItemsSourceKey", nameof(BibliographicSourcesViewModel.Types)), In8UIEditorParameter("IsEditable", "true")]
         public string Type
         {
             get
@@ -413,6 +441,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Compiler), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Compiler), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(31, HiddenByDefault = true)]
         public string Compiler
         {
             get
@@ -425,6 +454,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Inventor), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Inventor), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(56, HiddenByDefault = true)]
         public string Inventor
         {
             get
@@ -437,6 +467,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Station), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Station), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(61, HiddenByDefault = true)]
         public string Station
         {
             get
@@ -449,6 +480,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Broadcaster), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Broadcaster), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(59, HiddenByDefault = true)]
         public string Broadcaster
         {
             get
@@ -461,6 +493,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewer), Description = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewer_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewer), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(57, HiddenByDefault = true)]
         public string Interviewer
         {
             get
@@ -473,6 +506,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_BroadcastTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_BroadcastTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(60, HiddenByDefault = true)]
         public string BroadcastTitle
         {
             get
@@ -485,6 +519,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewee), Description = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewee_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Interviewee), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(58, HiddenByDefault = true)]
         public string Interviewee
         {
             get
@@ -497,6 +532,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Distributor), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Distributor), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(63, HiddenByDefault = true)]
         public string Distributor
         {
             get
@@ -509,6 +545,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Theater), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Theater), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(64, HiddenByDefault = true)]
         public string Theater
         {
             get
@@ -521,6 +558,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Writer), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Writer), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(65, HiddenByDefault = true)]
         public string Writer
         {
             get
@@ -533,6 +571,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public string Day
         {
             get
@@ -545,6 +584,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_JournalName), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_JournalName), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(35, HiddenByDefault = true)]
         public string JournalName
         {
             get
@@ -557,6 +597,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_AbbreviatedCaseNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_AbbreviatedCaseNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(53, HiddenByDefault = true)]
         public string AbbreviatedCaseNumber
         {
             get
@@ -573,6 +614,7 @@ namespace SolreTro.Windows.Word.ViewModels
         /// A change of a tag name that was already set keeps the old one in PreviousTagName, so the
         /// citations that still carry it can be renamed.
         /// </summary>
+        [Display(Name = nameof(Properties.Resources.SourceIDText), Description = nameof(Properties.Resources.SourceIDText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.SourceIDText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(1)]
         public string TagName
         {
             get
@@ -589,6 +631,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Author), Description = nameof(Properties.Resources.Documents_BibliographicProperty_Author_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Author), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(4), In8UIEditor("ComboBoxEditor"), In8UIEditorParameter("ItemsSourceKey", nameof(BibliographicSourcesViewModel.Authors)), In8UIEditorParameter("IsEditable", "true")]
         public string Author
         {
             get
@@ -601,6 +644,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Title), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Title), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(5)]
         public string Title
         {
             get
@@ -613,6 +657,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public string Year
         {
             get
@@ -625,6 +670,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_City), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_City), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(22, HiddenByDefault = true)]
         public string City
         {
             get
@@ -637,6 +683,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_StateProvince), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_StateProvince), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(23, HiddenByDefault = true)]
         public string StateProvince
         {
             get
@@ -649,6 +696,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_CountryRegion), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_CountryRegion), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(24, HiddenByDefault = true)]
         public string CountryRegion
         {
             get
@@ -661,6 +709,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Publisher), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Publisher), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(21, HiddenByDefault = true)]
         public string Publisher
         {
             get
@@ -673,6 +722,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public string Month
         {
             get
@@ -685,6 +735,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Volume), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Volume), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(26, HiddenByDefault = true)]
         public string Volume
         {
             get
@@ -697,6 +748,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_NumberOfVolumes), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_NumberOfVolumes), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(27, HiddenByDefault = true)]
         public string NumberOfVolumes
         {
             get
@@ -709,6 +761,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Editor), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Editor), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(29, HiddenByDefault = true)]
         public string Editor
         {
             get
@@ -721,6 +774,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ShortTitle), Description = nameof(Properties.Resources.Documents_BibliographicProperty_ShortTitle_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ShortTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(19, HiddenByDefault = true)]
         public string ShortTitle
         {
             get
@@ -733,6 +787,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_ChapterNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_ChapterNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(34, HiddenByDefault = true)]
         public string ChapterNumber
         {
             get
@@ -745,6 +800,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_BookTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_BookTitle), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(32, HiddenByDefault = true)]
         public string BookTitle
         {
             get
@@ -757,6 +813,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_BookAuthor), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_BookAuthor), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(33, HiddenByDefault = true)]
         public string BookAuthor
         {
             get
@@ -769,6 +826,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_DOI), Description = nameof(Properties.Resources.Documents_BibliographicProperty_DOI_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_DOI), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(45, HiddenByDefault = true)]
         public string DOI
         {
             get
@@ -781,6 +839,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Translator), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Translator), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(30, HiddenByDefault = true)]
         public string Translator
         {
             get
@@ -793,6 +852,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_DayAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_DayAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(43, HiddenByDefault = true)]
         public string DayAccessed
         {
             get
@@ -805,6 +865,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_URL), Description = nameof(Properties.Resources.Documents_BibliographicProperty_URL_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_URL), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(8)]
         public string URL
         {
             get
@@ -817,6 +878,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_YearAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_YearAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(41, HiddenByDefault = true)]
         public string YearAccessed
         {
             get
@@ -829,6 +891,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Medium), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Medium), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(44, HiddenByDefault = true)]
         public string Medium
         {
             get
@@ -841,6 +904,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Comments), Description = nameof(Properties.Resources.Documents_BibliographicProperty_Comments_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Comments), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(20, HiddenByDefault = true)]
         public string Comments
         {
             get
@@ -853,6 +917,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Edition), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Edition), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(28, HiddenByDefault = true)]
         public string Edition
         {
             get
@@ -865,6 +930,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_Pages), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_Pages), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(25, HiddenByDefault = true)]
         public string Pages
         {
             get
@@ -877,6 +943,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_StandardNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_StandardNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(46, HiddenByDefault = true)]
         public string StandardNumber
         {
             get
@@ -889,6 +956,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_MonthAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_MonthAccessed), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(42, HiddenByDefault = true)]
         public string MonthAccessed
         {
             get
@@ -901,6 +969,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.FileNameText), Description = nameof(Properties.Resources.FileNameText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.FileNameText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(15, HiddenByDefault = true), In8ReadOnly]
         public string FileName
         {
             get
@@ -913,6 +982,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.FileExtensionText), Description = nameof(Properties.Resources.FileExtensionText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.FileExtensionText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(16, HiddenByDefault = true), In8ReadOnly]
         public string FileExtension
         {
             get
@@ -925,6 +995,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.FileHashText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.FileHashText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(77, HiddenByDefault = true), In8ReadOnly]
         public string FileHash
         {
             get
@@ -937,6 +1008,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.FileHashAlgorithmText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.FileHashAlgorithmText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(78, HiddenByDefault = true), In8ReadOnly]
         public string FileHashAlgorithm
         {
             get
@@ -949,6 +1021,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.ConvertedFileExtensionText), Description = nameof(Properties.Resources.ConvertedFileExtensionText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.ConvertedFileExtensionText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(17, HiddenByDefault = true), In8ReadOnly]
         public string FileConvertedExtension
         {
             get
@@ -961,6 +1034,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public string Summary
         {
             get
@@ -973,6 +1047,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.StoredFileHashText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.StoredFileHashText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(79, HiddenByDefault = true), In8ReadOnly]
         public string StoredFileHash
         {
             get
@@ -985,6 +1060,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.StoredFileHashAlgorithmText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.StoredFileHashAlgorithmText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(80, HiddenByDefault = true), In8ReadOnly]
         public string StoredFileHashAlgorithm
         {
             get
@@ -997,6 +1073,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_SourceType), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_SourceType), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(13, HiddenByDefault = true)]
         public BibliographicSourceType SourceType
         {
             get
@@ -1009,6 +1086,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_FuzzyDateTimeOffset), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_FuzzyDateTimeOffset), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(6), In8UIEditor("FuzzyDate")]
         public FuzzyDateTimeOffset FuzzyDateTimeOffset
         {
             get
@@ -1021,6 +1099,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public bool OCRedOnImport
         {
             get
@@ -1033,6 +1112,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.PdfPageCtText), Description = nameof(Properties.Resources.PdfPageCtText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.PdfPageCtText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(12, HiddenByDefault = true), In8ReadOnly]
         public int PdfPageCt
         {
             get
@@ -1045,6 +1125,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.TimesCitedText), Description = nameof(Properties.Resources.TimesCitedText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.TimesCitedText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(10), In8ReadOnly]
         public int TimesCited
         {
             get
@@ -1057,6 +1138,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.ParentTimesCitedText), Description = nameof(Properties.Resources.ParentTimesCitedText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.ParentTimesCitedText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(11, HiddenByDefault = true), In8ReadOnly]
         public int ParentTimesCited
         {
             get
@@ -1069,6 +1151,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_PageNumber), Description = nameof(Properties.Resources.Documents_BibliographicProperty_PageNumber_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_PageNumber), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(9)]
         public int PageNumber
         {
             get
@@ -1081,6 +1164,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public bool HasCitations
         {
             get
@@ -1093,6 +1177,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.OcredText), Description = nameof(Properties.Resources.OcredText_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.OcredText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(18, HiddenByDefault = true), In8ReadOnly]
         public bool Ocred
         {
             get
@@ -1105,6 +1190,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.CitationSourceText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.CitationSourceText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(14, HiddenByDefault = true), In8ReadOnly]
         public CitationSource CitationSource
         {
             get
@@ -1117,6 +1203,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.StoredFileGuidText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.StoredFileGuidText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(75, HiddenByDefault = true), In8ReadOnly]
         public Guid StoredFileGuid
         {
             get
@@ -1129,6 +1216,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.StoredConvertedFileGuidText), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.StoredConvertedFileGuidText), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(76, HiddenByDefault = true), In8ReadOnly]
         public Guid StoredConvertedFileGuid
         {
             get
@@ -1141,6 +1229,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public ObservableCollection<StoredDocumentFileVersionViewModel> StoredDocumentFileVersions
         {
             get
@@ -1153,6 +1242,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Browsable(false)]
         public Link PersonBusinessLink
         {
             get
@@ -1165,6 +1255,7 @@ namespace SolreTro.Windows.Word.ViewModels
             }
         }
 
+        [Display(Name = nameof(Properties.Resources.Documents_BibliographicProperty_PersonBusiness), Description = nameof(Properties.Resources.Documents_BibliographicProperty_PersonBusiness_Description), ResourceType = typeof(Properties.Resources)), In8UIColumnLabel(ResourceName = nameof(Properties.Resources.Documents_BibliographicProperty_PersonBusiness), ResourceType = typeof(Properties.Resources)), In8UIColumnPosition(7), In8UIEditor("PersonBusiness"), In8UIEditorParameter("ItemsSourceKey", nameof(BibliographicSourcesViewModel.PersonBusinesses))]
         public IPersonBusiness PersonBusiness
         {
             get
@@ -1180,6 +1271,7 @@ namespace SolreTro.Windows.Word.ViewModels
         /// <summary>
         /// The tag name this source had before its last rename; empty until it is renamed.
         /// </summary>
+        [Browsable(false)]
         public string PreviousTagName
         {
             get
@@ -1196,6 +1288,7 @@ namespace SolreTro.Windows.Word.ViewModels
         /// The tag that the page entries of this source start with: the tag name of a parent cite,
         /// and the part before the page suffix for a page entry (e.g. "Report.3" gives "Report").
         /// </summary>
+        [Browsable(false)]
         public string ParentTag
         {
             get
@@ -1213,6 +1306,7 @@ namespace SolreTro.Windows.Word.ViewModels
         /// <summary>
         /// The report's local folder, set by SetLocalFolder.
         /// </summary>
+        [Browsable(false)]
         public string LocalFolder => localFolder;
         #endregion
 
