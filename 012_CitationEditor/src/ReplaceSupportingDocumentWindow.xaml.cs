@@ -9,7 +9,8 @@ namespace CitationEditor {
     {
         public ReplaceSupportingDocumentWindow()
         {
-            // Loads the XAML, whose grid is empty, so this dialog adds no controls of its own.
+            // Loads the XAML: the dialog's body and its OK action, which runs the view model's
+            // ReplaceFileCommand.
             InitializeComponent();
         }
     }

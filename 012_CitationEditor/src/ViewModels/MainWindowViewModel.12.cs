@@ -69,10 +69,11 @@ namespace CitationEditor.ViewModels
                     return;
                 }
 
-                var fileExtension = source.GetDisplayFileExtension();
+                // The dialog only offers the extension of the source's stored original file, the one
+                // the replacement must keep (a converted source is shown as PDF but replaced by its
+                // original type). For example, ".docx" gives the filter "docx file (*.docx)|*.docx".
+                var fileExtension = source.FileExtension;
 
-                // The dialog only offers the source's own extension. For example, ".pdf" gives the
-                // filter "pdf file (*.pdf)|*.pdf".
                 var dlg = new OpenFileDialog
                 {
                     Title = Properties.Resources.SelectReplacementFileText,

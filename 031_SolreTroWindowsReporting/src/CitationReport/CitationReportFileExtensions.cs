@@ -1014,13 +1014,14 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     // Store the old file versions
                     bibliographicSourceViewModel.StoredDocumentFileVersions.Add(storedDocumentFileVersionViewModelOld);
                 }
-                else
+            }
+            else
+            {
+                // The replaced version is not kept: its stored files leave the report.
+                citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModel.StoredFileGuid, bibliographicSourceViewModel.FileExtension);
+                if (bibliographicSourceViewModel.HasSourceFileConverted())
                 {
-                    citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModel.StoredFileGuid, bibliographicSourceViewModel.FileExtension);
-                    if (bibliographicSourceViewModel.HasSourceFileConverted())
-                    {
-                        citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModelOld.StoredFileGuid, storedDocumentFileVersionViewModelOld.FileExtension);
-                    }
+                    citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModelOld.StoredFileGuid, storedDocumentFileVersionViewModelOld.FileExtension);
                 }
             }
 
@@ -1040,7 +1041,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             // only the original file.
             if (bibliographicSource.StoredConvertedFileGuid != Guid.Empty)
             {
-                citationReportFile.DeleteCitationReportSourceFile(bibliographicSource.StoredConvertedFileGuid, bibliographicSource.FileExtension);
+                citationReportFile.DeleteCitationReportSourceFile(bibliographicSource.StoredConvertedFileGuid, bibliographicSource.FileConvertedExtension);
             }
             return result;
         }
