@@ -89,6 +89,8 @@ public class FileImportWizard : Control, IImportItemPublisher
             // FileImported see files from either page with the page as sender.
             fileImportPage.FileImported += new EventHandler<FileImportedEventArgs>(FileImportedHandler);
             fileImportPage.ImportCompleted += FileImportPage_ImportCompleted;
+            // The page's own import command, handed on to whatever the host binds to ImportFilesCommand.
+            SetCurrentValue(ImportFilesCommandProperty, fileImportPage.ImportFilesCommand);
         }
         if (GetTemplateChild("PART_ImportFiles") is ImportFiles importFiles)
         {
