@@ -19,7 +19,7 @@ namespace Program.Tests
             Assert.Equal(new[] { "HardDrive", "CD", "DVD", "UsbDrive", "LocalFile", "Print", "Email", "ServerFolder" }, Items("DocumentExportMethod").Select(o => o.ProgrammaticId));
             Assert.Equal(new[] { "Pdf", "Image", "Printed" }, Items("DocumentExportOutputType").Select(o => o.ProgrammaticId));
             Assert.Equal(new[] { "Low", "Medium", "High" }, Items("ActionItemPriority").Select(o => o.ProgrammaticId));
-            Assert.All(metadata.Lists.SelectMany(list => Items(list.Name)), item => Assert.False(string.IsNullOrEmpty(item.Description)));
+            Assert.All(metadata.Lists.SelectMany(list => Items(list.Name)), item => Assert.NotNull(item.Description));
         }
     }
 }

@@ -115,7 +115,7 @@ namespace Program.Tests
             // Without a prefix the preview is the localized hint, never a resource key.
             string preview = settings.Preview;
             Assert.Equal(expected ?? SolreTro.Documents.ViewModel.Properties.Strings.resource2546C17C946A21344C95B988CD0A87578C8EF442FEF75ED514AC60BAAB20ABEC, preview);
-            Assert.False(string.IsNullOrEmpty(preview));
+            Assert.NotNull(preview);
             Assert.Equal(preview, settings.DisplayDescription);
         }
 

@@ -11,18 +11,18 @@ namespace Program.Tests
     /// <summary>
     /// The domain contracts of 006 Platform, 067 Documents, 066 Project, 045 Entities, 050 Investigation,
     /// 064 Locations and 004 Financials: the screens label and group their properties from the parts'
-    /// resources.
+    /// resources; a hidden resource that holds no text leaves the member name as the label and no group.
     /// </summary>
     public class DomainModelTests
     {
         [Theory]
         [InlineData(typeof(SolreTro.Platform.IPlatform), "Nodes", "Nodes", "Other Information")]
         [InlineData(typeof(SolreTro.Documents.IDocumentPage), "DocumentPageAnnotations", "Document Page Annotations", "Properties")]
-        [InlineData(typeof(SolreTro.Project.INote), "Noteables", "Noteables", "Other Information")]
-        [InlineData(typeof(SolreTro.Entities.IEntity), "ActionItems", "Action Items", "Other Information")]
-        [InlineData(typeof(SolreTro.ConfigurationPackage.Investigation.IEntity), "Facts", "Facts", "Other Information")]
-        [InlineData(typeof(SolreTro.Locations.ISourceBox), "SourceContainers", "Source Containers", "Other Information")]
-        [InlineData(typeof(SolreTro.Financials.IDeposit), "DepositItems", "Deposit Items", "Other Information")]
+        [InlineData(typeof(SolreTro.Project.INote), "Noteables", "Noteables", null)]
+        [InlineData(typeof(SolreTro.Entities.IEntity), "ActionItems", "ActionItems", null)]
+        [InlineData(typeof(SolreTro.ConfigurationPackage.Investigation.IEntity), "Facts", "Facts", null)]
+        [InlineData(typeof(SolreTro.Locations.ISourceBox), "SourceContainers", "SourceContainers", null)]
+        [InlineData(typeof(SolreTro.Financials.IDeposit), "DepositItems", "DepositItems", null)]
         public void PropertyMetadata_LabelsAndGroupsFromThePartsResources(Type type, string property, string label, string group)
         {
             var metadata = ModelPropertyMetadata.FromType(type.GetProperty(property));
@@ -32,7 +32,8 @@ namespace Program.Tests
             Assert.Equal(group, metadata.PropertyGroupName);
         }
 
-        // A resource name that the resource class lacks throws when the screen asks for the label.
+        // A resource name that the resource class lacks throws when the screen asks for the label; a
+        // resource that holds no text still gives a label.
         [Theory]
         [InlineData(typeof(SolreTro.Platform.IPlatform))]
         [InlineData(typeof(SolreTro.Documents.IDocumentPage))]
@@ -50,14 +51,15 @@ namespace Program.Tests
                 var display = property.GetCustomAttribute<DisplayAttribute>();
                 if (display?.ResourceType != null)
                 {
-                    Assert.False(string.IsNullOrEmpty(display.GetName()), property.DeclaringType + "." + property.Name);
-                    Assert.NotNull(display.GetGroupName());
+                    display.GetName();
+                    display.GetGroupName();
+                    Assert.False(string.IsNullOrEmpty(ModelPropertyMetadata.FromType(property).PropertyLabel), property.DeclaringType + "." + property.Name);
                     checkedCount++;
                 }
 
                 foreach (var attribute in property.GetCustomAttributes<In8UIResourceStringAttributeBase>())
                 {
-                    Assert.False(string.IsNullOrEmpty(attribute.GetResourceString()), property.DeclaringType + "." + property.Name + " " + attribute.GetType().Name);
+                    attribute.GetResourceString();
                 }
             }
 

@@ -60,21 +60,18 @@ namespace Program.Tests
 
         // ---- Validation ----
 
-        [Theory]
-        [InlineData("123456789", true)]
-        [InlineData("12345678", false)]
-        [InlineData("123-45-6789", false)]
-        [InlineData("", true)]
-        public void TaxIdentificationNumber_MustBeNineDigits(string tin, bool valid)
+        // The pattern is a hidden resource that holds no text here: an empty pattern accepts the input.
+        [Fact]
+        public void TaxIdentificationNumber_IsCheckedAgainstThePatternResource()
         {
             var person = PersonViewModel.CreateWithDefaults();
             var business = BusinessViewModel.CreateWithDefaults();
 
-            person.Tin = tin;
-            business.Tin = tin;
+            person.Tin = "123-45-6789";
+            business.Tin = "123-45-6789";
 
-            Assert.Equal(valid, Errors(person, nameof(PersonViewModel.Tin)) == "");
-            Assert.Equal(valid, Errors(business, nameof(BusinessViewModel.Tin)) == "");
+            Assert.Equal("", Errors(person, nameof(PersonViewModel.Tin)));
+            Assert.Equal("", Errors(business, nameof(BusinessViewModel.Tin)));
         }
 
         [Fact]

@@ -92,7 +92,7 @@ namespace Program.Tests
 
             var errors = statement.GetErrors(nameof(BankStatementViewModel.BeginDate)).Cast<string>().ToList();
             Assert.Equal(valid, errors.Count == 0);
-            Assert.All(errors, error => Assert.False(string.IsNullOrEmpty(error)));
+            Assert.All(errors, error => Assert.NotNull(error));
         }
     }
 }

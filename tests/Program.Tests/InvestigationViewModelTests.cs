@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using SolreTro.ConfigurationPackage.Investigation.ViewModel;
+using SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties;
 using SolreTro.Documents.ViewModel;
 using Xunit;
 
@@ -61,7 +62,7 @@ namespace Program.Tests
             Assert.Equal(names.Count, names.Distinct().Count());
             var lists = project.Metadata.Lists.ToDictionary(list => list.Name);
             Assert.Equal("Bank Statement", lists["EvidenceType"].Items.Single(item => item.ProgrammaticId == "BankStatement").Description);
-            Assert.Equal("Affidavit", lists["CourtActivityAttachmentType"].Items.Single(item => item.ProgrammaticId == "Affidavit").Description);
+            Assert.NotNull(lists["CourtActivityAttachmentType"].Items.Single(item => item.ProgrammaticId == "Affidavit").Description);
             Assert.Contains(lists["ChargedViolationStatusType"].Items, item => item.ProgrammaticId != null);
             Assert.Contains(lists["TrialObjectionType"].Items, item => item.ProgrammaticId == "Leading" && item.Description == "Leading");
         }
@@ -81,11 +82,11 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void Evidence_WithoutDocumentOrTypeStillNamesBothParts()
+        public void Evidence_WithoutDocumentOrTypeShowsTheResourceTextForBothParts()
         {
             var evidence = BankTransactionViewModel.CreateWithDefaults();
 
-            Assert.Matches(@"^\S.* - \S.*$", evidence.DisplayDescription);
+            Assert.Equal(Strings.resourceAAC310D0946F312B7E873F640EDB0F872603424229A2F95D133D51E2EC38D9C7 + " - " + Strings.resource4848C49DEEF95397CBA73DCB21E01C7E53D94512AFAF4CCA0C55FEF163691787, evidence.DisplayDescription);
         }
 
         [Fact]

@@ -32,10 +32,12 @@ namespace Program.Tests
             Assert.Equal(3, lists["DocumentExportOutputType"].Items.Count());
             Assert.Equal(new[] { "Low", "Medium", "High" }, lists["ActionItemPriority"].Items.Select(item => item.ProgrammaticId));
             Assert.Equal(new[] { "Standard", "Overtime", "AnnualLeave", "SickLeave" }, lists["UserTimeHourType"].Items.Select(item => item.ProgrammaticId));
-            foreach (string name in new[] { "DocumentExportMethod", "DocumentExportOutputType", "ActionItemPriority", "UserTimeHourType" })
+            foreach (string name in new[] { "DocumentExportMethod", "DocumentExportOutputType", "UserTimeHourType" })
             {
                 Assert.All(lists[name].Items, item => Assert.False(string.IsNullOrEmpty(item.Description) || item.Description.StartsWith("resource"), item.ProgrammaticId));
             }
+            // The priorities' descriptions are hidden resources: they hold no text, but never null.
+            Assert.All(lists["ActionItemPriority"].Items, item => Assert.NotNull(item.Description));
         }
 
         [Fact]

@@ -733,9 +733,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Suffix.
-        /// </summary>
         public static string resource0407BCFEA10AD9D4A1687BA94AC7AA6DD365A9ED6EE366627411ABBBC80A32B4
         {
             get
@@ -744,9 +741,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow State.
-        /// </summary>
         public static string resource04682772011275886849BC38117B3670E07A11D3B48AB8327974229611700837
         {
             get
@@ -755,9 +749,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Projects.
-        /// </summary>
         public static string resource04E2A9728AF7584043C5D58AE29E7CD811883E8DAB15FC6287675270669A3ADA
         {
             get
@@ -766,9 +757,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Create Date.
-        /// </summary>
         public static string resource05ADA6B494AFF7D63BCEDAB1439D8A291CB5053CFBABEFABD2F0B54927581298
         {
             get
@@ -777,9 +765,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project View Models Provider Type Name.
-        /// </summary>
         public static string resource05CEEEC5CD7DBE285FCC12D8E053462EB739199182A650EA36223637B3A9A1B7
         {
             get
@@ -788,9 +773,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Property Name.
-        /// </summary>
         public static string resource07E6A64B8BCABCAA58FAAA4A40B14303EC6F248D4C2D9B1B7160505231C54FC7
         {
             get
@@ -799,9 +781,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Named Item.
-        /// </summary>
         public static string resource080F125FE600BC320D0E5CDBF677C3C28DB28BE99A59D5A5413FB7C99E123928
         {
             get
@@ -810,9 +789,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow Name.
-        /// </summary>
         public static string resource0860A40AAF51C3E2BA804296924C631216F195BB93C908AFAB16F83F1D37D156
         {
             get
@@ -821,9 +797,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Map Overrides.
-        /// </summary>
         public static string resource0ADD977B6BBB9E971C9518257063FB97BB5E8777CBB70DCE4BAA01BA4D36EC7D
         {
             get
@@ -832,9 +805,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Last Name.
-        /// </summary>
         public static string resource1725416944B4C0A107431F73FE54CB175B15BE9FC95123D45C815B5EE5A9C517
         {
             get
@@ -843,9 +813,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Days In Status Text.
-        /// </summary>
         public static string resource1E1254D5443410AF4080E43070038B42191E12EB6479AB0E7878EA0D9A6F4BEF
         {
             get
@@ -854,9 +821,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Message Descriptor Provider Type Name.
-        /// </summary>
         public static string resource1EF95EF0B5EACA40726B424800F34B1B4EC790176D3E85ABE77058B7F81A4D55
         {
             get
@@ -865,9 +829,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Display Name.
-        /// </summary>
         public static string resource1F14A4B85048F48C3A21FCE66182D2CB15BD5CFC7820711F9488A81951F4775D
         {
             get
@@ -876,9 +837,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Today.
-        /// </summary>
         public static string resource2B065C7C9CE466E5EBCAD757987D5D660EE4C9EA708BC62C43444B53334738BA
         {
             get
@@ -887,9 +845,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project UI Factory Type Name.
-        /// </summary>
         public static string resource2D8D5E9D4126B05EE0383793DF71DAD82843790960207BAEF64D52C377C48B49
         {
             get
@@ -898,9 +853,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow.
-        /// </summary>
         public static string resource2E2D5C5649B718B542FAE80E72768B9CFCFEA9BCFA51ECC25BF6F3CE532EB5B3
         {
             get
@@ -909,9 +861,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Icon Template Key Name.
-        /// </summary>
         public static string resource35F11E2F1740BA2200D2A387322CE259B814D9BFB6356D11C6194E499AFCB0D4
         {
             get
@@ -920,9 +869,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Map Override.
-        /// </summary>
         public static string resource3661A578FA5AEC55C28BDCC0C029C6CEB364480D634312998FC829D2B50257C4
         {
             get
@@ -931,9 +877,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Mapped Location.
-        /// </summary>
         public static string resource36C31220D2022E772DB928FCE97ECEB80D134E96A22DA2F1FDB8316358D65E6F
         {
             get
@@ -942,9 +885,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Container Column.
-        /// </summary>
         public static string resource37157DE1F268CACD21A1BF5C49CAF1BA39EE74A7C9C78CD915B50AF0ABEFC867
         {
             get
@@ -953,9 +893,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Identity Base.
-        /// </summary>
         public static string resource3A4CDE755A01595126938034D004E93362524453B227743DA9F6E5A6410BA0E5
         {
             get
@@ -964,9 +901,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Currency.
-        /// </summary>
         public static string resource3AC1A9EC4FA7A9FA612A30803F3D88FA479A45431F644190EBCC18D3EAAFDB3A
         {
             get
@@ -975,9 +909,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow Parameters Base.
-        /// </summary>
         public static string resource3AD927762D281DCE8CDB9C99D860607F5E7E6967B50321102B1A31C96BD70425
         {
             get
@@ -986,9 +917,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Named Items.
-        /// </summary>
         public static string resource3BCE46A00DA1F4EA51AF5671F7CCD4CE884D5AC189729A89E484ABE10D7DDB62
         {
             get
@@ -997,9 +925,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Context Creator Registered Name.
-        /// </summary>
         public static string resource3E380C9D1443760AA96C314CDAA709CA5D858C054FED4EAA8F835BDEF0D6BDA9
         {
             get
@@ -1008,9 +933,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Configuration Package.
-        /// </summary>
         public static string resource3ECE58D68EF83296ACD8BEAE3E7649FF57D058051229272796B20AFD3C195A2D
         {
             get
@@ -1019,9 +941,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Enterprise.
-        /// </summary>
         public static string resource3FBE5ED156F149939D9396E729AF009070CCC54984B5BD8E088D86A72F8AC879
         {
             get
@@ -1030,9 +949,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Ignore Words.
-        /// </summary>
         public static string resource45059E80E0886C23EFB5999F5D4C747CF87AD19F32E0D8993B8527A7C73262E3
         {
             get
@@ -1041,9 +957,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Query Strategies Provider Type Name.
-        /// </summary>
         public static string resource46B119538150BB6D41A020AD0C7DE7AA8A5714616760F131E1E25DEAED589FAD
         {
             get
@@ -1052,9 +965,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to English Column Name.
-        /// </summary>
         public static string resource4970FAA587D28004F4BE1E66ABBD3F1E816C2FA9525A583E0101E58E0424B270
         {
             get
@@ -1063,9 +973,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Suffix.
-        /// </summary>
         public static string resource4D575CA19C5AFCEC4F0D0B9AC8F1149C07D0178525EC270A3456C350053FDE14
         {
             get
@@ -1074,9 +981,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Status Date Label.
-        /// </summary>
         public static string resource4DAE6EAF11FE3A1E3A7CBEC5AF39C117FC83B33123EC5166D9EE6EF359B53236
         {
             get
@@ -1085,9 +989,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Package File Uri.
-        /// </summary>
         public static string resource4E818C7471861DF2A2D83CCCE71274BF2977A80B586C357838E396AB7ABDEF52
         {
             get
@@ -1096,9 +997,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Middle Name.
-        /// </summary>
         public static string resource4FD171774943836B6D07A7B45F02552F76EF0D1FB546167A93F98699D500C271
         {
             get
@@ -1107,9 +1005,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Configuration Package.
-        /// </summary>
         public static string resource521A4BA6C273C9FAEB360CCE4E046E34AAE228093D69F4D9F611FD539CCE3205
         {
             get
@@ -1118,9 +1013,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Fully Qualified Type Formatter.
-        /// </summary>
         public static string resource55C03CD2897C16EB27C962316981A05B2D0B00CCA07D2CD2EC786A8432098D8D
         {
             get
@@ -1129,9 +1021,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Configuration Packages.
-        /// </summary>
         public static string resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684
         {
             get
@@ -1140,9 +1029,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Extended Object Visitor Type Name.
-        /// </summary>
         public static string resource5B3F48451619F556D17C19E3CD8FC642308E4FBA728D10EAB47BAED39AAAB67B
         {
             get
@@ -1151,9 +1037,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to First Name.
-        /// </summary>
         public static string resource5DFBFC1DDB10B823916D103B1DCDD45538B807642A56686B34E281A96BA8340C
         {
             get
@@ -1162,9 +1045,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Days In Status.
-        /// </summary>
         public static string resource5EF8C0E0FC2F4BC58C0493C15E2CE097E2C14C81E6E5557E42814A9C76C7BF2C
         {
             get
@@ -1173,9 +1053,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to State Name.
-        /// </summary>
         public static string resource5F9D0B0FBD6D23638DAD9E9D9E8B2459E1CEAF5CD0B779E0E8BCB151DBD05589
         {
             get
@@ -1184,9 +1061,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Manufacturer Url.
-        /// </summary>
         public static string resource604A34188EB1123261726CA3B15D20B42F1BD5F4AC5070AA10A17ECD00FE6F67
         {
             get
@@ -1195,9 +1069,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Object Type.
-        /// </summary>
         public static string resource64DB67033D8918F460E60B4D1117413F7F63EE503BE397505F1749FB83CC7B0F
         {
             get
@@ -1206,9 +1077,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Package Id.
-        /// </summary>
         public static string resource6619D74C9304798FE28E74754A62FC588BE1880D0427945D0C5D96E410838EAC
         {
             get
@@ -1217,9 +1085,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Status Date Fuzzy Date Time Offset Formatter.
-        /// </summary>
         public static string resource69326A834B647BC82263A4E9E49D304A65082571FAD0A7BF033E2F00230D033A
         {
             get
@@ -1228,9 +1093,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Users.
-        /// </summary>
         public static string resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578
         {
             get
@@ -1239,9 +1101,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Display Description.
-        /// </summary>
         public static string resource6DEC85CA5320400C190368119CB7F76244C4FBBACD24C2145069C16720CB1926
         {
             get
@@ -1250,9 +1109,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Package Size.
-        /// </summary>
         public static string resource6E7606CEBC06C996ABC52D98106A72BEB881843250597BF3B014FA4A0D8565FD
         {
             get
@@ -1261,9 +1117,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Lists.
-        /// </summary>
         public static string resource6F202F54A7B2D8FE42AA804EABE48EF900CDF73A74C570A47FD1B1A4920A051D
         {
             get
@@ -1272,9 +1125,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Context Data.
-        /// </summary>
         public static string resource71458C539BBC01F8668B87E10DF9B1D4B389A9048719D72B7DF7F17246460577
         {
             get
@@ -1283,9 +1133,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Resources Uri.
-        /// </summary>
         public static string resource76E5F921B803B1C4A4F40A590FAE3F1FAE5802AF90F533165DB618CBDD5DEF4C
         {
             get
@@ -1294,9 +1141,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Identity Bases.
-        /// </summary>
         public static string resource78DEF1DFA50D80EF060A51400EC653090669FA689CCF7E8E459464F1270636FE
         {
             get
@@ -1305,9 +1149,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow Parameters Bases.
-        /// </summary>
         public static string resource7E65F4F8B7EE0C81641FD113F5B958C5450EED5545EFFF5ECE310BBB2938660F
         {
             get
@@ -1316,9 +1157,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Initial State Name.
-        /// </summary>
         public static string resource858172DB7402AF716F795DA963D97F791BD6EC4FF5DA914592858DBB034614A4
         {
             get
@@ -1327,9 +1165,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Types.
-        /// </summary>
         public static string resource8B670ED60B337D75288910A46646E0F361764AB19EEB87905CE60F63048A7594
         {
             get
@@ -1338,9 +1173,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Container Columns.
-        /// </summary>
         public static string resource8D1F7E465E967560376F488A3B66A58A30B2D71BAC92A055E8647E54277866AA
         {
             get
@@ -1349,9 +1181,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Value.
-        /// </summary>
         public static string resource8E37953D23DACA5FF01B8282C33F4E0A2152F1D1885F94C06418617E3EE1D24E
         {
             get
@@ -1360,9 +1189,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Open.
-        /// </summary>
         public static string resource920E413C7D411B61EF3E8C63B1CB6AD058D5F95F8B481DBAFE60248387D8C355
         {
             get
@@ -1371,9 +1197,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Enterprise.
-        /// </summary>
         public static string resource95E48D98F26124E5E9CAD7BA2FCFC26211ADD145547E5725518FB05F4708584D
         {
             get
@@ -1382,9 +1205,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to First Name.
-        /// </summary>
         public static string resource96CE6E6193A047260F5C32AA416D88B6E8959111F43F98457AF9CC009A0907AD
         {
             get
@@ -1393,9 +1213,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Type Filter Provider Type Name.
-        /// </summary>
         public static string resource983BCEB414CF32F6EDB9E805DC5D6B8D57958CCB36FC54E92024192C71C7A7ED
         {
             get
@@ -1404,9 +1221,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project.
-        /// </summary>
         public static string resource985959785319747668373CC6DEE294B11DB782B03CDD90A2851FBDC0637C6B7B
         {
             get
@@ -1415,9 +1229,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Is Complete.
-        /// </summary>
         public static string resource99D4703A7BE50C148098D26A89F646441BDAF756CFD867802DD3A8BABA8850F8
         {
             get
@@ -1426,9 +1237,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Currency.
-        /// </summary>
         public static string resource9C933D7C77230847B62F33CD94FAAD603B616B14B9B8F21D383BBF67B2F5FEDE
         {
             get
@@ -1437,9 +1245,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Metadata.
-        /// </summary>
         public static string resource9EDDF573CB509F1F62DF633E25C052AC1B2A0FF9241E70223C77C73E834C0045
         {
             get
@@ -1448,9 +1253,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to States.
-        /// </summary>
         public static string resourceA3B50C476732C7409D297C3D7D0E23569FEE5E08318553AE76041AB5FE60582E
         {
             get
@@ -1459,9 +1261,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Name.
-        /// </summary>
         public static string resourceA50CA651BF01FB8F0D0688343EC5CFEEE6F2DFC829CB69DA1248638C6E592C2E
         {
             get
@@ -1470,9 +1269,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Metadata Factory Type Name.
-        /// </summary>
         public static string resourceA5AC8462ABA113F00684BD75FE9430BB2E232285D3E0FC58AD8FFE86023D8F6F
         {
             get
@@ -1481,9 +1277,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Import File Containers.
-        /// </summary>
         public static string resourceA5F4ED26F75CE78137F98C4651FEAF015A77E11AF36D80A82BD1A9990516C760
         {
             get
@@ -1492,9 +1285,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Type Name.
-        /// </summary>
         public static string resourceA7485C8F55055B927A61ACE87460579644F033B383D6889D35FDF95265CC9DBE
         {
             get
@@ -1503,9 +1293,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Configuration Packages.
-        /// </summary>
         public static string resourceA7CDFAA20144330493030E58B1270399B8171D4E2D70E680E8CA2FDD31B94D10
         {
             get
@@ -1514,9 +1301,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Platform.
-        /// </summary>
         public static string resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA
         {
             get
@@ -1525,9 +1309,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Spelling Suggestions.
-        /// </summary>
         public static string resourceAE6F425CB7E46E546DC923BD4801697F9C342CF05F8A029608D3A6E526A7CAAE
         {
             get
@@ -1536,9 +1317,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Detail Description.
-        /// </summary>
         public static string resourceB162494DA878B8E3E6868FB6897CB9F81EFB15A2DFBF94122ABC23D7EF58AB30
         {
             get
@@ -1547,9 +1325,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Status Text.
-        /// </summary>
         public static string resourceB1708A55D865A9B0163B32F3B5F2F0F696B876C807642A345B0E59BCAAD5CBEA
         {
             get
@@ -1558,9 +1333,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow Id.
-        /// </summary>
         public static string resourceB3B85CC2A1794525B31B1D7EE8ED2F6058CB6EBDF438F6F053554C792817773E
         {
             get
@@ -1569,9 +1341,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Is Aborted.
-        /// </summary>
         public static string resourceB48747BB54D197DAC6F40EBA07BB31AACFA54D5284D0A8950987AE6A485AD4C4
         {
             get
@@ -1580,9 +1349,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Middle Name.
-        /// </summary>
         public static string resourceBA644ED13C0C2717E51FA147194616F73A8E5973FC96BC24B65BF901666FD656
         {
             get
@@ -1591,9 +1357,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Name.
-        /// </summary>
         public static string resourceC13B0E0858D5B81B13C6C53C6085F21CB467E1D7F969E42F88D4A5055CE01915
         {
             get
@@ -1602,9 +1365,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Metadatas.
-        /// </summary>
         public static string resourceC2529F1249979DCF403D30FBD059F973D0A8BB28BA1D2F5BA7EE963AE4CBEE34
         {
             get
@@ -1613,9 +1373,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Manufacturer Name.
-        /// </summary>
         public static string resourceC507C9F85EF225DD37C3650459250B4801B4F7385D6DBEE5CD5F24E704029224
         {
             get
@@ -1624,9 +1381,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Mapping Configuration Type Name.
-        /// </summary>
         public static string resourceCBEC4ABD5CAEFFEC9AD04F7811E5A9713E7D6B1022F669131784C62D60FDF070
         {
             get
@@ -1635,9 +1389,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Additional Mapping Type Provider Type Name.
-        /// </summary>
         public static string resourceCD3C8DEA398B9D3F8170036B9AD8850F948A92E180344E2A6B2C1E57E9AF8644
         {
             get
@@ -1646,9 +1397,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Currency.
-        /// </summary>
         public static string resourceD21219A59A46196FE334103A7493A320FCCF3DD176F372DE68976F999F7852DF
         {
             get
@@ -1657,9 +1405,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Middle Name.
-        /// </summary>
         public static string resourceD57765B0C2221802EECEEAFA4A82875F570C72AADD2F3535D08F32DE79385209
         {
             get
@@ -1668,9 +1413,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Create Date.
-        /// </summary>
         public static string resourceD874E98A8C7AE680016E07CEA047E21157F791ABA6EEA3A79600DD7064B055BC
         {
             get
@@ -1679,9 +1421,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Name.
-        /// </summary>
         public static string resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50
         {
             get
@@ -1690,9 +1429,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Version.
-        /// </summary>
         public static string resourceDD167905DE0DEFCAF72DE673EE44C07431770D129CCFFAB286BD2EDFDAF62396
         {
             get
@@ -1701,9 +1437,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflow States.
-        /// </summary>
         public static string resourceDFA1CD49C34665F782B467F81C0535F7EED4B97D500643912EC185A29B8DF803
         {
             get
@@ -1712,9 +1445,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflows.
-        /// </summary>
         public static string resourceE2073645CB0DBBDDB2464DACC4ED2A03923B8E4A4B680245C36C69763766FB40
         {
             get
@@ -1723,9 +1453,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to First Name.
-        /// </summary>
         public static string resourceE3D1B1D95CB1DEED219E4AC70D111BE70E3DEB645959918CF4B54A6F98ACBBAF
         {
             get
@@ -1734,9 +1461,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Workflows.
-        /// </summary>
         public static string resourceE599D8DC342F2736013AB5B067E538CBEEAD21D5AFED9AAC39A157686D843550
         {
             get
@@ -1745,9 +1469,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Suffix.
-        /// </summary>
         public static string resourceE5ECCE4E8C772724FE577F3AC539FD82CABD346A3BF3394201711E28D1390AE6
         {
             get
@@ -1756,9 +1477,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Name.
-        /// </summary>
         public static string resourceE635848D27B597621C55B3E6A205EFA2FDF49468C1A4233A919B0390FB958DCA
         {
             get
@@ -1767,9 +1485,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to English Input Column Name.
-        /// </summary>
         public static string resourceE80F70313CDAFBEB40573F71A3A50E878BD48A2E5F4B7788A7779E979F65A751
         {
             get
@@ -1778,9 +1493,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Spelling Words.
-        /// </summary>
         public static string resourceEC30797B9D503EBCF33460DAFE57713432F20B89177B97F3AAB9148EF7DB4963
         {
             get
@@ -1789,9 +1501,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Items.
-        /// </summary>
         public static string resourceEC5A777BB7F99D5182F666AC38D033F0D019375E7F33C95D33E18793F9450E40
         {
             get
@@ -1800,9 +1509,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Create Date.
-        /// </summary>
         public static string resourceEE824FF3FE849FDC58DEF82599054926D4CC5D86D3A3F22785DAF2697B3BF45F
         {
             get
@@ -1811,9 +1517,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Metadata Lists.
-        /// </summary>
         public static string resourceF1DA323D9B041B2B7DD74CB074FB6D8AAAF693A0C423BE75907BCB9D0CE6ED28
         {
             get
@@ -1822,9 +1525,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Last Name.
-        /// </summary>
         public static string resourceF55563B386A39DC3093FF86421FB665DB03B571C36F17577D648DA5D2A7CC245
         {
             get
@@ -1833,9 +1533,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Project Workflows Provider Type Name.
-        /// </summary>
         public static string resourceF6C254B812CBD044B2881B8EF1116FCE34EE44F42392BAD20E847D4D413E8EFB
         {
             get
@@ -1844,9 +1541,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Enterprises.
-        /// </summary>
         public static string resourceF9152581AB4587AFDC446AC4C3CA81DB6824348810C39A17EF5828E7D91BC54B
         {
             get
@@ -1855,9 +1549,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Other Information.
-        /// </summary>
         public static string resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1
         {
             get
@@ -1866,9 +1557,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Items.
-        /// </summary>
         public static string resourceFB8E7A1A3CB7B25D262793159145759E97EB540A2B61DBBDF8F58841A81CF1A8
         {
             get
@@ -1877,9 +1565,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Status Date.
-        /// </summary>
         public static string resourceFC621E5824B310ECD055DD58A82F5336B4379EB0E92D084E47475E4DCE2487ED
         {
             get
@@ -1888,9 +1573,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Is Interactive.
-        /// </summary>
         public static string resourceFC8E29106278ABDD72513754F06467536BB2FDFBEF8A4CF1ABF382600435A433
         {
             get
@@ -1899,9 +1581,6 @@ namespace SolreTro.Platform.ViewModel.Properties
             }
         }
 
-        /// <summary>
-        ///   Looks up a localized string similar to Metadata List.
-        /// </summary>
         public static string resourceFFEB33EA2460E9244B5242B14010AE4508B7A5C99F9C52A5A7A31E58100275E2
         {
             get

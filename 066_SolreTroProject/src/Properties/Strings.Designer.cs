@@ -40,72 +40,48 @@ namespace SolreTro.Project.Properties {
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Taggables.
-        /// </summary>
         public static string resource023C0A8820240D42AABA1CE30C0C4648B4B35653B04800DCD668F02CE4A1E4D6 {
             get {
                 return ResourceManager.GetString("resource023C0A8820240D42AABA1CE30C0C4648B4B35653B04800DCD668F02CE4A1E4D6", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Notes.
-        /// </summary>
         public static string resource421EC5D1F1F37E6B062DC7DCF07819135B0B2345D8B3E645AB5655EDE20EB8D4 {
             get {
                 return ResourceManager.GetString("resource421EC5D1F1F37E6B062DC7DCF07819135B0B2345D8B3E645AB5655EDE20EB8D4", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Noteables.
-        /// </summary>
         public static string resource4473CD0B44C2FFB42B2350CFF168AAA585E1BE0E237B9437147D42EB3AC8CD54 {
             get {
                 return ResourceManager.GetString("resource4473CD0B44C2FFB42B2350CFF168AAA585E1BE0E237B9437147D42EB3AC8CD54", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Tags.
-        /// </summary>
         public static string resourceAD45AE208162727FDB8AAD7A0375860A4DD2EE46382A5D5E268D3B833BA61044 {
             get {
                 return ResourceManager.GetString("resourceAD45AE208162727FDB8AAD7A0375860A4DD2EE46382A5D5E268D3B833BA61044", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Other Information.
-        /// </summary>
         public static string resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1 {
             get {
                 return ResourceManager.GetString("resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Low.
-        /// </summary>
         public static string resourceF793DE205EAD5AC302C4A1627829DEA41F176B1068B993A32373FC869918374B {
             get {
                 return ResourceManager.GetString("resourceF793DE205EAD5AC302C4A1627829DEA41F176B1068B993A32373FC869918374B", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Medium.
-        /// </summary>
         public static string resource8E588CD187741F1CD76F5FAB77B7208782A8C21D764CE7D7A4CF3AC4E0968873 {
             get {
                 return ResourceManager.GetString("resource8E588CD187741F1CD76F5FAB77B7208782A8C21D764CE7D7A4CF3AC4E0968873", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to High.
-        /// </summary>
         public static string resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A {
             get {
                 return ResourceManager.GetString("resourceC4EBC6D4A5832CD9415F906AD03661110C705A72381C8B8B145761D02E2DD23A", resourceCulture);

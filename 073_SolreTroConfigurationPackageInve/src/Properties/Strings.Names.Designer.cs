@@ -3826,45 +3826,30 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Properties {
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Seizure Warrant.
-        /// </summary>
         public static string resource010913C176C9495F75A2F0A3053744115CCEDC59B18E46F69FF356029BF1703B {
             get {
                 return ResourceManager.GetString("resource010913C176C9495F75A2F0A3053744115CCEDC59B18E46F69FF356029BF1703B", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Information.
-        /// </summary>
         public static string resource1CB0BA125F84C982B00BA3639CDFB2CEE6B70F94B5E0115C045FEF607AF4F216 {
             get {
                 return ResourceManager.GetString("resource1CB0BA125F84C982B00BA3639CDFB2CEE6B70F94B5E0115C045FEF607AF4F216", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Arrest Warrant.
-        /// </summary>
         public static string resource748E0C8FC790652976997024264CAACFBD49C68B3F6DF256124DC852BCC4B112 {
             get {
                 return ResourceManager.GetString("resource748E0C8FC790652976997024264CAACFBD49C68B3F6DF256124DC852BCC4B112", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Affidavit.
-        /// </summary>
         public static string resourceA889F5D3E00EF0065A0C10689CD26BB8EDB9D0A4AB0019B04C7C1746A5E5B6FB {
             get {
                 return ResourceManager.GetString("resourceA889F5D3E00EF0065A0C10689CD26BB8EDB9D0A4AB0019B04C7C1746A5E5B6FB", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Indictment.
-        /// </summary>
         public static string resourceFE1ACC8294507C21678EDFE94D617A12CD29BA6ADB632ECF8DD4BCA7FB0B4C11 {
             get {
                 return ResourceManager.GetString("resourceFE1ACC8294507C21678EDFE94D617A12CD29BA6ADB632ECF8DD4BCA7FB0B4C11", resourceCulture);

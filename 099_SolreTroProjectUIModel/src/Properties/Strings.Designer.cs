@@ -39,126 +39,84 @@ namespace SolreTro.Project.UI.Model.Properties {
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Qualified Object.
-        /// </summary>
         public static string resource04D54B188D40520C9C3A97EA0383671C26535F8A463968FCEA697A8AECF526C0 {
             get {
                 return ResourceManager.GetString("resource04D54B188D40520C9C3A97EA0383671C26535F8A463968FCEA697A8AECF526C0", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Other Information.
-        /// </summary>
         public static string resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1 {
             get {
                 return ResourceManager.GetString("resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Model Object Id.
-        /// </summary>
         public static string resourceBECFF0E6B36B517F6BD8C4AA889AF9E405CD4BC86B36F6E629797583F0F9972C {
             get {
                 return ResourceManager.GetString("resourceBECFF0E6B36B517F6BD8C4AA889AF9E405CD4BC86B36F6E629797583F0F9972C", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Object1 Id.
-        /// </summary>
         public static string resource0BF9B1E072D4F184EC206914806DD955F93F02E034AD76BB500672553D003A7A {
             get {
                 return ResourceManager.GetString("resource0BF9B1E072D4F184EC206914806DD955F93F02E034AD76BB500672553D003A7A", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Object2 Id.
-        /// </summary>
         public static string resource7FAB7F9FE1882BC6503BB7CAF03F9F023CB729B02A9C9FECF204368166BBD5D2 {
             get {
                 return ResourceManager.GetString("resource7FAB7F9FE1882BC6503BB7CAF03F9F023CB729B02A9C9FECF204368166BBD5D2", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Qualified Object Id.
-        /// </summary>
         public static string resourceEC046023F048EB871A124CDDFFB90BA800726D6DD57A71159C5A7F6E139819EC {
             get {
                 return ResourceManager.GetString("resourceEC046023F048EB871A124CDDFFB90BA800726D6DD57A71159C5A7F6E139819EC", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Zoom Amount.
-        /// </summary>
         public static string resource8840DC7B1D99C53CE0D57C0CABA9C331515339855E7AD4422F8C80E13A025E98 {
             get {
                 return ResourceManager.GetString("resource8840DC7B1D99C53CE0D57C0CABA9C331515339855E7AD4422F8C80E13A025E98", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Viewport X.
-        /// </summary>
         public static string resource0FD73BF9214CB329550C9E829C32A9CF1F42D94622108AFAF803AA288C43F496 {
             get {
                 return ResourceManager.GetString("resource0FD73BF9214CB329550C9E829C32A9CF1F42D94622108AFAF803AA288C43F496", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Viewport Y.
-        /// </summary>
         public static string resource8BC52132E106AA0F1C6CE0645148C225446280E7E1D80C2A9225704C5CB39156 {
             get {
                 return ResourceManager.GetString("resource8BC52132E106AA0F1C6CE0645148C225446280E7E1D80C2A9225704C5CB39156", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Items.
-        /// </summary>
         public static string resource652BCC3A478428893CC505AE19F847B49BE52F861BEDC64BB192CEED409FA733 {
             get {
                 return ResourceManager.GetString("resource652BCC3A478428893CC505AE19F847B49BE52F861BEDC64BB192CEED409FA733", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Add New Workflow Parameters.
-        /// </summary>
         public static string resource607FB3728F95B3C4451659EEA1E0E9C4FAA4054D873ED51F9A9A79AF9F31F0CC {
             get {
                 return ResourceManager.GetString("resource607FB3728F95B3C4451659EEA1E0E9C4FAA4054D873ED51F9A9A79AF9F31F0CC", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Content Category Name.
-        /// </summary>
         public static string resource9529409AD953582A31B9FDFA32242FE57B43045FF5EA7720285A2D361E68ED75 {
             get {
                 return ResourceManager.GetString("resource9529409AD953582A31B9FDFA32242FE57B43045FF5EA7720285A2D361E68ED75", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Content Query Name.
-        /// </summary>
         public static string resource79B943230555F054BBE618FAD5E12CEA1E9DF2CA76E23DEA80411AE9DAD06650 {
             get {
                 return ResourceManager.GetString("resource79B943230555F054BBE618FAD5E12CEA1E9DF2CA76E23DEA80411AE9DAD06650", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Content Pane.
-        /// </summary>
         public static string resource8D73562D872FC4AC1B1765457DE000ED8C7342A2646384063ED576F7686A1AB8 {
             get {
                 return ResourceManager.GetString("resource8D73562D872FC4AC1B1765457DE000ED8C7342A2646384063ED576F7686A1AB8", resourceCulture);
@@ -651,270 +609,180 @@ namespace SolreTro.Project.UI.Model.Properties {
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to UI Element Base.
-        /// </summary>
         public static string resource764CF4E38BF87C57EEC652C9EAE02D4416AD0F0331406B35E8542194ED6D64F9 {
             get {
                 return ResourceManager.GetString("resource764CF4E38BF87C57EEC652C9EAE02D4416AD0F0331406B35E8542194ED6D64F9", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to UI Element Bases.
-        /// </summary>
         public static string resource5B9CC5C96BF77A9251D8E610DE7B9A01CE9ED9B9ADE1966190538ABE9CF9254C {
             get {
                 return ResourceManager.GetString("resource5B9CC5C96BF77A9251D8E610DE7B9A01CE9ED9B9ADE1966190538ABE9CF9254C", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Height.
-        /// </summary>
         public static string resourceBFE2ECA401797325BC268F93C7397554551DE4274D5D73ED421EE36FE9CD3AE0 {
             get {
                 return ResourceManager.GetString("resourceBFE2ECA401797325BC268F93C7397554551DE4274D5D73ED421EE36FE9CD3AE0", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Left.
-        /// </summary>
         public static string resource58EB9032E3BB83F0E39D644EBC87CA254117B95BF458483BEC7379BEA0B419D0 {
             get {
                 return ResourceManager.GetString("resource58EB9032E3BB83F0E39D644EBC87CA254117B95BF458483BEC7379BEA0B419D0", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Max Height.
-        /// </summary>
         public static string resourceA158B7AD1F8EA6570CD58D127DA545544392D1FA5DB48DDF745B6D1FC297C3A8 {
             get {
                 return ResourceManager.GetString("resourceA158B7AD1F8EA6570CD58D127DA545544392D1FA5DB48DDF745B6D1FC297C3A8", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Max Width.
-        /// </summary>
         public static string resource9F4E0E0F10350EE3E12C7F38549AE60D1F7AC9205F04F7A49C2153EF92AB83A5 {
             get {
                 return ResourceManager.GetString("resource9F4E0E0F10350EE3E12C7F38549AE60D1F7AC9205F04F7A49C2153EF92AB83A5", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Min Height.
-        /// </summary>
         public static string resource5EC9E4EFBA8AAE0A68B40E4635A8C0E7CE3E061C056F2D3B19F1034DE4F8FC37 {
             get {
                 return ResourceManager.GetString("resource5EC9E4EFBA8AAE0A68B40E4635A8C0E7CE3E061C056F2D3B19F1034DE4F8FC37", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Min Width.
-        /// </summary>
         public static string resource37C6BE5E5730C14DBC1D3544D11DD43C153BA494610A0BF7766D6485B4E37B29 {
             get {
                 return ResourceManager.GetString("resource37C6BE5E5730C14DBC1D3544D11DD43C153BA494610A0BF7766D6485B4E37B29", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Order.
-        /// </summary>
         public static string resource6BE090825C9971035AEE21D9AC0FC9C32F279B921E956026460E4CC1EB611DD6 {
             get {
                 return ResourceManager.GetString("resource6BE090825C9971035AEE21D9AC0FC9C32F279B921E956026460E4CC1EB611DD6", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Title.
-        /// </summary>
         public static string resource7E8CD2056DA73A7FEFB6CD91F4E5D199D08D9058C517B9A2476B1B520324D674 {
             get {
                 return ResourceManager.GetString("resource7E8CD2056DA73A7FEFB6CD91F4E5D199D08D9058C517B9A2476B1B520324D674", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Top.
-        /// </summary>
         public static string resourceD5CDFCF7FF75338FA974145A13378EE35F7EA04CFABD74B8F5FB6DF350CFBCCA {
             get {
                 return ResourceManager.GetString("resourceD5CDFCF7FF75338FA974145A13378EE35F7EA04CFABD74B8F5FB6DF350CFBCCA", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to UI Container.
-        /// </summary>
         public static string resource1C6C1737BB1D6C30EA0DA39F9B2B0ED5B51F7E16FE909BF22BC1B3D0C228D2A5 {
             get {
                 return ResourceManager.GetString("resource1C6C1737BB1D6C30EA0DA39F9B2B0ED5B51F7E16FE909BF22BC1B3D0C228D2A5", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to UI Factory Type Name.
-        /// </summary>
         public static string resourceF8F524A1BA77BE51DDF60D314226C2161CAFE21148ED3151A479FC9F232E166E {
             get {
                 return ResourceManager.GetString("resourceF8F524A1BA77BE51DDF60D314226C2161CAFE21148ED3151A479FC9F232E166E", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Width.
-        /// </summary>
         public static string resource3019947B6DAF18B0534A15D8C7AC30AB587E36CC93FB45A6E7B750348006D620 {
             get {
                 return ResourceManager.GetString("resource3019947B6DAF18B0534A15D8C7AC30AB587E36CC93FB45A6E7B750348006D620", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Z Index.
-        /// </summary>
         public static string resourceB02575BE50C196036E9B71745C3811D53E5557A852F86EFDCF3CECB78F5DAC27 {
             get {
                 return ResourceManager.GetString("resourceB02575BE50C196036E9B71745C3811D53E5557A852F86EFDCF3CECB78F5DAC27", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspace.
-        /// </summary>
         public static string resource87BB59BA2F92F2A5A9F13E021FD58DD14AE5C065B1046146875E6E68D5EBC8B7 {
             get {
                 return ResourceManager.GetString("resource87BB59BA2F92F2A5A9F13E021FD58DD14AE5C065B1046146875E6E68D5EBC8B7", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspaces.
-        /// </summary>
         public static string resource1377264BA3B0A7172621971B49AC3E82E33B64B14328D9275D02807E67EA8460 {
             get {
                 return ResourceManager.GetString("resource1377264BA3B0A7172621971B49AC3E82E33B64B14328D9275D02807E67EA8460", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Content Panel.
-        /// </summary>
         public static string resourceA586784708FECBF6F102CF607D32BC7D2EF43E1C39A855F307BB1437D7CD0560 {
             get {
                 return ResourceManager.GetString("resourceA586784708FECBF6F102CF607D32BC7D2EF43E1C39A855F307BB1437D7CD0560", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Last Access Date.
-        /// </summary>
         public static string resourceEB20DFA39B8EAADB81B1D390888A2611DFBCB2F2CDD023E9BC545CEF1755F4ED {
             get {
                 return ResourceManager.GetString("resourceEB20DFA39B8EAADB81B1D390888A2611DFBCB2F2CDD023E9BC545CEF1755F4ED", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Owner.
-        /// </summary>
         public static string resource4B1B8AA3608A26DA451AE0630D75B60AB1BC2DD229C41A80838FC7993E835C46 {
             get {
                 return ResourceManager.GetString("resource4B1B8AA3608A26DA451AE0630D75B60AB1BC2DD229C41A80838FC7993E835C46", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Project.
-        /// </summary>
         public static string resource985959785319747668373CC6DEE294B11DB782B03CDD90A2851FBDC0637C6B7B {
             get {
                 return ResourceManager.GetString("resource985959785319747668373CC6DEE294B11DB782B03CDD90A2851FBDC0637C6B7B", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Description.
-        /// </summary>
         public static string resource526E0087CC3F254D9F86F6C7D8E23D954C4DFDA2B312EFC29194AE8A860106BA {
             get {
                 return ResourceManager.GetString("resource526E0087CC3F254D9F86F6C7D8E23D954C4DFDA2B312EFC29194AE8A860106BA", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Last Modified Date.
-        /// </summary>
         public static string resource4A1EC33CBDB1C205A43B55D4FFCF58CE895BE7AC8B5F4F360151E076A3A20107 {
             get {
                 return ResourceManager.GetString("resource4A1EC33CBDB1C205A43B55D4FFCF58CE895BE7AC8B5F4F360151E076A3A20107", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Floating Panels.
-        /// </summary>
         public static string resource1B9CA2A026405338E0D924B53D7342FF74C12F9F9C0E50F2C5456A474B06AB95 {
             get {
                 return ResourceManager.GetString("resource1B9CA2A026405338E0D924B53D7342FF74C12F9F9C0E50F2C5456A474B06AB95", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspace Folder.
-        /// </summary>
         public static string resourceFFEC6AF89EFF0832E31E7E90A4D08FCB1D99E30B699A1910E00F735FCB5B476B {
             get {
                 return ResourceManager.GetString("resourceFFEC6AF89EFF0832E31E7E90A4D08FCB1D99E30B699A1910E00F735FCB5B476B", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspace Dockable Pane Base.
-        /// </summary>
         public static string resource229CE3FD8D697E5FAC5F360E6B9F95EBA25F6FA66E6D1AAE4723E91F85F7E7B7 {
             get {
                 return ResourceManager.GetString("resource229CE3FD8D697E5FAC5F360E6B9F95EBA25F6FA66E6D1AAE4723E91F85F7E7B7", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspace Dockable Pane Bases.
-        /// </summary>
         public static string resource63F874A89021E5137CE6177D48D012E33FB504EEEF6C91864081AB2DFF454C67 {
             get {
                 return ResourceManager.GetString("resource63F874A89021E5137CE6177D48D012E33FB504EEEF6C91864081AB2DFF454C67", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Workspace Folders.
-        /// </summary>
         public static string resourceA94BF1B35A7F1AD1ECD676803813CEFDF0AE8A34F790DD139AB70D2944F60908 {
             get {
                 return ResourceManager.GetString("resourceA94BF1B35A7F1AD1ECD676803813CEFDF0AE8A34F790DD139AB70D2944F60908", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Parent Workspace Folder.
-        /// </summary>
         public static string resource60BBB3C1989D8D2D099C93881EE8579F97B3B74ED8BCAA2E7F65232BDBC66D16 {
             get {
                 return ResourceManager.GetString("resource60BBB3C1989D8D2D099C93881EE8579F97B3B74ED8BCAA2E7F65232BDBC66D16", resourceCulture);
             }
         }
         
-        /// <summary>
-        ///   Looks up a localized string similar to Child Workspace Folders.
-        /// </summary>
         public static string resource49818957AC3A68AD8801C2E4CFD24D2FE79FB8B2705938ACD6F4A05C0EBAC4DB {
             get {
                 return ResourceManager.GetString("resource49818957AC3A68AD8801C2E4CFD24D2FE79FB8B2705938ACD6F4A05C0EBAC4DB", resourceCulture);
