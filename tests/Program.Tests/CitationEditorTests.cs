@@ -73,7 +73,7 @@ public class CitationEditorTests
     }
 
     [Theory]
-    [InlineData(true, false)]
+    [InlineData(true, true)] // file data but no report document: blocked all the same
     [InlineData(false, true)]
     public void PackageInspection_PackageWithoutFileDataBlocksEditsWithoutRecoveryOffer(bool hasFileData, bool blocked)
     {

@@ -1314,8 +1314,7 @@ namespace CitationEditor.Helpers
 
 
 		/// <summary>
-		/// Copies the loaded file to the chosen path, then gives the file data a fresh Guid so that
-		/// the copy and the original are not treated as the same file.
+		/// Copies the loaded file to the chosen path; the copy is then worked on in place of the original.
 		/// </summary>
 		public (bool, string) SaveLoadedReportAs()
 		{
@@ -1333,10 +1332,9 @@ namespace CitationEditor.Helpers
 
 				if (result.HasValue ? result.Value : false)
 				{
+					// The copy keeps the FileGuid: it is also the id of the report document in the
+					// package, so a new one would make the next save add a second report document.
 					CitationReportFile.CopyFile(mainWindowViewModel.LoadedFileName, filePath);
-					// Only the in-memory data gets the new Guid; the copy on disk keeps the old
-					// one until the next save.
-					mainWindowViewModel.CitationReportFileData.FileGuid = Guid.NewGuid();
 					reportResult = true;
 				}
 
@@ -1497,6 +1495,8 @@ namespace CitationEditor.Helpers
 				Title = Resources.NewReportDefaultTitle
 			};
 			citationReportFileData.InvestigationStorage.Reports.Add(report);
+			// The report's id is also the FileGuid that names its document in the package.
+			citationReportFileData.FileGuid = Guid.Parse(report.Id);
 			// The new report is also the last-used report, so reopening the file selects it.
 			citationReportFileData.ReportIdLastUsed = Guid.Parse(report.Id);
 			Guid activeReportId = Guid.Parse(report.Id);

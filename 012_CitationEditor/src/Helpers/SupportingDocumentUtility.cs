@@ -125,9 +125,9 @@ namespace CitationEditor.Helpers
         {
             if (bibliographicSourceViewModel == null) return false;
             if (mainWindowViewModel == null) return false;
-            // Sources of a PDF citation file are always stored in the report file, whatever the
+            // Sources of a citation report file are always stored in the report file, whatever the
             // caller asked.
-            if (mainWindowViewModel.CitationFileType == CitationFileType.Pdf)
+            if (mainWindowViewModel.CitationFileType == CitationFileType.Reports)
             {
                 moveToLocalFolder = true;
             }
@@ -196,13 +196,12 @@ namespace CitationEditor.Helpers
             {
                 var linkContent = string.Empty;
 
-                if (mainWindowViewModel.CitationFileType == CitationFileType.Pdf)
+                if (mainWindowViewModel.CitationFileType == CitationFileType.Reports)
                 {
                     if (bibliographicSourceViewModel.StoredFileGuid == Guid.Empty)
                     {
-                        // pdfImportResult is dereferenced here, so a null result in this branch
-                        // throws NullReferenceException before any file is stored.
-                        var fileInfo = new FileInfo(pdfImportResult.FilePath);
+                        // Without an import result the source's own file is stored.
+                        var fileInfo = new FileInfo(pdfImportResult?.FilePath ?? bibliographicSourceViewModel.URL);
 
                         // The original file's hash is recorded before it is added, and a null hash
                         // aborts the whole add with an exception.

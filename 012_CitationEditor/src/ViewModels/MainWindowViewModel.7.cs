@@ -595,13 +595,14 @@ namespace CitationEditor.ViewModels
                 if (CitationReportFileData.BibliographicSourceStorages != null)
                 {
                     // Source types are repaired only when every stored source shares the same
-                    // type. Only sources with type Misc are changed: they stay Misc, and the
-                    // matching document source, found by tag name, is kept in step.
+                    // type. Only sources whose type was never set (Book, the default) are changed:
+                    // web addresses become periodical articles and everything else becomes Report.
+                    // The matching document source, found by tag name, is kept in step.
                     if (CitationReportFileData.BibliographicSourceStorages.AreAllPropertyValuesEqual(item => item.SourceType))
                     {
-                        foreach (SolreTro.Windows.Word.Dto.BibliographicSource bibliographicSource in CitationReportFileData.BibliographicSourceStorages.Where(o => o.SourceType == SourceType.Misc))
+                        foreach (SolreTro.Windows.Word.Dto.BibliographicSource bibliographicSource in CitationReportFileData.BibliographicSourceStorages.Where(o => o.SourceType == SourceType.Book))
                         {
-                            bibliographicSource.SourceType = SourceType.Misc;
+                            bibliographicSource.SourceType = bibliographicSource.CitationSource == CitationSource.WebAddress ? SourceType.ArticleInAPeriodical : SourceType.Report;
                             Telerik.Windows.Documents.Model.BibliographicReferences.BibliographicSource documentBibliographicSource = MainDocument.BibliographicSources.FirstOrDefault(o => o.TagName == bibliographicSource.TagName);
                             if (documentBibliographicSource != null)
                             {

@@ -120,10 +120,16 @@ namespace SolreTro.Windows.Reporting.CitationReport
             {
                 return null;
             }
+            // A new file replaces one already at the path (the save dialog asked), rather than
+            // adding a second set of entries to it.
+            if (System.IO.File.Exists(filePath))
+            {
+                System.IO.File.Delete(filePath);
+            }
             CitationReportFile citationReportFile = new CitationReportFile(filePath, linkBuilder, mapperGenericProvider, jsonTypeInfoResolver);
 
             // Entries ending in a slash become empty folder entries in the zip; the first access
-            // to ZipArchive creates or opens the file at filePath.
+            // to ZipArchive creates the file at filePath.
             var someName = citationReportFile.ZipArchive.CreateEntry("Sources/");
             var someName2 = citationReportFile.ZipArchive.CreateEntry("Data/");
             var someName3 = citationReportFile.ZipArchive.CreateEntry("Logs/");

@@ -111,6 +111,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             SearchHistory = new List<SourceSearches>();
             CitationItems = new List<CitationItem>();
             PdfDocumentDetails = new List<PdfDocumentDetail>();
+            BibliographicSourceStorages = new List<WordDto.BibliographicSource>();
             WordIndexLocations = new Dictionary<string, IndexLocation>();
             BibliographicSourceMatchBackUp = new Dictionary<Guid, string>();
             // Rename history ignores case. A dictionary assigned later through the setter keeps
