@@ -20,7 +20,9 @@ namespace SolreTro.Windows.Word
 
         public TelerikSpellCheckerShim()
         {
-            this.spellchecker = new SolreTro.Spelling.Spellchecker();
+            // The added-words list is what AddWord fills and the check reads; without one, added
+            // words would stay wrong.
+            this.spellchecker = new SolreTro.Spelling.Spellchecker(new System.Collections.Generic.List<string>());
         }
 
         public CultureInfo SpellCheckingCulture

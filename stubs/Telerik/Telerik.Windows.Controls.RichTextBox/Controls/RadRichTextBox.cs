@@ -34,11 +34,15 @@ namespace Telerik.Windows.Controls
         public static readonly DependencyProperty LayoutModeProperty = DependencyProperty.Register(
             nameof(LayoutMode), typeof(DocumentLayoutMode), typeof(RadRichTextBox), new PropertyMetadata(DocumentLayoutMode.Paged, OnLayoutModeChanged));
 
+        public static readonly DependencyProperty IsSpellCheckingEnabledProperty = DependencyProperty.Register(
+            nameof(IsSpellCheckingEnabled), typeof(bool), typeof(RadRichTextBox), new PropertyMetadata(true, (d, e) => ((RadRichTextBox)d).InvalidateVisual()));
+
         /// <summary>The smallest and largest zoom, as factors of the normal size.</summary>
         public const double MinScaleFactor = 0.1;
         public const double MaxScaleFactor = 5;
 
         private RadDocumentEditor activeDocumentEditor;
+        private string currentEditingStyleName;
 
         public RadRichTextBox()
         {
@@ -78,6 +82,13 @@ namespace Telerik.Windows.Controls
             set { this.SetValue(LayoutModeProperty, value); }
         }
 
+        /// <summary>When on, the words of the document are checked through SpellChecker and the wrong ones underlined.</summary>
+        public bool IsSpellCheckingEnabled
+        {
+            get { return (bool)this.GetValue(IsSpellCheckingEnabledProperty); }
+            set { this.SetValue(IsSpellCheckingEnabledProperty, value); }
+        }
+
         /// <summary>The editor of the current document; a new document gets a new editor.</summary>
         public IDocumentEditor ActiveDocumentEditor
         {
@@ -105,6 +116,9 @@ namespace Telerik.Windows.Controls
         public event EventHandler DocumentContentChanged;
 
         public event EventHandler SelectionChanged;
+
+        /// <summary>Raised when the caret moves to text of another style (its span's style, else its paragraph's).</summary>
+        public event EventHandler CurrentEditingStyleChanged;
 
         public event EventHandler IsReadOnlyChanged;
 
@@ -262,6 +276,7 @@ namespace Telerik.Windows.Controls
                     text = text.Substring(line.Length);
                     FormattedText formatted = new FormattedText(line, System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, typeface, 11.5, Brushes.Black, pixelsPerDip);
                     drawingContext.DrawText(formatted, new Point(0, y));
+                    this.UnderlineMisspelledWords(drawingContext, formatted, line, y);
                     y += DocumentPosition.LineHeight;
                 }
                 while (text.Length > 0);
@@ -274,6 +289,24 @@ namespace Telerik.Windows.Controls
             }
 
             drawingContext.Pop();
+        }
+
+        /// <summary>Draws a red line under each word of the line that the spell checker finds wrong.</summary>
+        private void UnderlineMisspelledWords(DrawingContext drawingContext, FormattedText formatted, string line, double y)
+        {
+            if (!this.IsSpellCheckingEnabled || this.SpellChecker == null)
+            {
+                return;
+            }
+
+            foreach (System.Text.RegularExpressions.Match word in System.Text.RegularExpressions.Regex.Matches(line, @"\p{L}[\p{L}']*"))
+            {
+                if (!this.SpellChecker.CheckWordIsCorrect(word.Value))
+                {
+                    Rect bounds = formatted.BuildHighlightGeometry(new Point(0, y), word.Index, word.Length).Bounds;
+                    drawingContext.DrawLine(new Pen(Brushes.Red, 1), bounds.BottomLeft, bounds.BottomRight);
+                }
+            }
         }
 
         protected override AutomationPeer OnCreateAutomationPeer()
@@ -293,6 +326,7 @@ namespace Telerik.Windows.Controls
             {
                 oldDocument.DocumentContentChanged -= box.Document_DocumentContentChanged;
                 oldDocument.Selection.SelectionChanged -= box.Selection_SelectionChanged;
+                oldDocument.CaretPosition.PositionChanged -= box.CaretPosition_PositionChanged;
             }
 
             box.DocumentChanging?.Invoke(box, EventArgs.Empty);
@@ -300,6 +334,7 @@ namespace Telerik.Windows.Controls
             {
                 newDocument.DocumentContentChanged += box.Document_DocumentContentChanged;
                 newDocument.Selection.SelectionChanged += box.Selection_SelectionChanged;
+                newDocument.CaretPosition.PositionChanged += box.CaretPosition_PositionChanged;
                 newDocument.IsReadOnly = box.IsReadOnly;
                 box.SetCurrentValue(LayoutModeProperty, newDocument.LayoutMode);
             }
@@ -317,6 +352,17 @@ namespace Telerik.Windows.Controls
         {
             this.SelectionChanged?.Invoke(this, e);
             this.InvalidateVisual();
+        }
+
+        private void CaretPosition_PositionChanged(object sender, EventArgs e)
+        {
+            DocumentPosition caret = (DocumentPosition)sender;
+            string styleName = caret.GetCurrentSpan()?.StyleName ?? caret.GetCurrentParagraph()?.StyleName;
+            if (styleName != this.currentEditingStyleName)
+            {
+                this.currentEditingStyleName = styleName;
+                this.CurrentEditingStyleChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private static void OnIsReadOnlyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
