@@ -124,6 +124,22 @@ namespace Telerik.Windows.Controls
         public static readonly RoutedEvent EditedEvent =
             EventManager.RegisterRoutedEvent(nameof(Edited), RoutingStrategy.Bubble, typeof(EventHandler<RadTreeViewItemEditedEventArgs>), typeof(RadTreeView));
 
+        public static readonly new DependencyProperty SelectedItemProperty =
+            DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(RadTreeView), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+        /// <summary>The selected item, which (unlike the plain tree's) may be bound; it follows the user's selection.</summary>
+        public new object SelectedItem
+        {
+            get => GetValue(SelectedItemProperty);
+            set => SetValue(SelectedItemProperty, value);
+        }
+
+        protected override void OnSelectedItemChanged(RoutedPropertyChangedEventArgs<object> e)
+        {
+            base.OnSelectedItemChanged(e);
+            SetCurrentValue(SelectedItemProperty, e.NewValue);
+        }
+
         public event EventHandler<RadTreeViewItemPreparedEventArgs> ItemPrepared
         {
             add => AddHandler(ItemPreparedEvent, value);
