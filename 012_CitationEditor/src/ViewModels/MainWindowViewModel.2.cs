@@ -623,12 +623,13 @@ namespace CitationEditor.ViewModels
                 showReportNavigation = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowReportNavigation;
                 showFormatInspector = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowFormatInspector;
                 showReportsManager = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowReportsManager;
-                // These three subscriptions are strong references from the storage to this view
+                // These subscriptions are strong references from the storage to this view
                 // model and are made only when the environment view model exists; the constructor
                 // never removes them.
                 WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.PropertyChanged += WordEnvironmentViewModel_PropertyChanged;
                 WordEnvironmentManagerStorage.EnvironmentSettingsLoaded += WordEnvironmentManagerStorage_EnvironmentSettingsLoaded;
                 WordEnvironmentManagerStorage.UserUpdated += WordEnvironmentManagerStorage_UserUpdated;
+                WordEnvironmentManagerStorage.NewStyleDefinition += WordEnvironmentManagerStorage_NewStyleDefinition;
             }
             else
             {

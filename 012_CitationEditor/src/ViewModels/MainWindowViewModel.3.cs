@@ -126,9 +126,9 @@ namespace CitationEditor.ViewModels
             // already carry their titles.
             DockingPaneHeaderUtility.ApplyViewPaneHeaders(radDocking, this);
 
-            SynchronizeOptionalViewPane(NavigationPaneControlKey, ShowReportNavigation, () => ShowReportNavigation = true);
-            SynchronizeOptionalViewPane(FormatInspectorPaneControlKey, ShowFormatInspector, () => ShowFormatInspector = true);
-            SynchronizeOptionalViewPane(ReportsManagerPaneControlKey, ShowReportsManager, () => ShowReportsManager = true);
+            SynchronizeOptionalViewPane(NavigationPaneControlKey, ShowReportNavigation, () => OnPropertyChanged(nameof(ShowReportNavigation)));
+            SynchronizeOptionalViewPane(FormatInspectorPaneControlKey, ShowFormatInspector, () => OnPropertyChanged(nameof(ShowFormatInspector)));
+            SynchronizeOptionalViewPane(ReportsManagerPaneControlKey, ShowReportsManager, () => OnPropertyChanged(nameof(ShowReportsManager)));
         }
 
         /// <summary>
@@ -151,9 +151,8 @@ namespace CitationEditor.ViewModels
 
             if (pane == null)
             {
-                // The callback sets the Show property to true even though it is already true. Pane
-                // creation therefore depends on whatever reacts to that setter, not on a change in
-                // the value.
+                // The Show property is already true, so setting it again would raise nothing; the
+                // callback runs the property's change handling directly, which creates the pane.
                 showPane();
             }
             else if (pane.IsHidden)
