@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WPF: RadDocking with its split containers, pane groups and panes as plain
 // WPF items controls, and a plain XML layout (save/load) that raises the layout events the project
-// hooks to store its own pane properties.
+// hooks to store its own pane properties; a pane's close and pin buttons raise PreviewClose, Pin and Unpin.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -218,6 +218,16 @@ namespace Telerik.Windows.Controls
         }
 
         internal void OnPaneStateChange(RadPane pane) => PaneStateChange?.Invoke(this, new RadRoutedEventArgs(PaneStateChangeEvent, pane));
+
+        /// <summary>Raises PreviewClose for a pane the user closes; false when a handler marked it handled.</summary>
+        internal bool OnPreviewClose(RadPane pane)
+        {
+            var args = new StateChangeEventArgs(new[] { pane });
+            PreviewClose?.Invoke(this, args);
+            return !args.Handled;
+        }
+
+        internal void OnPinChanged(RadPane pane, bool isPinned) => (isPinned ? Pin : Unpin)?.Invoke(this, new StateChangeEventArgs(new[] { pane }));
     }
 
     /// <summary>Makes the containers that a docking layout is built of.</summary>
@@ -234,8 +244,59 @@ namespace Telerik.Windows.Controls
         protected virtual RadPane CreatePaneForItem(object item) => item as RadPane ?? new RadPane { DataContext = item, Content = item };
     }
 
+    /// <summary>
+    /// A pane: its template (Themes/Generic.xaml) shows the header with a pin toggle and a close
+    /// button. Closing raises the docking's PreviewClose and then hides the pane; pinning and
+    /// unpinning raise Pin and Unpin (the stand-in keeps an unpinned pane in place).
+    /// </summary>
     public class RadPane : HeaderedContentControl
     {
+        public static readonly DependencyProperty IsPinnedProperty =
+            DependencyProperty.Register(nameof(IsPinned), typeof(bool), typeof(RadPane), new PropertyMetadata(true, OnIsPinnedChanged));
+
+        static RadPane()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadPane), new FrameworkPropertyMetadata(typeof(RadPane)));
+        }
+
+        public bool IsPinned
+        {
+            get => (bool)GetValue(IsPinnedProperty);
+            set => SetValue(IsPinnedProperty, value);
+        }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            if (GetTemplateChild("PART_CloseButton") is System.Windows.Controls.Primitives.ButtonBase closeButton)
+            {
+                closeButton.Click += (sender, e) =>
+                {
+                    if (FindDocking()?.OnPreviewClose(this) != false)
+                    {
+                        IsHidden = true;
+                    }
+                };
+            }
+        }
+
+        private static void OnIsPinnedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var pane = (RadPane)d;
+            pane.FindDocking()?.OnPinChanged(pane, (bool)e.NewValue);
+        }
+
+        private RadDocking FindDocking()
+        {
+            DependencyObject current = this;
+            while (current != null && current is not RadDocking)
+            {
+                current = LogicalTreeHelper.GetParent(current);
+            }
+
+            return current as RadDocking;
+        }
+
         public static readonly DependencyProperty TitleProperty =
             DependencyProperty.Register(nameof(Title), typeof(object), typeof(RadPane));
 
@@ -285,14 +346,7 @@ namespace Telerik.Windows.Controls
         {
             var pane = (RadPane)d;
             pane.Visibility = (bool)e.NewValue ? Visibility.Collapsed : Visibility.Visible;
-
-            DependencyObject current = pane;
-            while (current != null && current is not RadDocking)
-            {
-                current = LogicalTreeHelper.GetParent(current);
-            }
-
-            (current as RadDocking)?.OnPaneStateChange(pane);
+            pane.FindDocking()?.OnPaneStateChange(pane);
         }
     }
 
