@@ -566,6 +566,7 @@ namespace CitationEditor.ViewModels
             DockingLoadedCommand = new RelayCommand(DockingLoadedCommandHandler, o => true);
             RibbonControlLoadedCommand = new RelayCommand(RibbonControlCommandHandler, o => true);
             NavigateToBackstageTemplatesCommand = new RelayCommand(ExecuteNavigateToBackstageTemplates, _ => true);
+            CitationTemplateManagementCommand = new RelayCommand(ExecuteCitationTemplateManagement, _ => CitationTemplateManagement != null);
             NewDocumentCommand = new RelayCommand(ExecuteBackstageNewDocument, _ => true);
             // CanExecute reads the backstage template selection; the PropertyChanged subscription
             // on the next line lets the command follow changes to that selection.

@@ -658,6 +658,19 @@ namespace CitationEditor.ViewModels
             ribbonUserControlHelper?.SelectBackstageTemplatesTab();
         }
 
+        /// <summary>
+        /// Requests, or ends, the management of the citation template folders on the Backstage
+        /// Templates tab; when it ends, the template tree is rebuilt from the folders.
+        /// </summary>
+        private void ExecuteCitationTemplateManagement(object parameter)
+        {
+            CitationTemplateManagement.RequestTemplateManagement = !CitationTemplateManagement.RequestTemplateManagement;
+            if (!CitationTemplateManagement.RequestTemplateManagement)
+            {
+                RefreshBackstageCitationTemplates();
+            }
+        }
+
         private void ExecuteBackstageNewDocument(object parameter)
         {
             StartBackstageNewCitationDocument(templatePath: null);
