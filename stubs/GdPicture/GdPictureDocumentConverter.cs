@@ -64,7 +64,8 @@ namespace GdPicture14
             {
                 return GdPictureStatus.GenericError;
             }
-            format = documentFormat;
+            // DocumentFormatUNKNOWN asks for the format to be found from the file.
+            format = documentFormat == DocumentFormat.DocumentFormatUNKNOWN ? GdPictureDocumentUtilities.GetDocumentFormat(filePath) : documentFormat;
             return GdPictureStatus.OK;
         }
 
@@ -88,7 +89,8 @@ namespace GdPicture14
                 stream.CopyTo(memoryStream);
                 content = memoryStream.ToArray();
             }
-            format = documentFormat;
+            // DocumentFormatUNKNOWN asks for the format to be found from the content.
+            format = documentFormat == DocumentFormat.DocumentFormatUNKNOWN ? GdPictureDocumentUtilities.GetDocumentFormat(new MemoryStream(content)) : documentFormat;
             return GdPictureStatus.OK;
         }
 

@@ -1,14 +1,15 @@
 // Stand-in for GdPicture.NET 14 (GdPicture14.GdPicturePDF): a PDF document with a selected page. Opening,
 // page count and size, page copies and merges, metadata, bookmarks, links, embedded files, drawing and
-// saving are handed on to PDFsharp. Work that needs a PDF engine with rendering, text extraction or OCR
-// is not done here: rendering answers NotImplemented, OCR answers OCRTesseractDllRequired, and the page
-// text is empty (no text layer is read).
+// saving are handed on to PDFsharp, and so is reading a page's text layer with where its words stand
+// (PdfPageTextLayer). Work that needs a PDF engine with rendering or OCR is not done here: rendering
+// answers NotImplemented, OCR answers OCRTesseractDllRequired.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -1047,29 +1048,77 @@ namespace GdPicture14
         #region Text and OCR
 
         /// <summary>
-        /// The text layer of the page is not read by this stand-in: the page has no text.
+        /// The text layer of the selected page (see <see cref="PdfPageTextLayer"/>): one line a
+        /// baseline; a page drawn as an image has none until it is OCR'd.
         /// </summary>
         public string GetPageText()
         {
-            CurrentPdfPage();
-            return string.Empty;
-        }
-
-        /// <inheritdoc cref="GetPageText"/>
-        public string GetPageTextWithCoords(string fieldSeparator)
-        {
-            CurrentPdfPage();
-            return string.Empty;
+            var page = CurrentPdfPage();
+            return page == null ? string.Empty : PdfPageTextLayer.Read(page).Text;
         }
 
         /// <summary>
-        /// Searches the page text; as the text layer is not read, nothing is found.
+        /// One line a word of the selected page: the four corners of its area (top left, top right,
+        /// bottom right, bottom left; in the current unit, measured from the page's top left corner),
+        /// the word, its font, the area's height, the text rendering mode and the font size, parted by
+        /// <paramref name="fieldSeparator"/>.
+        /// </summary>
+        public string GetPageTextWithCoords(string fieldSeparator)
+        {
+            var page = CurrentPdfPage();
+            if (page == null)
+            {
+                return string.Empty;
+            }
+            var lines = new StringBuilder();
+            foreach (var word in PdfPageTextLayer.Read(page).Words())
+            {
+                var area = ToUnitRectangle(word.Area);
+                lines.AppendLine(string.Join(fieldSeparator, new object[]
+                {
+                    area.Left, area.Top, area.Right, area.Top, area.Right, area.Bottom, area.Left, area.Bottom,
+                    word.Text, word.Font, area.Height, word.Mode, word.Size,
+                }));
+            }
+            return lines.ToString();
+        }
+
+        /// <summary>
+        /// Finds the <paramref name="occurrence"/>th match (from 1) of the regular expression in the
+        /// selected page's text, with its area on each line it covers (in the current unit, measured
+        /// from the page's top left corner).
         /// </summary>
         public bool SearchTextRegex(string pattern, int occurrence, bool caseSensitive, out IEnumerable<RectangleF> boundingBoxes)
         {
-            CurrentPdfPage();
             boundingBoxes = Array.Empty<RectangleF>();
-            return false;
+            var page = CurrentPdfPage();
+            if (page == null)
+            {
+                return false;
+            }
+            if (string.IsNullOrEmpty(pattern) || occurrence < 1)
+            {
+                status = GdPictureStatus.InvalidParameter;
+                return false;
+            }
+            var layer = PdfPageTextLayer.Read(page);
+            Match match;
+            try
+            {
+                match = Regex.Matches(layer.Text, pattern, caseSensitive ? RegexOptions.None : RegexOptions.IgnoreCase)
+                    .Where(item => item.Length > 0).Skip(occurrence - 1).FirstOrDefault();
+            }
+            catch (ArgumentException)
+            {
+                status = GdPictureStatus.InvalidParameter;
+                return false;
+            }
+            if (match == null)
+            {
+                return false;
+            }
+            boundingBoxes = layer.LineAreas(match.Index, match.Length).Select(ToUnitRectangle).ToList();
+            return true;
         }
 
         /// <summary>
@@ -1279,6 +1328,19 @@ namespace GdPicture14
             double h = ToPoints(height);
             double y = origin == PdfOrigin.PdfOriginTopLeft ? ToPoints(top) : page.MediaBox.Height - ToPoints(top) - h;
             return new XRect(x, y, w, h);
+        }
+
+        /// <summary>
+        /// An area in points from the page's top left corner, in the current unit.
+        /// </summary>
+        private RectangleF ToUnitRectangle(XRect area) => new RectangleF((float)FromPoints(area.X), (float)FromPoints(area.Y), (float)FromPoints(area.Width), (float)FromPoints(area.Height));
+
+        /// <summary>
+        /// The text layer of a page, for the viewer; null when there is no such page.
+        /// </summary>
+        internal PdfPageTextLayer ReadPageText(int pageNumber)
+        {
+            return document == null || pageNumber < 1 || pageNumber > document.PageCount ? null : PdfPageTextLayer.Read(document.Pages[pageNumber - 1]);
         }
 
         private static XColor ToXColor(Color color) => XColor.FromArgb(color.A, color.R, color.G, color.B);

@@ -1,8 +1,8 @@
 // Stand-in for GdPicture.NET 14 (GdPicture14.WPF.GdViewer): the document viewer control as a plain WPF control.
 // It holds the shown document (a PDF through the PDF stand-in, an image through WPF's imaging, or plain text),
 // its pages, zoom, rotation, annotations, regions and the selection rectangle, and raises the page, zoom and
-// rotation events. Pages are not drawn, and nothing is drawn, selected or annotated by mouse; printing needs a
-// renderer and answers NotImplemented.
+// rotation events. A PDF page's text and where it stands come from the PDF stand-in. Pages are not drawn, and
+// nothing is drawn, selected or annotated by mouse; printing needs a renderer and answers NotImplemented.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -26,7 +26,14 @@ namespace GdPicture14.WPF
         /// </summary>
         private const double PixelsPerInch = 96d;
 
+        private const double PointsPerInch = 72d;
+
         private readonly Dictionary<int, ViewerRegion> regions = new Dictionary<int, ViewerRegion>();
+
+        /// <summary>
+        /// The quarter turns each PDF page was last shown with, which a saved PDF keeps.
+        /// </summary>
+        private readonly Dictionary<int, int> pdfPageTurns = new Dictionary<int, int>();
         private GdPicturePDF pdf;
         private bool ownsPdf;
         private List<BitmapSource> imageFrames;
@@ -241,6 +248,7 @@ namespace GdPicture14.WPF
             imageFrames = null;
             text = null;
             regions.Clear();
+            pdfPageTurns.Clear();
             rectInches = null;
             CurrentPage = 0;
             quarterTurns = 0;
@@ -281,6 +289,10 @@ namespace GdPicture14.WPF
             // Turning after a flip goes the other way round.
             quarterTurns = (((quarterTurns + (flippedX ? -turns : turns)) % 4) + 4) % 4;
             flippedX ^= flip;
+            if (pdf?.Document != null)
+            {
+                pdfPageTurns[CurrentPage] = quarterTurns;
+            }
             status = GdPictureStatus.OK;
             AfterPageRotation?.Invoke(this, new AfterPageRotationEventArgs());
             return status;
@@ -290,7 +302,17 @@ namespace GdPicture14.WPF
         {
             if (pdf?.Document != null)
             {
-                return status = pdf.SaveToFile(filePath);
+                // The pages are saved turned as they were shown (a flip is not kept); the document
+                // itself stays as it was loaded.
+                TurnPdfPages(1);
+                try
+                {
+                    return status = pdf.SaveToFile(filePath);
+                }
+                finally
+                {
+                    TurnPdfPages(-1);
+                }
             }
             if (imageFrames != null)
             {
@@ -326,8 +348,7 @@ namespace GdPicture14.WPF
         public string GetPageText() => GetPageText(CurrentPage);
 
         /// <summary>
-        /// The text of a plain text document; a PDF page's text layer is not read by the PDF stand-in,
-        /// and images have no text.
+        /// The text of a plain text document, or of a PDF page's text layer; images have no text.
         /// </summary>
         public string GetPageText(int pageNumber)
         {
@@ -357,23 +378,81 @@ namespace GdPicture14.WPF
         }
 
         /// <summary>
-        /// Text positions are not known to this stand-in, so no text lies in an area.
+        /// The text of the shown PDF page whose characters lie in the area (in inches from the page's
+        /// top left corner); other documents have no text positions.
         /// </summary>
         public string GetPageTextArea(float left, float top, float width, float height)
         {
             status = CurrentPage > 0 ? GdPictureStatus.OK : GdPictureStatus.WrongState;
-            return string.Empty;
+            var layer = pdf?.ReadPageText(CurrentPage);
+            return layer == null ? string.Empty : layer.TextIn(new PdfSharp.Drawing.XRect(left * PointsPerInch, top * PointsPerInch, width * PointsPerInch, height * PointsPerInch));
         }
 
         public int GetTextOccurrenceCount(int pageNumber, string searchedText, bool caseSensitive, bool wholeWord)
         {
+            return FindOccurrences(GetPageText(pageNumber), searchedText, caseSensitive, wholeWord).Count();
+        }
+
+        /// <summary>
+        /// Finds the area (in inches from the page's top left corner) of the
+        /// <paramref name="occurrence"/>th occurrence (from 1) on the page; in a plain text document the
+        /// occurrence is found with an empty area, as it has no text positions.
+        /// </summary>
+        public bool SearchText(int pageNumber, string searchedText, int occurrence, bool caseSensitive, bool wholeWord, ref double left, ref double top, ref double width, ref double height)
+        {
             string pageText = GetPageText(pageNumber);
+            if (status != GdPictureStatus.OK || occurrence < 1)
+            {
+                return false;
+            }
+            int index = FindOccurrences(pageText, searchedText, caseSensitive, wholeWord).Skip(occurrence - 1).DefaultIfEmpty(-1).First();
+            if (index < 0)
+            {
+                return false;
+            }
+            var areas = pdf?.ReadPageText(pageNumber)?.LineAreas(index, searchedText.Length);
+            var area = areas == null || areas.Count == 0 ? new PdfSharp.Drawing.XRect() : areas.Aggregate(PdfSharp.Drawing.XRect.Union);
+            left = area.X / PointsPerInch;
+            top = area.Y / PointsPerInch;
+            width = area.Width / PointsPerInch;
+            height = area.Height / PointsPerInch;
+            return true;
+        }
+
+        /// <summary>
+        /// Text is selected with the mouse, which this stand-in does not take: the selected text is the
+        /// text in the selection rectangle.
+        /// </summary>
+        public string GetSelectedText() => rectInches.HasValue ? GetPageTextArea((float)rectInches.Value.X, (float)rectInches.Value.Y, (float)rectInches.Value.Width, (float)rectInches.Value.Height) : string.Empty;
+
+        /// <summary>
+        /// No text is selected with the mouse, so no text regions are selected.
+        /// </summary>
+        public Rect[] GetSelectedTextRegions() => Array.Empty<Rect>();
+
+        public void ClearSelectedText()
+        {
+        }
+
+        private void TurnPdfPages(int direction)
+        {
+            foreach (var pair in pdfPageTurns.Where(pair => pair.Key <= pdf.Document.PageCount))
+            {
+                var page = pdf.Document.Pages[pair.Key - 1];
+                page.Rotate = (((page.Rotate + direction * pair.Value * 90) % 360) + 360) % 360;
+            }
+        }
+
+        /// <summary>
+        /// Where each occurrence starts; a whole word has no letter or digit on either side.
+        /// </summary>
+        private static IEnumerable<int> FindOccurrences(string pageText, string searchedText, bool caseSensitive, bool wholeWord)
+        {
             if (string.IsNullOrEmpty(searchedText) || string.IsNullOrEmpty(pageText))
             {
-                return 0;
+                yield break;
             }
             var comparison = caseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
-            int count = 0;
             int index = pageText.IndexOf(searchedText, comparison);
             while (index >= 0)
             {
@@ -381,33 +460,10 @@ namespace GdPicture14.WPF
                 bool whole = (index == 0 || !char.IsLetterOrDigit(pageText[index - 1])) && (end == pageText.Length || !char.IsLetterOrDigit(pageText[end]));
                 if (!wholeWord || whole)
                 {
-                    count++;
+                    yield return index;
                 }
                 index = pageText.IndexOf(searchedText, index + 1, comparison);
             }
-            return count;
-        }
-
-        /// <summary>
-        /// Finds the area of an occurrence on the page; text positions are not known to this
-        /// stand-in, so no area is found.
-        /// </summary>
-        public bool SearchText(int pageNumber, string searchedText, int occurrence, bool caseSensitive, bool wholeWord, ref double left, ref double top, ref double width, ref double height)
-        {
-            status = pageNumber >= 1 && pageNumber <= PageCount ? GdPictureStatus.OK : GdPictureStatus.InvalidParameter;
-            return false;
-        }
-
-        /// <summary>
-        /// Text is selected with the mouse, which this stand-in does not take: nothing is selected.
-        /// </summary>
-        public string GetSelectedText() => string.Empty;
-
-        /// <inheritdoc cref="GetSelectedText"/>
-        public Rect[] GetSelectedTextRegions() => Array.Empty<Rect>();
-
-        public void ClearSelectedText()
-        {
         }
 
         #endregion
