@@ -395,7 +395,6 @@ public partial class DocumentViewer : ContentControl, IDisposable, IDocumentView
             this.DocumentViewerTableGrid = new DocumentViewerTableGrid(this);
             this.DocumentViewerProgressDisplay = new DocumentViewerProgressDisplay(this);
             this.SetGdViewerContextMenu();
-            this.DocumentViewerToolHelper = new DocumentViewerToolHelper(this);
 
             this.documentViewerUserOptionsManagerStorage = DocumentViewerUserOptionsManagerStorage.GetInitializedDocumentViewerUserOptionsManagerStorage(this.DocumentViewerName, HostApplicationName);
             this.DocumentViewerUserOptionsViewModel = this.documentViewerUserOptionsManagerStorage.DocumentViewerUserOptions.ToViewModel();

@@ -90,6 +90,9 @@ public partial class DocumentViewer:
     public DocumentViewer()
     {
         InitializeComponent();
+        // Made before the template is applied: the tool bars bind to its commands, and the property
+        // raises no change.
+        this.DocumentViewerToolHelper = new DocumentViewerToolHelper(this);
         OpenFileCommand = new RelayCommand(OpenFile);
         HyperlinkNavigationCommand = new RelayCommand(HyperlinkToggle);
         this.CodeTestCommand = new RelayCommand(ExecuteCodeTest);

@@ -9,7 +9,7 @@ namespace SolreTro.Windows.Documents.Controls;
 public partial class PendingChangesUserControl : UserControl
 {
     /// <summary>
-    /// Loads the XAML layout, which holds only an empty grid.
+    /// Loads the XAML layout: the message that the document has unsaved changes.
     /// </summary>
     public PendingChangesUserControl()
     {
