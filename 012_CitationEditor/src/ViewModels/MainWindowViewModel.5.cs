@@ -654,8 +654,9 @@ namespace CitationEditor.ViewModels
             DateTime.TryParse(Properties.Resources.PromptShowFileDate, out result);
             documentViewer.PromptShowFile = CacheResourceFile(Properties.Resources.PromptShowFile,
                 "PromptShowFile.pdf", result);
-            // SaveLoadedFile is added without removing it first, so each call on the same viewer
-            // adds another handler.
+            // The handler is removed and then added again, so initializing the same viewer more
+            // than once still leaves only one subscription.
+            documentViewer.SaveLoadedFile -= DocumentViewer_SaveLoadedFile;
             documentViewer.SaveLoadedFile += DocumentViewer_SaveLoadedFile;
             documentViewer.MouseModeChanged -= DocumentViewer_MouseModeChanged;
             documentViewer.MouseModeChanged += DocumentViewer_MouseModeChanged;
