@@ -1014,13 +1014,13 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     // Store the old file versions
                     bibliographicSourceViewModel.StoredDocumentFileVersions.Add(storedDocumentFileVersionViewModelOld);
                 }
-                else
+            }
+            else
+            {
+                citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModel.StoredFileGuid, bibliographicSourceViewModel.FileExtension);
+                if (bibliographicSourceViewModel.HasSourceFileConverted())
                 {
-                    citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModel.StoredFileGuid, bibliographicSourceViewModel.FileExtension);
-                    if (bibliographicSourceViewModel.HasSourceFileConverted())
-                    {
-                        citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModelOld.StoredFileGuid, storedDocumentFileVersionViewModelOld.FileExtension);
-                    }
+                    citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModelOld.StoredFileGuid, storedDocumentFileVersionViewModelOld.FileExtension);
                 }
             }
 
