@@ -484,7 +484,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             if (linkedReportOptionsViewModel == null)
                 throw new ArgumentNullException(nameof(linkedReportOptionsViewModel));
 
-            CitationAddCitationName = linkedReportOptionsViewModel.CitationAddAuthor;
+            CitationAddCitationName = linkedReportOptionsViewModel.CitationAddCitationName;
             CitationAddAuthor = linkedReportOptionsViewModel.CitationAddAuthor;
             CitationAddTitle = linkedReportOptionsViewModel.CitationAddTitle;
             CitationAddDate = linkedReportOptionsViewModel.CitationAddDate;

@@ -417,7 +417,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
             {
                 this.SetPdfDocumentInfo(citationReportFileData.PdfDocumentInfo);
 
-                this.CitationAddCitationName = citationReportFileData.CitationAddAuthor;
+                this.CitationAddCitationName = citationReportFileData.CitationAddCitationName;
                 this.CitationAddAuthor = citationReportFileData.CitationAddAuthor;
                 this.CitationAddTitle = citationReportFileData.CitationAddTitle;
                 this.CitationAddDate = citationReportFileData.CitationAddDate;
@@ -701,7 +701,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
                 if (file != null && file.Exists)
                 {
                     this.startingSelectedFileInfo = file;
-                    this.StartingTemplateFile = Path.GetFileName(file.FullName);
+                    this.StartingTemplateFile = file.FullName;
                     this.SelectedTemplate = null;
                 }
             }
