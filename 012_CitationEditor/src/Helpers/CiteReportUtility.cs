@@ -705,7 +705,7 @@ namespace CitationEditor.Helpers
 
 				linkedReportSaveOptions.ExportType = parameter;
 				linkedReportSaveOptions.ShowComments = showComments;
-				linkedReportSaveOptions.FileItemNameType = FileItemNameType.FileNameWithoutExtension;
+				linkedReportSaveOptions.FileItemNameType = FileItemNameType.FileName;
 				linkedReportSaveOptions.CitationFileType = CitationFileType;
 				linkedReportSaveOptions.CitationReportFile = CitationReportFile;
 				linkedReportSaveOptions.StorageApplicaitonName = "in8Cite";
@@ -2815,11 +2815,11 @@ namespace CitationEditor.Helpers
 						if (linkedReportSaveOptions != null)
 						{
 							var message = SaveFile(saveDialog, linkedReportSaveOptions);
-							// Any message not starting with "Linked report failed" counts as
-							// success, including the unsupported-format message.
+							// SaveFile returns an empty message or "Linked report created" on success;
+							// any other message (a failed linked report, an unsupported format, a file
+							// that could not be saved) is a failure.
 							var isSuccess = string.IsNullOrEmpty(message)
-								|| message == "Linked report created"
-								|| !message.StartsWith("Linked report failed", StringComparison.OrdinalIgnoreCase);
+								|| message == "Linked report created";
 
 							var eventDataComplete = new global::SolreTro.Messaging.EventData
 							{

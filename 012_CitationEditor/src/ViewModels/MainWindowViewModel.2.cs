@@ -652,11 +652,18 @@ namespace CitationEditor.ViewModels
 
             eventAggregator.Subscribe("CitationEditor.CompleteSaveFile", eventData =>
             {
+                // A failed save or export shows its message instead of "File saved", and keeps it.
+                var failure = eventData.EventArguments as CitationEditor.EventArguments.CompleteSaveFileEventArgs;
                 InvokeOnUiThread(() =>
                 {
                     EndSaveWaitCursorCore();
-                    LeftStatus1 = Properties.Resources.FileSavedText ?? "";
+                    LeftStatus1 = failure is { IsSuccess: false } ? failure.Message : Properties.Resources.FileSavedText ?? "";
                 });
+                if (failure is { IsSuccess: false })
+                {
+                    return;
+                }
+
                 // "File saved" stays for about one second before the status goes back to ready. A
                 // save that starts within that second is overwritten by this delayed reset.
                 _ = Task.Run(async () =>

@@ -11,7 +11,6 @@ namespace SolreTro.Windows.Word.FormatProviders
         None = 3,
         DocumentPageNumber = 4,
         ExportAllPages = 5,
-        MergeBatesNumber = 6,
-        FileNameWithoutExtension = 7
+        MergeBatesNumber = 6
     }
 }
