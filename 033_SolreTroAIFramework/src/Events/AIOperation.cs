@@ -19,10 +19,10 @@ namespace SolreTro.AI.Framework.Events
         Custom = 8,
         /// <summary>
         /// Names some callers use for the operations above; each shares its value, so a stored
-        /// number or a switch on the value treats both names alike. ProcessText is the generic
-        /// "process this text" request, the same as Custom.
+        /// number or a switch on the value treats both names alike. ProcessText is the editor's
+        /// "rewrite the selection" request: Rewrite, which leaves the stored preferred operation in force.
         /// </summary>
-        ProcessText = Custom,
+        ProcessText = Rewrite,
         RewriteText = Rewrite,
         SummarizeText = Summarize
     }
