@@ -493,6 +493,9 @@ namespace Telerik.Windows.Controls.GridView
 
         public bool CanUserDeleteRows { get; set; } = true;
 
+        /// <summary>Where the row for adding an item is offered; the stand-in offers none.</summary>
+        public GridViewNewRowPosition NewRowPosition { get; set; }
+
         /// <summary>The cell being worked on (its element, once one is shown).</summary>
         public GridViewCell CurrentCell { get; protected set; }
 
@@ -706,6 +709,8 @@ namespace Telerik.Windows.Controls.GridView
     }
 
     public enum GridViewEditAction { Commit, Cancel }
+
+    public enum GridViewNewRowPosition { None, Bottom }
 
     public class GridViewCellEditEndedEventArgs : RadRoutedEventArgs
     {
