@@ -586,6 +586,8 @@ namespace CitationEditor
             }
 
             StartupTracing.TraceSource.TraceEventAsync(TraceEventType.Verbose, 0, $"After RefreshAIAvailabilityStatus: {contentRenderedStopwatch.ElapsedMilliseconds} ms");
+
+            mainWindowViewModel.StartUpVideoOption();
         }
 
         /// <summary>

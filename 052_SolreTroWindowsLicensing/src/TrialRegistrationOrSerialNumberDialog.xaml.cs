@@ -21,8 +21,8 @@ namespace SolreTro.Windows.Licensing
                 return;
 
             // The RadWindow is hosted in a WPF Window, which is what gets the taskbar entry and
-            // icon.
-            var parentWindow = me.ParentOfType<Window>();
+            // icon; a top-level RadWindow has no parent and is that window itself.
+            var parentWindow = me.ParentOfType<Window>() ?? me;
 
             parentWindow.ShowInTaskbar = true;
 
