@@ -29,12 +29,18 @@ namespace Telerik.Windows.Controls
 {
     public class RadNavigationView : Selector
     {
-        /// <summary>By default the pane (the items, the footer below them) shows on the left and the content beside it.</summary>
-        static RadNavigationView() =>
+        /// <summary>
+        /// By default (no theme style of its own) the pane, the items with the footer below them, shows on the left and
+        /// the content beside it.
+        /// </summary>
+        static RadNavigationView()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadNavigationView), new FrameworkPropertyMetadata(typeof(RadNavigationView)));
             TemplateProperty.OverrideMetadata(typeof(RadNavigationView), new FrameworkPropertyMetadata(System.Windows.Markup.XamlReader.Parse(
                 "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation'><DockPanel>" +
                 "<DockPanel DockPanel.Dock='Left' MinWidth='160'><ContentPresenter DockPanel.Dock='Bottom' Content='{Binding PaneFooter, RelativeSource={RelativeSource TemplatedParent}}' /><ItemsPresenter /></DockPanel>" +
                 "<ContentPresenter Content='{Binding Content, RelativeSource={RelativeSource TemplatedParent}}' /></DockPanel></ControlTemplate>")));
+        }
 
         public static readonly DependencyProperty PaneFooterProperty =
             DependencyProperty.Register(nameof(PaneFooter), typeof(object), typeof(RadNavigationView));
