@@ -152,22 +152,6 @@ namespace Telerik.Windows.Controls
             remove => RemoveHandler(EditedEvent, value);
         }
 
-        /// <summary>The item selected in the tree; unlike TreeView's, it can be bound (the tree's selection sets it).</summary>
-        public static readonly new DependencyProperty SelectedItemProperty =
-            DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(RadTreeView), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
-
-        public new object SelectedItem
-        {
-            get => GetValue(SelectedItemProperty);
-            set => SetValue(SelectedItemProperty, value);
-        }
-
-        protected override void OnSelectedItemChanged(RoutedPropertyChangedEventArgs<object> e)
-        {
-            base.OnSelectedItemChanged(e);
-            SelectedItem = e.NewValue;
-        }
-
         /// <summary>Opens every item of the tree.</summary>
         public void ExpandAll()
         {
