@@ -566,6 +566,7 @@ namespace CitationEditor.ViewModels
             DockingLoadedCommand = new RelayCommand(DockingLoadedCommandHandler, o => true);
             RibbonControlLoadedCommand = new RelayCommand(RibbonControlCommandHandler, o => true);
             NavigateToBackstageTemplatesCommand = new RelayCommand(ExecuteNavigateToBackstageTemplates, _ => true);
+            CitationTemplateManagementCommand = new RelayCommand(ExecuteCitationTemplateManagement, _ => CitationTemplateManagement != null);
             NewDocumentCommand = new RelayCommand(ExecuteBackstageNewDocument, _ => true);
             // CanExecute reads the backstage template selection; the PropertyChanged subscription
             // on the next line lets the command follow changes to that selection.
@@ -623,12 +624,13 @@ namespace CitationEditor.ViewModels
                 showReportNavigation = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowReportNavigation;
                 showFormatInspector = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowFormatInspector;
                 showReportsManager = WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.ShowReportsManager;
-                // These three subscriptions are strong references from the storage to this view
+                // These subscriptions are strong references from the storage to this view
                 // model and are made only when the environment view model exists; the constructor
                 // never removes them.
                 WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.PropertyChanged += WordEnvironmentViewModel_PropertyChanged;
                 WordEnvironmentManagerStorage.EnvironmentSettingsLoaded += WordEnvironmentManagerStorage_EnvironmentSettingsLoaded;
                 WordEnvironmentManagerStorage.UserUpdated += WordEnvironmentManagerStorage_UserUpdated;
+                WordEnvironmentManagerStorage.NewStyleDefinition += WordEnvironmentManagerStorage_NewStyleDefinition;
             }
             else
             {
@@ -652,11 +654,18 @@ namespace CitationEditor.ViewModels
 
             eventAggregator.Subscribe("CitationEditor.CompleteSaveFile", eventData =>
             {
+                // A failed save or export shows its message instead of "File saved", and keeps it.
+                var failure = eventData.EventArguments as CitationEditor.EventArguments.CompleteSaveFileEventArgs;
                 InvokeOnUiThread(() =>
                 {
                     EndSaveWaitCursorCore();
-                    LeftStatus1 = Properties.Resources.FileSavedText ?? "";
+                    LeftStatus1 = failure is { IsSuccess: false } ? failure.Message : Properties.Resources.FileSavedText ?? "";
                 });
+                if (failure is { IsSuccess: false })
+                {
+                    return;
+                }
+
                 // "File saved" stays for about one second before the status goes back to ready. A
                 // save that starts within that second is overwritten by this delayed reset.
                 _ = Task.Run(async () =>

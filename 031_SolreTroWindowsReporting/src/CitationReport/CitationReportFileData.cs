@@ -111,6 +111,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             SearchHistory = new List<SourceSearches>();
             CitationItems = new List<CitationItem>();
             PdfDocumentDetails = new List<PdfDocumentDetail>();
+            BibliographicSourceStorages = new List<WordDto.BibliographicSource>();
             WordIndexLocations = new Dictionary<string, IndexLocation>();
             BibliographicSourceMatchBackUp = new Dictionary<Guid, string>();
             // Rename history ignores case. A dictionary assigned later through the setter keeps
@@ -484,7 +485,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             if (linkedReportOptionsViewModel == null)
                 throw new ArgumentNullException(nameof(linkedReportOptionsViewModel));
 
-            CitationAddCitationName = linkedReportOptionsViewModel.CitationAddAuthor;
+            CitationAddCitationName = linkedReportOptionsViewModel.CitationAddCitationName;
             CitationAddAuthor = linkedReportOptionsViewModel.CitationAddAuthor;
             CitationAddTitle = linkedReportOptionsViewModel.CitationAddTitle;
             CitationAddDate = linkedReportOptionsViewModel.CitationAddDate;

@@ -1017,7 +1017,6 @@ namespace SolreTro.Windows.Reporting.CitationReport
             }
             else
             {
-                // The replaced version is not kept: its stored files leave the report.
                 citationReportFile.DeleteCitationReportSourceFile(storedDocumentFileVersionViewModel.StoredFileGuid, bibliographicSourceViewModel.FileExtension);
                 if (bibliographicSourceViewModel.HasSourceFileConverted())
                 {
