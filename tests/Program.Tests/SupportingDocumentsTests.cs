@@ -73,10 +73,9 @@ public class SupportingDocumentsTests
         Assert.IsAssignableFrom<ICollection<IPersonBusiness>>(sources.PersonBusinesses);
     }
 
-    [Theory]
-    [InlineData(true)]
-    [InlineData(false)]
-    public void ReplaceSource_StoresTheNewFileAndKeepsTheReplacedOneOnlyWhenAsked(bool keepReplacedVersion)
+    // Keeping the replaced version when asked: DocumentViewerTests.EditedPdf_IsSavedBackIntoTheCit_KeepingTheFormerVersion.
+    [Fact]
+    public void ReplaceSource_ThroughTheDialog_StoresTheNewFileAndDropsTheReplacedOneWhenNotKept()
     {
         var oldGuid = Guid.NewGuid();
         var path = NewReport(($"Sources/{oldGuid}.txt", "old text"));
@@ -99,7 +98,7 @@ public class SupportingDocumentsTests
                 BibliographicSourceViewModel = source,
                 BibliographicSourcesViewModel = sources,
                 FileName = replacement,
-                KeepReplacedVersion = keepReplacedVersion,
+                KeepReplacedVersion = false,
                 CitationReportFile = report
             };
 
@@ -114,8 +113,8 @@ public class SupportingDocumentsTests
         Assert.Equal(replacement, source.URL);
         var entries = SourceEntries(path);
         Assert.Equal("new text", entries[$"Sources/{source.StoredFileGuid}.txt"]);
-        Assert.Equal(keepReplacedVersion, entries.ContainsKey($"Sources/{oldGuid}.txt"));
-        Assert.Equal(keepReplacedVersion ? new[] { oldGuid } : Array.Empty<Guid>(), source.StoredDocumentFileVersions.Select(v => v.StoredFileGuid));
+        Assert.False(entries.ContainsKey($"Sources/{oldGuid}.txt"));
+        Assert.Empty(source.StoredDocumentFileVersions);
     }
 
     [Fact]
