@@ -1040,7 +1040,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             // only the original file.
             if (bibliographicSource.StoredConvertedFileGuid != Guid.Empty)
             {
-                citationReportFile.DeleteCitationReportSourceFile(bibliographicSource.StoredConvertedFileGuid, bibliographicSource.FileExtension);
+                citationReportFile.DeleteCitationReportSourceFile(bibliographicSource.StoredConvertedFileGuid, bibliographicSource.FileConvertedExtension);
             }
             return result;
         }
