@@ -37,6 +37,12 @@ namespace Telerik.Windows.Controls
         public static readonly DependencyProperty IsSpellCheckingEnabledProperty = DependencyProperty.Register(
             nameof(IsSpellCheckingEnabled), typeof(bool), typeof(RadRichTextBox), new PropertyMetadata(true, (d, e) => ((RadRichTextBox)d).InvalidateVisual()));
 
+        public static readonly DependencyProperty ShowFormattingSymbolsProperty = DependencyProperty.Register(
+            nameof(ShowFormattingSymbols), typeof(bool), typeof(RadRichTextBox), new PropertyMetadata(false, (d, e) => ((RadRichTextBox)d).InvalidateVisual()));
+
+        public static readonly DependencyProperty ShowCommentsProperty = DependencyProperty.Register(
+            nameof(ShowComments), typeof(bool), typeof(RadRichTextBox), new PropertyMetadata(true));
+
         /// <summary>The smallest and largest zoom, as factors of the normal size.</summary>
         public const double MinScaleFactor = 0.1;
         public const double MaxScaleFactor = 5;
@@ -107,7 +113,19 @@ namespace Telerik.Windows.Controls
 
         public UserInfo CurrentUser { get; set; }
 
-        public bool ShowComments { get; set; } = true;
+        /// <summary>Held for the caller (the plain layout draws no comments).</summary>
+        public bool ShowComments
+        {
+            get { return (bool)this.GetValue(ShowCommentsProperty); }
+            set { this.SetValue(ShowCommentsProperty, value); }
+        }
+
+        /// <summary>When on, a pilcrow is drawn at the end of each paragraph.</summary>
+        public bool ShowFormattingSymbols
+        {
+            get { return (bool)this.GetValue(ShowFormattingSymbolsProperty); }
+            set { this.SetValue(ShowFormattingSymbolsProperty, value); }
+        }
 
         public event EventHandler DocumentChanging;
 
@@ -270,6 +288,7 @@ namespace Telerik.Windows.Controls
             foreach (Paragraph paragraph in this.Document.EnumerateChildrenOfType<Paragraph>())
             {
                 string text = DocumentPosition.GetSlotText(paragraph);
+                double lineEnd = 0;
                 do
                 {
                     string line = text.Length > DocumentPosition.LineLength ? text.Substring(0, DocumentPosition.LineLength) : text;
@@ -277,9 +296,15 @@ namespace Telerik.Windows.Controls
                     FormattedText formatted = new FormattedText(line, System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, typeface, 11.5, Brushes.Black, pixelsPerDip);
                     drawingContext.DrawText(formatted, new Point(0, y));
                     this.UnderlineMisspelledWords(drawingContext, formatted, line, y);
+                    lineEnd = formatted.WidthIncludingTrailingWhitespace;
                     y += DocumentPosition.LineHeight;
                 }
                 while (text.Length > 0);
+
+                if (this.ShowFormattingSymbols)
+                {
+                    drawingContext.DrawText(new FormattedText("\u00B6", System.Globalization.CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, typeface, 11.5, Brushes.Gray, pixelsPerDip), new Point(lineEnd, y - DocumentPosition.LineHeight));
+                }
             }
 
             if (this.IsKeyboardFocused)

@@ -14,9 +14,13 @@ namespace Telerik.Windows.Controls.RichTextBoxUI
     {
     }
 
-    /// <summary>The ruler around a rich text box: a content control that shows the box.</summary>
+    /// <summary>The ruler around a rich text box: a content control that shows the box, with a plain strip above and beside it (Themes/Generic.xaml).</summary>
     public class DocumentRuler : ContentControl
     {
+        static DocumentRuler()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(DocumentRuler), new FrameworkPropertyMetadata(typeof(DocumentRuler)));
+        }
     }
 }
 
