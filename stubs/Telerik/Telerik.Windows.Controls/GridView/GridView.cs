@@ -1,7 +1,11 @@
-// Stand-in for Telerik UI for WPF: RadGridView as a plain WPF multi-selector that keeps its columns,
-// the current cell, pending commands and the filter/group/sort descriptors the project puts on it,
-// deletes its selected rows (Delete key or command) between its Deleting and Deleted events,
-// and writes its rows as CSV on Export.
+// Stand-in for Telerik UI for WPF: RadGridView as a plain WPF multi-selector grid (template in
+// Themes/Generic.xaml): a header row of the visible columns, a row of cells per item (the column's
+// cell template, else its member's text), a click selects a row (Ctrl toggles it), double-click or F2
+// edits a cell of an editable column (Enter or leaving the cell commits, Escape cancels) and the new
+// row adds an item through the items' IEditableCollectionView. It keeps its columns, the current cell,
+// pending commands and the filter/group/sort descriptors the project puts on it (none of them filters,
+// groups or sorts), deletes its selected rows (Delete key or command) between its Deleting and Deleted
+// events, and writes its rows as CSV on Export.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,6 +20,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
+using System.Windows.Threading;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Data;
 
@@ -267,8 +272,9 @@ namespace Telerik.Windows.Controls
         public virtual FrameworkElement CreateCellElement(GridViewCell cell, object dataItem) =>
             new ContentPresenter { Content = dataItem, ContentTemplate = CellTemplate };
 
+        /// <summary>The editor: the edit template's (else the cell template's) element, so its value can be read.</summary>
         public virtual FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem) =>
-            new ContentPresenter { Content = dataItem, ContentTemplate = CellEditTemplate ?? CellTemplate };
+            (CellEditTemplate ?? CellTemplate)?.LoadContent() as FrameworkElement ?? new ContentPresenter { Content = dataItem };
 
         protected virtual object GetExportCellContent(object item) => item;
 
@@ -276,8 +282,15 @@ namespace Telerik.Windows.Controls
 
         protected virtual void OnPropertyChanged(PropertyChangedEventArgs args) => PropertyChanged?.Invoke(this, args);
 
-        private static void OnColumnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
-            ((GridViewColumn)d).OnPropertyChanged(new PropertyChangedEventArgs(e.Property.Name));
+        private static void OnColumnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var column = (GridViewColumn)d;
+            column.OnPropertyChanged(new PropertyChangedEventArgs(e.Property.Name));
+            if (e.Property == IsVisibleProperty || e.Property == HeaderProperty || e.Property == DisplayIndexProperty)
+            {
+                column.DataControl?.UpdateRowsLater();
+            }
+        }
     }
 
     /// <summary>A column bound to a member of the row items.</summary>
@@ -298,6 +311,25 @@ namespace Telerik.Windows.Controls
         public Type DataType { get; set; }
 
         public string DataFormatString { get; set; }
+
+        /// <summary>The cell: the column's template where it has one, else the member's text (following its changes).</summary>
+        public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
+        {
+            if (CellTemplate != null || DataMemberBinding == null)
+            {
+                return base.CreateCellElement(cell, dataItem);
+            }
+
+            var text = new TextBlock();
+            text.SetBinding(TextBlock.TextProperty, DataMemberBinding);
+            return text;
+        }
+
+        /// <summary>The editor: the column's templates where it has one, else a text box holding the member's text.</summary>
+        public override FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem) =>
+            CellEditTemplate != null || CellTemplate != null
+                ? base.CreateCellEditElement(cell, dataItem)
+                : new TextBox { Text = Convert.ToString(GetMemberValue(dataItem)) };
 
         /// <summary>Turns a distinct value into what the column's filter list shows; null shows the value itself.</summary>
         protected virtual Func<object, object> FilteringDisplayFunc => null;
@@ -388,6 +420,19 @@ namespace Telerik.Windows.Controls
         public string SelectedValueMemberPath { get; set; }
 
         public bool IsComboBoxEditable { get; set; }
+
+        /// <summary>The editor: the column's edit template where it has one, else a combo box over the column's items.</summary>
+        public override FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem) =>
+            CellEditTemplate != null
+                ? base.CreateCellEditElement(cell, dataItem)
+                : new RadComboBox
+                {
+                    ItemsSource = ItemsSource,
+                    DisplayMemberPath = DisplayMemberPath ?? string.Empty,
+                    SelectedValuePath = SelectedValueMemberPath ?? string.Empty,
+                    IsEditable = IsComboBoxEditable,
+                    SelectedValue = GetMemberValue(dataItem)
+                };
     }
 
     public enum GridViewLengthUnitType { Auto, Pixel, SizeToCells, SizeToHeader, Star }
@@ -452,7 +497,7 @@ namespace Telerik.Windows.Controls.GridView
 {
     /// <summary>
     /// The grid's data part: columns, current cell and edit state, and the filter, group and sort
-    /// descriptors.
+    /// descriptors; its rows, header row and new row (template in Themes/Generic.xaml).
     /// </summary>
     public class GridViewDataControl : MultiSelector
     {
@@ -464,18 +509,36 @@ namespace Telerik.Windows.Controls.GridView
 
         private GridViewCellInfo currentCellInfo;
 
+        private Border headerRow;
+
+        private bool rowsUpdatePending;
+
         static GridViewDataControl()
         {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(GridViewDataControl), new FrameworkPropertyMetadata(typeof(GridViewDataControl)));
             CommandManager.RegisterClassCommandBinding(typeof(GridViewDataControl), new CommandBinding(RadGridViewCommands.Delete,
                 (sender, e) => ((GridViewDataControl)sender).DeleteSelectedItems(),
                 (sender, e) => e.CanExecute = ((GridViewDataControl)sender).CanDeleteSelectedItems));
             CommandManager.RegisterClassInputBinding(typeof(GridViewDataControl), new KeyBinding(RadGridViewCommands.Delete, Key.Delete, ModifierKeys.None));
+            CommandManager.RegisterClassCommandBinding(typeof(GridViewDataControl), new CommandBinding(RadGridViewCommands.BeginEdit,
+                (sender, e) => ((GridViewDataControl)sender).BeginEdit(),
+                (sender, e) => SetCanExecute(e, ((GridViewDataControl)sender).CanBeginCellEdit)));
+            CommandManager.RegisterClassCommandBinding(typeof(GridViewDataControl), new CommandBinding(RadGridViewCommands.CommitEdit,
+                (sender, e) => ((GridViewDataControl)sender).CommitEdit(),
+                (sender, e) => SetCanExecute(e, ((GridViewDataControl)sender).CurrentCell?.EditingElement != null)));
+            CommandManager.RegisterClassCommandBinding(typeof(GridViewDataControl), new CommandBinding(RadGridViewCommands.CancelCellEdit,
+                (sender, e) => ((GridViewDataControl)sender).CancelCellEdit(),
+                (sender, e) => SetCanExecute(e, ((GridViewDataControl)sender).CurrentCell?.EditingElement != null)));
+            CommandManager.RegisterClassInputBinding(typeof(GridViewDataControl), new KeyBinding(RadGridViewCommands.BeginEdit, Key.F2, ModifierKeys.None));
+            CommandManager.RegisterClassInputBinding(typeof(GridViewDataControl), new KeyBinding(RadGridViewCommands.CommitEdit, Key.Enter, ModifierKeys.None));
+            CommandManager.RegisterClassInputBinding(typeof(GridViewDataControl), new KeyBinding(RadGridViewCommands.CancelCellEdit, Key.Escape, ModifierKeys.None));
         }
 
         public GridViewDataControl()
         {
             CanSelectMultipleItems = true;
             Columns = new GridViewColumnCollection(this);
+            Columns.CollectionChanged += (sender, e) => UpdateRowsLater();
         }
 
         public GridViewColumnCollection Columns { get; }
@@ -505,7 +568,7 @@ namespace Telerik.Windows.Controls.GridView
 
         public bool CanUserDeleteRows { get; set; } = true;
 
-        /// <summary>Where the row for adding an item is offered; the stand-in offers none.</summary>
+        /// <summary>Where the row for adding an item is offered (none by default).</summary>
         public GridViewNewRowPosition NewRowPosition { get; set; }
 
         /// <summary>The cell being worked on (its element, once one is shown).</summary>
@@ -523,7 +586,8 @@ namespace Telerik.Windows.Controls.GridView
             set
             {
                 currentCellInfo = value;
-                CurrentCell = value == null ? null : new GridViewCell { Column = value.Column, DataContext = value.Item, ParentRow = new GridViewRow { Item = value.Item } };
+                CurrentCell = value == null ? null : FindCell(value.Item, value.Column)
+                    ?? new GridViewCell { Column = value.Column, DataContext = value.Item, ParentRow = new GridViewRow { Item = value.Item } };
             }
         }
 
@@ -549,6 +613,16 @@ namespace Telerik.Windows.Controls.GridView
         public new event EventHandler<SelectionChangeEventArgs> SelectionChanged;
 
         private bool CanDeleteSelectedItems => CanUserDeleteRows && !IsReadOnly && SelectedItems.Count > 0;
+
+        /// <summary>A key bound to an edit command that can't run now (F2, Enter, Escape) goes on to the other handlers.</summary>
+        private static void SetCanExecute(CanExecuteRoutedEventArgs e, bool canExecute)
+        {
+            e.CanExecute = canExecute;
+            e.ContinueRouting = !canExecute;
+        }
+
+        /// <summary>Whether the current cell, not being edited, is of an editable bound column.</summary>
+        private bool CanBeginCellEdit => !IsReadOnly && CurrentCell?.Column is GridViewBoundColumnBase { IsReadOnly: false } && CurrentCell.EditingElement == null;
 
         /// <summary>
         /// Deletes the selected rows (the Delete key or <see cref="RadGridViewCommands.Delete"/>):
@@ -679,7 +753,187 @@ namespace Telerik.Windows.Controls.GridView
             }
         }
 
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            headerRow = GetTemplateChild("PART_HeaderRow") as Border;
+            if (headerRow != null)
+            {
+                headerRow.Child = CreateRowPanel(null);
+            }
 
+            if (GetTemplateChild("PART_NewRow") is ButtonBase newRow)
+            {
+                newRow.Visibility = NewRowPosition == GridViewNewRowPosition.None ? Visibility.Collapsed : Visibility.Visible;
+                newRow.Click += (sender, e) => AddNewItem();
+            }
+        }
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is GridViewRow;
+
+        protected override DependencyObject GetContainerForItemOverride() => new GridViewRow();
+
+        protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
+        {
+            base.PrepareContainerForItemOverride(element, item);
+            if (element is GridViewRow row && row != item)
+            {
+                row.Item = item;
+                row.SetCurrentValue(IsSelectedProperty, SelectedItems.Contains(item));
+                FillRow(row);
+            }
+        }
+
+        /// <summary>
+        /// A click on a row: ends the edit of another cell, selects the row (Ctrl adds or removes it),
+        /// makes the clicked cell current; a double-click then edits that cell.
+        /// </summary>
+        protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            base.OnPreviewMouseLeftButtonDown(e);
+            var source = e.OriginalSource as DependencyObject;
+            GridViewCell cell = source?.ParentOfType<GridViewCell>();
+            GridViewRow row = cell?.ParentRow ?? source?.ParentOfType<GridViewRow>();
+            if (row == null || ItemsControlFromItemContainer(row) != this)
+            {
+                return;
+            }
+
+            if (cell != CurrentCell && CurrentCell?.EditingElement != null && !CommitEdit())
+            {
+                e.Handled = true;
+                return;
+            }
+
+            if ((Keyboard.Modifiers & ModifierKeys.Control) != 0)
+            {
+                if (SelectedItems.Contains(row.Item))
+                {
+                    SelectedItems.Remove(row.Item);
+                }
+                else
+                {
+                    SelectedItems.Add(row.Item);
+                }
+            }
+            else if (SelectedItems.Count != 1 || !Equals(SelectedItem, row.Item))
+            {
+                BeginUpdateSelectedItems();
+                SelectedItems.Clear();
+                SelectedItems.Add(row.Item);
+                EndUpdateSelectedItems();
+            }
+
+            if (cell != null && cell != CurrentCell)
+            {
+                CurrentCellInfo = new GridViewCellInfo(row.Item, cell.Column);
+            }
+
+            if (!IsKeyboardFocusWithin)
+            {
+                Focus();
+            }
+
+            if (e.ClickCount == 2 && CanBeginCellEdit)
+            {
+                BeginEdit();
+            }
+        }
+
+        /// <summary>The new row: ends the edits under way, then adds an item through the items' edit view and selects it.</summary>
+        private void AddNewItem()
+        {
+            if (IsReadOnly || base.Items is not IEditableCollectionView editable)
+            {
+                return;
+            }
+
+            CommitEdit();
+            if (editable.IsEditingItem)
+            {
+                editable.CommitEdit();
+            }
+
+            if (editable.CanAddNew)
+            {
+                object item = editable.AddNew();
+                editable.CommitNew();
+                SelectedItem = item;
+            }
+        }
+
+        /// <summary>The shown cell of the item and column, if its row is shown.</summary>
+        private GridViewCell FindCell(object item, GridViewColumn column) =>
+            (ItemContainerGenerator.ContainerFromItem(item) as GridViewRow)?.Content is Panel panel
+                ? panel.Children.OfType<GridViewCell>().FirstOrDefault(cell => cell.Column == column)
+                : null;
+
+        /// <summary>Lays out the header row and every shown row anew, once the changes at hand are done.</summary>
+        internal void UpdateRowsLater()
+        {
+            if (rowsUpdatePending)
+            {
+                return;
+            }
+
+            rowsUpdatePending = true;
+            Dispatcher.BeginInvoke(new Action(() =>
+            {
+                rowsUpdatePending = false;
+                if (headerRow != null)
+                {
+                    headerRow.Child = CreateRowPanel(null);
+                }
+
+                for (int index = 0; index < base.Items.Count; index++)
+                {
+                    if (ItemContainerGenerator.ContainerFromIndex(index) is GridViewRow row)
+                    {
+                        FillRow(row);
+                    }
+                }
+            }));
+        }
+
+        /// <summary>A row shows its cells, or its item itself while no column is visible.</summary>
+        private void FillRow(GridViewRow row) =>
+            row.Content = Columns.Any(column => column.IsVisible) ? CreateRowPanel(row) : row.Item;
+
+        /// <summary>
+        /// One cell per visible column in display order (the header row, for a null row, shows the
+        /// headers); the columns of all rows share their widths.
+        /// </summary>
+        private Panel CreateRowPanel(GridViewRow row)
+        {
+            var panel = new Grid();
+            List<GridViewColumn> columns = Columns.Where(column => column.IsVisible).OrderBy(column => column.DisplayIndex).ToList();
+            for (int index = 0; index < columns.Count; index++)
+            {
+                GridViewColumn column = columns[index];
+                panel.ColumnDefinitions.Add(new ColumnDefinition
+                {
+                    SharedSizeGroup = "Column" + index,
+                    Width = column.Width.UnitType == GridViewLengthUnitType.Pixel ? new GridLength(column.Width.Value) : GridLength.Auto
+                });
+                FrameworkElement element;
+                if (row == null)
+                {
+                    element = new ContentPresenter { Content = column.Header };
+                }
+                else
+                {
+                    var cell = new GridViewCell { Column = column, ParentRow = row, DataContext = row.Item };
+                    cell.Content = column.CreateCellElement(cell, row.Item);
+                    element = cell;
+                }
+
+                element.Margin = new Thickness(4, 2, 4, 2);
+                Grid.SetColumn(element, index);
+                panel.Children.Add(element);
+            }
+
+            return panel;
+        }
     }
 
     /// <summary>The grid's columns; a column can be looked up by its unique name.</summary>
@@ -711,6 +965,8 @@ namespace Telerik.Windows.Controls.GridView
 
     public class GridViewCell : ContentControl
     {
+        private FrameworkElement editingElement;
+
         public GridViewColumn Column { get; set; }
 
         public GridViewBoundColumnBase DataColumn => Column as GridViewBoundColumnBase;
@@ -719,13 +975,73 @@ namespace Telerik.Windows.Controls.GridView
 
         public GridViewRow ParentRow { get; set; }
 
-        internal FrameworkElement EditingElement { get; set; }
+        /// <summary>
+        /// The editor while the cell is edited. A cell shown in a row shows the editor (focused), and its
+        /// own element again once the edit has ended and its handlers have seen the editor.
+        /// </summary>
+        internal FrameworkElement EditingElement
+        {
+            get => editingElement;
+            set
+            {
+                editingElement = value;
+                if (ParentRow == null || Parent is not Panel)
+                {
+                    return;
+                }
+
+                if (value != null)
+                {
+                    Content = value;
+                    Dispatcher.BeginInvoke(DispatcherPriority.Input, new Action(() =>
+                    {
+                        if (!value.Focus())
+                        {
+                            value.MoveFocus(new TraversalRequest(FocusNavigationDirection.First));
+                        }
+                    }));
+                    return;
+                }
+
+                Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (editingElement == null)
+                    {
+                        bool hadFocus = IsKeyboardFocusWithin;
+                        Content = Column.CreateCellElement(this, ParentRow.Item);
+                        if (hadFocus)
+                        {
+                            ParentDataControl?.Focus();
+                        }
+                    }
+                }));
+            }
+        }
 
         public FrameworkElement GetEditingElement() => EditingElement;
+
+        /// <summary>Leaving the cell while it is edited commits the edit, once the focus has settled (a combo box's list takes it for a moment).</summary>
+        protected override void OnIsKeyboardFocusWithinChanged(DependencyPropertyChangedEventArgs e)
+        {
+            base.OnIsKeyboardFocusWithinChanged(e);
+            if (!IsKeyboardFocusWithin && EditingElement != null)
+            {
+                Dispatcher.BeginInvoke(DispatcherPriority.Input, new Action(() =>
+                {
+                    if (!IsKeyboardFocusWithin && EditingElement != null && ParentDataControl?.CurrentCell == this)
+                    {
+                        ParentDataControl.CommitEdit();
+                    }
+                }));
+            }
+        }
     }
 
-    public class GridViewRow : Control
+    /// <summary>A row of the grid: its item's cells (or the item itself while no column is visible); highlighted while selected.</summary>
+    public class GridViewRow : ContentControl
     {
+        static GridViewRow() => DefaultStyleKeyProperty.OverrideMetadata(typeof(GridViewRow), new FrameworkPropertyMetadata(typeof(GridViewRow)));
+
         public object Item { get; set; }
     }
 
