@@ -42,6 +42,7 @@ namespace Program.Tests
         [InlineData(typeof(SolreTro.ConfigurationPackage.Investigation.IEntity))]
         [InlineData(typeof(SolreTro.Locations.ISourceBox))]
         [InlineData(typeof(SolreTro.Financials.IDeposit))]
+        [InlineData(typeof(SolreTro.Reports.Model.Report))]
         public void EveryResourceLabelOfThePart_Resolves(Type typeInPart)
         {
             var properties = typeInPart.Assembly.GetTypes().SelectMany(t => t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly));

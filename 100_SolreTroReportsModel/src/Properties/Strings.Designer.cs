@@ -129,6 +129,192 @@ namespace SolreTro.Reports.Model.Properties {
             }
         }
         
+        public static string resource114300EAFE7D5732AB9317634EC55DBE0FAC75494205B58D1AEAA3FAC3839829 {
+            get {
+                return ResourceManager.GetString("resource114300EAFE7D5732AB9317634EC55DBE0FAC75494205B58D1AEAA3FAC3839829", resourceCulture);
+            }
+        }
+        
+        public static string resource160A2F21C9604CBEEEB1CE2F877B0D734E0F775F0106FF760B32EA12AB3A9D41 {
+            get {
+                return ResourceManager.GetString("resource160A2F21C9604CBEEEB1CE2F877B0D734E0F775F0106FF760B32EA12AB3A9D41", resourceCulture);
+            }
+        }
+        
+        public static string resource1D8031CC14C3587B52F77159F4ED4F83DDB58F788DF6791E41330111470D66F1 {
+            get {
+                return ResourceManager.GetString("resource1D8031CC14C3587B52F77159F4ED4F83DDB58F788DF6791E41330111470D66F1", resourceCulture);
+            }
+        }
+        
+        public static string resource2A70083C1764DA823CD4D457E158908509810390F7C3D64D3F3D0C8A8D8C3D7D {
+            get {
+                return ResourceManager.GetString("resource2A70083C1764DA823CD4D457E158908509810390F7C3D64D3F3D0C8A8D8C3D7D", resourceCulture);
+            }
+        }
+        
+        public static string resource2F343666AAA88C44430B12E6AB8A29591A069DE76541125E83FF1B5ACC367BF2 {
+            get {
+                return ResourceManager.GetString("resource2F343666AAA88C44430B12E6AB8A29591A069DE76541125E83FF1B5ACC367BF2", resourceCulture);
+            }
+        }
+        
+        public static string resource37B8D5F2EF7250E5380F020E13CBADD809A3801F3E1B917BE3AD6BD984C2D2A8 {
+            get {
+                return ResourceManager.GetString("resource37B8D5F2EF7250E5380F020E13CBADD809A3801F3E1B917BE3AD6BD984C2D2A8", resourceCulture);
+            }
+        }
+        
+        public static string resource384403AC4D3312ABE5609212FCF38A9DD92591640263F48A0FB46A5BECD9F25A {
+            get {
+                return ResourceManager.GetString("resource384403AC4D3312ABE5609212FCF38A9DD92591640263F48A0FB46A5BECD9F25A", resourceCulture);
+            }
+        }
+        
+        public static string resource4F651E26534A66496F4675986D543A0057F2CD1A36887A88DDF23DB7BFAF388E {
+            get {
+                return ResourceManager.GetString("resource4F651E26534A66496F4675986D543A0057F2CD1A36887A88DDF23DB7BFAF388E", resourceCulture);
+            }
+        }
+        
+        public static string resource5341C85073767E7EFEC18743A76266ABD860BF17F80991F9148B96F83BB3910B {
+            get {
+                return ResourceManager.GetString("resource5341C85073767E7EFEC18743A76266ABD860BF17F80991F9148B96F83BB3910B", resourceCulture);
+            }
+        }
+        
+        public static string resource6317E7863E2B7D8D66E880FCA685933C5619A0186C65BFF15E5839B850A46885 {
+            get {
+                return ResourceManager.GetString("resource6317E7863E2B7D8D66E880FCA685933C5619A0186C65BFF15E5839B850A46885", resourceCulture);
+            }
+        }
+        
+        public static string resource6CDA5C55872342D85EDC92CD44AEEBEA4F9BDC2C19171EF4144F4A08A17DDBD7 {
+            get {
+                return ResourceManager.GetString("resource6CDA5C55872342D85EDC92CD44AEEBEA4F9BDC2C19171EF4144F4A08A17DDBD7", resourceCulture);
+            }
+        }
+        
+        public static string resource755BDC0646326C67704027B7AA768A555F2D08DA5D3A8E40BE61211C81DD44FC {
+            get {
+                return ResourceManager.GetString("resource755BDC0646326C67704027B7AA768A555F2D08DA5D3A8E40BE61211C81DD44FC", resourceCulture);
+            }
+        }
+        
+        public static string resource80CCD89CD4C287F3CA9F3693982E8034544FEFEBA563C974F93482158E8F0737 {
+            get {
+                return ResourceManager.GetString("resource80CCD89CD4C287F3CA9F3693982E8034544FEFEBA563C974F93482158E8F0737", resourceCulture);
+            }
+        }
+        
+        public static string resource8373E8CBF5BCC5660CF5F1A3E4EC53F8EF1B938A6B143BDB61C2F8391BFD0BA4 {
+            get {
+                return ResourceManager.GetString("resource8373E8CBF5BCC5660CF5F1A3E4EC53F8EF1B938A6B143BDB61C2F8391BFD0BA4", resourceCulture);
+            }
+        }
+        
+        public static string resource8572A6753FDEAD46A7E533819E000DCA062392ED0FD3C7D73D896A80BEB85835 {
+            get {
+                return ResourceManager.GetString("resource8572A6753FDEAD46A7E533819E000DCA062392ED0FD3C7D73D896A80BEB85835", resourceCulture);
+            }
+        }
+        
+        public static string resource8E76A94AC8320D515375E625BEF1829238B097ECBD33611B59EEEFD4FFEFEBFB {
+            get {
+                return ResourceManager.GetString("resource8E76A94AC8320D515375E625BEF1829238B097ECBD33611B59EEEFD4FFEFEBFB", resourceCulture);
+            }
+        }
+        
+        public static string resourceA631136B8BBA000C229404488B3383361B9E99213B8D9EC241764059D36BCA84 {
+            get {
+                return ResourceManager.GetString("resourceA631136B8BBA000C229404488B3383361B9E99213B8D9EC241764059D36BCA84", resourceCulture);
+            }
+        }
+        
+        public static string resourceA9818829C3D64C7B52C8F6A15DA28C6AB5ADFA7D3A5EAAB03CC8A9008389E335 {
+            get {
+                return ResourceManager.GetString("resourceA9818829C3D64C7B52C8F6A15DA28C6AB5ADFA7D3A5EAAB03CC8A9008389E335", resourceCulture);
+            }
+        }
+        
+        public static string resourceB6CE788D9786917C9D19ADAA0D904213365607C7F683D7277F508DCF142B4CC2 {
+            get {
+                return ResourceManager.GetString("resourceB6CE788D9786917C9D19ADAA0D904213365607C7F683D7277F508DCF142B4CC2", resourceCulture);
+            }
+        }
+        
+        public static string resourceBF58E46F3099A3E8D8ACA911EE40C28A11DB014D9CEA1DB4D73DFDF50E5A330E {
+            get {
+                return ResourceManager.GetString("resourceBF58E46F3099A3E8D8ACA911EE40C28A11DB014D9CEA1DB4D73DFDF50E5A330E", resourceCulture);
+            }
+        }
+        
+        public static string resourceC09E36F944DA9EDDC2231DA5D2BF5AF7F0F5190938997D4745276EF557391016 {
+            get {
+                return ResourceManager.GetString("resourceC09E36F944DA9EDDC2231DA5D2BF5AF7F0F5190938997D4745276EF557391016", resourceCulture);
+            }
+        }
+        
+        public static string resourceC729E255F623D47FB6559114FEE53739FE6E8BBBBC7B45019EAC2CA17E360303 {
+            get {
+                return ResourceManager.GetString("resourceC729E255F623D47FB6559114FEE53739FE6E8BBBBC7B45019EAC2CA17E360303", resourceCulture);
+            }
+        }
+        
+        public static string resourceD95082A2EE57F3E40E3050662A346E26A872FD4D0BAF57D293AC5A883F0F4FF5 {
+            get {
+                return ResourceManager.GetString("resourceD95082A2EE57F3E40E3050662A346E26A872FD4D0BAF57D293AC5A883F0F4FF5", resourceCulture);
+            }
+        }
+        
+        public static string resourceD9F5FDEC444BB9E9EE1E321ABC63668F4C21CAC762C0EE663B64447C8F0FEE80 {
+            get {
+                return ResourceManager.GetString("resourceD9F5FDEC444BB9E9EE1E321ABC63668F4C21CAC762C0EE663B64447C8F0FEE80", resourceCulture);
+            }
+        }
+        
+        public static string resourceDACCA3CBA3F346A40893112B8670F453650A81138E3705C0034D2392024B9797 {
+            get {
+                return ResourceManager.GetString("resourceDACCA3CBA3F346A40893112B8670F453650A81138E3705C0034D2392024B9797", resourceCulture);
+            }
+        }
+        
+        public static string resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50 {
+            get {
+                return ResourceManager.GetString("resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", resourceCulture);
+            }
+        }
+        
+        public static string resourceDFA245D9452D4720740A27EE2D7E93B9F9548B6153CFBA18F73F080141387990 {
+            get {
+                return ResourceManager.GetString("resourceDFA245D9452D4720740A27EE2D7E93B9F9548B6153CFBA18F73F080141387990", resourceCulture);
+            }
+        }
+        
+        public static string resourceE9FA0B0F793DAEEBFB6040C56C5764EA245F7C375ACF5FDAC7C1673B3A5CF6C7 {
+            get {
+                return ResourceManager.GetString("resourceE9FA0B0F793DAEEBFB6040C56C5764EA245F7C375ACF5FDAC7C1673B3A5CF6C7", resourceCulture);
+            }
+        }
+        
+        public static string resourceEA6F697FBD07ADA55C1A635FCF1F7A742ECE805275CA20D82926198869350DDB {
+            get {
+                return ResourceManager.GetString("resourceEA6F697FBD07ADA55C1A635FCF1F7A742ECE805275CA20D82926198869350DDB", resourceCulture);
+            }
+        }
+        
+        public static string resourceEF5E416D7586F65280C7C79C5492179BEB1DBD808AAE68F0D09B2025CD5A626A {
+            get {
+                return ResourceManager.GetString("resourceEF5E416D7586F65280C7C79C5492179BEB1DBD808AAE68F0D09B2025CD5A626A", resourceCulture);
+            }
+        }
+        
+        public static string resourceF7E45E9EA74311575EBC05D446DEA6D5329B658DF179FCCA9808A1EC60ADD543 {
+            get {
+                return ResourceManager.GetString("resourceF7E45E9EA74311575EBC05D446DEA6D5329B658DF179FCCA9808A1EC60ADD543", resourceCulture);
+            }
+        }
+        
         public static string resource0E6F31C1C96036EA02163A08326171431A4CA7E77AA49B314ECD36DEAF48EF61 {
             get {
                 return ResourceManager.GetString("resource0E6F31C1C96036EA02163A08326171431A4CA7E77AA49B314ECD36DEAF48EF61", resourceCulture);
