@@ -32,6 +32,15 @@ namespace Program.Tests
             Assert.Equal(group, metadata.PropertyGroupName);
         }
 
+        // A type's names come from hidden resources that hold no text: both fall back to the type's name.
+        [Fact]
+        public void TypeMetadata_NamesFromHiddenResourcesFallBackToTheTypeName()
+        {
+            var metadata = ModelTypeMetadata.FromType(typeof(SolreTro.Project.UI.Model.CanvasPane));
+
+            Assert.Equal((nameof(SolreTro.Project.UI.Model.CanvasPane), nameof(SolreTro.Project.UI.Model.CanvasPane)), (metadata.DisplayName, metadata.DisplayPluralName));
+        }
+
         // A resource name that the resource class lacks throws when the screen asks for the label; a
         // resource that holds no text still gives a label.
         [Theory]

@@ -39,6 +39,54 @@ namespace SolreTro.Project.UI.Model.Properties {
             }
         }
         
+        public static string resource2AA61DADDCAA9777EF93A90F3871F12E87E8E6CEE75F539F975FC8571E972498 {
+            get {
+                return ResourceManager.GetString("resource2AA61DADDCAA9777EF93A90F3871F12E87E8E6CEE75F539F975FC8571E972498", resourceCulture);
+            }
+        }
+        
+        public static string resource7571DA4837964247D3C88D7D271EF43160846BC09A3B5BFEC22778E4DD38E428 {
+            get {
+                return ResourceManager.GetString("resource7571DA4837964247D3C88D7D271EF43160846BC09A3B5BFEC22778E4DD38E428", resourceCulture);
+            }
+        }
+        
+        public static string resource86B87642D0E3BDDE8F87D27E102844DAA855F1A518567355CAEF4EBF783DCFCE {
+            get {
+                return ResourceManager.GetString("resource86B87642D0E3BDDE8F87D27E102844DAA855F1A518567355CAEF4EBF783DCFCE", resourceCulture);
+            }
+        }
+        
+        public static string resourceA00E309F59245DCA26F6B477ABBA1661977023AFB224D2D47E49E08CC2327409 {
+            get {
+                return ResourceManager.GetString("resourceA00E309F59245DCA26F6B477ABBA1661977023AFB224D2D47E49E08CC2327409", resourceCulture);
+            }
+        }
+        
+        public static string resourceA01C95D2F1530C19BEEA0AE0E58E0F6843773FBFE958247FB56F146D130AE6F4 {
+            get {
+                return ResourceManager.GetString("resourceA01C95D2F1530C19BEEA0AE0E58E0F6843773FBFE958247FB56F146D130AE6F4", resourceCulture);
+            }
+        }
+        
+        public static string resourceB9ADF67F1CDB4A7C75F247312DF7EB35339D0F4296ACC2ADB4C87056DBA7DAE8 {
+            get {
+                return ResourceManager.GetString("resourceB9ADF67F1CDB4A7C75F247312DF7EB35339D0F4296ACC2ADB4C87056DBA7DAE8", resourceCulture);
+            }
+        }
+        
+        public static string resourceCEB2BB11DE4193B4F6A035F7A43E93A7204AA7D2E07A660EFDF4E3A521A282E4 {
+            get {
+                return ResourceManager.GetString("resourceCEB2BB11DE4193B4F6A035F7A43E93A7204AA7D2E07A660EFDF4E3A521A282E4", resourceCulture);
+            }
+        }
+        
+        public static string resourceECE17E164D8790DD9F145F5661DA7C0413CD7086D9CABC13B757C0D01CDA272C {
+            get {
+                return ResourceManager.GetString("resourceECE17E164D8790DD9F145F5661DA7C0413CD7086D9CABC13B757C0D01CDA272C", resourceCulture);
+            }
+        }
+        
         public static string resource04D54B188D40520C9C3A97EA0383671C26535F8A463968FCEA697A8AECF526C0 {
             get {
                 return ResourceManager.GetString("resource04D54B188D40520C9C3A97EA0383671C26535F8A463968FCEA697A8AECF526C0", resourceCulture);
