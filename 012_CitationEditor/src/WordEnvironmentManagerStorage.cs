@@ -1014,16 +1014,14 @@ namespace CitationEditor
                     styleDefinition.IsPrimary = false;
                 }
 
-                OnNewStyleDefinition(new NewStyleDefinitionEventArgs(styleDefinition, styleCitationType.ToString()));
-
-                // Add throws if the DisplayName is already in the dictionary. The
-                // NewStyleDefinition event has already been raised by then.
-                localStyleDefinitionsDictionary.Add(styleDefinition.DisplayName, styleDefinition);
+                localStyleDefinitionsDictionary[styleDefinition.DisplayName] = styleDefinition;
 
                 SaveStyleDefinition(styleDefinition);
 
                 RaisePropertyChanged("LocalStyleDefinitions");
                 RaisePropertyChanged("RibbonStyleDefinitions");
+
+                OnNewStyleDefinition(new NewStyleDefinitionEventArgs(styleDefinition, styleCitationType.ToString()));
             }
         }
 

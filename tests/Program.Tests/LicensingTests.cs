@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using SolreTro.Licensing;
 using SolreTro.Licensing.Properties;
+using SolreTro.Windows.Licensing.ViewModels;
 using Xunit;
 
 namespace Program.Tests
@@ -154,6 +155,20 @@ namespace Program.Tests
                 InvalidStatus = "invalid",
                 UnableToValidate = "unable"
             });
+        }
+
+        [Fact]
+        public void LicenceDialog_ChoosingSerialNumber_RaisesBothPanelsVisibility()
+        {
+            var viewModel = new TrialRegistrationOrSerialNumberViewModel();
+            var raised = new List<string>();
+            viewModel.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+            viewModel.IsEnteringSerialNumber = true;
+
+            Assert.False(viewModel.IsRegisteringTrial);
+            Assert.Contains(nameof(viewModel.IsRegisteringTrial), raised);
+            Assert.Contains(nameof(viewModel.IsEnteringSerialNumber), raised);
         }
 
         private sealed class FakeInteraction : ILicenseInteractionProvider

@@ -106,6 +106,12 @@ namespace SolreTro.Windows.Reporting.ViewModels
         {
             this.citationStyleProvider = citationStyleProvider;
 
+            // The style lists are the provider's own, so a change of its list is raised here too.
+            if (citationStyleProvider is INotifyPropertyChanged notifyingCitationStyleProvider)
+            {
+                WeakEventManager<INotifyPropertyChanged, PropertyChangedEventArgs>.AddHandler(notifyingCitationStyleProvider, nameof(INotifyPropertyChanged.PropertyChanged), CitationStyleProviderPropertyChangedHandler);
+            }
+
             ShowWordIndex = false;
 
             ShowCancelButton = true;
@@ -628,6 +634,14 @@ namespace SolreTro.Windows.Reporting.ViewModels
                 case nameof(this.CitationTemplateReportTemplateManagement.ReportTemplateTreeItemSelected):
                     this.SelectedTemplate = this.CitationTemplateReportTemplateManagement?.ReportTemplateTreeItemSelected?.FileTemplateViewModel;
                     break;
+            }
+        }
+
+        private void CitationStyleProviderPropertyChangedHandler(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(this.LocalStyleDefinitions))
+            {
+                this.RaisePropertyChanged(nameof(this.LocalStyleDefinitions));
             }
         }
 

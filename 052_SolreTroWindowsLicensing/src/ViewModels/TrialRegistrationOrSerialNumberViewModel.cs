@@ -65,10 +65,10 @@ namespace SolreTro.Windows.Licensing.ViewModels
             set
             {
                 // The inverted value is stored in the shared field under the IsRegisteringTrial
-                // name, and the other name is raised after.
+                // name, and IsEnteringSerialNumber is raised after.
                 if (ChangeProperty(ref isRegisteringTrial, !value, nameof(IsRegisteringTrial)))
                 {
-                    RaisePropertyChanged(nameof(IsRegisteringTrial));
+                    RaisePropertyChanged(nameof(IsEnteringSerialNumber));
                 }
             }
         }
