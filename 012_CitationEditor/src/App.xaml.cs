@@ -931,6 +931,12 @@ namespace CitationEditor
                 TraceEventType.Information,
                 0,
                 $"{Tags.StartupWindow} Startup window closed without launching — shutting down.");
+            // Options edited on the startup window are kept, as the main window keeps them on close.
+            if (DependencyContainerBootstrapper.DependencyContainer != null
+                && DependencyContainerBootstrapper.DependencyContainer.IsRegistered<IWordEnvironmentManagerStorage>())
+            {
+                DependencyContainerBootstrapper.DependencyContainer.Resolve<IWordEnvironmentManagerStorage>().Save();
+            }
             Shutdown();
         }
 

@@ -1401,8 +1401,8 @@ namespace CitationEditor.Helpers
 
 
 		/// <summary>
-		/// Asks for a .cit path, then creates a new file there; a cancelled or blank path does
-		/// nothing.
+		/// Asks for a .cit path, then creates a new file there; a cancelled or blank path creates
+		/// nothing and drops the pending templates, so the next new document starts blank.
 		/// </summary>
 		public void NewDocument(bool useCurrentDocument)
 		{
@@ -1411,6 +1411,10 @@ namespace CitationEditor.Helpers
 			if ((result.HasValue ? result.Value : false) && !string.IsNullOrWhiteSpace(saveResult))
 			{
 				CreateNewDocument(useCurrentDocument, saveResult);
+			}
+			else
+			{
+				SetPendingStartupStartingTemplates(null);
 			}
 		}
 
@@ -1542,6 +1546,7 @@ namespace CitationEditor.Helpers
 			mainWindowViewModel.InvestigationProjectViewModel = projectViewModel;
 
 			this.citationReportFileData = citationReportFileData;
+			CitationFileType = citationReportFileData.CitationFileType;
 			mainWindowViewModel.BibliographicSources = new System.Collections.ObjectModel.ObservableCollection<SolreTro.Windows.Word.ViewModels.BibliographicSourceViewModel>();
 			mainWindowViewModel.ClearDocumentViewer();
 

@@ -268,7 +268,7 @@ namespace CitationEditor.Utilities
                 ReportSwitchPhaseTiming.LogPhase("LoadReportDocument-complete");
                 // The dirty baseline is reset after loading so the freshly loaded document does
                 // not count as unsaved changes.
-                host.CiteReportUtility.ResetDirtyState(treatAsInitialDocument: true);
+                host.CiteReportUtility.ResetDirtyState();
                 host.RefreshReportsManager();
                 ReportSwitchPhaseTiming.LogPhase("RefreshReportsManager-complete");
                 // Edit protection is applied last because it depends on the new active report's
@@ -591,6 +591,8 @@ namespace CitationEditor.Utilities
                 citationReportFile.SetReportFinalizedState(reportId, isFinalized);
             }
 
+            // Marked before the edit protection below, which refuses the mark once applied.
+            MarkReportMetadataChanged();
             if (IsActiveReport(reportId))
             {
                 host?.ApplyActiveReportEditProtection();
@@ -607,6 +609,7 @@ namespace CitationEditor.Utilities
                 citationReportFile.SetReportReadOnlyState(reportId, isReadOnly);
             }
 
+            MarkReportMetadataChanged();
             if (IsActiveReport(reportId))
             {
                 host?.ApplyActiveReportEditProtection();

@@ -295,6 +295,7 @@ namespace CitationEditor.ViewModels
             Dispatcher dispatcher = System.Windows.Application.Current?.Dispatcher;
             void refreshAfterSync()
             {
+                CiteReportUtility?.TrySetDocumentChanged(true);
                 reportsManagerViewModel?.RefreshItems();
                 if (activeReportId != Guid.Empty)
                 {

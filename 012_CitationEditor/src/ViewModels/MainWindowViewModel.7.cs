@@ -424,6 +424,12 @@ namespace CitationEditor.ViewModels
 
         private void ExecuteDocumentContentChangedCommand(object sender)
         {
+            // Edits made through the document rather than a typed command mark the report changed
+            // as typed text does, but not while a document is being loaded or switched.
+            if (!suppressCitationRefreshDuringLoad && !skipCitationFieldRefreshForCurrentOpen && !suppressFullDocumentLoadedReload)
+            {
+                CiteReportUtility?.TrySetDocumentChanged(true);
+            }
         }
 
         private void ExecuteSelectionChangedCommand(object sender)
