@@ -4,10 +4,16 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text.Json.Serialization.Metadata;
+using CitationEditor.Helpers;
 using SolreTro.DataTypes;
+using SolreTro.Documents.Pdf;
+using SolreTro.Documents.ViewModel;
 using SolreTro.DependencyInjection;
 using SolreTro.Entities;
+using SolreTro.Windows.Controls.ViewModels;
+using SolreTro.Windows.Documents.Import.IO;
 using SolreTro.Windows.Reporting.CitationReport;
+using SolreTro.Windows.Reporting.Mapping.Extensions;
 using SolreTro.Windows.Reporting.ViewModels;
 using SolreTro.Windows.Word.ViewModels;
 using Xunit;
@@ -155,5 +161,45 @@ public class SupportingDocumentsTests
         }
 
         Assert.Equal(new[] { $"Sources/{other}.pdf" }, SourceEntries(path).Keys);
+    }
+
+    private sealed class PdfImport : IPdfImportResult
+    {
+        public string FilePath { get; set; }
+        public string DisplayName { get; set; }
+        public string ImportedFilePath { get; set; }
+        public string ImportStatus { get; set; }
+        public int ProgressPercentage { get; set; }
+        public bool IsPdf { get; set; }
+        public PdfDocumentDetail DocumentDetail { get; set; }
+        public bool Ocred { get; set; }
+        public void Complete() { }
+    }
+
+    // The sources grid takes an edited page number of a PDF source only within 1..PdfPageCt: a source
+    // imported from a two-page PDF holds 2 there (page 2 passes, page 3 is refused), also once saved and loaded.
+    [Fact]
+    public void ImportedPdfSource_HoldsItsPageCount_ThroughSaveAndLoad()
+    {
+        // What the import wizard hands on for the file (its own file view model loads WPF).
+        var import = new PdfImport { FilePath = "two-pages.pdf", IsPdf = true, DocumentDetail = new PdfDocumentDetail { TotalPages = 2 } };
+        var source = SupportingDocumentUtility.BuildBibliographicSourceFromImport(import);
+
+        Assert.Equal(2, source.PdfPageCt);
+        Assert.Equal(2, BibliographicSourceMappingExtensions.ToViewModel(BibliographicSourceMappingExtensions.ToDto(source)).PdfPageCt);
+    }
+
+    // OK of the item-key dialog writes the edited settings back, locked when the prefix was changed.
+    [Fact]
+    public void ItemKeyDialog_ChangedPrefix_LocksTheSettingsItWritesBack()
+    {
+        var settings = new ItemKeySettingsViewModel { Prefix = "ABC", NumberOfDigits = 4, StartingNumber = 1 };
+        var dialog = new ItemKeySettingsDialogViewModel { ItemSource = settings, HasExistingSupportingDocuments = true };
+        dialog.OkCommand.Execute(null);
+        Assert.False(settings.IsLocked);
+
+        dialog.EditItemKeySettings.Prefix = "XYZ";
+        dialog.OkCommand.Execute(null);
+        Assert.Equal(("XYZ", true), (settings.Prefix, settings.IsLocked));
     }
 }

@@ -95,6 +95,7 @@ namespace CitationEditor.Helpers
             bibliographicSourceViewModel.URL = pdfImportResult.FilePath;
             // Pages is a string count, "0" when no detail was produced.
             bibliographicSourceViewModel.Pages = pdfImportResult.DocumentDetail == null ? "0" : pdfImportResult.DocumentDetail.TotalPages.ToString();
+            bibliographicSourceViewModel.PdfPageCt = pdfImportResult.DocumentDetail?.TotalPages ?? 0;
             bibliographicSourceViewModel.PageNumber = pdfImportResult.IsPdf ? 1 : 0;
             bibliographicSourceViewModel.Ocred = pdfImportResult.Ocred;
             bibliographicSourceViewModel.OCRedOnImport = pdfImportResult.DocumentDetail?.OCRedByDocumentViewer ?? false;

@@ -135,6 +135,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
             bibliographicSourceViewModel = BibliographicSourceViewModel.CreateWithDefaults();
             bibliographicSourceViewModel.URL = DocumentViewer.SourcePath;
             bibliographicSourceViewModel.Pages = DocumentViewer.LastPageNumber.ToString();
+            bibliographicSourceViewModel.PdfPageCt = DocumentViewer.LastPageNumber;
             if (pageNumber != 1)
             {
                 bibliographicSourceViewModel.PageNumber = pageNumber;

@@ -221,6 +221,7 @@ namespace CitationEditor.ViewModels
             bibloSource.CitationSource = citationSource;
             bibloSource.URL = filePathUse;
             bibloSource.Pages = pgs.ToString();
+            bibloSource.PdfPageCt = pgs;
             
             
             // The loaded file is saved only for local files and only after the document was
@@ -304,6 +305,7 @@ namespace CitationEditor.ViewModels
                                     bibloSource.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Misc;
                                     bibloSource.URL = fileToUse;                                                               
                                     bibloSource.Pages = pgs.ToString();
+                                    bibloSource.PdfPageCt = pgs;
                                     supportingDocumentUtility.CreateBibloSourceDocument(bibloSource, false);
                                     // A local file is saved after each imported file, not once
                                     // after the whole folder.

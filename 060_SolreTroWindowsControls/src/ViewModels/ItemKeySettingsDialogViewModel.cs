@@ -152,13 +152,13 @@ public class ItemKeySettingsDialogViewModel : ViewModelBase, ICustomizeEditor
 
 	private void CopyEditedValues(IItemKeySettings itemKeySettings)
 	{
-		// The target is cast to the view model type, so a settings object of another type is
-		// passed on as null.
-		ItemKeySettingsViewModel.CopyValues(EditItemKeySettings, itemKeySettings as ItemKeySettingsViewModel);
-
 		// If the prefix has been changed then lock the item key settings
 		if (itemKeySettings.Prefix != EditItemKeySettings.Prefix)
 			EditItemKeySettings.IsLocked = true;
+
+		// The target is cast to the view model type, so a settings object of another type is
+		// passed on as null.
+		ItemKeySettingsViewModel.CopyValues(EditItemKeySettings, itemKeySettings as ItemKeySettingsViewModel);
 	}
 
 	private object? itemSource;

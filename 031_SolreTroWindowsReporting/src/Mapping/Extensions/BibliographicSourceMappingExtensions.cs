@@ -101,6 +101,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       viewModel.TimesCited = source.TimesCited;
       viewModel.ParentTimesCited = source.ParentTimesCited;
       viewModel.PageNumber = source.PageNumber;
+      viewModel.PdfPageCt = source.PdfPageCt;
       viewModel.HasCitations = source.HasCitations;
       viewModel.Ocred = source.Ocred;
       viewModel.Summary = source.Summary ?? string.Empty;
@@ -209,6 +210,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       dto.TimesCited = source.TimesCited;
       dto.ParentTimesCited = source.ParentTimesCited;
       dto.PageNumber = source.PageNumber;
+      dto.PdfPageCt = source.PdfPageCt;
       dto.HasCitations = source.HasCitations;
       dto.Ocred = source.Ocred;
       dto.Summary = string.IsNullOrEmpty(source.Summary) ? (string) null : source.Summary;

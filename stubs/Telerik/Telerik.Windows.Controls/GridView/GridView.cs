@@ -694,6 +694,13 @@ namespace Telerik.Windows.Controls.GridView
             var column = cell.Column as GridViewBoundColumnBase;
             object oldValue = column?.GetMemberValue(cell.ParentRow?.Item);
             object newValue = column?.GetNewValueFromEditor(cell.EditingElement);
+            // A text editor's value is validated as the member's type (a number for a number member), as it is written back.
+            if (newValue is string text && oldValue is IConvertible and not string)
+            {
+                try { newValue = Convert.ChangeType(text, oldValue.GetType()); }
+                catch (Exception exception) when (exception is FormatException || exception is InvalidCastException || exception is OverflowException) { }
+            }
+
             var validating = new GridViewCellValidatingEventArgs(cell, cell.ParentRow, oldValue, newValue);
             CellValidating?.Invoke(this, validating);
             if (!validating.IsValid)
