@@ -2605,14 +2605,14 @@ namespace CitationEditor.Helpers
 			return (cancel, projectViewModel, linkedReportOptionsViewModel?.GetStartingFile());
 		}
 
-		internal static (bool, string) ShowPropertiesWindow(CitationReportFileData citationReportFileData, ItemKeySettingsViewModel itemKeySettingsViewModel, bool isNewTempFile, ICitationStyleProvider citationStyleProvider)
+		internal static (bool, string, string) ShowPropertiesWindow(CitationReportFileData citationReportFileData, ItemKeySettingsViewModel itemKeySettingsViewModel, bool isNewTempFile, ICitationStyleProvider citationStyleProvider, string investigationName)
 		{
 			if (citationReportFileData == null)
 			{
-				return (false, null);
+				return (false, null, investigationName);
 			}
 
-			var result = ShowExistingPropertiesWindow("in8Cite", citationReportFileData, itemKeySettingsViewModel, isNewTempFile, citationStyleProvider);
+			var result = ShowExistingPropertiesWindow("in8Cite", citationReportFileData, itemKeySettingsViewModel, isNewTempFile, citationStyleProvider, investigationName);
 			bool cancel = result.Item1;
 			LinkedReportOptionsViewModel linkedReportOptionsViewModel = result.Item2;
 
@@ -2621,11 +2621,11 @@ namespace CitationEditor.Helpers
 				SetCitationReportFileData(citationReportFileData, linkedReportOptionsViewModel);
 			}
 
-			return (cancel, linkedReportOptionsViewModel?.GetStartingFile());
+			return (cancel, linkedReportOptionsViewModel?.GetStartingFile(), linkedReportOptionsViewModel?.InvestigationName);
 		}
 
 
-		private static (bool, LinkedReportOptionsViewModel) ShowExistingPropertiesWindow(string storageApplicationName, CitationReportFileData citationReportFileData, ItemKeySettingsViewModel itemKeySettingsViewModel, bool isNewTempFile, ICitationStyleProvider citationStyleProvider)
+		private static (bool, LinkedReportOptionsViewModel) ShowExistingPropertiesWindow(string storageApplicationName, CitationReportFileData citationReportFileData, ItemKeySettingsViewModel itemKeySettingsViewModel, bool isNewTempFile, ICitationStyleProvider citationStyleProvider, string investigationName)
 		{
 			if (citationReportFileData == null)
 			{
@@ -2635,6 +2635,7 @@ namespace CitationEditor.Helpers
 			var linkedReportOptionsViewModel = new LinkedReportOptionsViewModel(storageApplicationName, citationStyleProvider);
 			linkedReportOptionsViewModel.SetCurrentInfo(citationReportFileData);
 			linkedReportOptionsViewModel.ItemKeySettings = itemKeySettingsViewModel;
+			linkedReportOptionsViewModel.InvestigationName = investigationName;
 			linkedReportOptionsViewModel.CommonFileDialogFilter = new CommonFileDialogFilter();
 			linkedReportOptionsViewModel.CommonFileDialogFilter.Extensions.Add(wordExt);
 			linkedReportOptionsViewModel.CommonFileDialogFilter.Extensions.Add("docx");

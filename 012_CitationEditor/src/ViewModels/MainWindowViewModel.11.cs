@@ -97,12 +97,17 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
 
     private void PropertiesCommandHandler(object obj)
     {
-        CiteReportUtility.ShowPropertiesWindow(
+        var result = CiteReportUtility.ShowPropertiesWindow(
             CiteReportUtility.CitationReportFileData,
             InvestigationProjectViewModel.DocumentManager.ItemKeySettings as SolreTro.Documents.ViewModel.ItemKeySettingsViewModel,
             CiteReportUtility.IsNewDefaultFile,
-            this.WordEnvironmentManagerStorage
+            this.WordEnvironmentManagerStorage,
+            InvestigationName
         );
+        if (!result.Item1 && !string.Equals(result.Item3, InvestigationName, StringComparison.Ordinal))
+        {
+            ApplyInvestigationNameFromLinkedReportOptions(result.Item3);
+        }
     }
 
     private void ApplicationStyleCommandHandler(object obj)
