@@ -74,4 +74,16 @@ public class ReportPropertiesAndAITests
         Assert.Equal(new[] { names[0], names[2] }, ApiKeyFilterHelper.GetFilteredApiKeyNames(names, entered, isAIRequestVisible: true));
         Assert.Equal(new[] { names[1], names[0] }, ApiKeyFilterHelper.GetFilteredApiKeyNamesForRow(names, entered, "OpenAI", isAIRequestVisible: false));
     }
+
+    [Fact]
+    public void ApiKeyFailure_ShowsTheFriendlyTextAndTheProviderResponseOnce()
+    {
+        // As ApiKeyValidationMessageHelper.CombineFriendlyAndApiMessage: the provider's text goes into its own format first.
+        var apiResponse = string.Format(CitationEditorResource("AIServiceProviderApiResponseFormat"), "Quota exceeded");
+        var message = string.Format(CitationEditorResource("AIServiceFriendlyAndApiMessageFormat"), "The API key is not valid.", apiResponse);
+
+        Assert.StartsWith("The API key is not valid.", message);
+        Assert.Single(System.Text.RegularExpressions.Regex.Matches(message, "Provider response:"));
+        Assert.EndsWith("Quota exceeded", message);
+    }
 }

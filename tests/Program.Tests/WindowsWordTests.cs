@@ -38,4 +38,15 @@ public class WindowsWordTests
 
         Assert.Equal(string.Empty, style.GetCitation(source));
     }
+
+    [Fact]
+    public void WordTexts_ShowTheirWords_WithThePlaceholdersTheirCallersFill()
+    {
+        // BiblioReferencePropertyDefinitions formats each field's sample into the example text; StyleDefinitionManager names the style.
+        var author = new InvestigationReferenceStyle().RequiredFields[BibliographicSourceType.Book][0];
+
+        Assert.Equal("Author", author.DisplayName);
+        Assert.Contains("Kramer, James D; Chen, Jacky", author.Example);
+        Assert.Contains("Heading 1", string.Format(SolreTro.Windows.Word.Properties.Resources.DoYouWantToCreate_ANewStyleOrEditTheGivenStyle, "Heading 1"));
+    }
 }
