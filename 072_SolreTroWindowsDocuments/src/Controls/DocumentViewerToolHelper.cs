@@ -15,14 +15,20 @@ namespace SolreTro.Windows.Documents.Controls;
 public class DocumentViewerToolHelper
 {
     /// <summary>
-    /// The commands only flip ShowDocumentOCRTool on the viewer, so the host can bind them without
-    /// knowing the tool contents.
+    /// The commands only flip the viewer's ShowDocument...Tool flags (OCR, splitter, redaction,
+    /// annotations), so the host can bind them without knowing the tool contents.
     /// </summary>
     public DocumentViewerToolHelper(DocumentViewer documentViewer)
     {
         this.documentViewer = documentViewer;
         ShowOCRToolBarCommand = new SolreTro.Windows.Input.RelayCommand(ExecuteShowOCRToolBarCommand);
         HideOCRToolBarCommand = new SolreTro.Windows.Input.RelayCommand(ExecuteHideOCRToolBarCommand);
+        ShowSplitterToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentSplitterTool = true);
+        HideSplitterToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentSplitterTool = false);
+        ShowRedactionToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentRedactionTool = true);
+        HideRedactionToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentRedactionTool = false);
+        ShowAnnotationsToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentAnnotationsTool = true);
+        HideAnnotationsToolBarCommand = new SolreTro.Windows.Input.RelayCommand(o => documentViewer.ShowDocumentAnnotationsTool = false);
     }
 
     /// <summary>
@@ -36,6 +42,18 @@ public class DocumentViewerToolHelper
     public ICommand ShowOCRToolBarCommand { get; }
 
     public ICommand HideOCRToolBarCommand { get; }
+
+    public ICommand ShowSplitterToolBarCommand { get; }
+
+    public ICommand HideSplitterToolBarCommand { get; }
+
+    public ICommand ShowRedactionToolBarCommand { get; }
+
+    public ICommand HideRedactionToolBarCommand { get; }
+
+    public ICommand ShowAnnotationsToolBarCommand { get; }
+
+    public ICommand HideAnnotationsToolBarCommand { get; }
 
     private void ExecuteShowOCRToolBarCommand(object obj)
     {

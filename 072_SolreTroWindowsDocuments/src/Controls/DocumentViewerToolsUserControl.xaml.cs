@@ -14,7 +14,7 @@ namespace SolreTro.Windows.Documents.Controls;
 public partial class DocumentViewerToolsUserControl : UserControl
 {
     /// <summary>
-    /// Loads the XAML layout holding the OCR tool button.
+    /// Loads the XAML layout holding the tool buttons (OCR, splitter, redaction, annotations).
     /// </summary>
     public DocumentViewerToolsUserControl()
     {
