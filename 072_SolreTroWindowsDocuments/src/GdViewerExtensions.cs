@@ -9,6 +9,21 @@ namespace SolreTro.Windows.Documents;
 public static class GdViewerExtensions
 {
     /// <summary>
+    /// The statuses of a file that the viewer cannot show, for which it shows its "can't render"
+    /// placeholder.
+    /// </summary>
+    public static bool IsUnsupportedFileStatus(this GdPictureStatus gdPictureStatus)
+    {
+        return gdPictureStatus == (GdPictureStatus)67 ||
+               gdPictureStatus == (GdPictureStatus)22 ||
+               gdPictureStatus == (GdPictureStatus)62 ||
+               gdPictureStatus == GdPictureStatus.UnknownImageFormat ||
+               gdPictureStatus == GdPictureStatus.GenericError ||
+               gdPictureStatus == (GdPictureStatus)506 ||
+               gdPictureStatus == (GdPictureStatus)505;
+    }
+
+    /// <summary>
     /// Copies the selected rectangle to the clipboard; does nothing when no area is selected or the
     /// region copy fails.
     /// </summary>

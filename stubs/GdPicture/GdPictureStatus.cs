@@ -1,11 +1,13 @@
 // Stand-in for GdPicture.NET 14 (GdPicture14.GdPictureStatus): the result codes that the project's
-// calls test for or name. OK is zero; the others are failure codes with no further meaning here.
+// calls test for or name. OK is zero; the others are failure codes with no further meaning here. The
+// statuses of a file that cannot be shown (last) carry the numbers the document viewer tests for its
+// "can't render" placeholder; the rest are numbered from 1000, clear of them.
 namespace GdPicture14
 {
     public enum GdPictureStatus
     {
         OK = 0,
-        Aborted,
+        Aborted = 1000,
         AccessDenied,
         BadTwainState,
         Barcode1DReaderPluginNotLoaded,
@@ -79,7 +81,6 @@ namespace GdPicture14
         InternetOpenError,
         InvalidBarCode,
         InvalidLicense,
-        InvalidPDFHandle,
         InvalidParameter,
         InvalidPassword,
         JBIG2PluginNotLoaded,
@@ -98,7 +99,6 @@ namespace GdPicture14
         PasswordRequired,
         PdfBadPassword,
         PdfCanNotBeDecrypted,
-        PdfCanNotOpenFile,
         PdfConversionFailed,
         PdfDocumentMustBeUnencrypted,
         PdfErrorAddingImage,
@@ -123,9 +123,7 @@ namespace GdPicture14
         TwainTransferCanceled,
         TwainTransferError,
         UnknownImageFormat,
-        UnsupportedFormat,
         UnsupportedGdiplusVersion,
-        UnsupportedImageFormat,
         UnsupportedPixelFormat,
         ValueOverflow,
         WIAGenericError,
@@ -133,5 +131,9 @@ namespace GdPicture14
         Win32Error,
         WrongGdTwainVersion,
         WrongState,
+        UnsupportedImageFormat = 22,
+        InvalidPDFHandle = 62,
+        PdfCanNotOpenFile = 67,
+        UnsupportedFormat = 505,
     }
 }

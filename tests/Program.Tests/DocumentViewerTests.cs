@@ -12,6 +12,7 @@ using SolreTro.DataTypes;
 using SolreTro.DependencyInjection;
 using SolreTro.DocumentProcessing;
 using SolreTro.Documents.Pdf;
+using SolreTro.Windows.Documents;
 using SolreTro.Windows.Reporting.CitationReport;
 using SolreTro.Windows.Word.ViewModels;
 using Xunit;
@@ -141,6 +142,19 @@ namespace Program.Tests
             saved.GetEntry($"Sources/{source.StoredFileGuid}.pdf").Open().CopyTo(stored);
             Assert.Equal("Edited", PdfReader.Open(stored, SharpPdf.IO.PdfDocumentOpenMode.Import).Info.Title);
             Assert.NotNull(saved.GetEntry($"Sources/{formerGuid}.pdf"));
+        }
+
+        [Fact]
+        public void FileTheViewerCannotShow_GetsAStatusOfItsCantRenderCheck()
+        {
+            var notAPdf = Path.Combine(folder, "scan.pdf");
+            File.WriteAllText(notAPdf, "not a PDF");
+            using var pdf = new GdPicturePDF();
+
+            // As the viewer's LoadPdf loads a .pdf; its GdViewer (WPF) answers that one, and the other
+            // files it cannot show, with the other statuses.
+            Assert.True(pdf.LoadFromStream(File.OpenRead(notAPdf), true).IsUnsupportedFileStatus());
+            Assert.All(new[] { GdPictureStatus.InvalidPDFHandle, GdPictureStatus.UnsupportedFormat, GdPictureStatus.UnsupportedImageFormat }, status => Assert.True(status.IsUnsupportedFileStatus()));
         }
     }
 }

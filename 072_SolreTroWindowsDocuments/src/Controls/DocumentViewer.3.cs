@@ -676,13 +676,7 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
                 // Certain failure statuses swap the display to UnsupportedFormatFile, but only
                 // when that file exists. DocumentLoaded has already been raised with the original
                 // status, so listeners see the real failure and not the placeholder.
-                if ((gdPictureStatus == (GdPictureStatus)67 ||
-                     gdPictureStatus == (GdPictureStatus)22 ||
-                     gdPictureStatus == (GdPictureStatus)62 ||
-                     gdPictureStatus == GdPictureStatus.UnknownImageFormat ||
-                     gdPictureStatus == GdPictureStatus.GenericError ||
-                     gdPictureStatus == (GdPictureStatus)506 ||
-                     gdPictureStatus == (GdPictureStatus)505) &&
+                if (gdPictureStatus.Value.IsUnsupportedFileStatus() &&
                      File.Exists(UnsupportedFormatFile))
                 {
                     // display unsupported information
