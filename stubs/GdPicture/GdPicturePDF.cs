@@ -320,7 +320,8 @@ namespace GdPicture14
         }
 
         /// <summary>
-        /// A new document with the pages of each given document, in the order given.
+        /// A new document with the pages and the embedded files of each given document, in the order
+        /// given.
         /// </summary>
         public GdPicturePDF MergeDocuments(GdPicturePDF[] documents)
         {
@@ -339,6 +340,10 @@ namespace GdPicture14
                     foreach (var page in importSource.Pages)
                     {
                         merged.document.AddPage(page);
+                    }
+                    foreach (var specification in item.GetEmbeddedFileSpecifications())
+                    {
+                        merged.EmbedFile(new MemoryStream(FileSpecificationContent(specification.Value)), FileSpecificationName(specification.Value), specification.Value.Elements.GetString("/Desc"));
                     }
                 }
                 merged.currentPage = merged.document.PageCount > 0 ? 1 : 0;

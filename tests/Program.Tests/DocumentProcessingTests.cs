@@ -78,6 +78,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConvertToLinkedReport_NonPdfSupportingDocument_IsAttachedToTheReport()
+        {
+            var notes = Path.Combine(folder, "notes.txt");
+            File.WriteAllText(notes, "Interview notes");
+            using var builder = Builder();
+            var output = new MemoryStream();
+
+            builder.ConvertToLinkedReport(new[] { new LinkedReportFile { FilePath = notes, FileItemName = "Notes" } }, output);
+
+            using var report = new GdPicture14.GdPicturePDF();
+            report.LoadFromStream(output, false);
+            Assert.Equal(new[] { "notes.txt" }, Enumerable.Range(0, report.GetEmbeddedFileCount()).Select(report.GetEmbeddedFileName));
+            byte[] content = null;
+            report.ExtractEmbeddedFile(0, ref content);
+            Assert.Equal("Interview notes", System.Text.Encoding.UTF8.GetString(content));
+        }
+
+        [Fact]
         public void ConvertToLinkedReport_ItemWithoutName_IsNamedByItsFileNameCutToThirtyCharacters()
         {
             using var builder = Builder();
