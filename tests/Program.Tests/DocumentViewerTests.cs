@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.Json.Serialization.Metadata;
@@ -142,6 +143,53 @@ namespace Program.Tests
             saved.GetEntry($"Sources/{source.StoredFileGuid}.pdf").Open().CopyTo(stored);
             Assert.Equal("Edited", PdfReader.Open(stored, SharpPdf.IO.PdfDocumentOpenMode.Import).Info.Title);
             Assert.NotNull(saved.GetEntry($"Sources/{formerGuid}.pdf"));
+        }
+
+        [Fact]
+        public void ViewerEdit_IsStoredIntoTheSourceOnScreen_WhichStaysInTheGlobalSearch()
+        {
+            var path = Path.Combine(folder, "report.cit");
+            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("Sources/");
+            }
+            using var report = new CitationReportFile(path, new LinkBuilder(), new GenericProvider<SolreTro.DataTypes.Mapping.IMapper>(() => null, _ => null), new DefaultJsonTypeInfoResolver());
+            var shownFile = Pdf("exhibit.pdf", "the Zebra crossing");
+            var shown = new BibliographicSourceViewModel { TagName = "EX", FileName = "exhibit", FileExtension = ".pdf", StoredFileGuid = report.AddCitationReportSourceFile(shownFile).ResultGuid };
+            var formerGuid = shown.StoredFileGuid;
+            var selected = new BibliographicSourceViewModel { TagName = "OT", FileName = "other", FileExtension = ".pdf", StoredFileGuid = report.AddCitationReportSourceFile(Pdf("other.pdf", "Other")).ResultGuid };
+            var selectedGuid = selected.StoredFileGuid;
+            // The grid's selection is another source than the one a global-search hit put on screen
+            // (the setters validate through WPF types, so fields are set).
+            const BindingFlags Field = BindingFlags.NonPublic | BindingFlags.Instance;
+            var sources = new BibliographicSourcesViewModel();
+            typeof(BibliographicSourcesViewModel).GetField("selectedCitableItem", Field).SetValue(sources, selected);
+            var data = (CitationReportFileData)RuntimeHelpers.GetUninitializedObject(typeof(CitationReportFileData));
+            data.PdfDocumentDetails = new List<PdfDocumentDetail> { PdfUtility.GetPdfDocumentDetail(shownFile) };
+            data.PdfDocumentDetails.Single().Id = formerGuid;
+            typeof(CitationReportFileData).GetField("syncRoot", Field).SetValue(data, new object());
+            var utility = (CitationEditor.Helpers.CiteReportUtility)RuntimeHelpers.GetUninitializedObject(typeof(CitationEditor.Helpers.CiteReportUtility));
+            typeof(CitationEditor.Helpers.CiteReportUtility).GetField("citationReportFile", Field).SetValue(utility, report);
+            typeof(CitationEditor.Helpers.CiteReportUtility).GetField("citationReportFileData", Field).SetValue(utility, data);
+            var type = typeof(CitationEditor.ViewModels.MainWindowViewModel);
+            var viewModel = (CitationEditor.ViewModels.MainWindowViewModel)RuntimeHelpers.GetUninitializedObject(type);
+            viewModel.CiteReportUtility = utility;
+            type.GetField("bibliographicSourcesViewModel", Field).SetValue(viewModel, sources);
+            type.GetField("BibliographicSourceViewModel_CurrentlyDisplayed", Field).SetValue(viewModel, shown);
+            CitationReportFileExtensions.StorageApplicationName = CitationEditor.ViewModels.MainWindowViewModel.StorageApplicationName;
+            // The viewer's edit of the shown file, saved to a temp file as its save does.
+            var saved = Path.Combine(Directory.CreateTempSubdirectory().FullName, "viewer.tmp");
+            File.Copy(shownFile, saved);
+
+            // What the save handler runs before its message (a WPF MessageBox).
+            var result = (CitationReportActionResult)type.GetMethod("StoreLoadedFileDocumentViewer", Field).Invoke(viewModel, new object[] { new SolreTro.Windows.Documents.EventArguments.SaveLoadedFileEventArgs(true, saved, ".pdf", null) });
+
+            Assert.True(result.CompletedWithoutError);
+            Assert.NotEqual(formerGuid, shown.StoredFileGuid);
+            Assert.Equal(selectedGuid, selected.StoredFileGuid);
+            var matches = new List<SupportingDocumentSearchMatch>();
+            new SupportingDocumentSearchService().Search(data, new[] { shown, selected }, "zebra", false, true, CancellationToken.None, null, matches.Add);
+            Assert.Equal("EX", Assert.Single(matches).CitationKey);
         }
 
         [Fact]

@@ -712,9 +712,32 @@ namespace CitationEditor.ViewModels
         {
             if (saveLoadedFileEventArgs.ActionCompleted)
             {
+                CitationReportActionResult citationReportActionResult = this.StoreLoadedFileDocumentViewer(saveLoadedFileEventArgs);
+
+                if (citationReportActionResult?.CompletedWithoutError == true)
+                {
+                    MessageBox.Show(Properties.Resources.SupportingDocumentUpdatedText, string.Empty, MessageBoxButton.OK, MessageBoxImage.Information);
+                }
+                else if (citationReportActionResult != null)
+                {
+                    MessageBox.Show(citationReportActionResult.ErrorMessage, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
+                }
+            }
+            else
+            {
+                MessageBox.Show(Properties.Resources.ThereWasAnIssueSavingTheSupportingDocumentText, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+        }
+
+        /// <summary>
+        /// Stores the viewer's saved file into the source on screen, which a global-search hit may
+        /// show without selecting it in the grid; null when no source is on screen.
+        /// </summary>
+        private CitationReportActionResult StoreLoadedFileDocumentViewer(SolreTro.Windows.Documents.EventArguments.SaveLoadedFileEventArgs saveLoadedFileEventArgs)
+        {
                 string savedTempFile = saveLoadedFileEventArgs.SavedTempFile;
 
-                if (this.BibliographicSourcesViewModel?.SelectedCitableItem is BibliographicSourceViewModel bibliographicSourceViewModel)
+                if (this.BibliographicSourceViewModel_CurrentlyDisplayed is BibliographicSourceViewModel bibliographicSourceViewModel)
                 {
                     // The temp file is renamed to the source's file name and extension in the same
                     // folder, so the replaced file keeps its expected name inside the package.
@@ -730,8 +753,7 @@ namespace CitationEditor.ViewModels
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(Properties.Resources.ErrorDeletingFileText + ": " + ex.Message, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
-                            return;
+                            return new CitationReportActionResult { ErrorMessage = Properties.Resources.ErrorDeletingFileText + ": " + ex.Message };
                         }
                     }
                     System.IO.File.Move(savedTempFile, newFilePath);
@@ -739,6 +761,7 @@ namespace CitationEditor.ViewModels
                     // The description is saved before the replace and restored after it, because
                     // replacing the source file may change it.
                     string existingDescription = bibliographicSourceViewModel.Description;
+                    Guid formerStoredFileGuid = bibliographicSourceViewModel.StoredFileGuid;
 
                     CitationReportActionResult citationReportActionResult = this.CitationReportFile.ReplaceSourceFile(this.BibliographicSourcesViewModel, bibliographicSourceViewModel, newFilePath, true);
 
@@ -756,6 +779,17 @@ namespace CitationEditor.ViewModels
                         }
 
                         bibliographicSourceViewModel.Description = existingDescription;
+
+                        // The page texts move with the stored file to its new id, so the source
+                        // stays in the global search; an OCR change below replaces them.
+                        lock (this.CitationReportFileData.SyncRoot)
+                        {
+                            var formerPdfDocumentDetail = this.CitationReportFileData.PdfDocumentDetails.FirstOrDefault(o => o.Id == formerStoredFileGuid);
+                            if (formerPdfDocumentDetail != null)
+                            {
+                                formerPdfDocumentDetail.Id = bibliographicSourceViewModel.StoredFileGuid;
+                            }
+                        }
 
                         if (saveLoadedFileEventArgs.DocumentChanges != null)
                         {
@@ -776,18 +810,10 @@ namespace CitationEditor.ViewModels
                                 }
                             }
                         }
-                        MessageBox.Show(Properties.Resources.SupportingDocumentUpdatedText, string.Empty, MessageBoxButton.OK, MessageBoxImage.Information);
                     }
-                    else
-                    {
-                        MessageBox.Show(citationReportActionResult.ErrorMessage, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
-                    }
+                    return citationReportActionResult;
                 }
-            }
-            else
-            {
-                MessageBox.Show(Properties.Resources.ThereWasAnIssueSavingTheSupportingDocumentText, string.Empty, MessageBoxButton.OK, MessageBoxImage.Error);
-            }
+                return null;
         }
 
         private void ExecuteSourcePathChangeEventCommand(object parameter)
@@ -800,9 +826,11 @@ namespace CitationEditor.ViewModels
             {
                 if (e.Source is DocumentViewer documentViewer)
                 {
-                    if (documentViewer.LoadedFileChanged)
+                    // Handled keeps the viewer's current path, so a cancelled prompt keeps the
+                    // document and its edits.
+                    if (documentViewer.LoadedFileChanged && this.CheckForDocumentViewerLoadFileChanges())
                     {
-                        this.CheckForDocumentViewerLoadFileChanges();
+                        e.Handled = true;
                     }
                 }
             }

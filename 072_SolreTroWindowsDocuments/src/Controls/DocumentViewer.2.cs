@@ -975,9 +975,8 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                 if (documentViewer is null){
                     return;
                 }
-                documentViewer.LoadedFileChanged = false;
-                documentViewer.DocumentChanges= new SolreTro.DocumentProcessing.DocumentChanges();
-
+                // The change state is reset by the new SourcePath, after the host's preview
+                // handler has seen it and could keep the document with its edits.
                 if (e.NewValue as SolreTro.Documents.IViewerDocument is SolreTro.Documents.IViewerDocument viewerDocument)
                 {
                     if (viewerDocument as SolreTro.Documents.IViewerDocumentFile is SolreTro.Documents.IViewerDocumentFile viewerDocumentFile)
@@ -987,7 +986,12 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                         // ViewerDocument that is being loaded.
                         documentViewer.LoadingViewerDocument=true;
                             documentViewer.SourcePath = viewerDocumentFile.FileLocation;
-                            
+                            // A path change that the host vetoed keeps the former document.
+                            if (documentViewer.SourcePath != viewerDocumentFile.FileLocation){
+                                documentViewer.LoadingViewerDocument=false;
+                                documentViewer.ViewerDocument = e.OldValue as SolreTro.Documents.IViewerDocument;
+                                return;
+                            }
                             if(documentViewer.DocumentDetailsViewModel is null){
                                 documentViewer.DocumentDetailsViewModel = new Windows.Documents.ViewModels.DocumentDetailsViewModel();
                             }
