@@ -14,6 +14,8 @@ public partial class DocumentDetailsUserControl : UserControl
         // A box's selection cannot be bound: the selected part goes to SelectedSummaryText, and a
         // rewrite of it, given back there, takes its place in the summary.
         SummaryText.SelectionChanged += (sender, e) => { if (DataContext is DocumentDetailsViewModel viewModel) viewModel.SelectedSummaryText = SummaryText.SelectedText; };
+        // While the box has the keyboard focus, the viewer's key handler leaves Space to it.
+        SummaryText.IsKeyboardFocusWithinChanged += (sender, e) => { if (DataContext is DocumentDetailsViewModel viewModel) viewModel.IsSummaryTextBoxFocused = (bool)e.NewValue; };
         DataContextChanged += (sender, e) =>
         {
             if (e.OldValue is DocumentDetailsViewModel oldViewModel) oldViewModel.PropertyChanged -= ViewModel_PropertyChanged;
