@@ -985,6 +985,10 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                         // source path handler checks this flag and then does not clear the
                         // ViewerDocument that is being loaded.
                         documentViewer.LoadingViewerDocument=true;
+                            // The path the viewer already shows (a vetoed switch handing back the
+                            // former document) is not assigned again, so the host's prompt is not
+                            // raised a second time.
+                            if (documentViewer.SourcePath != viewerDocumentFile.FileLocation)
                             documentViewer.SourcePath = viewerDocumentFile.FileLocation;
                             // A path change that the host vetoed keeps the former document.
                             if (documentViewer.SourcePath != viewerDocumentFile.FileLocation){
