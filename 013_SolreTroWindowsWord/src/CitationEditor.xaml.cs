@@ -123,8 +123,8 @@ public partial class CitationEditor : UserControl
 
 
     /// <summary>
-    /// The grid is taken from the named XAML element and the validation and selection handlers are
-    /// attached here, so they only run once a template has been applied.
+    /// The grid is taken from the named XAML element and the validation handlers are attached here,
+    /// so validation only runs once a template has been applied.
     /// </summary>
     public override void OnApplyTemplate()
     {
@@ -133,7 +133,6 @@ public partial class CitationEditor : UserControl
         this.gridView = this.CitationEditorGridView;
         this.gridView.CellValidating += GridView_CellValidating;
         this.gridView.CellValidated += GridView_CellValidated;
-        this.gridView.SelectionChanged += GridView_SelectionChanged;
     }
 
     /// <summary>
