@@ -31,17 +31,10 @@ namespace Telerik.Windows.Controls
 {
     public class RadNavigationView : Selector
     {
-        /// <summary>
-        /// By default (no theme style of its own) the pane, the items with the footer below them, shows on the left and
-        /// the content beside it.
-        /// </summary>
+        /// <summary>The template is the theme style's (Themes/Generic.xaml).</summary>
         static RadNavigationView()
         {
             DefaultStyleKeyProperty.OverrideMetadata(typeof(RadNavigationView), new FrameworkPropertyMetadata(typeof(RadNavigationView)));
-            TemplateProperty.OverrideMetadata(typeof(RadNavigationView), new FrameworkPropertyMetadata(System.Windows.Markup.XamlReader.Parse(
-                "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation'><DockPanel>" +
-                "<DockPanel DockPanel.Dock='Left' MinWidth='160'><ContentPresenter DockPanel.Dock='Bottom' Content='{Binding PaneFooter, RelativeSource={RelativeSource TemplatedParent}}' /><ItemsPresenter /></DockPanel>" +
-                "<ContentPresenter Content='{Binding Content, RelativeSource={RelativeSource TemplatedParent}}' /></DockPanel></ControlTemplate>")));
         }
 
         public static readonly DependencyProperty PaneFooterProperty =

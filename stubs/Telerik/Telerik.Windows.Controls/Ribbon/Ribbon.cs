@@ -116,7 +116,8 @@ namespace Telerik.Windows.Controls
                 {
                     SelectedItem = selected;
                     IsBackstageOpen = false;
-                    RebuildTabStrip();
+                    // A new selection has built the strip again; a click on the selected tab keeps it checked.
+                    button.IsChecked = true;
                 };
                 tabStrip.Children.Add(button);
             }
@@ -238,7 +239,7 @@ namespace Telerik.Windows.Controls
                     button.Click += (sender, e) =>
                     {
                         SelectedItem = backstageItem;
-                        RebuildItemStrip();
+                        button.IsChecked = true;
                     };
                     itemStrip.Children.Add(button);
                 }
