@@ -23,6 +23,17 @@ namespace Program.Tests
             return registry;
         }
 
+        // The factory as the program's container builds it, auditing into the given trail.
+        internal static AIServiceFactory CreateFactory(IAIAuditTrail auditTrail)
+        {
+            var services = new ServiceCollection()
+                .AddLogging()
+                .AddSingleton<IAIProviderRegistry>(CreateRegistry())
+                .AddSingleton(auditTrail)
+                .BuildServiceProvider();
+            return new AIServiceFactory(services, services.GetRequiredService<ILogger<AIServiceFactory>>());
+        }
+
         [Fact]
         public void Registry_KeepsProvidersByExactId_AndRefusesNonServices()
         {
@@ -61,12 +72,7 @@ namespace Program.Tests
         public async Task TextProcessor_WrapsAFailedProviderCall_AndTheProviderAuditsIt()
         {
             var auditTrail = new AIAuditTrail();
-            var services = new ServiceCollection()
-                .AddLogging()
-                .AddSingleton<IAIProviderRegistry>(CreateRegistry())
-                .AddSingleton<IAIAuditTrail>(auditTrail)
-                .BuildServiceProvider();
-            var factory = new AIServiceFactory(services, services.GetRequiredService<ILogger<AIServiceFactory>>());
+            var factory = CreateFactory(auditTrail);
 
             Assert.Throws<NotSupportedException>(() => factory.CreateService("Claude", "key"));
 

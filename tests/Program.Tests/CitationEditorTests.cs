@@ -73,9 +73,9 @@ public class CitationEditorTests
     }
 
     [Theory]
-    [InlineData(true, true)] // file data but no report document: blocked all the same
-    [InlineData(false, true)]
-    public void PackageInspection_PackageWithoutFileDataBlocksEditsWithoutRecoveryOffer(bool hasFileData, bool blocked)
+    [InlineData(true)] // file data but no report document: blocked all the same
+    [InlineData(false)]
+    public void PackageInspection_PackageWithoutReportDocumentBlocksEditsWithoutRecoveryOffer(bool hasFileData)
     {
         var path = Path.Combine(NewTempFolder(), "report.cit");
         using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
@@ -91,7 +91,7 @@ public class CitationEditorTests
         using var file = new CitationReportFile(path, new LinkBuilder(),
             new GenericProvider<IMapper>(() => null, key => null), new DefaultJsonTypeInfoResolver());
 
-        Assert.Equal(blocked, FileInspectionRecoveryUtility.ShouldBlockEdits(file, CitationFileType.Reports, FileInspectionRecoveryOffer.Empty, null));
+        Assert.True(FileInspectionRecoveryUtility.ShouldBlockEdits(file, CitationFileType.Reports, FileInspectionRecoveryOffer.Empty, null));
     }
 
     [Theory]

@@ -6,11 +6,9 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Text.Json.Serialization.Metadata;
 using System.Threading;
 using GdPicture14;
 using SolreTro.DataTypes;
-using SolreTro.DependencyInjection;
 using SolreTro.DocumentProcessing;
 using SolreTro.Documents.Pdf;
 using SolreTro.Windows.Documents;
@@ -112,12 +110,8 @@ namespace Program.Tests
         [Fact]
         public void EditedPdf_IsSavedBackIntoTheCit_KeepingTheFormerVersion()
         {
-            var path = Path.Combine(folder, "report.cit");
-            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
-            {
-                zip.CreateEntry("Sources/");
-            }
-            using var report = new CitationReportFile(path, new LinkBuilder(), new GenericProvider<SolreTro.DataTypes.Mapping.IMapper>(() => null, _ => null), new DefaultJsonTypeInfoResolver());
+            var path = SupportingDocumentsTests.NewReport();
+            using var report = SupportingDocumentsTests.Open(path);
             var original = Pdf("exhibit.pdf", "Invoice of March");
             var source = new BibliographicSourceViewModel { FileName = "exhibit", FileExtension = ".pdf", StoredFileGuid = report.AddCitationReportSourceFile(original).ResultGuid };
             var sources = new BibliographicSourcesViewModel();
@@ -148,12 +142,7 @@ namespace Program.Tests
         [Fact]
         public void ViewerEdit_IsStoredIntoTheSourceOnScreen_WhichStaysInTheGlobalSearch()
         {
-            var path = Path.Combine(folder, "report.cit");
-            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
-            {
-                zip.CreateEntry("Sources/");
-            }
-            using var report = new CitationReportFile(path, new LinkBuilder(), new GenericProvider<SolreTro.DataTypes.Mapping.IMapper>(() => null, _ => null), new DefaultJsonTypeInfoResolver());
+            using var report = SupportingDocumentsTests.Open(SupportingDocumentsTests.NewReport());
             var shownFile = Pdf("exhibit.pdf", "the Zebra crossing");
             var shown = new BibliographicSourceViewModel { TagName = "EX", FileName = "exhibit", FileExtension = ".pdf", StoredFileGuid = report.AddCitationReportSourceFile(shownFile).ResultGuid };
             var formerGuid = shown.StoredFileGuid;

@@ -139,6 +139,38 @@ namespace Program.Tests
             Assert.Equal(new[] { "unable" }, interaction.Alerts.ToArray());
         }
 
+        [Fact]
+        public async Task Licence_TrialRequestIsRefused_AndTheProgramStaysReadOnly()
+        {
+            var licensing = CreateLicensing(out string licensePath);
+            var refusals = new List<string>();
+            // What the registration dialog does for a trial: an existing licence of the customer, else a new trial key,
+            // activated with the name and e-mail typed; the refusal is shown and the dialog given up.
+            var trialPrompt = new FakeInteraction(context =>
+            {
+                try
+                {
+                    string serial = licensing.FindExistingLicenseForCustomer("a@b.c") ?? licensing.CreateTrialLicense();
+                    licensing.Activate(serial, "a@b.c", "First", "Last");
+                    return new LicenseInteractionResult { Success = true, ShouldRetry = true };
+                }
+                catch (InvalidOperationException refusal)
+                {
+                    refusals.Add(refusal.Message);
+                    return new LicenseInteractionResult { Success = false, FailureMessage = "Not licensed" };
+                }
+            });
+            var manager = CreateManager(licensing, trialPrompt);
+
+            await manager.ValidateAsync(CancellationToken.None);
+
+            Assert.Single(refusals);
+            Assert.Equal(new[] { "Not licensed" }, trialPrompt.Alerts);
+            // MainWindowViewModel opens reports read-only in this state.
+            Assert.Equal(LicenseValidationState.Invalid, manager.CurrentState);
+            Assert.False(File.Exists(licensePath));
+        }
+
         private static Licensing CreateLicensing(out string licensePath)
         {
             licensePath = Path.Combine(Path.GetTempPath(), "LicensingTests-" + Guid.NewGuid().ToString("N"), "license.skm");

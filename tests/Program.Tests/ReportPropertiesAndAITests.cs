@@ -4,12 +4,8 @@ using System.Net.Http;
 using System.Resources;
 using System.Threading.Tasks;
 using CitationEditor.Helpers;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging;
-using SolreTro.AI.Factory;
 using SolreTro.AI.Framework;
 using SolreTro.AI.Framework.Resources;
-using SolreTro.AI.Gemini;
 using SolreTro.DataTypes.ViewModel;
 using Xunit;
 
@@ -38,14 +34,8 @@ public class ReportPropertiesAndAITests
         Assert.Equal(AITextProcessorResources.ElaboratePrompt, CitationEditorResource("ExpandPromptText"));
         Assert.Equal(AITextProcessorResources.TranslatePrompt(AITextProcessorResources.DefaultLanguage), CitationEditorResource("TranslatePromptText"));
 
-        var registry = new AIProviderRegistry();
-        registry.RegisterProvider("Gemini", typeof(GeminiAIService), new GeminiProviderMetadata());
         var auditTrail = new AIAuditTrail();
-        var services = new ServiceCollection().AddLogging()
-            .AddSingleton<IAIProviderRegistry>(registry)
-            .AddSingleton<IAIAuditTrail>(auditTrail)
-            .BuildServiceProvider();
-        var factory = new AIServiceFactory(services, services.GetRequiredService<ILogger<AIServiceFactory>>());
+        var factory = AIFrameworkTests.CreateFactory(auditTrail);
 
         // As AITextProcessingDialogViewModel.ProcessTextAsync: the user's key and model, then "{Prompt} {OriginalText}".
         Assert.Throws<ArgumentException>(() => factory.CreateService("Gemini", string.Empty, "gemini-1.5-pro"));

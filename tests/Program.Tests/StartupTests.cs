@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Configuration;
 using System.IO;
-using System.Threading;
-using System.Threading.Tasks;
 using CitationEditor.ViewModels;
-using SolreTro.Licensing;
 using SolreTro.Windows.Word.ViewModels;
 using Xunit;
 
 namespace Program.Tests;
 
-/// <summary>The start: the start page's recent files, the crash handler's log and the licence prompt.</summary>
+/// <summary>The start: the start page's recent files and the crash handler's log (the licence prompt: LicensingTests).</summary>
 public class StartupTests
 {
     private static string NewTempFolder()
@@ -77,66 +74,5 @@ public class StartupTests
             Directory.Delete(logFolder, true);
             Directory.Delete(root, true);
         }
-    }
-
-    [Fact]
-    public async Task Licence_TrialRequestIsRefused_AndTheProgramStaysReadOnly()
-    {
-        string licensePath = Path.Combine(Path.GetTempPath(), "startup-tests-" + Guid.NewGuid().ToString("N"), "license.skm");
-        var licensing = new Licensing("<RSAKeyValue><Modulus>YOUR_RSA_PUBLIC_KEY_MODULUS</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>", licensePath, "YOUR_ACCESS_TOKEN_1", "YOUR_ACCESS_TOKEN_2", 0);
-        var refusals = new List<string>();
-        // What the registration dialog does for a trial: an existing licence of the customer, else a new trial key,
-        // activated with the name and e-mail typed; the refusal is shown and the dialog given up.
-        var trialPrompt = new RegistrationPrompt(context =>
-        {
-            try
-            {
-                string serial = licensing.FindExistingLicenseForCustomer("a@b.c") ?? licensing.CreateTrialLicense();
-                licensing.Activate(serial, "a@b.c", "First", "Last");
-                return new LicenseInteractionResult { Success = true, ShouldRetry = true };
-            }
-            catch (InvalidOperationException refusal)
-            {
-                refusals.Add(refusal.Message);
-                return new LicenseInteractionResult { Success = false, FailureMessage = "Not licensed" };
-            }
-        });
-        var manager = new LicenseManagerUtility(licensing, trialPrompt, new NullDiagnostics(), new LicenseManagerStrings
-        {
-            ValidatingStatus = "validating",
-            ValidStatus = "valid",
-            OfflineStatus = "offline",
-            InvalidStatus = "invalid",
-            UnableToValidate = "unable"
-        });
-
-        await manager.ValidateAsync(CancellationToken.None);
-
-        Assert.Single(refusals);
-        Assert.Equal(new[] { "Not licensed" }, trialPrompt.Alerts);
-        // MainWindowViewModel opens reports read-only in this state.
-        Assert.Equal(LicenseValidationState.Invalid, manager.CurrentState);
-        Assert.False(File.Exists(licensePath));
-    }
-
-    private sealed class RegistrationPrompt(Func<LicenseInteractionContext, LicenseInteractionResult> handle) : ILicenseInteractionProvider
-    {
-        public List<string> Alerts { get; } = new List<string>();
-
-        public Task<LicenseInteractionResult> HandleAsync(LicenseInteractionContext context, CancellationToken cancellationToken) => Task.FromResult(handle(context));
-
-        public Task ShowAlertAsync(string message, CancellationToken cancellationToken)
-        {
-            Alerts.Add(message);
-            return Task.CompletedTask;
-        }
-    }
-
-    private sealed class NullDiagnostics : ILicenseDiagnosticsSink
-    {
-        public void LogInfo(string message) { }
-        public void LogWarning(string message) { }
-        public void LogError(string message, Exception exception = null) { }
-        public void LogVerbose(string message) { }
     }
 }

@@ -26,7 +26,7 @@ namespace Program.Tests;
 // delete commands end in the report file's source entries.
 public class SupportingDocumentsTests
 {
-    private static string NewReport(params (string Name, string Text)[] entries)
+    internal static string NewReport(params (string Name, string Text)[] entries)
     {
         var folder = Path.Combine(Path.GetTempPath(), "supporting-documents-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
@@ -42,7 +42,7 @@ public class SupportingDocumentsTests
         return path;
     }
 
-    private static CitationReportFile Open(string path) =>
+    internal static CitationReportFile Open(string path) =>
         new(path, new LinkBuilder(), new GenericProvider<SolreTro.DataTypes.Mapping.IMapper>(() => null, _ => null), new DefaultJsonTypeInfoResolver());
 
     private static Dictionary<string, string> SourceEntries(string path)
