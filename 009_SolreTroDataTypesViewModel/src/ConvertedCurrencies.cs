@@ -46,13 +46,13 @@ namespace SolreTro.DataTypes.ViewModel
         /// Display property.
         /// </summary>
         [DependentProperty(nameof(CurrencyVisible))]
-        public override string DisplayDescription => CurrencyVisible.Code;
+        public override string DisplayDescription => CurrencyVisible?.Code;
 
         /// <summary>
         /// Extended property.
         /// </summary>
         [DependentProperty(nameof(CurrencyVisible))]
-        public override string DetailDescription => CurrencyVisible.Description;
+        public override string DetailDescription => CurrencyVisible?.Description;
         #endregion
         /// <summary>
         /// Creates the ConvertedCurrencies with Initial Values.
@@ -79,8 +79,8 @@ namespace SolreTro.DataTypes.ViewModel
         /// </summary>
         public override string ToString()
         {
-            // ToString relies on DisplayDescription, so it shares its requirement that
-            // CurrencyVisible is set.
+            // ToString relies on DisplayDescription, so it returns null while
+            // CurrencyVisible is not set.
             return this.DisplayDescription;
         }
         /// <summary>
