@@ -64,7 +64,7 @@ namespace SolreTro.DataTypes.ViewModel
         /// Display property.
         /// </summary>
         [DependentProperty(nameof(Currency))]
-        public override string DisplayDescription => this.Currency.Code;
+        public override string DisplayDescription => this.Currency?.Code;
 
         /// <summary>
         /// Extended property.
