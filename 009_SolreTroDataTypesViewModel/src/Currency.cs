@@ -134,9 +134,10 @@ namespace SolreTro.DataTypes.ViewModel
 
         public static ICurrency GetCurrentCultureCurrency()
         {
-            // Lookup uses the UI culture's three-letter language name, the same value
-            // CreateCurrency stores as Code, so the keys line up.
-            return Get(CultureInfo.CurrentUICulture.ThreeLetterISOLanguageName);
+            // Lookup uses the ISO currency code of the UI culture's region (a neutral culture is
+            // taken as its specific culture), the same value CreateCurrency stores as Code.
+            var current = CreateCurrency(CultureInfo.CreateSpecificCulture(CultureInfo.CurrentUICulture.Name));
+            return current == null ? null : Get(current.Code);
         }
 
         public static ICurrency CreateCurrency(CultureInfo cultureInfo)
@@ -153,8 +154,8 @@ namespace SolreTro.DataTypes.ViewModel
                 var region = new RegionInfo(cultureInfo.Name);
                 return new Currency
                 {
-                    ProgrammaticId = cultureInfo.ThreeLetterISOLanguageName.ToUpper(),
-                    Code = cultureInfo.ThreeLetterISOLanguageName,
+                    ProgrammaticId = region.ISOCurrencySymbol.ToUpper(),
+                    Code = region.ISOCurrencySymbol,
                     NumberFormat = new NumberFormatInfo(cultureInfo.NumberFormat),
                     Symbol = region.CurrencySymbol,
                     EnglishName = region.CurrencyEnglishName,
