@@ -311,8 +311,8 @@ namespace SolreTro.DataTypes.ViewModel
         }
 
         /// <summary>
-        /// The sum is computed in first's currency, but the result is labelled with second's
-        /// currency and decimal digits. The two only agree when the currencies match.
+        /// The sum is computed in first's currency, and the result is labelled with first's
+        /// currency and decimal digits.
         /// </summary>
         public static Money operator +(Money first, Money second)
         {
@@ -324,13 +324,13 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = first.InternalAmount + second.ConvertOrCheck(first.Currency).InternalAmount;
 
-            result.Currency = second.Currency;
+            result.Currency = first.Currency;
             if (second.ConvertedCurrencies is not null)
             {
                 result.ConvertedCurrencies = SolreTro.DataTypes.ViewModel.ConvertedCurrencies.CreateWithDefaults();
-                result.ConvertedCurrencies.CurrencyVisible = second.Currency;
+                result.ConvertedCurrencies.CurrencyVisible = first.Currency;
             }
-            result.DecimalDigits = second.DecimalDigits;
+            result.DecimalDigits = first.DecimalDigits;
             return result;
         }
 
@@ -448,12 +448,13 @@ namespace SolreTro.DataTypes.ViewModel
             if (money is null)
                 throw new ArgumentNullException(nameof(money));
 
-            // The result keeps only the currency. ConvertedCurrencies and the visible currency
-            // stay at the culture defaults from CreateWithDefaults, and DecimalDigits is not
-            // copied.
+            // The result keeps the currency, shows it as the visible currency and copies
+            // DecimalDigits. Other converted entries are not copied.
             var result = Money.CreateWithDefaults();
             result.InternalAmount = money.InternalAmount + System.Convert.ToDecimal(value);
             result.Currency = money.Currency;
+            result.ConvertedCurrencies.CurrencyVisible = money.Currency;
+            result.DecimalDigits = money.DecimalDigits;
             return result;
         }
 
@@ -465,6 +466,8 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = money.InternalAmount + value;
             result.Currency = money.Currency;
+            result.ConvertedCurrencies.CurrencyVisible = money.Currency;
+            result.DecimalDigits = money.DecimalDigits;
             return result;
         }
 
@@ -492,6 +495,8 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = money.InternalAmount - System.Convert.ToDecimal(value);
             result.Currency = money.Currency;
+            result.ConvertedCurrencies.CurrencyVisible = money.Currency;
+            result.DecimalDigits = money.DecimalDigits;
             return result;
         }
 
@@ -519,6 +524,8 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = money.InternalAmount * System.Convert.ToDecimal(value);
             result.Currency = money.Currency;
+            result.ConvertedCurrencies.CurrencyVisible = money.Currency;
+            result.DecimalDigits = money.DecimalDigits;
             return result;
         }
 
@@ -546,6 +553,8 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = money.InternalAmount / System.Convert.ToDecimal(value);
             result.Currency = money.Currency; ;
+            result.ConvertedCurrencies.CurrencyVisible = money.Currency;
+            result.DecimalDigits = money.DecimalDigits;
             return result;
         }
 
@@ -587,8 +596,9 @@ namespace SolreTro.DataTypes.ViewModel
 
             if (genericFormatter)
             {
-                // This assigns onto the currency's own NumberFormat object rather than a copy, so
-                // the code symbol can persist for later formatting.
+                // This assigns onto a copy of the currency's NumberFormat, so the code symbol
+                // does not persist for later formatting.
+                numberFormatInfo = new NumberFormatInfo((System.Globalization.NumberFormatInfo)((System.Globalization.NumberFormatInfo)numberFormatInfo.GetNumberFormatInfo()).Clone());
                 numberFormatInfo.CurrencySymbol = CurrencyCodeString ?? string.Empty;
             }
 
@@ -616,6 +626,8 @@ namespace SolreTro.DataTypes.ViewModel
                 results[i] = Money.CreateWithDefaults();
                 results[i].InternalAmount = System.Convert.ToDecimal(high);
                 results[i].Currency = Currency!;
+                results[i].ConvertedCurrencies.CurrencyVisible = Currency;
+                results[i].DecimalDigits = DecimalDigits;
             }
 
             for (int i = remainder; i < n; i++)
@@ -623,14 +635,16 @@ namespace SolreTro.DataTypes.ViewModel
                 results[i] = Money.CreateWithDefaults();
                 results[i].InternalAmount = System.Convert.ToDecimal(low);
                 results[i].Currency = Currency;
+                results[i].ConvertedCurrencies.CurrencyVisible = Currency;
+                results[i].DecimalDigits = DecimalDigits;
             }
 
             return results;
         }
 
         /// <summary>
-        /// Converts Amount, which is already rounded and possibly negated, at ConversionDate. The
-        /// result keeps CalculateAsDecrease, so it can be negated a second time when read.
+        /// Converts InternalAmount at ConversionDate. The result keeps CalculateAsDecrease, so it
+        /// is negated once when read.
         /// </summary>
         public IMoney Convert(ICurrency toCurrency)
         {
@@ -639,7 +653,7 @@ namespace SolreTro.DataTypes.ViewModel
                 return this;
             }
 
-            var convertedCurrency = new CurrencyConverter(Currency, toCurrency).Convert(ConversionDate, Amount);
+            var convertedCurrency = new CurrencyConverter(Currency, toCurrency).Convert(ConversionDate, InternalAmount);
 
             var result = Money.CreateWithDefaults();
             result.ConvertedCurrencies = SolreTro.DataTypes.ViewModel.ConvertedCurrencies.CreateWithDefaults();
@@ -671,7 +685,7 @@ namespace SolreTro.DataTypes.ViewModel
 
         private IMoney ConvertOrCheck(ICurrency toCurrency)
         {
-            if (Currency == toCurrency)
+            if (Currency?.ProgrammaticId == toCurrency?.ProgrammaticId)
             {
                 return this;
             }
