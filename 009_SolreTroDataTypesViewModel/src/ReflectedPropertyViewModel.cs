@@ -264,7 +264,7 @@ namespace SolreTro.DataTypes.ViewModel
                         return;
                     }
 
-                    targetValue = Convert.ChangeType(value, propertyType);
+                    targetValue = Convert.ChangeType(value, Nullable.GetUnderlyingType(propertyType) ?? propertyType);
                 }
 
                 // Null goes straight to the setter; for a value-type property, reflection turns
