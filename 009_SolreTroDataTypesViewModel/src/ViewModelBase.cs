@@ -353,7 +353,7 @@ public abstract class ViewModelBase : NotifyPropertyBase, IViewModelBase, INotif
             result = base.ChangeProperty(ref targetValue, newValue, propertyName);
 
             // Mark the object as dirty.
-            if (result && !this.IsLoading)
+            if (result && !this.IsLoading && propertyName != nameof(this.IsLoading))
             {
                 this.ValidateModelProperty(newValue, propertyName);
                 this.IsDirty = true;
