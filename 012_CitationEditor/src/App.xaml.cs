@@ -585,6 +585,14 @@ namespace CitationEditor
                     $"{Tags.StartupWindow} Deferred bootstrap failed: {exception.Message}");
                 startupWindow?.SetStatus($"Bootstrap failed: {exception.Message}");
                 WrappedRadWindow.Alert(exception.Message);
+
+                // With no startup window left and no visible main window, nothing remains for the
+                // user to close, so the app is shut down explicitly.
+                if (startupWindow == null
+                    && (!startupMainWindowLaunched || Current?.MainWindow?.IsVisible != true))
+                {
+                    Shutdown();
+                }
             }
         }
 
