@@ -163,7 +163,7 @@ namespace CitationEditor.Helpers
         /// <summary>
         /// Full LiveLink pass. It copies view-model sources into storage, checks every LiveLink
         /// report for drift, and rewrites the active document on the UI thread. It then rewrites
-        /// inactive reports from the calling thread. It returns true if any report changed. It may
+        /// inactive reports, also on the UI thread. It returns true if any report changed. It may
         /// be called off the UI thread.
         /// </summary>
         public bool ApplyLiveLinkBibliographyChangeSyncIfNeeded()
@@ -192,10 +192,9 @@ namespace CitationEditor.Helpers
 
             var activeSynced = this.InvokeOnUiThread(() =>
                 this.ApplyCitationSyncForActiveReport(this.mainWindowViewModel.MainDocument));
-            // Propagation runs outside InvokeOnUiThread. Inactive reports are loaded, rewritten
-            // and saved on the calling thread, which is a background thread when this comes from
-            // the timer.
-            var propagatedReportIds = this.PropagateLiveLinkChangesToAllReports(activeReportId);
+            // Propagation also runs through InvokeOnUiThread, because rewriting inactive reports
+            // reads the bound view-model collections and marks the document changed.
+            var propagatedReportIds = this.InvokeOnUiThread(() => this.PropagateLiveLinkChangesToAllReports(activeReportId));
 
             if (activeSynced || propagatedReportIds.Count > 0)
             {
@@ -882,9 +881,13 @@ namespace CitationEditor.Helpers
             {
                 // The heavy sync runs on a thread-pool thread so the UI stays responsive.
                 // ApplyLiveLinkBibliographyChangeSyncIfNeeded must therefore route every
-                // view-model and document access through InvokeOnUiThread. Only inactive-report
-                // file work runs off the UI thread.
+                // view-model and document access through InvokeOnUiThread, including inactive-report
+                // propagation.
                 await Task.Run(() => this.ApplyLiveLinkBibliographyChangeSyncIfNeeded());
+            }
+            catch (Exception ex)
+            {
+                this.citationSyncDiagnostics?.LogDebug("ApplyLiveLinkBibliographyChangeSyncIfNeeded failed: " + ex.Message, null);
             }
             finally
             {
@@ -1585,7 +1588,7 @@ namespace CitationEditor.Helpers
         /// <summary>
         /// A TagName edit records the rename, syncs the open document if it is LiveLink, propagates
         /// to other LiveLink reports, and audits the result. An edit to another property that
-        /// appears in citations refreshes those citations and schedules the additive follow-up.
+        /// appears in citations refreshes those citations and schedules the LiveLink sync follow-up.
         /// </summary>
         private void ObservablePropertyCollectionWrapper_OnCollectionItemPropertyChanged(object sender, PropertyChangedWrapperEventArgs e)
         {
@@ -1732,7 +1735,7 @@ namespace CitationEditor.Helpers
 
                 if (activeReportId != Guid.Empty)
                 {
-                    this.ScheduleAdditiveBibliographyChangeAcknowledgement();
+                    this.ScheduleLiveLinkBibliographyChangeSync();
                 }
             }
 
