@@ -87,6 +87,9 @@ namespace CitationEditor.Helpers
             catch (IOException)
             {
             }
+            catch (JsonException)
+            {
+            }
 
             return assessment;
         }
@@ -113,7 +116,9 @@ namespace CitationEditor.Helpers
             using var document = JsonDocument.Parse(metadataStream);
             // Version must be an integer that fits in Int32; strings or larger numbers count as
             // unknown.
-            if (document.RootElement.TryGetProperty("Version", out var versionElement) &&
+            if (document.RootElement.ValueKind == JsonValueKind.Object &&
+                document.RootElement.TryGetProperty("Version", out var versionElement) &&
+                versionElement.ValueKind == JsonValueKind.Number &&
                 versionElement.TryGetInt32(out var version))
             {
                 return version;
