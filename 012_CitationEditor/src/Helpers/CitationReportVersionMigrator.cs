@@ -1286,8 +1286,8 @@ public class CitationReportVersionMigrator
 		{
 			citationReportFileData.UserViewModels.ToList().ForEach(o =>
 			{
-				// The mapping result is thrown away, and Users stays empty at this point.
-				InvestigationProjectUtility.MapperPlatform.Map<User>(o);
+				// Each user view model is mapped to a User and added to Users.
+				citationReportFileData.Users.Add(InvestigationProjectUtility.MapperPlatform.Map<User>(o));
 			});
 		}
 		citationReportFileData.UserViewModels = null;
