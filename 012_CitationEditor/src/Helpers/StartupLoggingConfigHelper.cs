@@ -24,10 +24,9 @@ namespace CitationEditor.Helpers
                 var configPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App.config");
                 if (!File.Exists(configPath))
                 {
-                    // FriendlyName is the domain name, usually the assembly file name; if it
-                    // already ends in ".exe" this builds a doubled extension and the lookup
-                    // misses.
-                    var exeConfigPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppDomain.CurrentDomain.FriendlyName + ".exe.config");
+                    // FriendlyName is the domain name, usually the assembly file name; an
+                    // existing ".exe" suffix is not repeated.
+                    var exeConfigPath = GetExeConfigPath();
                     if (File.Exists(exeConfigPath))
                         configPath = exeConfigPath;
                     else
@@ -103,7 +102,7 @@ namespace CitationEditor.Helpers
                 var configPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App.config");
                 if (!File.Exists(configPath))
                 {
-                    configPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppDomain.CurrentDomain.FriendlyName + ".exe.config");
+                    configPath = GetExeConfigPath();
                     if (!File.Exists(configPath))
                     {
                         throw new FileNotFoundException("App.config file not found", configPath);
@@ -261,6 +260,14 @@ namespace CitationEditor.Helpers
             {
                 // Best-effort operation - failures are ignored
             }
+        }
+
+        private static string GetExeConfigPath()
+        {
+            var name = AppDomain.CurrentDomain.FriendlyName;
+            if (!name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+                name += ".exe";
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".config");
         }
 
         /// <summary>
