@@ -36,6 +36,7 @@ public partial class StartupWindow : RadWindow
     private bool accountInfoLoadStarted;
     private bool userOptionsLoadStarted;
     private bool isThemedContentLoaded;
+    private string pendingBootstrapMessage;
 
     /// <summary>
     /// With deferInitialize set, XAML loading waits for FinishThemedSetup, so the shell can paint
@@ -114,6 +115,13 @@ public partial class StartupWindow : RadWindow
         // UpdateLayout runs after the first content is set, so centring uses the measured size
         // rather than the shell's.
         NavigateToSection(StartupNavigationSection.Home, selectTopNavItem: true);
+        if (pendingBootstrapMessage is not null)
+        {
+            viewModel.StatusMessage = pendingBootstrapMessage;
+            StatusText.Text = pendingBootstrapMessage;
+            pendingBootstrapMessage = null;
+        }
+
         UpdateLayout();
         CenterOnScreen();
     }
@@ -180,14 +188,16 @@ public partial class StartupWindow : RadWindow
     /// <param name="bootstrapElapsedMilliseconds">Background bootstrap duration in milliseconds.</param>
     public void SetBootstrapComplete(long bootstrapElapsedMilliseconds)
     {
-        // Dropped while the shell is shown; the ready state is not stored for later.
+        viewModel.IsApplicationReady = true;
+        var bootstrapMessage = $"Ready. Background bootstrap finished at {bootstrapElapsedMilliseconds} ms.";
+
+        // While the shell is shown, the message is kept and shown once themed setup finishes.
         if (!isThemedContentLoaded)
         {
+            pendingBootstrapMessage = bootstrapMessage;
             return;
         }
 
-        viewModel.IsApplicationReady = true;
-        var bootstrapMessage = $"Ready. Background bootstrap finished at {bootstrapElapsedMilliseconds} ms.";
         viewModel.StatusMessage = bootstrapMessage;
         StatusText.Text = bootstrapMessage;
     }
