@@ -131,6 +131,7 @@ namespace CitationEditor.Utilities
                 citationTemplateManagement.ReportTemplateTreeItemSelected = null;
 
             UpdateSelectedCitationTemplate(null);
+            AttachTemplateSelectionHandlers();
         }
 
         /// <summary>Returns the currently selected template(s) for building a new citation report.</summary>
