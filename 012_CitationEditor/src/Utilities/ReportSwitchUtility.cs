@@ -256,16 +256,29 @@ namespace CitationEditor.Utilities
 
                 // Both ids change only after the target document is fully prepared, so a failure
                 // during loading leaves the current report active.
+                var previousReportId = report.FileGuid;
+                var previousReportIdLastUsed = report.ReportIdLastUsed;
+                var previousReportViewModel = host.ReportViewModelCurrent;
                 report.FileGuid = targetReportId;
                 report.ReportIdLastUsed = targetReportId;
 
                 host.ReportViewModelCurrent = host.ReportViewModels.FirstOrDefault(
                     (ReportViewModel report) => report.Id == targetReportId);
 
-                host.SyncInvestigationStorage();
-                ReportSwitchPhaseTiming.LogPhase("SyncInvestigationStorage-complete");
-                host.LoadReportDocument(targetDocument);
-                ReportSwitchPhaseTiming.LogPhase("LoadReportDocument-complete");
+                try
+                {
+                    host.SyncInvestigationStorage();
+                    ReportSwitchPhaseTiming.LogPhase("SyncInvestigationStorage-complete");
+                    host.LoadReportDocument(targetDocument);
+                    ReportSwitchPhaseTiming.LogPhase("LoadReportDocument-complete");
+                }
+                catch
+                {
+                    report.FileGuid = previousReportId;
+                    report.ReportIdLastUsed = previousReportIdLastUsed;
+                    host.ReportViewModelCurrent = previousReportViewModel;
+                    throw;
+                }
                 // The dirty baseline is reset after loading so the freshly loaded document does
                 // not count as unsaved changes.
                 host.CiteReportUtility.ResetDirtyState();
