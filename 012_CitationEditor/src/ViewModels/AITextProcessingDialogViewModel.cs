@@ -85,11 +85,11 @@ namespace CitationEditor.ViewModels
             AvailableModels = new ObservableCollection<AIModelInfo>();
             AvailableOperations = new ObservableCollection<AIOperationInfo>();
             
-            // These assignments run before InitializeAsync. isLoadingPreferences is still false
-            // here, so the EnableStreaming and AutoReplace setters try to save. The try in
-            // SaveUserPreferences contains any failure.
-            EnableStreaming = true;
-            AutoReplace = false;
+            // These assignments run before InitializeAsync. The streaming and auto-replace
+            // defaults are written to the fields directly, so nothing is saved before the stored
+            // preferences are loaded. The try in SaveUserPreferences contains any failure.
+            enableStreaming = true;
+            autoReplace = false;
             CanProcess = true;
             CanOK = false;
             IsProcessing = false;
@@ -591,6 +591,7 @@ namespace CitationEditor.ViewModels
                     // Get available models from the AI service
                     var modelIds = await aiService.GetAvailableModelsAsync();
                     logger?.LogDebug("GetAvailableModelsAsync returned {Count} models", modelIds?.Count() ?? 0);
+                    AvailableModels.Clear();
                     
                     if (modelIds != null)
                     {
