@@ -446,6 +446,9 @@ namespace CitationEditor.ViewModels
             // Raise FilteredApiKeys property changed since it depends on ApiKeys
             this.RaisePropertyChanged(nameof(this.FilteredApiKeys));
             
+            // Update AI Provider collection when API keys change
+            this.UpdateAvailableAIProviders();
+
             // Raise event to notify MainWindowViewModel to recalculate FilteredApiKeyNames
             this.RaiseFilteredApiKeyNamesChanged();
         }
@@ -455,6 +458,11 @@ namespace CitationEditor.ViewModels
         /// </summary>
         private void OnApiKeyProgrammaticIdChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            if (e.PropertyName == nameof(ApiKeyViewModel.ProgrammaticId) || e.PropertyName == nameof(ApiKeyViewModel.Key))
+            {
+                this.UpdateAvailableAIProviders();
+            }
+
             if (e.PropertyName == nameof(ApiKeyViewModel.ProgrammaticId))
             {
                 // Raise event to notify MainWindowViewModel to recalculate FilteredApiKeyNames
