@@ -327,7 +327,8 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
                     if (bibliographicSourceViewModel_ToUse == null)
                     {
                         bibliographicSourceViewModel_ToUse = bibliographicSourceViewModel.CopyWithPageNumber(pageNumber);
-                        this.supportingDocumentUtility.CreateBibloSourceDocument(bibliographicSourceViewModel_ToUse);
+                        if (!this.supportingDocumentUtility.CreateBibloSourceDocument(bibliographicSourceViewModel_ToUse))
+                            return;
                     }
                 }
                 else
