@@ -291,7 +291,7 @@ namespace CitationEditor.ViewModels
                                     var document = await fileHelper.OCRFileOptionAsync(newfile);                                                                                                            
                                     // The OCRed copy is used only when the document viewer
                                     // produced it; otherwise the original path is kept.
-                                    if (document.OCRedByDocumentViewer)
+                                    if (document != null && document.OCRedByDocumentViewer)
                                     {
                                         fileToUse = document.OcredFileName;
                                     }
@@ -299,7 +299,7 @@ namespace CitationEditor.ViewModels
                                     {
                                         fileToUse = newfile;
                                     }
-                                    pgs = document.TotalPages;
+                                    pgs = document?.TotalPages ?? 0;
                                 }                                
                                     var bibloSource = BibliographicSourceViewModel.CreateWithDefaults();
                                     bibloSource.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Misc;
