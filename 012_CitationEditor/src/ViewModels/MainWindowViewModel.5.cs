@@ -107,11 +107,12 @@ namespace CitationEditor.ViewModels
                 }
             }
 
-            // This path runs when no issues were found or when the offer came back inactive. A
-            // result message is then kept on the current offer, so the outcome of a recovery
-            // attempt stays visible after the issues are gone.
+            // This path runs when no issues were found or when the offer came back inactive. The
+            // earlier offer is cleared first, so its edit block does not outlive the issues. The
+            // cleared offer is inactive, and WithResultMessage leaves an inactive offer unchanged.
             if (!string.IsNullOrWhiteSpace(resultMessage))
             {
+                ClearFileInspectionRecoveryOffer();
                 SetFileInspectionRecoveryOffer(fileInspectionRecoveryOffer.WithResultMessage(resultMessage));
             }
             else
