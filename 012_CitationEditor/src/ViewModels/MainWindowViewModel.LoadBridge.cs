@@ -62,6 +62,7 @@ public partial class MainWindowViewModel
         {
             LeftStatus1 = LoadCanceledStatus;
             ReportLoadPhaseTiming.CompleteLoad("canceled");
+            skipCitationFieldRefreshForCurrentOpen = false;
             return ReportLoadResult.Canceled(LoadCanceledStatus);
         }
 
@@ -73,6 +74,7 @@ public partial class MainWindowViewModel
                 MessageBoxButton.OK,
                 MessageBoxImage.Error);
             ReportLoadPhaseTiming.CompleteLoad("failure");
+            skipCitationFieldRefreshForCurrentOpen = false;
             return ReportLoadResult.Failure(Resources.FileCouldNotBeFoundText + ": " + filePath);
         }
 
