@@ -196,7 +196,13 @@ namespace CitationEditor.ViewModels
 
         public void RequestOpenSelectedRecentFile()
         {
-            RequestOpenRecentFile(SelectedRecentFile);
+            OpenedFileViewModel recentFile = SelectedRecentFile;
+            if (recentFile == null || !recentFile.FileExists)
+            {
+                return;
+            }
+
+            OpenRecentFileRequested?.Invoke(this, recentFile);
         }
 
         /// <summary>
