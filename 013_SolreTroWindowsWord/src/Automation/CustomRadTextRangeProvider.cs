@@ -404,9 +404,14 @@ namespace SolreTro.Windows.Word.Automation
 
         public double[] GetBoundingRectangles()
         {
-            // The bounds come from the editor's current selection, not from this range's own start
-            // and end.
-            var rect = this.customRichTextBox.Document.Selection.GetFullSelectionGeometry().Bounds;
+            // The bounds come from a separate selection over this range's own start and end, so
+            // the user's selection is not changed.
+            var selection = new DocumentSelection(this.customRichTextBox.Document);
+
+            selection.SetSelectionStart(this.startPosition);
+            selection.AddSelectionEnd(this.endPosition);
+
+            var rect = selection.GetFullSelectionGeometry().Bounds;
             // Only the location is converted to screen coordinates; width and height are returned
             // as they are.
             var location = this.customRichTextBox.PointToScreen(rect.GetLocation());
@@ -464,16 +469,17 @@ namespace SolreTro.Windows.Word.Automation
 
         public int Move(TextUnit unit, int count)
         {
-            // A count of zero or more moves the End endpoint; a negative count moves the Start
-            // endpoint.
-            if (count >= 0)
+            // The Start endpoint is moved by count units, then the range is collapsed onto it and
+            // expanded to the enclosing unit, so the whole range shifts.
+            int moved = this.MoveEndpointByUnit(TextPatternRangeEndpoint.Start, unit, count);
+
+            if (moved != 0)
             {
-                return this.MoveEndpointByUnit(TextPatternRangeEndpoint.End, unit, count);
+                this.endPosition.MoveToPosition(this.startPosition);
+                this.ExpandToEnclosingUnit(unit);
             }
-            else
-            {
-                return this.MoveEndpointByUnit(TextPatternRangeEndpoint.Start, unit, count);
-            }
+
+            return moved;
         }
 
         public void MoveEndpointByRange(TextPatternRangeEndpoint endpoint, ITextRangeProvider targetRange, TextPatternRangeEndpoint targetEndpoint)
@@ -602,20 +608,19 @@ namespace SolreTro.Windows.Word.Automation
                 }
             }
 
-            // If the moved start has passed the end, the end is pulled up to it, so the range
-            // never turns inverted.
-            if (this.startPosition > this.endPosition)
+            // If the moved endpoint has passed the other one, the other is pulled up to it, so the
+            // range never turns inverted.
+            if (endpoint == TextPatternRangeEndpoint.Start && this.startPosition > this.endPosition)
             {
                 this.endPosition.MoveToPosition(this.startPosition);
             }
-            else if (this.endPosition < this.startPosition)
+            else if (endpoint == TextPatternRangeEndpoint.End && this.endPosition < this.startPosition)
             {
                 this.startPosition.MoveToPosition(this.endPosition);
             }
 
-            // Returns how many steps were taken, always as a positive number, even when moving
-            // backward.
-            return moved;
+            // Returns how many steps were taken, as a negative number when moving backward.
+            return isBackward ? -moved : moved;
         }
         public void RemoveFromSelection()
         {
