@@ -48,9 +48,12 @@ namespace SolreTro.Windows.Word.Automation
 
         private void CustomRichTextBox_DocumentChanging(object sender, EventArgs e)
         {
-            // Assumes a document is present when a change begins; without detaching here the old
+            // The editor may have no document yet when a change begins; without detaching here the old
             // document would keep raising selection events.
-            customRichTextBox.Document.CaretPosition.PositionChanged -= CustomRichTextBox_PositionChanged;
+            if (customRichTextBox.Document != null)
+            {
+                customRichTextBox.Document.CaretPosition.PositionChanged -= CustomRichTextBox_PositionChanged;
+            }
         }
 
         private void CustomRichTextBox_GotFocus(object sender, RoutedEventArgs e)
