@@ -1321,11 +1321,12 @@ public class InvestigationReferenceStyle : BibliographicReferenceStyleBase, IWor
         {
             AddWhiteSpaceIfNecessary(paragraph, sb);
             sb.Append(source.Institution);
+            addedSomething = true;
             if (!departmentIsEmpty || !cityIsEmpty && publisherIsEmtpy)
             {
                 sb.Append(",");
+                addedSomething = !departmentIsEmpty;
             }
-            addedSomething = true;
         }
         if (!departmentIsEmpty)
         {
