@@ -197,7 +197,8 @@ public partial class CitationEditor : UserControl
         {
             // URLs only need to be unique, and an empty URL is allowed.
             if (e.NewValue is string newValue and not null
-                && e.OldValue is string oldValue and not null)
+                && e.OldValue is string oldValue and not null
+                && newValue.Length != 0)
             {
                 if (this.gridView.ItemsSource is System.Collections.ObjectModel.ObservableCollection<BibliographicSourceViewModel> items)
                 {
