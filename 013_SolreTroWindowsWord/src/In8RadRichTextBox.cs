@@ -51,11 +51,14 @@ public class In8RadRichTextBox : RadRichTextBox
 
             if (documentFragment == null)
             {
-                // Each handler's result overwrites the one before it, so only the last handler's
-                // result decides whether document content exists.
+                // The first handler that yields a result decides that document content exists.
                 foreach (ClipboardHandler handler in ClipboardEx.ClipboardHandlers)
                 {
                     documentFragment = ClipboardEx.GetDocumentFromClipboard(handler.ClipboardDataFormat, handler.ClipboardStringFilter);
+                    if (documentFragment != null)
+                    {
+                        break;
+                    }
                 }
             }
 
