@@ -17,7 +17,7 @@ namespace SolreTro.Windows.Word.Ribbon
         /// Exposed as a dependency property so the XAML can bind the "page X of Y" button.
         /// </summary>
         public static readonly DependencyProperty InsertPageOfPagesFieldCommandProperty =
-            DependencyProperty.Register(nameof(InsertPageOfPagesFieldCommand), typeof(ICommand), typeof(TextRibbonGroup));
+            DependencyProperty.Register(nameof(InsertPageOfPagesFieldCommand), typeof(ICommand), typeof(HeaderFooterInsertRibbonGroup));
         public ICommand InsertPageOfPagesFieldCommand
         {
             get => (ICommand)GetValue(InsertPageOfPagesFieldCommandProperty);
