@@ -39,6 +39,7 @@ namespace SolreTro.Windows.Word.Ribbon
 
         public RichTextBoxRibbon()
             {
+            SetCurrentValue(AdditionalBackstageItemsProperty, new List<RadRibbonBackstageItem>());
             InitializeComponent();
 
             // Only this list instance is handed over at construction; assigning a new list to the
