@@ -52,6 +52,15 @@ namespace SolreTro.Windows.Word
         }
 
         /// <summary>
+        /// Applies the current <see cref="DisplayRuler" /> value once the template grid exists.
+        /// </summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            OnDisplayRulerPropertyChanged(this, new DependencyPropertyChangedEventArgs(DisplayRulerProperty, !DisplayRuler, DisplayRuler));
+        }
+
+        /// <summary>
         /// Does nothing until the template has been applied, since the grid is looked up as the
         /// first visual child.
         /// </summary>
