@@ -95,8 +95,8 @@ namespace SolreTro.Windows.Word.StatusBar
             }
 
             this.TextInput += this.comboPercent_TextInput;
-            // Sits outside the null check, so a template without the combo part throws here.
-            this.ApplyChanges(this.comboPercent.Text);
+            // Sits outside the null check; ApplyChanges returns early when the template lacks the combo part.
+            this.ApplyChanges(this.comboPercent != null ? this.comboPercent.Text : null);
         }
         #endregion
 
