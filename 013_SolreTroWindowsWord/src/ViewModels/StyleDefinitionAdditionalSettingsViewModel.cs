@@ -155,6 +155,7 @@ namespace SolreTro.Windows.Word.ViewModels
                         IsSuperscript = false;
                         IsSubscript = false;
                     }
+                    RaisePropertyChanged( nameof( AdditionalSettingsText ) );
                     break;
                 case ( nameof( IsStrikethrough ) ):
                     if ( StyleDefinition is not null )
