@@ -331,8 +331,8 @@ public static class MappingExtensions
                                 if (parameters.Length == 1)
                                 {
                                     var firstParam = parameters[0].ParameterType;
-                                    // Handle generic type parameters by getting generic type definition
-                                    var firstParamForComparison = firstParam.IsGenericType ? firstParam.GetGenericTypeDefinition() : firstParam;
+                                    // Handle open generic type parameters by getting generic type definition
+                                    var firstParamForComparison = firstParam.IsGenericType && firstParam.ContainsGenericParameters ? firstParam.GetGenericTypeDefinition() : firstParam;
 
                                     // Check if source type is assignable to the first parameter type
                                     // and the return type matches the destination type
