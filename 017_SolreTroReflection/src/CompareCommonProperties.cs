@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -18,6 +19,8 @@ namespace SolreTro.Reflection
 
             foreach (var (sourceProp, targetProp) in GetCommonProperties(typeof(T1), typeof(T2)))
             {
+                if (sourceProp.GetIndexParameters().Length > 0 || targetProp.GetIndexParameters().Length > 0) continue;
+
                 var sourceValue = sourceProp.GetValue(source);
                 var targetValue = targetProp.GetValue(target);
 
@@ -28,7 +31,11 @@ namespace SolreTro.Reflection
                 // Check if we are dealing with complex types
                 if (!IsSimpleType(sourceValue) && !IsSimpleType(targetValue))
                 {
-                    foreach (var result in FindPropertyValueDifferences(sourceValue, targetValue))
+                    var nested = (IReadOnlyDictionary<string, string>)typeof(CompareCommonProperties)
+                        .GetMethod(nameof(FindPropertyValueDifferences))
+                        .MakeGenericMethod(sourceValue.GetType(), targetValue.GetType())
+                        .Invoke(null, new[] { sourceValue, targetValue });
+                    foreach (var result in nested)
                     {
                         differences.Add($"{sourceProp.Name}.{result.Key}", result.Value);
                     }
@@ -71,7 +78,7 @@ namespace SolreTro.Reflection
                    type == typeof(decimal) || type == typeof(DateTime) || type == typeof(DateTimeOffset);
         }
 
-        private static IDictionary<Type, IEnumerable<PropertyInfo>> propertyCache = new Dictionary<Type, IEnumerable<PropertyInfo>>();
+        private static IDictionary<Type, IEnumerable<PropertyInfo>> propertyCache = new ConcurrentDictionary<Type, IEnumerable<PropertyInfo>>();
 
         private static IEnumerable<PropertyInfo> GetCachedProperties(Type type)
         {
