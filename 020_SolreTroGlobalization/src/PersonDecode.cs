@@ -64,6 +64,7 @@ namespace SolreTro.Globalization
             else
             {
                 // split with fist then last names
+                name = name.Trim();
                 var posSpace = name.IndexOf(" ", StringComparison.Ordinal);
                 if (posSpace != -1)
                 {
@@ -111,9 +112,9 @@ namespace SolreTro.Globalization
             var x = new StringBuilder(value.Trim());
             for (var i = 0; i < x.Length; i++)
             {
-                // Every character after the first is lowercased, so "McDonald" becomes "Mcdonald"
+                // Every character after the first of each word is lowercased, so "McDonald" becomes "Mcdonald"
                 // unless the special table lists it.
-                x[i] = i == 0
+                x[i] = i == 0 || x[i - 1] == ' '
 					? char.ToUpper(x[i])
 					: char.ToLower(x[i]);
             }
