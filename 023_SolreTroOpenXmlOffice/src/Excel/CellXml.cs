@@ -108,17 +108,17 @@ public class CellXml
                 if (DateTimeOffset.TryParse(cellValue, out DateTimeOffset stringValue))
                     TypeCode = TypeCode.String;
 
-                // Dates are tried before numbers, so text that parses as both is typed DateTime.
-                // Parsing uses the current culture.
-                if (DateTime.TryParse(cellValue, out DateTime dateTimeValue))
+                // Numbers are tried before dates, so text that parses as both is typed Decimal.
+                // Numbers are parsed with the invariant culture, dates with the current culture.
+                if (decimal.TryParse(cellValue, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out decimal decimalValue))
                 {
-                    TypeCode = TypeCode.DateTime;
+                    TypeCode = TypeCode.Decimal;
                     return;
                 }
 
-                if (decimal.TryParse(cellValue, out decimal decimalValue))
+                if (DateTime.TryParse(cellValue, out DateTime dateTimeValue))
                 {
-                    TypeCode = TypeCode.Decimal;
+                    TypeCode = TypeCode.DateTime;
                     return;
                 }
 
