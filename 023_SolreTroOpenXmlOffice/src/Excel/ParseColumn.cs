@@ -91,7 +91,7 @@ public class ParseColumn
 
                         // Adds a "[Parent]" record whose value is the key, then parses the nested
                         // text with that record as parent.
-                        currentGuid = AddParcedInfo(parentValue, parcedInformation, "[Parent]", valueKey.Trim());
+                        currentGuid = AddParcedInfo(parentValue, parcedInformation, valueKey.Trim(), "[Parent]");
                         ParceText(valueText, currentGuid).ForEach(o =>
                         {
                             parcedInformation.Add(o);
@@ -110,10 +110,9 @@ public class ParseColumn
                         recordFinished = false;
                     }
 
-                    // Decrementing both counters keeps their difference while returning the start
-                    // count toward zero for the next field.
-                    recordStartCounter--;
-                    recordEndCounter--;
+                    // Resetting both counters returns the start count to zero for the next field.
+                    recordStartCounter = 0;
+                    recordEndCounter = 0;
                 }
             }
         }
