@@ -79,9 +79,9 @@ namespace SolreTro.OpenXml.Office.Excel
                 filesZip = di.GetFiles(searchPatterZip, enumerationOptions).ToList();
             }
 
-            // When no file in the top folder matches, the method returns here, so ZIP archives in
-            // that folder are not opened either, and no CSV is written.
-            if (excelFiles == null || excelFiles.Count == 0)
+            // When no file in the top folder matches and no ZIP archive was found, the method
+            // returns here, and no CSV is written.
+            if ((excelFiles == null || excelFiles.Count == 0) && filesZip.Count == 0)
             {
                 results.NoExcelFilesFound = true;
                 return results;
@@ -351,10 +351,7 @@ namespace SolreTro.OpenXml.Office.Excel
                     //Find present sheets
                     if (!convertXlsxToCsv.CsvStartingFile)
                     {
-                        if (sheets.FirstOrDefault(o => (string)o.Name == convertSheet.Name) != null)
-                        {
-                            convertSheet.Present = true;
-                        }
+                        convertSheet.Present = sheets.FirstOrDefault(o => (string)o.Name == convertSheet.Name) != null;
                     }
                 }
 
@@ -362,8 +359,8 @@ namespace SolreTro.OpenXml.Office.Excel
                 {
                     if (convertXlsxToCsv.RequireAllSheetsPresent)
                     {
-                        // Present is set to true but never reset to false in this method, so a
-                        // sheet found in an earlier file still counts as present for later files.
+                        // Present is set again for every file above, so only sheets found in
+                        // this file count as present.
                         if (convertXlsxToCsv.ConvertSheets.Any(o => o.Present == false))
                         {
                             results.NotAllSheetsPresent = true;
@@ -708,7 +705,7 @@ namespace SolreTro.OpenXml.Office.Excel
                             }
                         }
                     }
-                    else if (currentRow != r.RowIndex)
+                    else if (r.RowIndex > startingRow && currentRow != r.RowIndex)
                     {
                         if (table.StopOnFirstEmptyRow)
                         {
@@ -903,7 +900,7 @@ namespace SolreTro.OpenXml.Office.Excel
                                     {
                                         break;
                                     }
-                                    if (columnIndex > table.KVPTable.ColumnStart + table.ColumnCount - 1)
+                                    if (columnIndex > table.KVPTable.ColumnStart + table.KVPTable.ColumnCount - 1)
                                     {
                                         break;
                                     }
@@ -1109,7 +1106,7 @@ namespace SolreTro.OpenXml.Office.Excel
                         processedRows++;
                     }
                 }
-                currentRow++;
+                currentRow = (int)r.RowIndex.Value + 1;
             }
             // A form table is written here as one line of field names, only when the header is not
             // yet applied, and one line of values, only when at least one value was not blank.
