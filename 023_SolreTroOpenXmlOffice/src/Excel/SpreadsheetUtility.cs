@@ -149,9 +149,9 @@ namespace SolreTro.OpenXml.Office.Excel;
         {
             var rowIndex = GetRowIndex(cellReference);
 
-            // Adds one to the number read, so "B12" gives 13; negative or missing numbers give
+            // Returns the number read, so "B12" gives 12; negative or missing numbers give
             // null.
-            if (rowIndex.HasValue && rowIndex.Value > -1) return rowIndex.Value + 1;
+            if (rowIndex.HasValue && rowIndex.Value > -1) return rowIndex.Value;
 
             return null;
         }
