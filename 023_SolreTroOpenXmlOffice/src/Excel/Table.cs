@@ -345,9 +345,10 @@ namespace SolreTro.OpenXml.Office.Excel;
             TableExportResult.ExportedFileName = fileName;
 
             //Delete existing file
-            if (System.IO.File.Exists(fileName))
+            var existingPath = System.IO.Path.Combine(convertXlsxToCsv.ExportCsvFolderLocation, fileName);
+            if (System.IO.File.Exists(existingPath))
             {
-                System.IO.File.Delete(fileName);
+                System.IO.File.Delete(existingPath);
                 TableExportResult.PreviousFileDeleted = true;
             }
 
