@@ -52,9 +52,9 @@ public static class XmlFile
         {
             foreach (DefinedName definedName in definedNames)
             {
-                // Add throws on a duplicate key, so two defined names sharing a Name (for example
-                // the same name scoped to two sheets) make this method fail.
-                dn.Add(definedName.Name!, definedName.Text);
+                // Two defined names sharing a Name (for example the same name scoped to two sheets)
+                // keep only the last one read.
+                dn[definedName.Name!] = definedName.Text;
             }
         }
 
@@ -212,7 +212,7 @@ public static class XmlFile
         {
             // Names whose reference was broken by deleting a sheet or cells read "#REF!" and are
             // skipped, so they never reach the split below.
-            if (defineName.InnerText != "#REF!")
+            if (defineName.InnerText != "#REF!" && defineName.InnerText.Contains('!'))
             {
                 string key = defineName.Name!;
 
@@ -223,7 +223,7 @@ public static class XmlFile
                 // Sheet names with spaces are written as 'My Sheet'!..., and trimming the quotes
                 // gives My Sheet. Unquoted names pass through unchanged.
                 sheetName = sheetName.Trim('\'');
-                // A reference with no '!' makes index 1 out of range and throws.
+                // Names with no '!' (constants or formulas) are skipped above, so index 1 exists.
                 string allFixedRanges = allReference.Split('!')[1];
                 if (!allFixedRanges.Contains("$"))
                 {
