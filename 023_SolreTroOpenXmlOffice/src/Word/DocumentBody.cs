@@ -383,7 +383,7 @@ namespace SolreTro.OpenXml.Office.Word
             // Each cell holds exactly one paragraph with one run of its text.
             var paragraph = FormattingUtility.GenerateParagraph(ParentWordDocBase, new Run(new Text(documentTableCell.Text)));
 
-            paragraph.Append(new ParagraphProperties(GetJustification(documentTableCell.DocumentJustificationValue)));
+            paragraph.PrependChild(new ParagraphProperties(GetJustification(documentTableCell.DocumentJustificationValue)));
 
             tableCell.Append(paragraph);
 
