@@ -6,6 +6,7 @@ namespace SolreTro.OpenXml.Office.Word;
 public class DocumentStyleDefinitionSettings
 {
     private Color documentBaseFontColor;
+    private bool documentBaseFontColorSet;
     public string DocumentBaseFont { get; set; } = Resources.FontDefault;
 
     /// <summary>
@@ -39,13 +40,17 @@ public class DocumentStyleDefinitionSettings
     }
 
     /// <summary>
-    /// The resource is parsed on every read, so a set value only survives while the resource fails
-    /// to split into exactly three parts.
+    /// Until a value is set, the resource is parsed on every read; once set, the set value is
+    /// returned as is.
     /// </summary>
     public Color DocumentBaseFontColor
     {
         get
         {
+            if (documentBaseFontColorSet)
+            {
+                return documentBaseFontColor;
+            }
             string[] rgbcolors = Resources.FontColorDefault.Split(',');
             if (rgbcolors.Length == 3)
             {
@@ -70,6 +75,7 @@ public class DocumentStyleDefinitionSettings
         set
         {
             documentBaseFontColor = value;
+            documentBaseFontColorSet = true;
         }
     }
 }
