@@ -787,7 +787,7 @@ public class DocumentStyleDefinitions
     /// <summary>
     /// This parses an ARGB string; the first byte is alpha.
     /// </summary>
-    private static System.Windows.Media.Color GetColorBlue() => (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#FFDFD991");
+    private static System.Windows.Media.Color GetColorBlue() => (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString("#FF" + ColorBlue);
 
     /// <summary>
     /// This converts a DefinedStyle into a custom paragraph style. Spacing, size and colour come
@@ -822,7 +822,7 @@ public class DocumentStyleDefinitions
         // A colour element is written only when one was given. Otherwise the colour is inherited.
         if (definedStyle.DefinedSpanProperties?.FontColor is not null)
         {
-            HexBinaryValue hexBinaryValue = new HexBinaryValue(definedStyle.DefinedSpanProperties.FontColor.ToString());
+            HexBinaryValue hexBinaryValue = new HexBinaryValue(definedStyle.DefinedSpanProperties.FontColor.ToString().Substring(3));
             styleRunProperties33.Color = new DocumentFormat.OpenXml.Wordprocessing.Color() { Val = hexBinaryValue };
         }
 
