@@ -14,9 +14,9 @@ namespace SolreTro.OpenXml.Office.Word
             {
                 FilePath = filepath
             };
-            // Opened for editing, so a missing, locked or read-only file throws here. Such an
+            // Opened read-only; a missing or exclusively locked file still throws here. Such an
             // exception leaves the method, FileOpened stays false and nothing is returned.
-            using (WordprocessingDocument wordprocessingDocument = WordprocessingDocument.Open(filepath, true))
+            using (WordprocessingDocument wordprocessingDocument = WordprocessingDocument.Open(filepath, false))
             {
                 wordFileValidationResults.FileOpened = true;
                 try
