@@ -381,7 +381,7 @@ namespace SolreTro.OpenXml.Office.Word
             {
                 RsidRunAdditionDefault = wordDocBase.Rsid,
                 RsidParagraphAddition = wordDocBase.Rsid,
-                ParagraphId = GenerateRsid()
+                ParagraphId = Random.Next(8).ToString("X", System.Globalization.CultureInfo.InvariantCulture) + GenerateHexString(7)
             };
         }
 
@@ -432,9 +432,8 @@ namespace SolreTro.OpenXml.Office.Word
         internal static DocumentFormat.OpenXml.Wordprocessing.Paragraph GenerateParagraph(WordDocBase wordDocBase, string content, int indentAmount = 0, DocumentJustificationValue documentJustificationValue = DocumentJustificationValue.Left)
         {
             var paragraph = FormattingUtility.GenerateParagraph(wordDocBase);
-            // This appends one ParagraphProperties holding the justification, and then a second
-            // one holding the indentation is appended after it.
-            paragraph.Append(new ParagraphProperties(new Justification() { Val = FormattingUtility.ConvertFromDocumentJustificationValue(documentJustificationValue) }));
+            // One ParagraphProperties holds the indentation followed by the justification.
+            var justification = new Justification() { Val = FormattingUtility.ConvertFromDocumentJustificationValue(documentJustificationValue) };
             var paragraphProperties = new ParagraphProperties();
             var run = new Run();
 
@@ -449,7 +448,7 @@ namespace SolreTro.OpenXml.Office.Word
             // requires.
             indentation.Left = indentAmount.ToString(System.Globalization.CultureInfo.InvariantCulture);
             indentation.Hanging = DefaultHanging.ToString(System.Globalization.CultureInfo.InvariantCulture);
-            paragraphProperties.Append(indentation);
+            paragraphProperties.Append(indentation, justification);
 
             // Build the complete paragraph and return it.
             if (bodyText != null)
