@@ -251,11 +251,10 @@ public static partial class RadDocumentEditorExtensionsCitation
 
                                 if (autoFix)
                                 {
-                                    // The NBSP is appended after whatever text the span already
-                                    // holds, so the span ends with it; the style name is dropped
-                                    // so a citation style carried on the following text does not
-                                    // reach the space.
-                                    nextSpan.Text = text + "\u00A0";
+                                    // The NBSP is inserted as its own span directly after the
+                                    // citation; the style name is dropped so a citation style
+                                    // carried on the following text does not reach the text.
+                                    InsertFormattingResetSpaceAfterCitation(radDocumentEditor, field, fieldEnd, citationStyleName);
                                     if (!string.IsNullOrEmpty(nextSpan.StyleName))
                                         nextSpan.StyleName = null;
 
@@ -273,7 +272,7 @@ public static partial class RadDocumentEditorExtensionsCitation
 
                                     if (autoFix)
                                     {
-                                        var normalized = text.Replace("\u00A0", string.Empty).TrimEnd();
+                                        var normalized = text.Replace("\u00A0", " ").TrimEnd();
                                         nextSpan.Text = normalized + "\u00A0";
                                         text = nextSpan.Text;
                                         validationResult.IssuesFixed++;
