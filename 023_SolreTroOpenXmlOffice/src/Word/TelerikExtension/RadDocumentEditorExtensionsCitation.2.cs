@@ -203,7 +203,10 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
                 // example, padding then "  word" becomes padding then "word".
                 string suffix = StripLeadingCitationPadding(paddingNbspSpan.Text);
                 paddingNbspSpan.Text = OfficialCitationPadding + suffix;
-                StripLeadingCitationPaddingFromFollowingSpan(paddingNbspSpan);
+                if (suffix.Length == 0)
+                {
+                    StripLeadingCitationPaddingFromFollowingSpan(paddingNbspSpan);
+                }
             }
 
             RestoreOfficialCitationPaddingAfterField(fieldEnd);
