@@ -338,18 +338,17 @@ public static partial class RadDocumentEditorExtensionsCitation
 				continue;
 
 			bool hasCitationField = false;
-			// A range counts as empty of citations when no citation field appears among siblings
-			// between its start and end; a range whose end is not a sibling is scanned to the end
-			// of the parent.
+			// A range counts as empty when no citation field or text appears among siblings
+			// between its start and end; a range whose end is not a sibling is never cleared.
 			for (DocumentElement? m = fmtStart.NextSibling; m is not null && m != fmtEnd; m = m.NextSibling)
 			{
-				if (m is FieldRangeStart mField && IsReportCitationField(mField))
+				if ((m is FieldRangeStart mField && IsReportCitationField(mField)) || (m is Span mSpan && !string.IsNullOrEmpty(mSpan.Text)))
 				{
 					hasCitationField = true;
 					break;
 				}
 			}
-			if (!hasCitationField)
+			if (!hasCitationField && fmtEnd.Parent == fmtStart.Parent)
 				rangesToClear.Add((fmtStart, fmtEnd));
 		}
 
