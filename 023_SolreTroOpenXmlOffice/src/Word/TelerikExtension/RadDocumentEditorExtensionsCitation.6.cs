@@ -99,7 +99,18 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
                 }
 
                 if (existingPaddingSpan == null)
+                {
+                    if (!applyFix && validationResult != null)
+                    {
+                        validationResult.CitationsWithSeparatorIssues++;
+                        validationResult.IssuesFound.Add(shouldInsertSeparator
+                            ? string.Format(Properties.Resources.CitationMissingSeparatorMessage, currentCitationName, nextCitationName)
+                            : string.Format(Properties.Resources.CitationSeparatorFormattingMessage, currentCitationName));
+                        validationResult.MarkCitationHasIssue(currentCitationName);
+                    }
+
                     continue;
+                }
 
                 var expectedPaddingText = shouldInsertSeparator
                     ? options.Separator + "\u00A0"
