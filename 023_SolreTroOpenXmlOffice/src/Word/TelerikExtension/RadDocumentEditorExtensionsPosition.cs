@@ -40,9 +40,9 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension {
 			result.LineNumber = lineNumber;
 
 			var columnNumber = 1;
-			currentPosition = new DocumentPosition(radDocument);
+			currentPosition = new DocumentPosition(radDocument.CaretPosition);
 			// The column count starts at the line start of a new position, which begins where
-			// DocumentPosition is created for the document.
+			// the caret currently is.
 			currentPosition.MoveToCurrentLineStart();
 			// Calculate value iteratively. GetPosition might cause problems with rotated characters (like page border for example).
 			while (currentPosition.Location.X != radDocument.CaretPosition.Location.X && currentPosition.MoveToNext()) {
