@@ -41,6 +41,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       documentPosition2.MoveToDocumentElementEnd((DocumentElement) list[0].End);
       // The text is read by selecting from the field start to the field end. This replaces the
       // user's current selection.
+      radDocument.Selection.Clear();
       radDocument.Selection.AddSelectionStart(documentPosition1);
       radDocument.Selection.AddSelectionEnd(documentPosition2);
       string str = radDocument.Selection.GetSelectedText();
