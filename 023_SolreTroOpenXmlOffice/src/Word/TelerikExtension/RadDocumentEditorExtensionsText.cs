@@ -14,6 +14,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension;
 public static class RadDocumentEditorExtensionsText
 {
     private static int? bulletListStyleId;
+    private static System.WeakReference<RadDocument>? bulletListDocument;
 
     internal static string StripListFormatting(string? text)
     {
@@ -38,7 +39,7 @@ public static class RadDocumentEditorExtensionsText
                 continue;
             }
 
-            if (text.Length > 0 && IsListMarkerCharacter(text[0]))
+            if (text.Length > 0 && IsListMarkerCharacter(text[0]) && (text[0] != 'o' || (text.Length > 1 && char.IsWhiteSpace(text[1]))))
             {
                 text = text.Substring(1);
                 strippedMarker = true;
@@ -219,7 +220,7 @@ public static class RadDocumentEditorExtensionsText
     /// <summary> Get or create a bulleted list for this document</summary>
     private static int GetBulletListID(this IDocumentEditor radDocumentEditor)
     {
-        if(!bulletListStyleId.HasValue)
+        if(!bulletListStyleId.HasValue || bulletListDocument == null || !bulletListDocument.TryGetTarget(out var cachedDocument) || cachedDocument != radDocumentEditor.Document)
         {
             var bulletedListStyle = radDocumentEditor.Document.ListManager
                 .GetAllListStyles()
@@ -232,6 +233,7 @@ public static class RadDocumentEditorExtensionsText
             }
 
             bulletListStyleId = bulletedListStyle.ID;
+            bulletListDocument = new System.WeakReference<RadDocument>(radDocumentEditor.Document);
         }
         return bulletListStyleId.Value;
     }
