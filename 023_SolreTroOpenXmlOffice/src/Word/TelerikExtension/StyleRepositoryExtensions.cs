@@ -18,7 +18,17 @@ public static class StyleRepositoryExtensions
         {
             if (customOnly)
             {
-                XamlWriter.Save(repository.Where(o => o.IsCustom), xmlWriter);
+                var customRepository = new StyleCollection();
+
+                foreach (var style in repository.Where(o => o.IsCustom))
+                {
+                    // A copy is added, so the document's own style stays in its repository.
+                    var copy = new StyleDefinition(style.Type) { Name = style.Name };
+                    copy.CopyPropertiesFrom(style);
+                    customRepository.Add(copy);
+                }
+
+                XamlWriter.Save(customRepository, xmlWriter);
             }
             else
             {
