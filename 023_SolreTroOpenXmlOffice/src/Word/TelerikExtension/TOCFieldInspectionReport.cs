@@ -31,8 +31,11 @@ public class TOCFieldInspectionReport
         {
             report.AppendLine("Current TOC Fields:");
             report.AppendLine("-------------------");
-            report.AppendLine(TOCField.ToString());
-            report.AppendLine(AddTOCChildren(TOCField.ChildFields));
+            if (TOCField != null)
+            {
+                report.AppendLine(TOCField.ToString());
+                report.AppendLine(AddTOCChildren(TOCField.ChildFields));
+            }
             report.AppendLine("-------------------");
             report.AppendLine();
         }
