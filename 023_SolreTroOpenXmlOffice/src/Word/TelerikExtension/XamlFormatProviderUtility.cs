@@ -33,8 +33,9 @@ public static class XamlFormatProviderUtility
                 {
                     if (sharedInstance is null)
                     {
-                        sharedInstance = new XamlFormatProvider();
-                        ConfigureAllowedAssemblies(sharedInstance);
+                        var provider = new XamlFormatProvider();
+                        ConfigureAllowedAssemblies(provider);
+                        sharedInstance = provider;
                     }
                 }
             }
