@@ -85,7 +85,7 @@ public class OpenAIService : IAIService
         {
             logger?.LogDebug("Sending message to AI service. Length: {Length}", message.Length);
 
-            ChatCompletion completionItem = await chatClient.CompleteChatAsync(message);
+            ChatCompletion completionItem = await chatClient.CompleteChatAsync(new ChatMessage[] { new UserChatMessage(message) }, cancellationToken: cancellationToken);
             // A null text on the first part is replaced by a fixed placeholder. That placeholder
             // is what gets audited and returned.
             string completion = completionItem.Content[0].Text ?? "No response received";
@@ -132,7 +132,7 @@ public class OpenAIService : IAIService
             // single turn with no roles. For ["Hi", "How are you?"] the text sent and audited is
             // "Hi\nHow are you?".
             string message = string.Join("\n", messages);
-            ChatCompletion completion = await chatClient.CompleteChatAsync(message);
+            ChatCompletion completion = await chatClient.CompleteChatAsync(new ChatMessage[] { new UserChatMessage(message) }, cancellationToken: cancellationToken);
             // The same placeholder rule applies here as for single messages.
             string response = completion.Content[0].Text ?? "No response received";
 
@@ -177,7 +177,7 @@ public class OpenAIService : IAIService
             
             // This sends a real completion request. A rejected key surfaces as an exception that
             // is rethrown below, not as a false result.
-            ChatCompletion completion = await validationChatClient.CompleteChatAsync("Hello");
+            ChatCompletion completion = await validationChatClient.CompleteChatAsync(new ChatMessage[] { new UserChatMessage("Hello") }, cancellationToken: cancellationToken);
             // The key counts as valid only when the first content part has non-empty text.
             bool isValid = completion is not null && !string.IsNullOrEmpty(completion.Content[0].Text);
 
@@ -323,7 +323,7 @@ public class OpenAIService : IAIService
 
         logger?.LogDebug("Sending streaming message to AI service. Length: {Length}", message.Length);
 
-        IAsyncEnumerable<StreamingChatCompletionUpdate> completionUpdates = chatClient.CompleteChatStreamingAsync(message);
+        IAsyncEnumerable<StreamingChatCompletionUpdate> completionUpdates = chatClient.CompleteChatStreamingAsync(new ChatMessage[] { new UserChatMessage(message) }, cancellationToken: cancellationToken);
         StringBuilder fullResponse = new();
         // The audit record is written only after the caller has read every update. If enumeration
         // stops early or the stream fails, no record is written for this exchange.
@@ -372,7 +372,7 @@ public class OpenAIService : IAIService
         // SendConversationAsync.
         string message = string.Join("\n", conversation);
 
-        IAsyncEnumerable<StreamingChatCompletionUpdate> completionUpdates = chatClient.CompleteChatStreamingAsync(message);
+        IAsyncEnumerable<StreamingChatCompletionUpdate> completionUpdates = chatClient.CompleteChatStreamingAsync(new ChatMessage[] { new UserChatMessage(message) }, cancellationToken: cancellationToken);
         StringBuilder fullResponse = new StringBuilder();
         // The reply is accumulated as it streams so the full text can be logged and audited once
         // the stream ends.
