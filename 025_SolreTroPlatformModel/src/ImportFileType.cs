@@ -69,6 +69,7 @@ namespace SolreTro.Platform.Model
     public override void SetDefaults()
     {
       base.SetDefaults();
+      this.FileTypes = new System.Collections.ObjectModel.Collection<string>();
       this.ImportFileContainers = new System.Collections.ObjectModel.Collection<IImportFileContainer>();
       this.Projects = new System.Collections.ObjectModel.Collection<IProject>();
     }
