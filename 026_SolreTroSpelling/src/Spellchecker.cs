@@ -229,6 +229,7 @@ namespace SolreTro.Spelling
 
         public virtual bool RemoveWord(string word)
         {
+            word = CleanWord(word);
             bool result = true;
 
             if (1 == 1)
