@@ -86,6 +86,7 @@ namespace SolreTro.Spelling
 
             if (result)
             {
+                spellcheckerLocalStorage.SpellingSuggestions = AdditionalSpellingSuggestion.Select(o => o as SpellingSuggestion ?? new SpellingSuggestion { Word = o.Word, Suggestion = o.Suggestion, TimesUsed = o.TimesUsed }).ToList();
                 SaveDictionary();
             }
 
@@ -127,8 +128,8 @@ namespace SolreTro.Spelling
                     spellcheckerLocalStorage.SpellingSuggestions = [];
                 }
 
-                // ToList makes a new list, so learned suggestions are not written back into the
-                // storage object.
+                // ToList makes a new list, so learned suggestions are copied back into the storage
+                // object in AddSuggestion.
                 AdditionalSpellingSuggestion = spellcheckerLocalStorage.SpellingSuggestions.ToList<ISpellingSuggestion>();
             }
             else
