@@ -50,7 +50,7 @@ namespace SolreTro.Spelling
         {
             bool result = base.AddSuggestion(spellingSuggestion);
 
-            if (result)
+            if (result && project != null)
             {
                 result = project.AddSuggestion(spellingSuggestion);
             }
