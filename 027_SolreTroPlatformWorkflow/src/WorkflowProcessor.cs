@@ -16,6 +16,8 @@ namespace SolreTro.Platform.Workflow
         /// </summary>
         private static readonly IDictionary<Guid, IWorkflowInstance> WorkflowInstances = new Dictionary<Guid, IWorkflowInstance>();
 
+        private static readonly object WorkflowInstancesLock = new object();
+
         public WorkflowProcessor(IGenericRegistrar<IWorkflowInstance> workflowInstanceRegistrar)
         {
             this.workflowInstanceRegistrar = workflowInstanceRegistrar ?? throw new ArgumentNullException(nameof(workflowInstanceRegistrar));
@@ -50,7 +52,10 @@ namespace SolreTro.Platform.Workflow
 
             // The instance is tracked before it starts, so a state it returns can be submitted at
             // once; Add throws on a duplicate id.
-            WorkflowInstances.Add(workflow.Id, workflow);
+            lock (WorkflowInstancesLock)
+            {
+                WorkflowInstances.Add(workflow.Id, workflow);
+            }
             return workflow.StartAsync(initializationData);
         }
 
@@ -61,18 +66,25 @@ namespace SolreTro.Platform.Workflow
         public async Task<IWorkflowState> SubmitAsync(IWorkflowState incomingState)
         {
             // Only ids of started, unfinished instances are found; a finished id throws here.
-            if (!WorkflowInstances.ContainsKey(incomingState.WorkflowId))
+            IWorkflowInstance instance;
+            lock (WorkflowInstancesLock)
             {
-                throw new ArgumentException(Properties.Resources.WorkflowInstanceNotFoundException);
+                if (!WorkflowInstances.TryGetValue(incomingState.WorkflowId, out instance))
+                {
+                    throw new ArgumentException(Properties.Resources.WorkflowInstanceNotFoundException);
+                }
             }
 
-            var outgoingState = await WorkflowInstances[incomingState.WorkflowId].ProcessAsync(incomingState);
+            var outgoingState = await instance.ProcessAsync(incomingState);
             // Removal depends on the state the instance returns, not on the incoming one.
             if (outgoingState.IsAborted || outgoingState.IsComplete)
             {
                 //All workflows need to allow processing to complete, so if its being aborted
                 //it's up the the workflow implementation to check the status in the state and abort early
-                WorkflowInstances.Remove(incomingState.WorkflowId);
+                lock (WorkflowInstancesLock)
+                {
+                    WorkflowInstances.Remove(incomingState.WorkflowId);
+                }
             }
             return outgoingState;
         }
