@@ -20,8 +20,8 @@ namespace SolreTro.Windows.StyleManager.SyntaxEditor.Taggers {
 
         // Method to update highlight based on a start position and a length
         public void UpdateHighlight(int start, int length) {
-            // Calculate the start and end positions
-            Span newSpan = new Span(start, start + length);
+            // Build the span from the start position and length
+            Span newSpan = new Span(start, length);
 
             // Set the new highlighted span
             highlightedSpan = newSpan;
