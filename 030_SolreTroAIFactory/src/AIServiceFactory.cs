@@ -205,10 +205,12 @@ namespace SolreTro.AI.Factory
                 // If no model was given, try to get it from the registry
                 if (string.IsNullOrEmpty(serviceModel) && this.providerRegistry != null)
                 {
-                    // Metadata is looked up by the type name minus "AIService", e.g.
-                    // "GeminiAIService" gives "Gemini" but "OpenAIService" gives "OpenAIService"
-                    // unchanged, so the two keys do not line up the same way.
-                    var metadata = this.providerRegistry.GetMetadata(serviceType.Name.Replace("AIService", ""));
+                    // Metadata is looked up by the registered provider name whose service type
+                    // matches; the type name minus "AIService" is used only if none matches.
+                    var providerName = this.providerRegistry.GetRegisteredProviders()
+                        .FirstOrDefault(p => this.providerRegistry!.GetServiceType(p) == serviceType)
+                        ?? serviceType.Name.Replace("AIService", "");
+                    var metadata = this.providerRegistry.GetMetadata(providerName);
                     // A missing metadata entry or null default keeps the earlier value, so the
                     // switch below still applies.
                     serviceModel = metadata?.DefaultModel ?? serviceModel;
