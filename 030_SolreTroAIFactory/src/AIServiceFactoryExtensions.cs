@@ -45,8 +45,8 @@ namespace SolreTro.AI.Factory
             // Register the specific AI service implementation
             return configuration.ProviderType switch
             {
-                "Gemini" => services.AddGeminiAIService(configuration.ApiKey, "gemini-1.5-flash"),
-                "OpenAI" => services.AddOpenAIService(configuration.ApiKey, "gpt-3.5-turbo"),
+                "Gemini" => services.AddGeminiAIService(configuration.ApiKey, string.IsNullOrEmpty(configuration.Model) ? "gemini-1.5-flash" : configuration.Model),
+                "OpenAI" => services.AddOpenAIService(configuration.ApiKey, string.IsNullOrEmpty(configuration.Model) ? "gpt-3.5-turbo" : configuration.Model),
                 _ => throw new NotSupportedException($"Provider '{configuration.ProviderType}' is not supported")
             };
         }
