@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection.Extensions;
 using SolreTro.AI.Factory.Models;
 using SolreTro.AI.Framework;
 using SolreTro.AI.Gemini;
@@ -46,11 +47,12 @@ namespace SolreTro.AI.Factory
 
             // Register the Gemini metadata
             services.AddSingleton<GeminiProviderMetadata>();
+            services.TryAddSingleton<AIProviderRegistry>();
             
             // Register the provider with the registry
             services.AddSingleton<IAIProviderRegistry>(serviceProvider =>
             {
-                var registry = serviceProvider.GetRequiredService<IAIProviderRegistry>();
+                IAIProviderRegistry registry = serviceProvider.GetRequiredService<AIProviderRegistry>();
                 var metadata = serviceProvider.GetRequiredService<GeminiProviderMetadata>();
                 
                 // Registers under the exact key "Gemini", which CreateService matches
@@ -75,11 +77,12 @@ namespace SolreTro.AI.Factory
 
             // Register the OpenAI metadata
             services.AddSingleton<OpenAIProviderMetadata>();
+            services.TryAddSingleton<AIProviderRegistry>();
             
             // Register the provider with the registry
             services.AddSingleton<IAIProviderRegistry>(serviceProvider =>
             {
-                var registry = serviceProvider.GetRequiredService<IAIProviderRegistry>();
+                IAIProviderRegistry registry = serviceProvider.GetRequiredService<AIProviderRegistry>();
                 var metadata = serviceProvider.GetRequiredService<OpenAIProviderMetadata>();
                 
                 registry.RegisterProvider("OpenAI", typeof(OpenAIService), metadata);
