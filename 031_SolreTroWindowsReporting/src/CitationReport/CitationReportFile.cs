@@ -127,6 +127,10 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 System.IO.File.Delete(filePath);
             }
             CitationReportFile citationReportFile = new CitationReportFile(filePath, linkBuilder, mapperGenericProvider, jsonTypeInfoResolver);
+            if (citationReportFile.ZipArchive == null)
+            {
+                throw citationReportFile.Exception;
+            }
 
             // Entries ending in a slash become empty folder entries in the zip; the first access
             // to ZipArchive creates the file at filePath.
@@ -156,6 +160,10 @@ namespace SolreTro.Windows.Reporting.CitationReport
             Dispose();
 
             //Fix for bug in documents when Save As operation is done after save var new = old.SaveAs(new, document)
+            if (string.Equals(Path.GetFullPath(newFilePath), Path.GetFullPath(storedFilePath), StringComparison.OrdinalIgnoreCase))
+            {
+                return true;
+            }
             if (File.Exists(newFilePath))
             {
                 File.Delete(newFilePath);
