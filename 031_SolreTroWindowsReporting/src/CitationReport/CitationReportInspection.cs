@@ -248,7 +248,8 @@ namespace SolreTro.Windows.Reporting.CitationReport
             get
             {
                 if (MissingBibliographicSourceViewModel 
-                    && CitationReportFileData.BibliographicSourceStorages.Count == 0
+                    && CitationReportFileData != null
+                    && (CitationReportFileData.BibliographicSourceStorages?.Count ?? 0) == 0
                     && CitationReportFileData.BibliographicSourceMatchBackUp != null
                     && CitationReportFileData.BibliographicSourceMatchBackUp.Any())
                 {
@@ -503,12 +504,16 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 }
 
                 // This enumerates BibliographicSourceStorages directly. It is reached only when
-                // source files exist, and it assumes the report data and its list are present.
-                foreach (var item in CitationReportFileData.BibliographicSourceStorages)
+                // source files exist, and it assumes the report data is present. A missing list
+                // is skipped.
+                if (CitationReportFileData.BibliographicSourceStorages != null)
                 {
-                    if (item.IsAttachedFile() == false && item.PageNumber == 0 )
+                    foreach (var item in CitationReportFileData.BibliographicSourceStorages)
                     {
-                        verboseIssueStringBuilder.AppendLine($"     {item.TagName} - {Resources.PageNumberSetTo0Text}");    
+                        if (item.IsAttachedFile() == false && item.PageNumber == 0 )
+                        {
+                            verboseIssueStringBuilder.AppendLine($"     {item.TagName} - {Resources.PageNumberSetTo0Text}");    
+                        }
                     }
                 }
             }
