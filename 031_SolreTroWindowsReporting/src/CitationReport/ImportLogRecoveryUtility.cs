@@ -173,6 +173,17 @@ namespace SolreTro.Windows.Reporting.CitationReport
                             }
                         }
 
+                        if (source.StoredDocumentFileVersions != null)
+                        {
+                            foreach (var version in source.StoredDocumentFileVersions)
+                            {
+                                if (version != null && version.StoredFileGuid != Guid.Empty)
+                                {
+                                    physicalGuids.Add(version.StoredFileGuid);
+                                }
+                            }
+                        }
+
                         // This also fires for a source whose StoredFileGuid is empty and whose
                         // CitationSource is anything other than WebAddress, even when a converted
                         // file exists.
@@ -347,7 +358,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
         }
 
         /// <summary>
-        /// Unlike the check in DetectCorruption, this set also includes the stored GUIDs of older
+        /// Like the check in DetectCorruption, this set also includes the stored GUIDs of older
         /// document versions, so files kept for earlier versions are not treated as orphans.
         /// </summary>
         private static HashSet<Guid> CollectReferencedSourceGuids(CitationReportFileData fileData)
@@ -1141,8 +1152,8 @@ namespace SolreTro.Windows.Reporting.CitationReport
         }
 
         /// <summary>
-        /// Tag names are inserted without XML escaping, so a name containing a quote, '&lt;' or
-        /// '&amp;' gives a document that XDocument.Parse will reject later.
+        /// Tag names are XML-escaped when inserted, so a name containing a quote, '&lt;' or
+        /// '&amp;' still gives a document that XDocument.Parse accepts.
         /// </summary>
         private static string CreateMinimalXamlWithSources(System.Collections.Generic.IList<WordDto.BibliographicSource> sources)
         {
@@ -1157,7 +1168,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     {
                         // The namespace is declared again on each element because the t prefix on
                         // the root points to a different namespace.
-                        sb.AppendLine($"    <t:BibliographicSource TagName=\"{source.TagName}\" xmlns:t=\"clr-namespace:Telerik.Windows.Documents.Model.BibliographicReferences;assembly=Telerik.Windows.Controls.RichTextBox\" />");
+                        sb.AppendLine($"    <t:BibliographicSource TagName=\"{System.Security.SecurityElement.Escape(source.TagName)}\" xmlns:t=\"clr-namespace:Telerik.Windows.Documents.Model.BibliographicReferences;assembly=Telerik.Windows.Controls.RichTextBox\" />");
                     }
                 }
             }
