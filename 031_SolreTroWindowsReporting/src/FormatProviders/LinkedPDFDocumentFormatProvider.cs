@@ -155,7 +155,7 @@ namespace SolreTro.Windows.Reporting.FormatProviders
                     Telerik.Windows.Documents.Model.Field field = f.Field;
                     return field is Telerik.Windows.Documents.Model.CitationField citationField &&
                         webSources.Any(s => s.TagName == citationField.SourceName);
-                }))
+                }).ToList())
                 {
                     // if we have a match, replace the citation with a hyperlink
                     var citationField = f.Field as Telerik.Windows.Documents.Model.CitationField;
@@ -252,9 +252,8 @@ namespace SolreTro.Windows.Reporting.FormatProviders
             }
             finally
             {
-                // The style is restored only when it was an InvestigationReferenceStyle; for any
-                // other style the copy keeps no selected style afterwards.
-                if (bibliographicReferenceStyleBase is InvestigationReferenceStyle)
+                // The style that was selected before the export is restored on the copy.
+                if (bibliographicReferenceStyleBase != null)
                 {
                     copyOfRadDocument.SelectedBibliographicStyle = bibliographicReferenceStyleBase;
                 }
