@@ -22,7 +22,7 @@ namespace SolreTro.Windows.Reporting
 
         /// <summary>
         /// Keyed only by id and not by target type, so resolving the same id later as another type
-        /// returns the first mapped object and the cast fails.
+        /// maps the item again and replaces the cached object.
         /// </summary>
         private readonly IDictionary<Guid, object> mappedItemCache = new Dictionary<Guid, object>();
 
@@ -49,9 +49,9 @@ namespace SolreTro.Windows.Reporting
             if (linkParts.Length == 2 && Guid.TryParse(linkParts[1], out var idInHref))
             {
                 // check to see if we mapped an item with this id before...
-                if (this.mappedItemCache.TryGetValue(idInHref, out var plan3Entity))
+                if (this.mappedItemCache.TryGetValue(idInHref, out var plan3Entity) && plan3Entity is TTargetType cachedItem)
                 {
-					return (TTargetType)plan3Entity;
+					return cachedItem;
                 }
 
                 // The first item whose id matches wins; a missing item is not cached, so later
@@ -68,9 +68,8 @@ namespace SolreTro.Windows.Reporting
                     {
                         mappedItem = this.mapperGenericProvider!.Create().Map<TTargetType>(targetItem);
                     }
-                    // Add throws on a duplicate key, but the cache lookup above returns early for
-                    // an id already present.
-                    this.mappedItemCache.Add(idInHref, mappedItem!);
+                    // An entry of another target type for the same id is replaced.
+                    this.mappedItemCache[idInHref] = mappedItem!;
                     return mappedItem;
                 }
             }
