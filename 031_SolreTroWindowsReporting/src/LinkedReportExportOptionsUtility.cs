@@ -195,8 +195,8 @@ namespace SolreTro.Windows.Reporting
             viewModel.UseCompression = settings.UseCompression;
             viewModel.AppendInstructions = settings.AppendInstructions;
             viewModel.AppendCustomInstructions = settings.AppendCustomInstructions;
-            // CustomInstructionFile is restored but ApplyHardCodedDefaults never resets it, so
-            // with null file data it keeps its earlier value.
+            // CustomInstructionFile is restored here; ApplyHardCodedDefaults has already reset it
+            // to the default value.
             viewModel.CustomInstructionFile = settings.CustomInstructionFile;
             viewModel.ExportInstructions = settings.ExportInstructions;
             viewModel.BookmarkReport = settings.BookmarkReport;
@@ -275,6 +275,7 @@ namespace SolreTro.Windows.Reporting
             viewModel.UseCompression = defaults.UseCompression;
             viewModel.AppendInstructions = defaults.AppendInstructions;
             viewModel.AppendCustomInstructions = defaults.AppendCustomInstructions;
+            viewModel.CustomInstructionFile = defaults.CustomInstructionFile;
             viewModel.ExportInstructions = defaults.ExportInstructions;
             viewModel.BookmarkReport = defaults.BookmarkReport;
             viewModel.FileItemNameType = defaults.FileItemNameType;
