@@ -69,8 +69,8 @@ namespace SolreTro.Windows.Reporting
         }
 
         /// <summary>
-        /// File.Copy without overwrite throws if the output folder already holds a file with this
-        /// name, so a second export to the same folder fails.
+        /// File.Copy overwrites a file with this name already in the output folder, so a second
+        /// export to the same folder replaces it.
         /// </summary>
         public static void ExportInstructionsOption(this LinkedReportSaveOptionsViewModel linkedReportSaveOptionsViewModel)
         {
@@ -80,7 +80,7 @@ namespace SolreTro.Windows.Reporting
                 string newInstructionsFileName = "Linked Report Instructions";
                 string extension = Path.GetExtension(instructionsFileLocation);
                 string newInstructionsFileLocation = Path.Combine(linkedReportSaveOptionsViewModel.FileOutputPath, newInstructionsFileName + extension);
-                System.IO.File.Copy(instructionsFileLocation, newInstructionsFileLocation);
+                System.IO.File.Copy(instructionsFileLocation, newInstructionsFileLocation, true);
             }
         }
     }
