@@ -70,6 +70,34 @@ public static class RadDocumentExtensions
         }
     }
 
+    private static void CaptureInvestigationStyles(RadDocument document, Dictionary<RadDocument, BibliographicReferenceStyleBase> styles, HashSet<RadDocument> visited)
+    {
+        if (document is null || !visited.Add(document))
+        {
+            return;
+        }
+
+        if (document.SelectedBibliographicStyle is InvestigationReferenceStyle)
+        {
+            styles[document] = document.SelectedBibliographicStyle;
+        }
+
+        foreach (var note in document.EnumerateChildrenOfType<NoteRangeEndBase>().ToList())
+        {
+            CaptureInvestigationStyles(note.Note?.Body, styles, visited);
+        }
+
+        foreach (var section in document.Sections)
+        {
+            CaptureInvestigationStyles(section.Headers?.First?.Body, styles, visited);
+            CaptureInvestigationStyles(section.Headers?.Default?.Body, styles, visited);
+            CaptureInvestigationStyles(section.Headers?.Even?.Body, styles, visited);
+            CaptureInvestigationStyles(section.Footers?.First?.Body, styles, visited);
+            CaptureInvestigationStyles(section.Footers?.Default?.Body, styles, visited);
+            CaptureInvestigationStyles(section.Footers?.Even?.Body, styles, visited);
+        }
+    }
+
     public static void ExportRadDocument(this RadDocument document, IDocumentFormatProvider provider, Stream outputStream)
     {
         if (provider is XamlFormatProvider xamlFormatProvider)
@@ -79,9 +107,11 @@ public static class RadDocumentExtensions
         var prevBibliographicStyle = document.SelectedBibliographicStyle;
         // Only XAML export strips the custom style; other providers export it unchanged.
         var usesXaml = provider is XamlFormatProvider;
+        var prevStyles = new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
 
         if (usesXaml)
         {
+            CaptureInvestigationStyles(document, prevStyles, new HashSet<RadDocument>());
             document.RemoveBibliographicReferenceStyle();
         }
 
@@ -96,6 +126,11 @@ public static class RadDocumentExtensions
             if (usesXaml && prevBibliographicStyle is InvestigationReferenceStyle)
             {
                 document.SelectedBibliographicStyle = prevBibliographicStyle;
+            }
+
+            foreach (var pair in prevStyles)
+            {
+                pair.Key.SelectedBibliographicStyle = pair.Value;
             }
         }
     }
@@ -117,14 +152,16 @@ public static class RadDocumentExtensions
 
         // Captured before removal, since RemoveBibliographicReferenceStyle replaces it.
         var originalStyle = document.SelectedBibliographicStyle as InvestigationReferenceStyle;
+        var originalStyles = new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
+        CaptureInvestigationStyles(document, originalStyles, new HashSet<RadDocument>());
         document.RemoveBibliographicReferenceStyle();
 
         document.BeginUpdate();
         try
         {
-            // OpenOrCreate does not truncate, so a larger existing file keeps its trailing bytes
+            // Create truncates an existing file, so no trailing bytes remain
             // after a shorter export.
-            using var output = new FileStream(filePath, FileMode.OpenOrCreate);
+            using var output = new FileStream(filePath, FileMode.Create);
             provider.Export(document, output);
         }
         finally
@@ -132,6 +169,11 @@ public static class RadDocumentExtensions
             if (originalStyle is not null)
             {
                 document.SelectedBibliographicStyle = originalStyle;
+            }
+
+            foreach (var pair in originalStyles)
+            {
+                pair.Key.SelectedBibliographicStyle = pair.Value;
             }
 
             document.EndUpdate();
