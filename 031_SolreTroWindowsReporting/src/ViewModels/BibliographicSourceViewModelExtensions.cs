@@ -48,9 +48,8 @@ namespace SolreTro.Windows.Reporting.ViewModels
             if (File.Exists(cacheFile))
             {
                 DateTimeOffset lastWriteDate = (DateTimeOffset)File.GetLastWriteTimeUtc(cacheFile);
-                // The date lookup always uses FileExtension, even when the display extension is
-                // used to fetch the stream.
-                DateTimeOffset citeFileLastWriteDate = citationReportFile.GetSourceFileDate(sourceFileUniqueIdentifier, instance.FileExtension);
+                // The date lookup uses the same extension that is used to fetch the stream.
+                DateTimeOffset citeFileLastWriteDate = citationReportFile.GetSourceFileDate(sourceFileUniqueIdentifier, sourceFileExtension);
 
                 // The cached copy is replaced only when the archive's entry is newer than the file
                 // on disk.
