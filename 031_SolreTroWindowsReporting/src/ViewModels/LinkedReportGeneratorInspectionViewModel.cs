@@ -269,10 +269,10 @@ namespace SolreTro.Windows.Reporting.ViewModels
 
                         #region Single Page PDF with Page Ref
                         // One reference per page, like "Doc1pg1" to "Doc1pg3" for a 3-page file.
-                        // Each one points to page 1 as written.
+                        // Each one points to its own page.
                         for (int i = 1; i < pdfDocument.PageCount + 1; i++)
                         {
-                            pdfBuilder.PdfDocumentCitations.Add(new PdfDocumentCitation { CitationReference = $"{fileName}pg{i}", FilePath = filePath, PageNumber = 1 });
+                            pdfBuilder.PdfDocumentCitations.Add(new PdfDocumentCitation { CitationReference = $"{fileName}pg{i}", FilePath = filePath, PageNumber = i });
                         }
                         #endregion Single Page PDF with Page Ref
                     }
