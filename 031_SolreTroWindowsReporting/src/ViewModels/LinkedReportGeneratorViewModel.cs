@@ -102,8 +102,8 @@ namespace SolreTro.Windows.Reporting.ViewModels
                 case "StartingFolderPath":
                     // A null path throws here. An empty or non-existent path gives ValidFolderPath
                     // false, and inspection reports the missing folder.
-                    DirectoryInfo = new DirectoryInfo(StartingFolderPath);
-                    ValidFolderPath = DirectoryInfo.Exists;
+                    DirectoryInfo = StartingFolderPath == string.Empty ? null : new DirectoryInfo(StartingFolderPath);
+                    ValidFolderPath = DirectoryInfo != null && DirectoryInfo.Exists;
                     Inspect();
                     break;
                 case "ParentFolderOption":
@@ -127,6 +127,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
             Inspect();
             if (LinkedReportGeneratorInspection.HasIssues)
             {
+                LinkedReportGenerators = null;
                 return;
             }
 
@@ -187,6 +188,10 @@ namespace SolreTro.Windows.Reporting.ViewModels
         {
             // A new inspection object gets this run's "Generated Report" entries.
             // LinkedReportGenerators from the last Analize is reused, so Analize must run first.
+            if (LinkedReportGenerators == null)
+            {
+                return;
+            }
             LinkedReportGeneratorInspection = new LinkedReportGeneratorInspectionViewModel(DirectoryInfo);
             LinkedReportGeneratorInspection.ParentFolderOption = ParentFolderOption;
             LinkedReportGeneratorInspection.Results = new ObservableCollection<InspectionResult>();
@@ -214,9 +219,8 @@ namespace SolreTro.Windows.Reporting.ViewModels
             // analysis, so the output still goes to that earlier path.
             linkedReportInspection.SaveFolderPath = saveFolderPath;
 
-            // OpenOrCreate does not truncate. Analysis picks a name that does not exist yet, which
-            // avoids leftover bytes from an older file.
-            using (FileStream outputStream = new FileStream(linkedReportInspection.ReportExportFileName, FileMode.OpenOrCreate))
+            // Create truncates an existing file, which avoids leftover bytes from an older file.
+            using (FileStream outputStream = new FileStream(linkedReportInspection.ReportExportFileName, FileMode.Create))
             {
                 pdfBuilder.ConvertToLinkedReport(linkedReportInspection.FilesForReport, outputStream, BackgroundWorker);
                 LinkedReportExtensions.ExportInstructionsOption(LinkedReportSaveOptionsViewModel);
