@@ -19,7 +19,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
         private string saveFolderPath;
         private string reportText;
 
-        public DirectoryInfo ReportDirectory { get; }
+        public DirectoryInfo ReportDirectory { get; set; }
        
         public string ReportFilePath
         {
