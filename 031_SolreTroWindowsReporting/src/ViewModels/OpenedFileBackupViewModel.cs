@@ -285,7 +285,7 @@ namespace SolreTro.Windows.Reporting.ViewModels
                 {
                     citationReportFile = CitationReportFile.CreateFileUsingExtensions(
                         citationReportFileName,
-                        this.ReportFileInfo.FullName,
+                        string.IsNullOrEmpty(this.ReportFileLocation) ? null : this.ReportFileInfo.FullName,
                         this.CitationReportFileData,
                         this.linkBuilder,
                         this.newMapperGenericProvider,
