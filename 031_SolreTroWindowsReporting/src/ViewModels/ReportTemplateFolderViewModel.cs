@@ -243,6 +243,7 @@ public class ReportTemplateFolderViewModel : DataTypes.ViewModel.ViewModelBase
 
         if (propertyName == nameof(FolderPath))
         {
+            folderName = string.IsNullOrWhiteSpace(FolderPath) ? string.Empty : new DirectoryInfo(FolderPath).Name;
             // While loading, path changes skip the watcher and count work. Counts are then
             // refreshed only by an explicit SetFolderCounts or LoadTemplateFolder.
             if (IsLoading == false)
