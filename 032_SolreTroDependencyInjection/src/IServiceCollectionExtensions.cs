@@ -3,8 +3,8 @@ using Microsoft.Extensions.DependencyInjection;
 namespace SolreTro.DependencyInjection
 {
     /// <summary>
-    /// Each method registers the service, then singleton Func&lt;TService&gt; and Func&lt;string,
-    /// TService&gt; factories, then a transient IGenericProvider&lt;TService&gt; built from those
+    /// Each method registers the service, then Func&lt;TService&gt; and Func&lt;string,
+    /// TService&gt; factories with the service's lifetime, then a transient IGenericProvider&lt;TService&gt; built from those
     /// two delegates.
     /// </summary>
     public static class IServiceCollectionExtensions
@@ -17,11 +17,11 @@ namespace SolreTro.DependencyInjection
 
             // The factory captures the provider x that resolves it, so each Create call goes back
             // to that provider; with a transient service every call yields a new instance.
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetService<TService>()));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetService<TService>()));
             // Keyed lookups succeed only for services registered under a key; the plain
             // AddTransient above gives none, so Create(name) returns null unless keyed
             // registrations are added separately.
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
             // GenericProvider's constructor needs both Func registrations above, so all three must
             // be registered together.
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
@@ -34,8 +34,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient<TService, Timplementation>();
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -45,8 +45,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient(implementationFactory);
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -57,8 +57,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient<TService, Timplementation>(implementationFactory);
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -70,9 +70,9 @@ namespace SolreTro.DependencyInjection
 
             // The Required variants throw InvalidOperationException from Create when the service
             // or key is missing, instead of returning null.
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetRequiredService<TService>()));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetRequiredService<TService>()));
             // GetRequiredKeyedService throws when no service is registered under that key.
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -83,8 +83,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient<TService, Timplementation>();
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetRequiredService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetRequiredService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -94,8 +94,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient(implementationFactory);
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetRequiredService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetRequiredService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
@@ -106,8 +106,8 @@ namespace SolreTro.DependencyInjection
             // Implementation already registered as transient.
             serviceCollection.AddTransient<TService, Timplementation>(implementationFactory);
 
-            serviceCollection.AddSingleton(x => new Func<TService>(() => x.GetRequiredService<TService>()));
-            serviceCollection.AddSingleton(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
+            serviceCollection.AddTransient(x => new Func<TService>(() => x.GetRequiredService<TService>()));
+            serviceCollection.AddTransient(x => new Func<string, TService>((name) => x.GetRequiredKeyedService<TService>(name)));
             serviceCollection.AddTransient<IGenericProvider<TService>, GenericProvider<TService>>();
         }
 
