@@ -159,7 +159,7 @@ namespace SolreTro.Windows.GridView.Behaviors
             // column order in the target, and duplicates in the source stay as duplicates.
             target.Clear();
             int displayIndex = 0;
-            foreach (object obj in source)
+            foreach (object obj in new ArrayList(source))
             {
                 // Each container met is subscribed here, so a change inside a nested group also
                 // resyncs the grid. Because every pass adds a subscription, UnsubscribeFromEvents
