@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Windows;
@@ -103,6 +104,8 @@ public class GridViewLayoutPersistence : DependencyObject
     /// This is the only layout name in use. Each monitor area holds a single "LastUsed" layout.
     /// </summary>
     private const string StorageLayoutName = "LastUsed";
+
+    private static readonly ConditionalWeakTable<GridViewColumn, EventHandler> ColumnVisibilityHandlers = new();
 
     #region Attached property members
 
@@ -264,10 +267,13 @@ public class GridViewLayoutPersistence : DependencyObject
                 // The snapshot is taken before the saved layout is applied, so
                 // ResetToFirstLoadLayout returns to the grid's layout as it was before anything
                 // was restored.
-                SetFirstLoadColumnMetadata(gridView, GridView.GridViewDataControlExtensions.GetColumnProxies(gridView));
+                if (GetFirstLoadColumnMetadata(gridView).Count == 0)
+                {
+                    SetFirstLoadColumnMetadata(gridView, GridView.GridViewDataControlExtensions.GetColumnProxies(gridView));
+                }
                 (_, string folderPath, string metadataFilePath) = GetPersistencePaths(gridView);
                 // With no metadata file nothing has been saved yet. The flag stays false here, so
-                // the next Loaded takes the snapshot again and tries again.
+                // the next Loaded tries again.
                 if (string.IsNullOrWhiteSpace(metadataFilePath) || !File.Exists(metadataFilePath))
                 {
                     return;
@@ -566,10 +572,11 @@ public class GridViewLayoutPersistence : DependencyObject
         {
             // IsVisible raises no grid event, so a property descriptor is used to notice column
             // hide and show.
+            EventHandler handler = ColumnVisibilityHandlers.GetValue(column, _ => (sender, args) => Column_IsVisibleChanged(sender as GridViewColumn, gridView));
             foreach (var item in PropertiesToWatch)
             {
                 DependencyPropertyDescriptor? dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(item, typeof(GridViewColumn));
-                dependencyPropertyDescriptor?.AddValueChanged(column, (sender, args) => Column_IsVisibleChanged(sender as GridViewColumn, gridView));
+                dependencyPropertyDescriptor?.AddValueChanged(column, handler);
             }
         }
     }
@@ -578,10 +585,16 @@ public class GridViewLayoutPersistence : DependencyObject
     {
         foreach (var column in columns)
         {
+            if (!ColumnVisibilityHandlers.TryGetValue(column, out EventHandler? handler))
+            {
+                continue;
+            }
+
+            ColumnVisibilityHandlers.Remove(column);
             foreach (var item in PropertiesToWatch)
             {
                 DependencyPropertyDescriptor? dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(item, typeof(GridViewColumn));
-                dependencyPropertyDescriptor?.RemoveValueChanged(column, (sender, args) => Column_IsVisibleChanged(sender as GridViewColumn, gridView));
+                dependencyPropertyDescriptor?.RemoveValueChanged(column, handler);
             }
         }
     }
