@@ -370,7 +370,7 @@ public static class ColumnFactory
 					PropertyInfo = setColumnPropertyInfoToNull ? null : modelPropertyMetadata.ModelPropertyInfo,
 					HiddenByDefault = modelPropertyMetadata.ColumnHiddenByDefault,
 					IsReadOnly = modelPropertyMetadata.IsReadOnly,
-					UIEditor = uiEditor
+					UIEditor = modelPropertyMetadata.UIEditor != null ? uiEditor : null
 				});
 			}
 		}
