@@ -93,10 +93,22 @@ public static class FuzzyDateHybridFilterUtility
     {
         if (start > end)
         {
-            return (end, endOp, start, startOp);
+            return (end, MirrorOperator(endOp), start, MirrorOperator(startOp));
         }
 
         return (start, startOp, end, endOp);
+    }
+
+    private static FilterOperator MirrorOperator(FilterOperator op)
+    {
+        return op switch
+        {
+            FilterOperator.IsLessThan => FilterOperator.IsGreaterThan,
+            FilterOperator.IsLessThanOrEqualTo => FilterOperator.IsGreaterThanOrEqualTo,
+            FilterOperator.IsGreaterThan => FilterOperator.IsLessThan,
+            FilterOperator.IsGreaterThanOrEqualTo => FilterOperator.IsLessThanOrEqualTo,
+            _ => op,
+        };
     }
 
     /// <summary>
