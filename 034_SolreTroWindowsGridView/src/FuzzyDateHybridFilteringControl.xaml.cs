@@ -67,6 +67,8 @@ public partial class FuzzyDateHybridFilteringControl : UserControl, IFilteringCo
         WireFuzzyDateEditorChanged(FromFuzzyDateEditor);
         WireFuzzyDateEditorChanged(StartFuzzyDateEditor);
         WireFuzzyDateEditorChanged(ToFuzzyDateEditor);
+        Loaded += FilteringControl_OnLoaded;
+        Unloaded += FilteringControl_OnUnloaded;
         // This sets the starting Apply state. With nothing ticked, Apply starts disabled.
         UpdateApplyButtonState();
     }
@@ -379,9 +381,33 @@ public partial class FuzzyDateHybridFilteringControl : UserControl, IFilteringCo
     private void WireFuzzyDateEditorChanged(FuzzyDate? fuzzyDateEditor)
     {
         if (fuzzyDateEditor is null) return;
+        var propertyDescriptor = DependencyPropertyDescriptor
+            .FromProperty(FuzzyDate.FuzzyDateTimeOffsetProperty, typeof(FuzzyDate));
+        propertyDescriptor?.RemoveValueChanged(fuzzyDateEditor, FuzzyDateEditor_OnValueChanged);
+        propertyDescriptor?.AddValueChanged(fuzzyDateEditor, FuzzyDateEditor_OnValueChanged);
+    }
+
+    private void UnwireFuzzyDateEditorChanged(FuzzyDate? fuzzyDateEditor)
+    {
+        if (fuzzyDateEditor is null) return;
         DependencyPropertyDescriptor
             .FromProperty(FuzzyDate.FuzzyDateTimeOffsetProperty, typeof(FuzzyDate))
-            ?.AddValueChanged(fuzzyDateEditor, FuzzyDateEditor_OnValueChanged);
+            ?.RemoveValueChanged(fuzzyDateEditor, FuzzyDateEditor_OnValueChanged);
+    }
+
+    private void FilteringControl_OnLoaded(object sender, RoutedEventArgs e)
+    {
+        WireFuzzyDateEditorChanged(FromFuzzyDateEditor);
+        WireFuzzyDateEditorChanged(StartFuzzyDateEditor);
+        WireFuzzyDateEditorChanged(ToFuzzyDateEditor);
+        UpdateApplyButtonState();
+    }
+
+    private void FilteringControl_OnUnloaded(object sender, RoutedEventArgs e)
+    {
+        UnwireFuzzyDateEditorChanged(FromFuzzyDateEditor);
+        UnwireFuzzyDateEditorChanged(StartFuzzyDateEditor);
+        UnwireFuzzyDateEditorChanged(ToFuzzyDateEditor);
     }
 
     private void FuzzyDateEditor_OnValueChanged(object? sender, EventArgs e)
