@@ -35,7 +35,7 @@ public static class GridViewCellValueUtility
             return null;
         }
 
-        var value = property.GetValue(dataItem);
+        var value = property.GetValue(GetPropertyOwner(dataItem, column));
         // Fuzzy dates are cloned on read, so a stored copy does not change when the source row is
         // edited later.
         if (column is GridViewFuzzyDateColumn && value is IFuzzyDateTimeOffset fuzzyDate)
@@ -55,7 +55,7 @@ public static class GridViewCellValueUtility
 
         if (column is GridViewFuzzyDateColumn)
         {
-            var value = GetPropertyInfo(dataItem, column)?.GetValue(dataItem) as IFuzzyDateTimeOffset;
+            var value = GetPropertyInfo(dataItem, column)?.GetValue(GetPropertyOwner(dataItem, column)) as IFuzzyDateTimeOffset;
             return value != null
                 ? FuzzyDateGridValueUtility.GetClipboardDisplayText(value)
                 : string.Empty;
@@ -63,7 +63,7 @@ public static class GridViewCellValueUtility
 
         if (column is GridViewPersonBusinessColumn)
         {
-            var value = GetPropertyInfo(dataItem, column)?.GetValue(dataItem);
+            var value = GetPropertyInfo(dataItem, column)?.GetValue(GetPropertyOwner(dataItem, column));
             return SolreTro.Windows.Controls.Converters.PersonBusinessDisplayConverter.GetDisplayDescription(value);
         }
 
@@ -83,6 +83,8 @@ public static class GridViewCellValueUtility
         {
             return false;
         }
+
+        dataItem = GetPropertyOwner(dataItem, column)!;
 
         if (column is GridViewFuzzyDateColumn)
         {
@@ -118,7 +120,10 @@ public static class GridViewCellValueUtility
 
         try
         {
-            var converted = Convert.ChangeType(value, property.PropertyType, CultureInfo.CurrentCulture);
+            var targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            var converted = targetType.IsEnum
+                ? Enum.Parse(targetType, value.ToString()!, true)
+                : Convert.ChangeType(value, targetType, CultureInfo.CurrentCulture);
             property.SetValue(dataItem, converted);
             return true;
         }
@@ -192,10 +197,22 @@ public static class GridViewCellValueUtility
             return null;
         }
 
-        // Only the first segment of a dotted path is resolved, so "A.B" reads and writes property
-        // A of the item itself.
-        var topLevelPropertyName = propertyPath.Split('.')[0];
-        return dataItem.GetType().GetProperty(topLevelPropertyName, PropertyLookup);
+        // A dotted path is followed to its last segment, which is looked up on the owning object.
+        var segments = propertyPath.Split('.');
+        var owner = GetPropertyOwner(dataItem, column);
+        return owner?.GetType().GetProperty(segments[segments.Length - 1], PropertyLookup);
+    }
+
+    private static object? GetPropertyOwner(object dataItem, GridViewColumn column)
+    {
+        var segments = GetPropertyPath(column)?.Split('.');
+        object? owner = dataItem;
+        for (var i = 0; segments != null && owner != null && i < segments.Length - 1; i++)
+        {
+            owner = owner.GetType().GetProperty(segments[i], PropertyLookup)?.GetValue(owner);
+        }
+
+        return owner;
     }
 
     /// <summary>
