@@ -978,10 +978,10 @@ namespace SolreTro.Windows.GridView {
                 }
             }
 
-            var orText = GetGridText("FilterSummaryOrText", "OR");
+            var andText = GetGridText("FilterSummaryAndText", "AND");
             // Identical descriptor texts collapse into one, and top-level descriptors are joined
-            // with OR whatever logic the grid applies between them.
-            return string.Join(" " + orText + " ", descriptorTexts.Distinct());
+            // with AND, matching how the grid combines them.
+            return string.Join(" " + andText + " ", descriptorTexts.Distinct());
         }
 
         private string BuildGroupingSummaryText() {
