@@ -78,6 +78,8 @@ public static class GridViewDataControlExtensions
         // Notifications are suspended so the grid refilters once at the end instead of after each
         // value.
         grid.FilterDescriptors.SuspendNotifications();
+        try
+        {
 
         foreach (var savedSetting in savedSettings)
         {
@@ -104,8 +106,12 @@ public static class GridViewDataControlExtensions
                 columnFilterDescriptor.FieldFilter.Filter2.IsCaseSensitive = savedSetting.Filter2.IsCaseSensitive;
             }
         }
-        // If an exception occurs above, this line is not reached and notifications stay suspended.
-        grid.FilterDescriptors.ResumeNotifications();
+        }
+        finally
+        {
+            // Runs even if an exception occurs above, so notifications are always resumed.
+            grid.FilterDescriptors.ResumeNotifications();
+        }
     }
 
 
