@@ -148,6 +148,8 @@ namespace SolreTro.Windows.GridView.Serialization
                             foreach (var sortDescriptorProxie in sortDescriptorProxies)
                             {
                                 var column = dataControl.Columns[sortDescriptorProxie.ColumnUniqueName];
+                                if (column == null)
+                                    continue;
                                 dataControl.SortDescriptors.Add(new ColumnSortDescriptor
                                 {
                                     Column = column,
