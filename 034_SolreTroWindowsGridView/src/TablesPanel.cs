@@ -218,18 +218,21 @@ namespace SolreTro.Windows.GridView
             {
                 foreach (var item in e.NewItems)
                 {
-                    if (item is IViewModelBase newItem && !IsExcludedFromTables(newItem))
+                    if (item is IKeyedObjectBase keyedItem && !IsExcludedFromTables(keyedItem))
                     {
                         // The Contains check keeps the "All" table free of duplicates when the
                         // same item is added twice.
-                        if (!allItems.Items.Contains(newItem))
+                        if (!allItems.Items.Contains(keyedItem))
                         {
-                            allItems.Items.Add(newItem);
+                            allItems.Items.Add(keyedItem);
                         }
 
                         // AddOrUpdateTab has no such check, so a duplicate add does put the item
                         // twice into its typed table.
-                        AddOrUpdateTab(newItem);
+                        if (keyedItem is IViewModelBase newItem)
+                        {
+                            AddOrUpdateTab(newItem);
+                        }
                     }
                 }
             }
@@ -237,9 +240,13 @@ namespace SolreTro.Windows.GridView
             {
                 foreach (var item in e.OldItems)
                 {
+                    if (item is IKeyedObjectBase oldKeyedItem)
+                    {
+                        allItems.Items.Remove(oldKeyedItem);
+                    }
+
                     if (item is IViewModelBase oldItem)
                     {
-                        allItems.Items.Remove(oldItem);
                         RemoveItemFromTabs(oldItem);
                     }
                 }
@@ -330,11 +337,14 @@ namespace SolreTro.Windows.GridView
                 if (projectContext?.Project?.Id != null && projectContext?.Workspace?.Id != null)
                 {
                     newTable.GridPersistenceEnabled = this.IsPersistenceEnabled;
-                    // Path.Combine throws when PersistenceFolderPath is null. Example layout:
+                    // The folder path is set only when PersistenceFolderPath is given. Example layout:
                     // <folder>/ProjectPreferences/<projectId>/Workspaces/<workspaceId>/TablesPanel.
-                    newTable.GridPersistenceFolderPath = Path.Combine(PersistenceFolderPath, "ProjectPreferences",
-                        projectContext?.Project?.Id.ToString(), "Workspaces",
-                        projectContext?.Workspace?.Id.ToString(), PersistedFolderName);
+                    if (PersistenceFolderPath != null)
+                    {
+                        newTable.GridPersistenceFolderPath = Path.Combine(PersistenceFolderPath, "ProjectPreferences",
+                            projectContext?.Project?.Id.ToString(), "Workspaces",
+                            projectContext?.Workspace?.Id.ToString(), PersistedFolderName);
+                    }
                     // The type's short name is the file key, so two types with the same name in
                     // different namespaces share one saved layout.
                     newTable.GridPersistenceName = itemType.Name ?? "";
