@@ -74,7 +74,10 @@ namespace SolreTro.Windows.GridView.ViewModels
                     // For a typed table with no items the extension returns null, leaving columns
                     // null so the next read tries again.
                     columns = IsAllItemsTable ? ColumnFactory.CreateAllColumns(columnOptions) : Items.Select(item => item.GetType()).Distinct().CreateColumns(columnOptions);
-                    RaisePropertyChanged(nameof(Columns));
+                    if (columns != null)
+                    {
+                        RaisePropertyChanged(nameof(Columns));
+                    }
                 }
 
                 return columns;
