@@ -97,8 +97,8 @@ namespace SolreTro.Reporting.CitePackage
                     // A related person wins over a related business; only the first id of either
                     // list is used.
                     Guid? personId =
-                        evidence.RelatedPersonIds?.FirstOrDefault()
-                        ?? evidence.RelatedBusinessIds?.FirstOrDefault();
+                        evidence.RelatedPersonIds?.Select(id => (Guid?)id).FirstOrDefault()
+                        ?? evidence.RelatedBusinessIds?.Select(id => (Guid?)id).FirstOrDefault();
                     if (personId.HasValue && personId.Value != Guid.Empty)
                     {
                         source.PersonBusinessLink = new LinkRecord
