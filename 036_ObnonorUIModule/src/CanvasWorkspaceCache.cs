@@ -88,7 +88,14 @@ public sealed class CanvasWorkspaceCache : ICanvasWorkspaceCache
 
         // GetOrAdd may invoke the factory more than once under contention, but only one task is
         // stored and handed to every caller.
-        return canvasItems.GetOrAdd(canvasId, id => FetchCanvasItemsAsync(id, gen));
+        var task = canvasItems.GetOrAdd(canvasId, id => FetchCanvasItemsAsync(id, gen));
+        // A faulted fetch is evicted so the next request for this canvas fetches again.
+        _ = task.ContinueWith(
+            t => canvasItems.TryRemove(new KeyValuePair<Guid, Task<GetCanvasItemsResponse>>(canvasId, t)),
+            CancellationToken.None,
+            TaskContinuationOptions.OnlyOnFaulted | TaskContinuationOptions.ExecuteSynchronously,
+            TaskScheduler.Default);
+        return task;
     }
 
     /// <inheritdoc />
