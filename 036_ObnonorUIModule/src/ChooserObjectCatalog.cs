@@ -644,6 +644,11 @@ namespace Obnonor.UIModule
                 // display data.
                 lock (gate)
                 {
+                    if (cancellationToken.IsCancellationRequested)
+                    {
+                        return;
+                    }
+
                     foreach (var rawItem in pageItems)
                     {
                         if (!TryResolveCatalogItem(rawItem, out var item))
@@ -686,10 +691,21 @@ namespace Obnonor.UIModule
                 {
                     // AddRange checks each object again, because another query or a workspace
                     // publish may have stored a richer copy while this page was hydrating.
-                    AddRange(newItems, raiseChanged: true);
+                    int added;
                     lock (gate)
                     {
+                        if (cancellationToken.IsCancellationRequested)
+                        {
+                            return;
+                        }
+
+                        added = AddRange(newItems, raiseChanged: false);
                         fillItemsAdded += newItems.Count;
+                    }
+
+                    if (added > 0)
+                    {
+                        RaiseOnDispatcher(() => CatalogChanged?.Invoke(this, EventArgs.Empty));
                     }
                 }
                 else if (hydrateItems.Count > 0)
