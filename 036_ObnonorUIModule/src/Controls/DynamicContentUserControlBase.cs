@@ -130,7 +130,10 @@ namespace Obnonor.UIModule.Controls
 
                 // The view model only becomes the view's DataContext after every check passes. An
                 // early return leaves a message as the content.
-                content!.DataContext = viewModel;
+                if (content != null)
+                {
+                    content.DataContext = viewModel;
+                }
             }
         }
     }
