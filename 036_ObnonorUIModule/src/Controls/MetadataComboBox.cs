@@ -255,7 +255,21 @@ public partial class MetadataComboBox : RadComboBox
 
         // The selection is set only after the service confirms the add, so an unsaved item never
         // appears as the chosen value.
-        var metadataItem = CreateNewMetadataItem(textValue);
+        MetadataItemViewModel metadataItem;
+        try
+        {
+            metadataItem = CreateNewMetadataItem(textValue);
+        }
+        catch (InvalidOperationException ex)
+        {
+            MetadataComboBoxDiagnostics.Warning(
+                "TryCommitTextSelection create-new failed. List={0} Description={1} Error={2}",
+                MetadataList ?? "(none)",
+                textValue,
+                ex.Message);
+            return false;
+        }
+
         var persisted = TryPersistNewItem(metadataItem);
         if (!persisted)
         {
