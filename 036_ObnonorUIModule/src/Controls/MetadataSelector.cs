@@ -218,9 +218,8 @@ DependencyProperty.Register("MetadataList", typeof(string), typeof(MetadataSelec
         private object CreateNewMetadataItem(string textValue)
         {
             var enumerator = this.ItemsSource.GetEnumerator();
-            enumerator.MoveNext();
-            var firstItem = enumerator.Current;
-            // On an empty source Current is null here, so the type falls back to the element type
+            var firstItem = enumerator.MoveNext() ? enumerator.Current : null;
+            // On an empty source firstItem is null here, so the type falls back to the element type
             // of the ItemsSource collection.
             var type = firstItem?.GetType();
             if (type == null)
