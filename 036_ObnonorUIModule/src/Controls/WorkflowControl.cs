@@ -42,6 +42,11 @@ public class WorkflowControl : UserControl
     private INotifyPropertyChanged currentViewModel;
 
     /// <summary>
+    /// The state whose request events this control is currently subscribed to.
+    /// </summary>
+    private UIWorkflowStateViewModel attachedState;
+
+    /// <summary>
     /// Gets or sets the service provider for resolving services.
     /// </summary>
     public IServiceProvider Services
@@ -60,16 +65,16 @@ public class WorkflowControl : UserControl
         this.DataContextChanged += this.OnDataContextChanged;
 
         this.Unloaded += this.OnUnloaded;
+        this.Loaded += this.OnLoaded;
     }
 
     /// <summary>
-    /// Expects a workflow context to be attached, since currentTypedDataContext is read without a
-    /// check. It rebuilds the view with the new provider.
+    /// Does nothing until a workflow context is attached. It rebuilds the view with the new provider.
     /// </summary>
     private static void ServicesChangedHandler(DependencyObject dependencyObject,
         DependencyPropertyChangedEventArgs e)
     {
-        if (dependencyObject is WorkflowControl workflowControl)
+        if (dependencyObject is WorkflowControl workflowControl && workflowControl.currentTypedDataContext != null)
         {
             workflowControl.SetContent(workflowControl.currentTypedDataContext.CurrentState as UIWorkflowStateViewModel);
         }
@@ -84,6 +89,17 @@ public class WorkflowControl : UserControl
         // nulled.
         CleanupPreviousViewModel();
         this.CleanupPreviousContext();
+    }
+
+    /// <summary>
+    /// Handle load event of the host object; reattaches the data context released on unload.
+    /// </summary>
+    private void OnLoaded(object sender, RoutedEventArgs e)
+    {
+        if (this.currentTypedDataContext == null && this.DataContext is WorkflowViewModel typedDataContext)
+        {
+            this.AttachContext(typedDataContext);
+        }
     }
 
     /// <summary>
@@ -217,6 +233,7 @@ public class WorkflowControl : UserControl
             return;
         }
 
+        this.attachedState = state;
         state.RequestBackward += this.CurrentStateRequestBackwardAsync;
         state.RequestForward += this.CurrentStateRequestForwardAsync;
         state.RequestCancel += this.CurrentStateRequestCancelAsync;
@@ -318,7 +335,7 @@ public class WorkflowControl : UserControl
     }
 
     /// <summary>
-    /// DetachPreviousState needs currentTypedDataContext, so it runs before the field is cleared.
+    /// Removes handlers from the attached state, then from the context, and clears the context.
     /// </summary>
     private void CleanupPreviousContext()
     {
@@ -333,12 +350,13 @@ public class WorkflowControl : UserControl
 
     private void DetachPreviousState()
     {
-        if (this.currentTypedDataContext?.CurrentState is UIWorkflowStateViewModel state)
+        if (this.attachedState is UIWorkflowStateViewModel state)
         {
             state.RequestBackward -= this.CurrentStateRequestBackwardAsync;
             state.RequestForward -= this.CurrentStateRequestForwardAsync;
             state.RequestCancel -= this.CurrentStateRequestCancelAsync;
             state.RequestSaveAndRestart -= this.CurrentStateRequestSaveAndRestartAsync;
+            this.attachedState = null;
         }
     }
 
@@ -363,7 +381,7 @@ public class WorkflowControl : UserControl
     {
         // Matched by literal property name. Changes to a completed state leave the last view in
         // place.
-        if (e.PropertyName == "CurrentState" && this.currentTypedDataContext.CurrentState.IsComplete == false)
+        if (e.PropertyName == "CurrentState" && this.currentTypedDataContext.CurrentState?.IsComplete == false)
         {
             this.SetContent(this.currentTypedDataContext.CurrentState as UIWorkflowStateViewModel);
         }
