@@ -54,10 +54,10 @@ namespace Obnonor.UIModule.Controls
             // Analyze the new data context.
             if (this.DataContext == null)
             {
-                // Falls through: the cast below fails and the invalid-context message replaces
-                // this null content.
+                // No data context: leave the content empty.
                 this.Content = null;
                 this.previousTypedDataContext = null;
+                return;
             }
 
             UIWorkflowStateViewModel typedDataContext = this.DataContext as UIWorkflowStateViewModel;
