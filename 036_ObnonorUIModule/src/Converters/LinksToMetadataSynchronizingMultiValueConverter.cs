@@ -124,10 +124,19 @@ namespace Obnonor.UIModule.Converters
             {
                 this.isTransferring = true;
 
+                if (e.Action == NotifyCollectionChangedAction.Reset && this.sourceList != null)
+                {
+                    this.translatedCollection.Clear();
+                    foreach (var sourceItem in this.sourceList)
+                    {
+                        this.translatedCollection.Add(sourceItem);
+                    }
+                }
+
                 if (e.NewItems != null)
                 {
-                    // Null items are skipped. Reset events carry no items, so clearing the source
-                    // does not clear the translated list.
+                    // Null items are skipped. Reset events carry no items, so the translated list
+                    // is rebuilt from the source above.
                     foreach (var newItem in e.NewItems)
                     {
                         if (newItem != null)
