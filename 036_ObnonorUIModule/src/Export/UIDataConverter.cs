@@ -83,8 +83,8 @@ namespace Obnonor.UIModule.Export
                         {
                             var fuzzyVal = property?.GetValue(obj) as FuzzyDateTimeOffset;
 
-                            // A null fuzzy date adds neither cell, so the rest of that row moves
-                            // left by two columns.
+                            // A null fuzzy date adds two empty cells, so the rest of that row
+                            // stays under its headers.
                             if (fuzzyVal != null)
                             {
                                 cellXml.Value = fuzzyVal.ToString("wL");//wL-long date with day of week
@@ -93,6 +93,12 @@ namespace Obnonor.UIModule.Export
                                 // The OLE automation date turns the value into a number so the
                                 // spreadsheet sorts the column by time.
                                 cellXml.Value = fuzzyVal.DateTimeOffset.LocalDateTime.ToOADate().ToString();//converting to number for sorting purpose
+                                sheetXML.CellsXml.Add(cellXml);
+                            }
+                            else
+                            {
+                                sheetXML.CellsXml.Add(cellXml);
+                                cellXml = sheetXML.GetNextCell(false);
                                 sheetXML.CellsXml.Add(cellXml);
                             }
                         }
