@@ -156,17 +156,18 @@ public class LinkLoader : ILinkLoader
             // partway through completing its hrefs.
             var ownerCompletion = new TaskCompletionSource<IReadOnlyList<IKeyedObjectBase>>(
                 TaskCreationOptions.RunContinuationsAsynchronously);
-            // TryAdd can lose a race with another caller that registered the same href after the
+            // GetOrAdd can lose a race with another caller that registered the same href after the
             // TryGetValue check. The loser then joins that caller's task and does not fetch the
             // href itself.
-            if (inFlightByHref.TryAdd(href, ownerCompletion.Task))
+            var registeredTask = inFlightByHref.GetOrAdd(href, ownerCompletion.Task);
+            if (ReferenceEquals(registeredTask, ownerCompletion.Task))
             {
                 ownedInFlight[href] = ownerCompletion;
                 missedLinks.Add(entry.Value);
             }
             else
             {
-                pendingJoins.Add((href, unions, inFlightByHref[href]));
+                pendingJoins.Add((href, unions, registeredTask));
             }
         }
 
