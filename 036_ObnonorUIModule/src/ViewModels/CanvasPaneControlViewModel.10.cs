@@ -104,7 +104,15 @@ namespace Obnonor.UIModule.ViewModels
                 RemoveItem(anchorToRemove);
             }
 
-            await SubmitChangesWithNotificationsAsync();
+            try
+            {
+                await SubmitChangesWithNotificationsAsync();
+            }
+            catch (Exception)
+            {
+                // The submit method has already traced the failure; an async void handler must
+                // not let it reach the dispatcher.
+            }
         }
 
         /// <summary>
