@@ -182,11 +182,10 @@ namespace Obnonor.UIModule.ViewModels
                     continue;
                 }
 
-                // The source id is read with false and the target id with true.
-                // GetLinkViewModelFromRelationship passes the flags in the opposite order for
-                // Object1 and Object2.
-                if (!TryGetRelationshipEndpointId(relationship, false, out Guid sourceId) ||
-                    !TryGetRelationshipEndpointId(relationship, true, out Guid targetId))
+                // The source id is read with true and the target id with false, matching
+                // GetLinkViewModelFromRelationship for Object1 and Object2.
+                if (!TryGetRelationshipEndpointId(relationship, true, out Guid sourceId) ||
+                    !TryGetRelationshipEndpointId(relationship, false, out Guid targetId))
                 {
                     CanvasTracing.Verbose(
                         "Skipping discovered link {0} because one or both endpoints could not be resolved.",
