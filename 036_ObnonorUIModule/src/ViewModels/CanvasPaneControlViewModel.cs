@@ -712,14 +712,14 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             {
                 if (e.Delta > 0)
                 {
-                    // Zoom moves in steps of 0.2 and is clamped only once it reaches a bound. For
+                    // Zooming in moves in steps of 0.2 and is clamped only once it reaches a bound. For
                     // example, with MaxZoom 1.0 a zoom of 0.9 becomes 1.1 before the next step is
-                    // held at 1.0. Likewise, with MinZoom 0.05 a zoom of 0.1 steps to about -0.1.
+                    // held at 1.0. Zooming out stops at MinZoom, so with MinZoom 0.05 a zoom of 0.1 steps to 0.05.
                     ZoomAmount = ZoomAmount >= MaxZoom ? MaxZoom : ZoomAmount + 0.2;
                 }
                 else
                 {
-                    ZoomAmount = ZoomAmount <= MinZoom  ? MinZoom : ZoomAmount - 0.2;
+                    ZoomAmount = ZoomAmount <= MinZoom  ? MinZoom : Math.Max(MinZoom, ZoomAmount - 0.2);
                 }
                 e.Handled = true;
             }
