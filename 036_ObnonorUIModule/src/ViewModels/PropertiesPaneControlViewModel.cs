@@ -25,6 +25,7 @@ namespace Obnonor.UIModule.ViewModels
     {
         private readonly IEventAggregator                       eventAggregator           = null;
         private readonly Timer                                  selectionChangedTimer     = null;
+        private readonly object                                 selectionChangedLock      = new object();
         private readonly IGenericProvider<PropertyGridViewModel> propertyGridViewModelProvider = null;
         private readonly IPropertyFilter propertyFilter = null;
 
@@ -100,65 +101,68 @@ namespace Obnonor.UIModule.ViewModels
         /// </summary>
         private void SelectionChangedTimerHandler(object state)
         {
-            var items = lastSelectionChangedEventArgs?.SelectedItems;
-
-            // A clear request is honoured only when it carries no items; with items present the
-            // normal selection path runs instead.
-            if ((lastSelectionChangedEventArgs?.ClearPropertyPane ==  true) && 
-                (items == null || items.Count == 0))
+            lock (selectionChangedLock)
             {
-                ClearLinkEditor();
-                this.PropertyGridViewModel = null;
-                this.EmptyStateMessage = UIModuleResources.SelectedItemHasNoProperties;
+                var items = lastSelectionChangedEventArgs?.SelectedItems;
 
-                return;
-            }
+                // A clear request is honoured only when it carries no items; with items present the
+                // normal selection path runs instead.
+                if ((lastSelectionChangedEventArgs?.ClearPropertyPane ==  true) && 
+                    (items == null || items.Count == 0))
+                {
+                    ClearLinkEditor();
+                    this.PropertyGridViewModel = null;
+                    this.EmptyStateMessage = UIModuleResources.SelectedItemHasNoProperties;
 
-            var selectedObject = items?.FirstOrDefault();
+                    return;
+                }
 
-            // Reached when there is no stored event or its first item is null; the pane is left as
-            // it is.
-            if(null == selectedObject)
-            {
-                return;
-            }
+                var selectedObject = items?.FirstOrDefault();
 
-            // A multiple selection shows no grid and no link editor, only the prompt message.
-            if (items.Count > 1)
-            {
-                ClearLinkEditor();
-                this.PropertyGridViewModel = null;
-                this.EmptyStateMessage = UIModuleResources.NoItemSelectedInChooser;
-                return;
-            }
-
-            if (lastSelectionChangedEventArgs?.SelectedQualifiedLink != null)
-            {
-                ShowQualifiedLinkEditor(lastSelectionChangedEventArgs.SelectedQualifiedLink);
-                // A link editor that could not be started leaves LinkEditor null, so the plain
-                // property grid is shown for the selection instead.
-                if (LinkEditor != null)
+                // Reached when there is no stored event or its first item is null; the pane is left as
+                // it is.
+                if(null == selectedObject)
                 {
                     return;
                 }
-            }
 
-            ClearLinkEditor();
+                // A multiple selection shows no grid and no link editor, only the prompt message.
+                if (items.Count > 1)
+                {
+                    ClearLinkEditor();
+                    this.PropertyGridViewModel = null;
+                    this.EmptyStateMessage = UIModuleResources.NoItemSelectedInChooser;
+                    return;
+                }
 
-            // The grid is rebuilt only when the selected id differs, so reselecting the same item
-            // keeps the existing grid and its state.
-            if (propertyGridViewModel?.TargetInstance.Id != selectedObject.Id)
-            {
-                var newPropertyGridViewModel                    = this.propertyGridViewModelProvider.Create();
-                newPropertyGridViewModel.PropertyFilter         = this.propertyFilter;
-                newPropertyGridViewModel.TargetInstance         = selectedObject as ViewModelBase;
-                newPropertyGridViewModel.ShouldAllowCustomImage = newPropertyGridViewModel.TargetInstance?.ModelTypeMetadata?.SupportsCustomIcon ?? false;
-                // Blocks the timer thread until initialisation finishes, so the grid is published
-                // only once it is ready.
-                Task.Run(() => newPropertyGridViewModel.InitializeAsync()).ConfigureAwait(false).GetAwaiter().GetResult();
-                this.PropertyGridViewModel                      = newPropertyGridViewModel;
+                if (lastSelectionChangedEventArgs?.SelectedQualifiedLink != null)
+                {
+                    ShowQualifiedLinkEditor(lastSelectionChangedEventArgs.SelectedQualifiedLink);
+                    // A link editor that could not be started leaves LinkEditor null, so the plain
+                    // property grid is shown for the selection instead.
+                    if (LinkEditor != null)
+                    {
+                        return;
+                    }
+                }
+
+                ClearLinkEditor();
+
+                // The grid is rebuilt only when the selected id differs, so reselecting the same item
+                // keeps the existing grid and its state.
+                if (propertyGridViewModel?.TargetInstance.Id != selectedObject.Id)
+                {
+                    var newPropertyGridViewModel                    = this.propertyGridViewModelProvider.Create();
+                    newPropertyGridViewModel.PropertyFilter         = this.propertyFilter;
+                    newPropertyGridViewModel.TargetInstance         = selectedObject as ViewModelBase;
+                    newPropertyGridViewModel.ShouldAllowCustomImage = newPropertyGridViewModel.TargetInstance?.ModelTypeMetadata?.SupportsCustomIcon ?? false;
+                    // Blocks the timer thread until initialisation finishes, so the grid is published
+                    // only once it is ready.
+                    Task.Run(() => newPropertyGridViewModel.InitializeAsync()).ConfigureAwait(false).GetAwaiter().GetResult();
+                    this.PropertyGridViewModel                      = newPropertyGridViewModel;
+                }
+                this.EmptyStateMessage = UIModuleResources.NoItemSelectedInChooser;
             }
-            this.EmptyStateMessage = UIModuleResources.NoItemSelectedInChooser;
         }
 
         public string EmptyStateMessage
