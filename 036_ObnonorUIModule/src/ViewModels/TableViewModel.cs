@@ -184,7 +184,7 @@ namespace Obnonor.UIModule.ViewModels
                 return;
             }
 
-            lock (selectionNotificationLock)
+            lock (selectedItemsCollectionSynchronizationLock)
             {
                 try
                 {
