@@ -24,11 +24,15 @@ namespace Obnonor.UIModule
             // Key joins the wrapper type and pane id, so one pane can hold several wrappers of
             // different types.
             string key = $"{wrapperType.FullName}:{paneId:D}";
-            // GetOrAdd may run the factory more than once under contention; only one result is
+            // The factory may run more than once under contention; only one result is
             // stored and returned to every caller.
-            return wrappers.GetOrAdd(
-                key,
-                _ => factory() ?? throw new InvalidOperationException("Wrapper factory returned null."));
+            if (wrappers.TryGetValue(key, out WrappedViewModel existing))
+            {
+                return existing;
+            }
+
+            WrappedViewModel created = factory();
+            return created == null ? null : wrappers.GetOrAdd(key, created);
         }
 
         /// <summary>
