@@ -8,7 +8,7 @@ using SolreTro.Annotations.Properties;
 namespace SolreTro.Annotations.Attributes
 {
 	/// <summary>
-	/// Same lookup as In8UIAttributeBase but without a lock, so the cache is not safe for
+	/// Same lookup as In8UIAttributeBase; the cache is guarded by a lock for
 	/// concurrent first use.
 	/// </summary>
 	public abstract class UIAttributeBase : Attribute
@@ -38,6 +38,9 @@ namespace SolreTro.Annotations.Attributes
 			// can map to the same key.
 			var lookupKey = resourceManagerType.FullName + resourceId;
 
+			Func<String> accessor;
+			lock (resourceManagerAccessorCache)
+			{
 			if (resourceManagerAccessorCache.ContainsKey(lookupKey) == false)
 			{
 				// Non-public properties are searched too, since generated resource classes may be
@@ -62,7 +65,9 @@ namespace SolreTro.Annotations.Attributes
 			}
 
 			// The null-conditional yields null if a null accessor was stored.
-			return resourceManagerAccessorCache[lookupKey]?.Invoke();
+			accessor = resourceManagerAccessorCache[lookupKey];
+			}
+			return accessor?.Invoke();
 		}
 	}
 }
