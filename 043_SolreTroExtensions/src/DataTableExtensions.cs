@@ -41,9 +41,9 @@ public static class DataTableExtensions
         {
             result = string.Empty;
         }
-        // Only commas and quotes trigger quoting; a field with a line break is written bare.
+        // Commas, quotes and line breaks trigger quoting.
         // Example: a"b becomes "a""b".
-        if (result.Contains(",") || result.Contains('"'))
+        if (result.Contains(",") || result.Contains('"') || result.Contains('\n') || result.Contains('\r'))
         {
             if (result.Contains('"'))
             {
