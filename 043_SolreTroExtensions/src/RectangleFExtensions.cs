@@ -181,6 +181,7 @@ namespace SolreTro.Extensions
 			// Then we take the lowest bottom of all of the rectangles other than the bottom rectangle.
 			double farRightBottom = rects
 				.Where(o => o != bottomRect)
+				.DefaultIfEmpty(bottomRect)
 				.Max(o => o.Bottom);
 
 			// Now we can get the point reference to the top right point of the rectangle that we needed to find.
