@@ -321,6 +321,10 @@ public static class StringExtensions
         // "helloWorldFoo".
         text = Regex.Replace(text, "[^a-zA-Z0-9]", " ", RegexOptions.Compiled);
         text = Regex.Replace(text, @"\s+", " ", RegexOptions.Compiled).Trim();
+        if (text.Length == 0)
+        {
+            return text;
+        }
 
         var myTi = CultureInfo.CurrentCulture.TextInfo;
         // TextInfo.ToTitleCase leaves all-uppercase words as they are, so "ABC def" gives
