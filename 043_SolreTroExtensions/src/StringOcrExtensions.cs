@@ -204,7 +204,7 @@ public static class StringOcrExtensions
         if (indexOfComma != -1)
         {
             var year = dateValue.Substring(indexOfComma, dateValue.Length - indexOfComma);
-            dateValue = dateValue.Substring(0, indexOfComma - 1) + " " + year.Replace(" ", string.Empty);
+            dateValue = dateValue.Substring(0, indexOfComma) + " " + year.Replace(" ", string.Empty);
         }
 
         DateTime finalDate;
