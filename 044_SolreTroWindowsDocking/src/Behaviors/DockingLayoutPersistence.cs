@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Text.Json;
 using System.Windows;
@@ -34,6 +35,8 @@ public class DockingLayoutPersistence : DependencyObject
     /// </summary>
     internal static IDictionary<string, IDockingStorage> DockingStorageDictionary =
         new Dictionary<string, IDockingStorage>();
+
+    private static readonly ConditionalWeakTable<object, RadDocking> ItemsOwners = new();
 
     #endregion
 
@@ -439,7 +442,10 @@ public class DockingLayoutPersistence : DependencyObject
         // The Items subscription happens only when the Items collection raises change
         // notifications; otherwise adding or removing items does not trigger a save.
         if (docking.Items is INotifyCollectionChanged collection)
+        {
+            ItemsOwners.AddOrUpdate(collection, docking);
             collection.CollectionChanged += Docking_MultipleSource_LayoutChangeHandler;
+        }
     }
 
     private static void DetachBehavior(RadDocking docking)
@@ -456,7 +462,10 @@ public class DockingLayoutPersistence : DependencyObject
         docking.PaneGroupCreated -= Docking_PaneGroupCreated;
 
         if (docking.Items is INotifyCollectionChanged collection)
+        {
             collection.CollectionChanged -= Docking_MultipleSource_LayoutChangeHandler;
+            ItemsOwners.Remove(collection);
+        }
     }
 
 
@@ -599,10 +608,10 @@ public class DockingLayoutPersistence : DependencyObject
                     {
                         if (GetDesignMode(docking))
                         {
-                            // This lookup assumes the content key was saved as well; if only the
-                            // header key was stored, the indexer throws.
+                            // If only the header key was stored, the content key is missing and
+                            // the header falls back to the not-defined text.
                             var bindingPath =
-                                e.ElementProperties[DockingPanePersistence.ContentResourceKeyPropertyName];
+                                e.ElementProperties.TryGetValue(DockingPanePersistence.ContentResourceKeyPropertyName, out var contentKey) ? contentKey : null;
 
                             if (!string.IsNullOrWhiteSpace(bindingPath))
                                 pane.Header = bindingPath;
@@ -660,7 +669,7 @@ public class DockingLayoutPersistence : DependencyObject
     /// </summary>
     private static void Docking_MultipleSource_LayoutChangeHandler(object? sender, EventArgs e)
     {
-        if (sender is RadDocking docking)
+        if (sender is RadDocking docking || (sender != null && ItemsOwners.TryGetValue(sender, out docking)))
         {
             // Saving is suppressed while a restore is running and in design mode, so only user
             // changes outside design mode reach the storage file.
