@@ -98,10 +98,10 @@ public class BreadcrumbMenuItem : MenuItem
             {
                 switch (Role)
                 {
-                    case MenuItemRole.TopLevelItem:
-                    // Only items that can have a popup run the command here. A click on a header
-                    // or a plain submenu item falls through to normal MenuItem handling.
-                    case MenuItemRole.SubmenuItem:
+                    case MenuItemRole.TopLevelHeader:
+                    // Only items that can have a popup run the command here. A click on a plain
+                    // item falls through to normal MenuItem handling.
+                    case MenuItemRole.SubmenuHeader:
                         if (Command?.CanExecute(CommandParameter) == true)
                         {
                             // Focus is cleared before execution so keyboard focus does not stay on
@@ -127,7 +127,7 @@ public class BreadcrumbMenuItem : MenuItem
         // A top-level item drops its popup below itself, and a submenu item opens it to its right.
         switch (Role)
         {
-            case MenuItemRole.TopLevelItem:
+            case MenuItemRole.TopLevelHeader:
             {
                 return new[]
                 {
@@ -135,7 +135,7 @@ public class BreadcrumbMenuItem : MenuItem
                 };
             }
 
-            case MenuItemRole.SubmenuItem:
+            case MenuItemRole.SubmenuHeader:
             {
                 return new[]
                 {
