@@ -78,10 +78,26 @@ public class DragEnabledListBoxItem : ListBoxItem
 			throw new ArgumentNullException("parent");
 		}
 
-		// These subscriptions are never removed, so the list box keeps a reference to every
-		// container it has created.
+		// These subscriptions are removed when the container is unloaded and added again when it
+		// is loaded, so the list box does not keep containers it no longer shows.
 		ParentListBox.GotFocus += ParentListBoxGotFocusHandler;
 		ParentListBox.LostFocus += ParentListBoxLostFocusHandler;
+		Loaded += ItemLoadedHandler;
+		Unloaded += ItemUnloadedHandler;
+	}
+
+	private void ItemLoadedHandler(object sender, RoutedEventArgs e)
+	{
+		ParentListBox.GotFocus -= ParentListBoxGotFocusHandler;
+		ParentListBox.LostFocus -= ParentListBoxLostFocusHandler;
+		ParentListBox.GotFocus += ParentListBoxGotFocusHandler;
+		ParentListBox.LostFocus += ParentListBoxLostFocusHandler;
+	}
+
+	private void ItemUnloadedHandler(object sender, RoutedEventArgs e)
+	{
+		ParentListBox.GotFocus -= ParentListBoxGotFocusHandler;
+		ParentListBox.LostFocus -= ParentListBoxLostFocusHandler;
 	}
 
 	protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e)
