@@ -322,14 +322,14 @@ public static class ElementDragDropSourceAttachedProperty
                 }
 
                 Effect? sourceEffect = GetDragDropSourceEffect(senderDependencyObject!);
-                // The null-forgiving operator assumes the sender is a FrameworkElement; a
-                // non-FrameworkElement source reaches this line with a null element.
-                var senderMargin = senderElement!.Margin;
-                var senderEffect = senderElement.Effect;
+                // A non-FrameworkElement source has no element here, so its margin and effect are
+                // left alone.
+                var senderMargin = senderElement?.Margin ?? default;
+                var senderEffect = senderElement?.Effect;
 
                 // The source effect is applied only if at least one margin side is zero, and that
                 // margin is then replaced with a uniform 10.
-                if (sourceEffect is not null && (senderMargin.Bottom == 0 || senderMargin.Top == 0 || senderMargin.Left == 0 || senderMargin.Right == 0))
+                if (sourceEffect is not null && senderElement is not null && (senderMargin.Bottom == 0 || senderMargin.Top == 0 || senderMargin.Left == 0 || senderMargin.Right == 0))
                 {
                     senderElement.Margin = new Thickness(10);
                     senderElement.Effect = sourceEffect;
@@ -348,7 +348,7 @@ public static class ElementDragDropSourceAttachedProperty
                 // Both the margin and the effect are restored whenever a source effect exists,
                 // even if they were never changed; reassigning the saved values then has no
                 // visible effect.
-                if (sourceEffect is not null)
+                if (sourceEffect is not null && senderElement is not null)
                 {
                     senderElement!.Margin = senderMargin;
                     senderElement.Effect = senderEffect;
