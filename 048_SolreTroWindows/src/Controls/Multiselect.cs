@@ -25,6 +25,7 @@ namespace SolreTro.Windows.Controls
 		public Multiselect()
 		{
 			RemoveSelectedItemCommand = new RelayCommand(ExecuteRemoveSelectedItemCommand, o => { return true; });
+			SetCurrentValue(UnfilteredSelectedItemsPropertyKey, new ObservableCollection<object>());
 		}
 
 		#endregion
@@ -54,7 +55,7 @@ namespace SolreTro.Windows.Controls
 		public static readonly DependencyProperty ItemEqualityDelegateProperty = DependencyProperty.Register("ItemEqualityDelegate", typeof(Func<object, object, bool>), typeof(Multiselect));
 		public static readonly DependencyProperty IsFilteringProperty = DependencyProperty.Register("IsFiltering", typeof (bool), typeof(Multiselect));
 		public static readonly DependencyProperty FilterPropertyProperty = DependencyProperty.Register("FilterProperty", typeof (string), typeof(Multiselect), new PropertyMetadata(OnFilterPropertyChanged));
-		public static readonly DependencyProperty UnfilteredSelectedItemsPropertyKey = DependencyProperty.Register("UnfilteredSelectedItems", typeof(IList), typeof(Multiselect), new PropertyMetadata(new ObservableCollection<object>(), OnUnfilteredSelectedItemsPropertyChanged));
+		public static readonly DependencyProperty UnfilteredSelectedItemsPropertyKey = DependencyProperty.Register("UnfilteredSelectedItems", typeof(IList), typeof(Multiselect), new PropertyMetadata(null, OnUnfilteredSelectedItemsPropertyChanged));
 		public static readonly DependencyProperty SelectedItemTemplatePropertyKey = DependencyProperty.Register("SelectedItemTemplate", typeof(DataTemplate), typeof(Multiselect), new PropertyMetadata(OnSelectedItemTemplateChanged));
 		public static readonly DependencyProperty RemoveSelectedItemCommandProperty = DependencyProperty.Register("RemoveSelectedItemCommand", typeof(ICommand), typeof(Multiselect));
 		public static readonly DependencyProperty IsDropDownOpenProperty = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(Multiselect), new PropertyMetadata(false, OnIsDropDownOpenChanged));
@@ -227,8 +228,8 @@ namespace SolreTro.Windows.Controls
 			{
 				var sourceItem = FindSourceItem(UnfilteredSelectedItems, item);
 				// Uses the matching entry already in UnfilteredSelectedItems when one exists,
-				// otherwise the picked item itself; FindSourceItem returns null if ItemsSource is
-				// null, so then the item is always added.
+				// otherwise the picked item itself; FindSourceItem returns null when nothing
+				// matches, so then the item itself is added.
 				UnfilteredSelectedItems.Add(sourceItem ?? item);
 			}
 			foreach (var item in e.RemovedItems)
@@ -447,7 +448,17 @@ namespace SolreTro.Windows.Controls
 						var sourceItem = FindSourceItem(ItemsSource, item);
 						if (sourceItem != null)
 						{
-							SelectedItems.Remove(sourceItem);
+							if (SelectionMode == SelectionMode.Single)
+							{
+								if (Equals(SelectedItem, sourceItem))
+								{
+									SelectedItem = null;
+								}
+							}
+							else
+							{
+								SelectedItems.Remove(sourceItem);
+							}
 						}
 					}
 				}
@@ -486,7 +497,14 @@ namespace SolreTro.Windows.Controls
 						var sourceItem = FindSourceItem(ItemsSource, item);
 						if (sourceItem != null)
 						{
-							SelectedItems.Add(sourceItem);
+							if (SelectionMode == SelectionMode.Single)
+							{
+								SelectedItem = sourceItem;
+							}
+							else
+							{
+								SelectedItems.Add(sourceItem);
+							}
 						}
 					}
 				}
@@ -572,8 +590,19 @@ namespace SolreTro.Windows.Controls
 						// Select item
 						var listBoxItem = ItemContainerGenerator.ContainerFromItem(item) as ListBoxItem;
 						// ContainerFromItem returns null when the container is not generated yet,
-						// so this depends on the item having a generated container.
-						listBoxItem.IsSelected = true;
+						// then the item is selected through the selection properties instead.
+						if (listBoxItem != null)
+						{
+							listBoxItem.IsSelected = true;
+						}
+						else if (SelectionMode == SelectionMode.Single)
+						{
+							SelectedItem = item;
+						}
+						else
+						{
+							SelectedItems.Add(item);
+						}
 						textBox.Text = null;
 						return;
 					}
@@ -747,7 +776,7 @@ namespace SolreTro.Windows.Controls
 			{
 				return;
 			}
-			var sourceItem = FindSourceItem(ItemsSource, parameter);
+			var sourceItem = FindSourceItem(ItemsSource ?? Items, parameter);
 			if (sourceItem != null)
 			{
 				SelectedItems.Remove(sourceItem);
@@ -763,7 +792,7 @@ namespace SolreTro.Windows.Controls
 		object FindSourceItem(IEnumerable sourceList, object targetItem)
 		{
 			var comparer = ItemEqualityDelegate ?? DefaultItemComparer;
-			if (ItemsSource == null)
+			if (sourceList == null)
 			{
 				return null;
 			}
