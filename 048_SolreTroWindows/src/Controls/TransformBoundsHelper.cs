@@ -293,9 +293,9 @@ namespace SolreTro.Windows.Controls
         {
             if (uiElement.RenderTransform == null)
             {
-                // A null transform is replaced by a plain TranslateTransform and left there, so
-                // the cast to TransformGroup in the callers does not hold for this case.
-                uiElement.RenderTransform = new TranslateTransform();
+                // A null transform is replaced by a TransformGroup holding scale, rotate and
+                // translate children, so the cast to TransformGroup in the callers holds.
+                uiElement.RenderTransform = new TransformGroup { Children = { new ScaleTransform(), new RotateTransform(), new TranslateTransform() } };
 
                 return;
             }
@@ -324,7 +324,7 @@ namespace SolreTro.Windows.Controls
                     transformGroup.Children.Add(new TranslateTransform());
                 }
             }
-            else if (!(uiElement.RenderTransform is RotateTransform))
+            else
             {
                 var transformGroup = new TransformGroup();
 
