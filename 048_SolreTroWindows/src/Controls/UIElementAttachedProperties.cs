@@ -206,6 +206,11 @@ namespace SolreTro.Windows.Controls
                     if (frameworkElement != null)
                     {
                         frameworkElement.Loaded += LoadedHandler;
+                        if (frameworkElement.IsLoaded)
+                        {
+                            SetHasLoaded(frameworkElement, true);
+                            SetIsVisible(frameworkElement, frameworkElement.IsVisible);
+                        }
                     }                  
                 }
                 else
