@@ -67,6 +67,17 @@ namespace SolreTro.Windows.Controls
         }
 
         /// <summary>
+        /// Set the value for the windowDragSource dependency object
+        /// </summary>
+        /// <param name="dependencyObject">The dependency object</param>
+        /// <param name="value">The bool value.</param>
+        /// <exception cref="ArgumentNullException">Thrown if DependencyObject is null</exception>
+        public static void SetWindowDragSource(DependencyObject dependencyObject, bool value)
+        {
+            SetWindowDragSourceProperty(dependencyObject, value);
+        }
+
+        /// <summary>
         /// Called when the windowDragSource property changes
         /// </summary>
         /// <param name="dependencyObject">The dependency object</param>
