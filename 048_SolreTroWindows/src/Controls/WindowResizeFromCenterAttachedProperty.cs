@@ -118,8 +118,12 @@ namespace SolreTro.Windows.Controls
 
             var heightVariance = e.NewSize.Height - e.PreviousSize.Height;
 
-            // The first SizeChanged, when PreviousSize is zero, shifts the window by half its full
-            // size.
+            // The first SizeChanged, when PreviousSize is zero, leaves the window where it was placed.
+            if (e.PreviousSize.Width == 0 && e.PreviousSize.Height == 0)
+            {
+                return;
+            }
+
             typedSender.Top = typedSender.Top - (heightVariance / 2);
 
             typedSender.Left = typedSender.Left - (widthVariance / 2);
