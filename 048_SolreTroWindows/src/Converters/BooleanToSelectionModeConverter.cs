@@ -61,9 +61,9 @@ namespace SolreTro.Windows.Converters
         /// </returns>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // The back conversion expects the mode as a string, so a value of any other type gives
-            // false.
-            string selectionMode = value as string;
+            // The back conversion compares the mode by its name, so an enumeration value is read
+            // through its string form.
+            string selectionMode = value as string ?? (value != null ? value.ToString() : null);
 
             // The comparison is ordinal and case-sensitive, so only the exact text "Multiple" maps
             // to true.
