@@ -38,11 +38,11 @@ namespace SolreTro.Windows.Converters
         {
             BitmapImage imgSource = new BitmapImage();
 
-            // A null source yields an empty, uninitialised BitmapImage instead of null.
-            if (value != null)
+            // A null, empty or non-byte-array source yields an empty, uninitialised BitmapImage instead of null.
+            if (value is byte[] bytes && bytes.Length > 0)
             {
-                // A non-null value that is not a byte array is passed on as null.
-                imgSource = ConvertByteArrayToBitmapImage(value as byte[]);
+                // Only a non-empty byte array is decoded.
+                imgSource = ConvertByteArrayToBitmapImage(bytes);
             }
 
             return imgSource;
