@@ -27,10 +27,14 @@ namespace SolreTro.Windows.Converters
     public class IndirectBindingConverter : IMultiValueConverter
     {
         /// <summary>
-        /// The compiled getter is built once on first use and then reused for every call on this
-        /// instance.
+        /// The compiled getter is built on first use and reused while the inspected type and
+        /// property name stay the same.
         /// </summary>
         private Func<object, object> getExpression;
+
+        private Type? getExpressionType;
+
+        private string? getExpressionPropertyName;
 
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
@@ -55,17 +59,18 @@ namespace SolreTro.Windows.Converters
             }
 
             // Get an expression to evaluate the desired property
-            if (getExpression == null)
+            if (getExpression == null || getExpressionType != values[0].GetType() || getExpressionPropertyName != indirectPropertyName)
             {
                 // This builds obj => (object)((T)obj).Name, where T is the runtime type of the
                 // first value.
                 ParameterExpression parameters = Expression.Parameter(typeof(object), "type");
                 System.Linq.Expressions.MemberExpression getProperty = Expression.Property(Expression.Convert(parameters, values[0].GetType()), indirectPropertyName);
                 getExpression = Expression.Lambda<Func<object, object>>(Expression.Convert(getProperty, typeof(object)), parameters).Compile();
+                getExpressionType = values[0].GetType();
+                getExpressionPropertyName = indirectPropertyName;
             }
 
-            // The getter was compiled from the first call's type and property name, so later
-            // values must match them.
+            // The getter matches the current value's type and property name.
             return getExpression(values[0]);
         }
 
