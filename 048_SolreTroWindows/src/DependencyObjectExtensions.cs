@@ -267,11 +267,12 @@ public static class DependencyObjectExtensions
 
 		VisualTreeHelper.HitTest(parent, null, new HitTestResultCallback((hitTestResult) =>
 		{
-			// Continue visits every hit at the point, and each one inside element overwrites
-			// hitObject. The last one reported is returned, or null if no hit lies within element.
+			// Hits arrive top-most first, so the first one inside element is kept and the test
+			// stops there. Null is returned if no hit lies within element.
 			if (hitTestResult.VisualHit.IsElementContainedBy(element))
 			{
 				hitObject = hitTestResult.VisualHit;
+				return HitTestResultBehavior.Stop;
 			}
 
 			return HitTestResultBehavior.Continue;
