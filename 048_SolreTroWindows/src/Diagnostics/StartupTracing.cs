@@ -238,6 +238,10 @@ public static class StartupTracing
                 {
                     // Clearing first keeps re-initialization from stacking file listeners. It also
                     // removes the default listener and any listeners from configuration.
+                    foreach (TraceListener existingListener in TraceSourceInstance.Listeners)
+                    {
+                        existingListener.Close();
+                    }
                     TraceSourceInstance.Listeners.Clear();
 
                     Directory.CreateDirectory(LogDirectory);
@@ -327,7 +331,11 @@ public static class StartupTracing
             }
             else
             {
-                // If the logging level is Off, remove the listener
+                // If the logging level is Off, close and remove the listener
+                foreach (TraceListener existingListener in TraceSourceInstance.Listeners)
+                {
+                    existingListener.Close();
+                }
                 TraceSourceInstance.Listeners.Clear();
                 // Setting the flag to true with no listeners keeps later TraceSource reads from
                 // recreating a file listener while logging is Off.
