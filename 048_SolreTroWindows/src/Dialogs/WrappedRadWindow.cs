@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Threading;
 
 using SolreTro.Threading;
 
@@ -100,7 +101,7 @@ public static class WrappedRadWindow
     /// </summary>
     /// <param name="content">The content.</param>
     /// <returns></returns>
-    public static string Prompt(object content) => AsyncHelper.RunAsync(() => PromptAsync(content).Result).Result;
+    public static string Prompt(object content) => PromptOnUiThread(new DialogParameters {Content = content});
 
     /// <summary>
     /// Prompts the specified content.
@@ -115,7 +116,18 @@ public static class WrappedRadWindow
     /// <param name="content">The content.</param>
     /// <param name="defaultPromptResult">The default prompt result.</param>
     /// <returns></returns>
-    public static string Prompt(object content, string defaultPromptResult) => AsyncHelper.RunAsync(() => PromptAsync(new DialogParameters {Content = content, DefaultPromptResultValue = defaultPromptResult, Owner = Application.Current?.MainWindow}).Result).Result;
+    public static string Prompt(object content, string defaultPromptResult) => PromptOnUiThread(new DialogParameters {Content = content, DefaultPromptResultValue = defaultPromptResult});
+
+    private static string PromptOnUiThread(DialogParameters dialogParameters) => Application.Current.Dispatcher.Invoke(() =>
+    {
+        dialogParameters.Owner ??= Application.Current.MainWindow;
+        string promptResult = null;
+        DispatcherFrame frame = new();
+        dialogParameters.Closed = (_, eventArgs) => { promptResult = eventArgs.PromptResult; frame.Continue = false; };
+        RadWindow.Prompt(dialogParameters);
+        Dispatcher.PushFrame(frame);
+        return promptResult;
+    });
 
     /// <summary>
     /// Prompts the specified content.
@@ -130,7 +142,7 @@ public static class WrappedRadWindow
     /// </summary>
     /// <param name="dialogParameters">The dialog parameters.</param>
     /// <returns></returns>
-    public static string Prompt(DialogParameters dialogParameters) => AsyncHelper.RunAsync(() => PromptAsync(dialogParameters).Result).Result;
+    public static string Prompt(DialogParameters dialogParameters) => PromptOnUiThread(dialogParameters);
 
     /// <summary>
     /// Prompts the specified dialog parameters.
