@@ -44,9 +44,8 @@ namespace SolreTro.Windows.Documents
 
         protected override int VisualChildrenCount
         {
-            // Always 1, even when Child is null, so measure, arrange and GetVisualChild expect a
-            // child to be set.
-            get { return 1; }
+            // 1 when Child is set, 0 otherwise.
+            get { return childControl is null ? 0 : 1; }
         }
         public override GeneralTransform GetDesiredTransform(GeneralTransform transform)
         {
@@ -78,12 +77,20 @@ namespace SolreTro.Windows.Documents
 
         protected override Size MeasureOverride(Size constraint)
         {
+            if (childControl is null)
+            {
+                return new Size();
+            }
             childControl.Measure(constraint);
             return childControl.DesiredSize;
         }
 
         protected override Size ArrangeOverride(Size finalSize)
         {
+            if (childControl is null)
+            {
+                return finalSize;
+            }
             childControl.Arrange(new Rect(new Point(0, 0), finalSize));
             // Reports the child's actual size, which may differ from the size offered.
             return new Size(childControl.ActualWidth, childControl.ActualHeight);
