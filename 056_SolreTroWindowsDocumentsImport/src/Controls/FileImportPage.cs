@@ -513,6 +513,8 @@ namespace SolreTro.Windows.Documents.Import.Controls
       {
         // If the background task faulted, no file from this batch is added and the notification
         // message is left unchanged. The page is still reset and unbusied.
+        try
+        {
         if (task.IsCompletedSuccessfully)
         {
           int filesExcluded = 0;
@@ -551,8 +553,12 @@ namespace SolreTro.Windows.Documents.Import.Controls
             : null;
         }
 
-        ResetAfterAdd();
-        SetBusy(false);
+        }
+        finally
+        {
+          ResetAfterAdd();
+          SetBusy(false);
+        }
       }, TaskScheduler.FromCurrentSynchronizationContext());
     }
 
