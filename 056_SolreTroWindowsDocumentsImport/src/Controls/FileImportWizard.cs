@@ -165,15 +165,14 @@ public class FileImportWizard : Control, IImportItemPublisher
     }
 
     /// <summary>
-    /// The dependency property is registered as IEnumerable&lt;IExcludedFile&gt; but this wrapper
-    /// casts to IEnumerable&lt;IFile&gt;, so reading it succeeds only if the stored value
-    /// implements both.
+    /// The wrapper has the same IEnumerable&lt;IExcludedFile&gt; type the dependency property is
+    /// registered with, so any value it accepts passes the property's type check.
     /// </summary>
-    public IEnumerable<IFile> ExcludedFiles
+    public IEnumerable<IExcludedFile> ExcludedFiles
     {
         get
         {
-            return (IEnumerable<IFile>)GetValue(ExcludedFilesProperty);
+            return (IEnumerable<IExcludedFile>)GetValue(ExcludedFilesProperty);
         }
         set
         {
