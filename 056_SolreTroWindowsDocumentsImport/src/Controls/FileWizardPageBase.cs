@@ -170,6 +170,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
         protected virtual bool CanMoveFileDownCommandCanExecute(object obj)
         {
             if (SelectedFile == null) return false;
+            if (SelectedFiles.IndexOf(SelectedFile) < 0) return false;
             if (SelectedFiles.IndexOf(SelectedFile) >= SelectedFiles.Count() - 1) return false;
             return true;
         }
