@@ -380,7 +380,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
         /// </summary>
         private void StopImportFilesCommandHandler(object obj)
         {            
-            SetIsDisplaying();
+            IsImporting = false;
         }
 
         private void SetIsImporting()
