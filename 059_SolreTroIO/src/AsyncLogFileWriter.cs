@@ -38,15 +38,18 @@ namespace SolreTro.IO
 
         public void Dispose()
         {
-            // Completing adding before cancelling lets the consumer see the end of the queue;
-            // cancellation then ends it even with lines still pending.
+            // Completing adding lets the consumer drain the queue and then end;
+            // cancellation is used only if it has not finished within the wait.
             queue.CompleteAdding();
-            cancellationTokenSource.Cancel();
 
             try
             {
                 // Waits at most two seconds, so lines still queued after that are never written.
-                workerTask.Wait(TimeSpan.FromSeconds(2));
+                if (!workerTask.Wait(TimeSpan.FromSeconds(2)))
+                {
+                    cancellationTokenSource.Cancel();
+                    workerTask.Wait(TimeSpan.FromSeconds(2));
+                }
             }
             catch (AggregateException ex) when (ex.InnerExceptions.Count == 1 && ex.InnerException is OperationCanceledException)
             {
