@@ -140,6 +140,13 @@ namespace SolreTro.IO
             return stringBuilder.ToString();
         }
 
+        private static string CsvField(string value)
+        {
+            if (value is null || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+                return value;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
+
         private string directoryDetails
         {
             get
@@ -151,7 +158,7 @@ namespace SolreTro.IO
                 else if (!DirectoryInfo.Exists)
                     return "Invalid Directory";
                 else
-                    return $"{RelativePath},{DirectoryInfo.Name},{DirectoryInfo.GetDirectories().Length},{DirectoryInfo.GetFiles().Length}";
+                    return $"{CsvField(RelativePath)},{CsvField(DirectoryInfo.Name)},{DirectoryInfo.GetDirectories().Length},{DirectoryInfo.GetFiles().Length}";
             }
         }
 
