@@ -51,10 +51,17 @@ namespace SolreTro.IO
         {
             get
             {
-                // Result is written unquoted, so a match that holds a comma or line break shifts
-                // or splits the row.
-                return $"{Id},{FileStorageId},{Index},{Result}";
+                // Result is quoted when it holds a comma, quote or line break, so the row keeps
+                // its columns.
+                return $"{Id},{FileStorageId},{Index},{EscapeCsv(Result)}";
             }
+        }
+
+        private static string EscapeCsv(string? value)
+        {
+            if (string.IsNullOrEmpty(value) || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+                return value ?? string.Empty;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }
