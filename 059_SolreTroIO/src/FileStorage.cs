@@ -140,7 +140,7 @@ namespace SolreTro.IO
                 }
 
                 // Only the path and name are quoted; the other fields are assumed free of commas.
-                return $"{ConvertValueToCsv(DirectoryStorage.RelativePath,false)},{ConvertValueToCsv(FileInfo.Name,false)},{FileInfo.Extension},{FileInfo.Length},{FileInfo.LengthFriendly()},{IsSystemFile},{IsBinaryFile}";
+                return $"{ConvertValueToCsv(DirectoryStorage?.RelativePath ?? string.Empty,false)},{ConvertValueToCsv(FileInfo.Name,false)},{FileInfo.Extension},{FileInfo.Length},{FileInfo.LengthFriendly()},{IsSystemFile},{IsBinaryFile}";
             }
 
         }
