@@ -63,10 +63,10 @@ namespace SolreTro.IO
             }
             item.DirectoryId = directoryId;
 
-            // Text fields are taken as is; quotes added by FileStorage are kept.
-            item.RelativeFolderPath = values[2].Trim();
-            item.FileName = values[3].Trim();
-            item.FileExt = values[4].Trim();
+            // Text fields have the surrounding quotes added by FileStorage removed.
+            item.RelativeFolderPath = values[2].Trim().Trim('"');
+            item.FileName = values[3].Trim().Trim('"');
+            item.FileExt = values[4].Trim().Trim('"');
 
             if (!long.TryParse(values[5].Trim(), out long fileLength))
             {
