@@ -24,8 +24,7 @@ namespace SolreTro.Windows.Controls
     public class Canvas : Control
     {
         /// <summary>
-        /// Used both as the dependency property default and as the value pushed into
-        /// DiagramConstants on each template application.
+        /// Used as the dependency property default.
         /// </summary>
         private const double MinimumZoomDefault = 0.25;
         private const double MaximumZoomDefault = 1.5;
@@ -140,6 +139,8 @@ namespace SolreTro.Windows.Controls
             ExportToImageCommand = new RelayCommand(ExecuteExportToImageCommand, o => true);
             SetPointerToolCommand = new RelayCommand(_ => SetActiveTool(MouseTool.PointerTool), _ => radDiagram != null);
             SetPanToolCommand = new RelayCommand(_ => SetActiveTool(MouseTool.PanTool), _ => radDiagram != null);
+            Loaded += (s, e) => AttachZoomListener();
+            Unloaded += (s, e) => DetachZoomListener();
         }
 
         #endregion
@@ -186,8 +187,8 @@ namespace SolreTro.Windows.Controls
                 WeakEventManager<RadDiagram, EventArgs>.AddHandler(radDiagram, nameof(RadDiagram.SelectionChanged), DiagramSelectionChangedHandler);
 
                 // Set diagram constants
-                DiagramConstants.MinimumZoom = MinimumZoomDefault;
-                DiagramConstants.MaximumZoom = MaximumZoomDefault;
+                DiagramConstants.MinimumZoom = MinimumZoom;
+                DiagramConstants.MaximumZoom = MaximumZoom;
 
                 // A new dragging service is created per template application and then bound,
                 // because BindDraggingService does nothing while the service is null.
