@@ -140,11 +140,21 @@ public class CanvasDragPreview : ICanvasDragPreview
 
         var bitmap = new RenderTargetBitmap(pixelWidth, pixelHeight, 96, 96, PixelFormats.Pbgra32);
 
-        // An element that has been laid out is rendered directly; otherwise it is painted through
-        // a VisualBrush stretched to the requested size.
+        // An element that has been laid out is painted at its actual size from the bitmap origin;
+        // otherwise it is painted through a VisualBrush stretched to the requested size.
         if (UsableLength(element.ActualWidth) >= 1 && UsableLength(element.ActualHeight) >= 1)
         {
-            bitmap.Render(element);
+            var laidOut = new DrawingVisual();
+
+            using (var laidOutContext = laidOut.RenderOpen())
+            {
+                laidOutContext.DrawRectangle(
+                    new VisualBrush(element),
+                    null,
+                    new Rect(0, 0, element.ActualWidth, element.ActualHeight));
+            }
+
+            bitmap.Render(laidOut);
             return bitmap;
         }
 
