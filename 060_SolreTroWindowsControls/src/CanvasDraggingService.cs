@@ -87,10 +87,11 @@ public class CanvasDraggingService(IGraphInternal graph) : DraggingService(graph
             return;
         }
 
-        // Over a drop-aware shape the base completes without a final move; the move was already
-        // applied while hovering.
+        // Over a drop-aware shape the base also gets the final point before it completes, since
+        // the overridden drag never passes points on to the base.
         if (this.lastDragOverShape != null)
         {
+            base.Drag(this.lastDragPoint);
             base.CompleteDrag();
             return;
         }
