@@ -829,15 +829,16 @@ public static class CanvasRelationshipLinker
 				&& object2Type.IsAssignableFrom(owner.GetType())
 				&& object2Type.IsAssignableFrom(peer.GetType()));
 
-		// The straight and reversed matches both put the peer in Object1 and the owner in Object2.
-		// The owner stays in Object1 only when neither type check passes.
+		// A straight match keeps the owner in Object1 and the peer in Object2. A reversed match
+		// puts the peer in Object1 and the owner in Object2. When neither type check passes, the
+		// owner also stays in Object1.
 		var reversedMatch = object1Type.IsAssignableFrom(peer.GetType())
 			&& object2Type.IsAssignableFrom(owner.GetType());
 
 		if (straightMatch)
 		{
-			object1 = peer;
-			object2 = owner;
+			object1 = owner;
+			object2 = peer;
 		}
 		else if (reversedMatch)
 		{
