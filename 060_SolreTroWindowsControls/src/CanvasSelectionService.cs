@@ -56,7 +56,8 @@ public class CanvasSelectionService : SelectionService
             return false;
         }
 
-        if (item is CanvasAnchorControlViewModel)
+        if (item is CanvasAnchorControlViewModel ||
+            (item as System.Windows.FrameworkElement)?.DataContext is CanvasAnchorControlViewModel)
         {
             return false;
         }
