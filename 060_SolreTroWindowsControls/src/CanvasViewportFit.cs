@@ -38,7 +38,7 @@ public static class CanvasViewportFit
                 DiagramConstants.MinimumZoom = 0.05;
             }
 
-            diagram.AutoFit(margin, true);
+            diagram.AutoFit(margin, false);
         }
         finally
         {
