@@ -620,6 +620,8 @@ namespace SolreTro.Windows.Controls
                         continue;
                     }
 
+                    SetVisible(host, targetCanvasItem, isVisible: true);
+
                     CanvasLinkControlViewModel linkQuealifiedViewModel = host.CreateLinkToLink(
                         targetCanvasItem,
                         sourceItem!,
