@@ -267,8 +267,8 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
     #region Addition and Subtraction Operators
 
     /// <summary>
-    /// The right operand is converted to the left operand's currency, but the result takes the
-    /// right operand's currency, digits and visible currency.
+    /// The right operand is converted to the left operand's currency, and the result takes the
+    /// left operand's currency, digits and visible currency.
     /// </summary>
     public static Money operator +(Money first, Money second)
     {
@@ -282,14 +282,14 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
         {
             // Adds raw stored amounts, so CalculateAsDecrease on either side is not applied.
             s.InternalAmount= first.InternalAmount + second.ConvertOrCheck(first.Currency).InternalAmount;
-            s.Currency = second.Currency;
+            s.Currency = first.Currency;
             if (second.ConvertedCurrencies != null)
             {
                 s.ConvertedCurrencies = SolreTro.DataTypes.Model.ConvertedCurrencies.CreateWithDefaults();
-                s.ConvertedCurrencies.CurrencyVisible = second.Currency;
+                s.ConvertedCurrencies.CurrencyVisible = first.Currency;
             }
 
-            s.DecimalDigits = second.DecimalDigits;
+            s.DecimalDigits = first.DecimalDigits;
         });
     }
 
@@ -396,7 +396,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
     public static Money operator +(Money money, double value) => money + System.Convert.ToDecimal(value);
 
     /// <summary>
-    /// The result keeps the currency only; visible currency, digits and CalculateAsDecrease revert
+    /// The result keeps the currency and digits; visible currency and CalculateAsDecrease revert
     /// to defaults.
     /// </summary>
     public static Money operator +(Money money, decimal value) =>
@@ -406,6 +406,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
             {
                 s.InternalAmount = money.InternalAmount + value;
                 s.Currency = money.Currency;
+                s.DecimalDigits = money.DecimalDigits;
             });
 
     #endregion
@@ -426,6 +427,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
             {
                 s.InternalAmount = money.InternalAmount - System.Convert.ToDecimal(value);
                 s.Currency = money.Currency;
+                s.DecimalDigits = money.DecimalDigits;
             });
 
     #endregion
@@ -443,6 +445,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
             {
                 s.InternalAmount = money.InternalAmount * System.Convert.ToDecimal(value);
                 s.Currency = money.Currency;
+                s.DecimalDigits = money.DecimalDigits;
             });
 
     #endregion
@@ -460,6 +463,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
                 // A zero divisor throws DivideByZeroException.
                 s.InternalAmount = money.InternalAmount / System.Convert.ToDecimal(value);
                 s.Currency = money.Currency;
+                s.DecimalDigits = money.DecimalDigits;
             });
 
     #endregion
@@ -497,10 +501,13 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
         else
             return new NumberFormatInfo(CultureInfo.InvariantCulture.NumberFormat);
 
-        // Writes the code into the shared format object, so the change stays for later users of
-        // it.
+        // Writes the code into a copy of the format object, so the change does not stay for later
+        // users of it.
         if (genericFormatter)
+        {
+            numberFormat = new NumberFormatInfo((System.Globalization.NumberFormatInfo)numberFormat.GetNumberFormatInfo().Clone());
             numberFormat.CurrencySymbol = CurrencyCodeString ?? string.Empty;
+        }
 
         return numberFormat;
     }
@@ -525,12 +532,14 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
             distribution.Add(CreateWithDefaults());
             distribution[i].InternalAmount = System.Convert.ToDecimal(ceiled);
             distribution[i].Currency = Currency;
+            distribution[i].DecimalDigits = DecimalDigits;
         }
         for (int j = count; j < n; j++)
         {
             distribution.Add(CreateWithDefaults());
             distribution[j].InternalAmount = System.Convert.ToDecimal(floored);
             distribution[j].Currency = Currency;
+            distribution[j].DecimalDigits = DecimalDigits;
         }
 
         return distribution.ToArray();
@@ -544,9 +553,9 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
         if (Currency == toCurrency)
             return this;
 
-        // Converts the displayed Amount, so rounding and the sign from CalculateAsDecrease are
-        // applied before conversion.
-        var converted = new CurrencyConverter(Currency, toCurrency).Convert(ConversionDate, Amount);
+        // Converts the stored InternalAmount; the copied CalculateAsDecrease applies the sign once
+        // when read.
+        var converted = new CurrencyConverter(Currency, toCurrency).Convert(ConversionDate, InternalAmount);
         return CreateWithDefaults().Self(s =>
         {
             s.ConvertedCurrencies = SolreTro.DataTypes.Model.ConvertedCurrencies.CreateWithDefaults();
@@ -559,7 +568,7 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
 
     private IMoney ConvertOrCheck(ICurrency? toCurrency)
     {
-        if (Currency == toCurrency)
+        if (Currency?.ProgrammaticId == toCurrency?.ProgrammaticId)
             return this;
 
         if (AllowImplicitConversion)
