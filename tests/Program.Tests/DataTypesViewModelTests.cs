@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
@@ -70,6 +71,27 @@ namespace Program.Tests
             SetDate(dated.EndDate, endYear, endMonth, endDay);
 
             Assert.Equal(valid, dated.TestValidation());
+        }
+
+        [Fact]
+        public void CreateWithDefaults_LeavesModelClean()
+        {
+            Assert.False(QualifierViewModel.CreateWithDefaults().IsDirty);
+        }
+
+        [Fact]
+        public void Money_KeepsIsoCodeDigitsAndSymbol()
+        {
+            var pound = Currency.CreateCurrency(new CultureInfo("en-GB"));
+            var money = Money.CreateWithDefaults();
+            money.Currency = pound;
+            money.ConvertedCurrencies.CurrencyVisible = pound;
+            money.DecimalDigits = 0;
+            money.InternalAmount = 10m;
+
+            money.ToString(true);
+
+            Assert.Equal(("GBP", 10m, "£10.00"), (pound.Code, (money + 0.4m).Amount, money.ToString()));
         }
 
         [Fact]

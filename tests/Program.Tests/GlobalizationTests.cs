@@ -26,6 +26,8 @@ namespace Program.Tests
         [InlineData("john o'neil", "John", null, "O'Neil")]
         [InlineData("JOHN MCDONALD", "John", null, "McDonald")]
         [InlineData("Madonna", null, null, "Madonna")]
+        [InlineData(" madonna ", null, null, "Madonna")]
+        [InlineData("john paul smith jones", "John", "Paul", "Smith Jones")]
         public void PersonDecode_SplitsAndCasesNames(string fullName, string first, string middle, string last)
         {
             var person = PersonDecode.Parse(fullName, true);

@@ -45,6 +45,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FileSearchResult_CsvLineQuotesResultWithComma()
+        {
+            var result = new FileSearchResult { Result = "Smith, John" };
+
+            Assert.EndsWith(",\"Smith, John\"", result.CsvLine);
+        }
+
+        [Fact]
         public void PathHelper_UnusedNameAndExcludedExtensions()
         {
             var report = CreateFile("report.txt", DateTime.Now);
