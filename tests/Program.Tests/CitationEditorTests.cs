@@ -149,6 +149,26 @@ public class CitationEditorTests
         Assert.Equal(legacy, assessment.IsLegacyPackageLayout);
     }
 
+    [Theory]
+    [InlineData("{")]
+    [InlineData("[6]")]
+    [InlineData("{\"Version\":\"6\"}")]
+    public void ReportLoad_MalformedMetadataCountsAsUnknownVersion(string metadata)
+    {
+        var path = Path.Combine(NewTempFolder(), "report.cit");
+        using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+        {
+            zip.CreateEntry("metadata/manifest.json");
+            using var writer = new StreamWriter(zip.CreateEntry("metadata/report.json").Open());
+            writer.Write(metadata);
+        }
+
+        var assessment = CitationReportOpenUpgradeAssessment.Assess(path);
+
+        Assert.Null(assessment.DetectedDataVersion);
+        Assert.False(assessment.RequiresUpgradeProgress);
+    }
+
     [Fact]
     public void ReportLoad_UnreadableOrMissingPackageNeedsNoUpgrade()
     {

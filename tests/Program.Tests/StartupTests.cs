@@ -52,6 +52,25 @@ public class StartupTests
     }
 
     [Fact]
+    public void RecentFiles_OpenCommandOpensTheFileSelectedWhileTheListLoaded()
+    {
+        var folder = NewTempFolder();
+        var present = new OpenedFileViewModel { FileLocation = Path.Combine(folder, "present.cit") };
+        File.WriteAllText(present.FileLocation, "x");
+        var viewModel = new StartupWindowViewModel { RecentFiles = new ObservableCollection<OpenedFileViewModel> { present } };
+        var opened = new List<OpenedFileViewModel>();
+        viewModel.OpenRecentFileRequested += (_, file) => opened.Add(file);
+
+        viewModel.IsLoadingRecentFiles = true;
+        viewModel.SelectedRecentFile = present;
+        viewModel.IsLoadingRecentFiles = false;
+        viewModel.OpenSelectedRecentFileCommand.Execute(null);
+
+        Assert.Equal(new[] { present }, opened);
+        Directory.Delete(folder, true);
+    }
+
+    [Fact]
     public void CrashHandler_AppendsEachExceptionOfTheChainToTheConfiguredLog()
     {
         // The program's App.config names the log under %ProgramData%.
