@@ -20,7 +20,7 @@ namespace SolreTro.Windows.Word.Ribbon
         /// Exposed as a dependency property so the XAML can bind buttons to the command.
         /// </summary>
         public static readonly DependencyProperty ChangeTextCaseCommandProperty =
-            DependencyProperty.Register(nameof(ChangeTextCaseCommand), typeof(ICommand), typeof(TextRibbonGroup));
+            DependencyProperty.Register(nameof(ChangeTextCaseCommand), typeof(ICommand), typeof(FontRibbonGroup));
         public ICommand ChangeTextCaseCommand
         {
             get => (ICommand)GetValue(ChangeTextCaseCommandProperty);
