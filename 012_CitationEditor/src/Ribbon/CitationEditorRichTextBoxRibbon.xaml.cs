@@ -28,6 +28,7 @@ namespace CitationEditor.Ribbon
         public CitationEditorRichTextBoxRibbon()
         {
             var sw = Stopwatch.StartNew();
+            SetCurrentValue(AdditionalBackstageItemsProperty, new List<RadRibbonBackstageItem>());
             StartupTracing.TraceSource.TraceEvent(TraceEventType.Verbose, 0, $"CitationEditorRichTextBoxRibbon constructor start: {sw.ElapsedMilliseconds} ms");
 
             StartupTracing.TraceSource.TraceEvent(TraceEventType.Verbose, 0, $"CitationEditorRichTextBoxRibbon - About to call InitializeComponent: {sw.ElapsedMilliseconds} ms");
@@ -261,8 +262,8 @@ namespace CitationEditor.Ribbon
             new PropertyMetadata(CommandsChanged));
 
         /// <summary>
-        /// The default list is one instance shared by every ribbon that never sets the property, so
-        /// items added to it show up on all of them.
+        /// The default list is one instance shared by all ribbons, so the constructor gives each
+        /// ribbon its own list.
         /// </summary>
         public static readonly DependencyProperty AdditionalBackstageItemsProperty =
             DependencyProperty.Register("AdditionalBackstageItems", typeof(List<RadRibbonBackstageItem>), typeof(CitationEditorRichTextBoxRibbon),
