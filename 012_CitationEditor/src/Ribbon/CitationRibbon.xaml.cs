@@ -16,8 +16,8 @@ namespace CitationEditor.Ribbon
         #region Dependency Properties
 
         /// <summary>
-        /// The default list instance lives in shared metadata, so every ribbon that never sets this
-        /// property shares and mutates the same list.
+        /// The default list instance lives in shared metadata, so the constructor gives each ribbon
+        /// its own list.
         /// </summary>
         public static readonly DependencyProperty AdditionalBackstageItemsProperty =
                 DependencyProperty.Register(nameof(AdditionalBackstageItems), typeof(List<RadRibbonBackstageItem>),
@@ -53,6 +53,7 @@ namespace CitationEditor.Ribbon
 
         public CitationRibbon()
         {
+            SetCurrentValue(AdditionalBackstageItemsProperty, new List<RadRibbonBackstageItem>());
             this.InitializeComponent();
             // Runs after InitializeComponent so RibbonBackstage exists; it copies the list
             // reference once, so a later replacement of the property is not forwarded.
