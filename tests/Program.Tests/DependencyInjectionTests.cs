@@ -64,6 +64,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GenericProvider_ResolvedInAScope_CreatesFromThatScope()
+        {
+            var services = new ServiceCollection();
+            services.AddScoped<IGreeter, Greeter>();
+            services.AddTransientGenericProvider<Greeting>();
+            using var root = services.BuildServiceProvider(validateScopes: true);
+            using var scope = root.CreateScope();
+
+            var greeting = scope.ServiceProvider.GetRequiredService<IGenericProvider<Greeting>>().Create();
+            Assert.Same(scope.ServiceProvider.GetRequiredService<IGreeter>(), greeting.Greeter);
+        }
+
+        [Fact]
         public void DependencyContainerLocator_CanBeSetOnlyOnce()
         {
             var provider = new ServiceCollection().BuildServiceProvider();
