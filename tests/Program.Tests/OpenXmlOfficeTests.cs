@@ -214,6 +214,40 @@ namespace Program.Tests
             Assert.Equal(new[] { "", "a", "b" }, table.Elements<SharedStringItem>().Select(item => item.InnerText));
         }
 
+        [Fact]
+        public void CellValue_TextThatReadsAsNumberAndDate_IsTypedDecimal()
+        {
+            Assert.Equal(TypeCode.Decimal, new CellXml { Value = "1.5" }.TypeCode);
+        }
+
+        [Fact]
+        public void ParceText_FieldAfterADoublyNestedRecord_StaysAPlainField()
+        {
+            var parser = new ParseColumn { RecordStart = '{', RecordEnd = '}', FieldBreak = ',', KeyValueBreak = ":" };
+
+            var last = parser.ParceText("a:{b:{c:1}},d:2", Guid.Empty).Last();
+
+            Assert.Equal(("d", "2", Guid.Empty), (last.FieldName, last.FieldValue, last.ParentGuid));
+        }
+
+        [Fact]
+        public void ProcessFiles_FolderWithOnlyAZipArchive_ProcessesTheWorkbookInside()
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            using (var archive = ZipFile.Open(Path.Combine(folder, "data.zip"), ZipArchiveMode.Create))
+            using (var entry = archive.CreateEntry("Book.xlsx").Open())
+            using (var workbook = Workbook(null, ["Name"], ["Alice"]))
+            {
+                workbook.CopyTo(entry);
+            }
+            var settings = new ConvertXlsxToCsv { IncludeZipFiles = true, ExportCsvFolderLocation = Directory.CreateTempSubdirectory().FullName };
+
+            var results = ProcessXlsxFile.ProcessFiles(folder, settings, false);
+
+            Assert.False(results.NoExcelFilesFound);
+            Assert.Single(results.ProcessedExcelFiles);
+        }
+
         private static string Docx(string? footnotesXml, string? documentXml, string entryPrefix = "")
         {
             var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "report.docx");
