@@ -1208,11 +1208,11 @@ namespace CitationEditor.Helpers
 						}
 						else
 						{
-							// OpenOrCreate does not truncate: a shorter export leaves old bytes at
-							// the end of an existing file.
+							// Create truncates an existing file, so a shorter export leaves no old
+							// bytes at its end.
 							using (var fileStream = File.Open(
 								mainWindowViewModel.LoadedFileName,
-								FileMode.OpenOrCreate,
+								FileMode.Create,
 								FileAccess.ReadWrite))
 							{
 								mainWindowViewModel.MainDocument.ExportRadDocument(targetFormatProvider, fileStream);
