@@ -70,6 +70,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FactsReport_LinksTheRelatedBusinessWhenNoPersonIsRelated()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "CitePackageTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Guid businessId = Guid.NewGuid();
+            FactsReportCiteSpec spec = new FactsReportCiteSpec
+            {
+                ProjectName = "Case",
+                Evidence = new List<EvidenceSpec>
+                {
+                    new EvidenceSpec
+                    {
+                        Id = Guid.NewGuid(),
+                        FileName = "Deed",
+                        Pages = new List<EvidencePageSpec> { new EvidencePageSpec { PageNumber = 1, ItemKey = "K-0001" } },
+                        RelatedBusinessIds = new List<Guid> { businessId }
+                    }
+                }
+            };
+            File.WriteAllText(Path.Combine(folder, "Report.citespec.json"), JsonSerializer.Serialize(spec, CitePackageJson.Options));
+
+            using ZipArchive archive = ZipFile.OpenRead(FactsReportCitePackageExporter.WriteFromReportFolder(folder, "Report", null));
+            Assert.Contains(businessId.ToString("D"), Read(archive.GetEntry("metadata/bibliography/items/K-0001.json")));
+        }
+
+        [Fact]
         public void FactsReport_WithoutSpec_WritesNothing()
         {
             string folder = Path.Combine(Path.GetTempPath(), "CitePackageTests-" + Guid.NewGuid().ToString("N"));

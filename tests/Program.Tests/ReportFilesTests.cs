@@ -84,6 +84,20 @@ public class ReportFilesTests
         Assert.True(FileInspectionRecoveryUtility.ShouldBlockEdits(missing, CitationFileType.Reports, FileInspectionRecoveryOffer.Empty, null));
     }
 
+    [Fact]
+    public void SaveAs_OntoTheFileItsOwnPathKeepsThePackage()
+    {
+        var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "report.cit");
+        using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+        {
+            zip.CreateEntry("Data/");
+        }
+
+        using var file = new CitationReportFile(path, Links, Mappers, Resolver);
+        Assert.True(file.SaveAsFile(path, null));
+        Assert.True(File.Exists(path));
+    }
+
     private static CitationReportInspection Inspection(CitationReportFile file) => new(Links, Mappers, Resolver)
     {
         CitationFileType = CitationFileType.Reports,
