@@ -108,5 +108,29 @@ namespace Program.Tests
                 File.Delete(file);
             }
         }
+
+        // An OCR date with a split year keeps both digits of the day, and a grid
+        // cell holding a line break stays one CSV field.
+        [Fact]
+        public void Ocr_DateKeepsTheDayAndCsvQuotesLineBreaks()
+        {
+            Assert.Equal("March 15, 2020", "March 15, 20 20".FormatDate(StringOcrExtensions.MonthDayYearSpaceAndCommaFormat, true));
+
+            var table = new DataTable();
+            table.Columns.Add("Note");
+            table.Rows.Add("line one\nline two");
+            var file = Path.GetTempFileName();
+
+            try
+            {
+                table.ExportToCsv(file);
+
+                Assert.Equal("Note" + Environment.NewLine + "\"line one\nline two\"", File.ReadAllText(file).TrimEnd('\r', '\n'));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using SolreTro.Spelling;
 using Xunit;
@@ -48,6 +49,37 @@ namespace Program.Tests
             Assert.True(first.UserDefined);
             Assert.Equal(70, first.ConfidenceScore);
             Assert.Single(spellchecker.AdditionalSpellingSuggestion);
+        }
+
+        // The local dictionary file: a word is removed in the form it was added, and learned
+        // suggestions are still there after a restart.
+        [Fact]
+        public void Local_RemovesCleanedWordsAndKeepsLearnedSuggestionsAfterRestart()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+
+            try
+            {
+                new SpellcheckerLocal(file).Initialize();
+                var spellchecker = new SpellcheckerLocal(file);
+                spellchecker.Initialize();
+
+                spellchecker.AddWord("(qwertzy),");
+                Assert.True(spellchecker.RemoveWord("(qwertzy),"));
+                Assert.Same(SpellcheckResult.NotCorrect, spellchecker.Spell("qwertzy"));
+
+                spellchecker.AddSuggestion(new SpellingSuggestion { Word = "quikc", Suggestion = "quirk" });
+                spellchecker.AddSuggestion(new SpellingSuggestion { Word = "quikc", Suggestion = "quirk" });
+                var reloaded = new SpellcheckerLocal(file);
+                reloaded.Initialize();
+
+                var learned = Assert.Single(reloaded.AdditionalSpellingSuggestion);
+                Assert.Equal(("quirk", 2), (learned.Suggestion, learned.TimesUsed));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }
