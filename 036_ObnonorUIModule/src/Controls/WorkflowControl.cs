@@ -119,9 +119,9 @@ public class WorkflowControl : UserControl
         // Analyze the new data context.
         if (this.DataContext == null)
         {
-            // Also falls through: the cast below yields null and the invalid-context message
-            // replaces this.
+            // No data context: leave the content empty.
             this.Content = null;
+            return;
         }
 
         // Expect the data context to be a WorkflowViewModel.
