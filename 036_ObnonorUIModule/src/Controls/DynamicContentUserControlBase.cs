@@ -46,9 +46,9 @@ namespace Obnonor.UIModule.Controls
         {
             if (this.DataContext == null)
             {
-                // There is no return here, so a null DataContext continues and ends up showing the
-                // invalid data context message.
+                // No data context: leave the content empty.
                 this.Content = null;
+                return;
             }
 
             if (!(this.DataContext is DockablePaneBaseViewModel typedDataContext))
