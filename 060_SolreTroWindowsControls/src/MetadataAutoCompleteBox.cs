@@ -158,8 +158,8 @@ namespace SolreTro.Windows.Controls
             // The new item takes the runtime type of the first existing entry; with an empty
             // source it falls back to the collection's declared element type.
             var ienum = ItemsSource.GetEnumerator();
-            ienum.MoveNext();
-            MetadataItemViewModel newElement = Activator.CreateInstance(ienum.Current?.GetType() ?? TypeSystem.GetElementType(ItemsSource.GetType())) as MetadataItemViewModel;
+            var firstItem = ienum.MoveNext() ? ienum.Current : null;
+            MetadataItemViewModel newElement = Activator.CreateInstance(firstItem?.GetType() ?? TypeSystem.GetElementType(ItemsSource.GetType())) as MetadataItemViewModel;
             // A prefix marks entries the user typed; the text is used as it stands, so "North"
             // becomes "User_North".
             newElement.ProgrammaticId = "User_" + textValue;
