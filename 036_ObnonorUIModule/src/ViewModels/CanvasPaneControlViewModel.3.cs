@@ -353,7 +353,15 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 		}
 		// Changes are submitted after every key-up with a selection, even when the key was not
 		// Delete.
-		await SubmitChangesWithNotificationsAsync();
+		try
+		{
+			await SubmitChangesWithNotificationsAsync();
+		}
+		catch (Exception)
+		{
+			// The submit method has already traced the failure; an async void handler must
+			// not let it reach the dispatcher.
+		}
 	}
 
 	public IEnumerable<CanvasLinkControlViewModel> GetCanvasLinks(CanvasItemControlViewModelBase viewModel)
