@@ -122,9 +122,8 @@ namespace Obnonor.UIModule.ViewModels
 
         private Task ExecuteZoomOutCommandAsync(object arg)
         {
-            // Zoom changes in steps of 0.1. Once the zoom is at or below MinZoom, it is set to
-            // MinZoom.
-            this.ZoomAmount = this.ZoomAmount <= this.MinZoom ? this.MinZoom : this.ZoomAmount - .1;
+            // Zoom changes in steps of 0.1 and stops at MinZoom.
+            this.ZoomAmount = this.ZoomAmount <= this.MinZoom ? this.MinZoom : Math.Max(this.MinZoom, this.ZoomAmount - .1);
             return Task.CompletedTask;
         }
 
