@@ -155,7 +155,7 @@ namespace Obnonor.UIModule.ViewModels
                 return;
             }
 
-            lock (this.selectionNotificationLock)
+            lock (this.selectedItemsCollectionSynchronizationLock)
             {
                 try
                 {
