@@ -1343,7 +1343,7 @@ namespace Obnonor.UIModule.ViewModels
                 return;
             }
 
-            lock (this.selectionNotificationLock)
+            lock (this.selectedItemsCollectionSynchronizationLock)
             {
                 try
                 {
