@@ -125,7 +125,7 @@ public sealed class CanvasWorkspaceCache : ICanvasWorkspaceCache
 
         // Losing TryAdd means another caller stored a task first; awaiting that one keeps callers
         // on a shared result.
-        var sharedRelationships = await objectRelationships[objectId].ConfigureAwait(false);
+        var sharedRelationships = await objectRelationships.GetOrAdd(objectId, task).ConfigureAwait(false);
         return new ObjectRelationshipsCacheResult(sharedRelationships, true);
     }
 
