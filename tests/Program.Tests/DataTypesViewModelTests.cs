@@ -1,9 +1,14 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
+using AutoMapper;
+using SolreTro.Api.Sdk;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.ViewModel;
+using SolreTro.DependencyInjection;
+using SolreTro.Windows.Controls;
 using Xunit;
 
 namespace Program.Tests
@@ -35,6 +40,19 @@ namespace Program.Tests
             Assert.True(qualifier.HasErrors);
             Assert.NotEmpty(qualifier.GetErrors(nameof(QualifierViewModel.ShortDescription)).Cast<string>());
             Assert.True(errorsChanged > 0);
+        }
+
+        [Fact]
+        public void CanvasLink_BetweenTwoCardsOfOneTypeKeepsTheSourceAsObject1()
+        {
+            var source = new LinkedCard { Id = Guid.NewGuid() };
+            var target = new LinkedCard { Id = Guid.NewGuid() };
+            var manager = new EventSourcingRequestManager(new GenericProvider<IMapper>(() => null!, _ => null!));
+
+            var link = CanvasRelationshipLinker.TryCreateLink(source, target, manager);
+
+            Assert.Same(source, link.Object1);
+            Assert.Same(target, link.Object2);
         }
 
         // ---- Rules ----
@@ -105,6 +123,11 @@ namespace Program.Tests
             date.DateTimeString = "12/25/1999 13:05:00";
 
             Assert.Equal(("1999", "12", "25", "13", "05"), (date.Year, date.Month, date.Day, date.Hour, date.Minute));
+        }
+
+        private sealed class LinkedCard : ViewModelBase
+        {
+            public List<LinkedCard> Associates { get; set; } = new();
         }
 
         private static void SetDate(IFuzzyDateTimeOffset date, string year, string month, string day)
