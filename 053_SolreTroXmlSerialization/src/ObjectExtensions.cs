@@ -105,14 +105,11 @@ namespace SolreTro.Xml.Serialization {
         /// <returns>A clone of the instance.</returns>
         public static T Clone<T>(this T instance) {
             string xml = instance.Serialize();
-            Type instanceType = instance.GetType();
 
             // Serialize wrote the XML using the runtime type, so an interface T can't be used to
             // read it back: XmlSerializer rejects interface types. The runtime type is used for
             // interface, abstract and base T alike, matching the XML root.
-            if (typeof(T).IsInterface) {
-                instanceType = instance.GetType();
-            }
+            Type instanceType = instance.GetType();
 
             return (T)xml.Deserialize(instanceType);
         }
