@@ -140,13 +140,6 @@ namespace SolreTro.IO
             return stringBuilder.ToString();
         }
 
-        private static string CsvField(string value)
-        {
-            if (value is null || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
-                return value;
-            return "\"" + value.Replace("\"", "\"\"") + "\"";
-        }
-
         private string directoryDetails
         {
             get
@@ -158,7 +151,7 @@ namespace SolreTro.IO
                 else if (!DirectoryInfo.Exists)
                     return "Invalid Directory";
                 else
-                    return $"{CsvField(RelativePath)},{CsvField(DirectoryInfo.Name)},{DirectoryInfo.GetDirectories().Length},{DirectoryInfo.GetFiles().Length}";
+                    return $"{FileSearchResult.EscapeCsv(RelativePath)},{FileSearchResult.EscapeCsv(DirectoryInfo.Name)},{DirectoryInfo.GetDirectories().Length},{DirectoryInfo.GetFiles().Length}";
             }
         }
 
