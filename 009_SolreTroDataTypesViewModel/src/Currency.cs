@@ -136,8 +136,15 @@ namespace SolreTro.DataTypes.ViewModel
         {
             // Lookup uses the ISO currency code of the UI culture's region (a neutral culture is
             // taken as its specific culture), the same value CreateCurrency stores as Code.
-            var current = CreateCurrency(CultureInfo.CreateSpecificCulture(CultureInfo.CurrentUICulture.Name));
-            return current == null ? null : Get(current.Code);
+            try
+            {
+                return Get(new RegionInfo(CultureInfo.CreateSpecificCulture(CultureInfo.CurrentUICulture.Name).Name).ISOCurrencySymbol);
+            }
+            catch (ArgumentException)
+            {
+                // A culture with no region, such as the invariant culture, has no currency.
+                return null;
+            }
         }
 
         public static ICurrency CreateCurrency(CultureInfo cultureInfo)
