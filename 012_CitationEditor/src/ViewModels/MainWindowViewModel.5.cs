@@ -108,25 +108,17 @@ namespace CitationEditor.ViewModels
             }
 
             // This path runs when no issues were found or when the offer came back inactive. The
-            // earlier offer is cleared first, so its edit block does not outlive the issues. The
-            // cleared offer is inactive, and WithResultMessage leaves an inactive offer unchanged.
-            if (!string.IsNullOrWhiteSpace(resultMessage))
-            {
-                ClearFileInspectionRecoveryOffer();
-                SetFileInspectionRecoveryOffer(fileInspectionRecoveryOffer.WithResultMessage(resultMessage));
-            }
-            else
-            {
-                ClearFileInspectionRecoveryOffer();
-            }
+            // earlier offer is cleared, so its edit block does not outlive the issues; the cleared
+            // offer is inactive and keeps no result message.
+            ClearFileInspectionRecoveryOffer();
 
             if (refreshPackageSnapshot)
             {
                 RequestPackageInspectionSnapshotRefresh(false);
             }
 
-            // The current offer is passed in, not a fresh one, so an earlier result message
-            // survives. The snapshot and file checks inside can still turn protection on.
+            // The cleared offer is passed in; the snapshot and file checks inside can still turn
+            // protection on.
             ApplyCitationFileEditProtection(fileInspectionRecoveryOffer);
 
             // Here the inspector opens only when protection is actually needed. In the
