@@ -985,10 +985,6 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                         // source path handler checks this flag and then does not clear the
                         // ViewerDocument that is being loaded.
                         documentViewer.LoadingViewerDocument=true;
-                            // The path the viewer already shows (a vetoed switch handing back the
-                            // former document) is not assigned again, so the host's prompt is not
-                            // raised a second time.
-                            if (documentViewer.SourcePath != viewerDocumentFile.FileLocation)
                             documentViewer.SourcePath = viewerDocumentFile.FileLocation;
                             // A path change that the host vetoed keeps the former document.
                             if (documentViewer.SourcePath != viewerDocumentFile.FileLocation){
@@ -1030,9 +1026,13 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
                 // handler runs.
                 if (documentViewer is not null){
                     var oldValue = (string)documentViewer.GetValue(SourcePathProperty);
-                    documentViewer.previousSourcePathProperty = oldValue;
-                    
                     string newValue = (string)baseValue;
+                    // The path the viewer already shows (a vetoed switch handing back the former
+                    // document, say) is no change, so the host is not asked a second time.
+                    if (newValue == oldValue)
+                        return baseValue;
+
+                    documentViewer.previousSourcePathProperty = oldValue;
                     
                     var typedEventArgs = new System.Windows.RoutedPropertyChangedEventArgs<string>(oldValue, newValue, PreviewSourcePathChangeEvent);
                     documentViewer.RaiseEvent(typedEventArgs);
