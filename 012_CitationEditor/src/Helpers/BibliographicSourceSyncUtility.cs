@@ -652,8 +652,8 @@ namespace CitationEditor.Helpers
             }
 
             var anySync = false;
-            // Report ids come from the UI thread as a snapshot list. The loop can therefore run
-            // off the UI thread without touching the live collections.
+            // Report ids are read as a snapshot list, so the loop does not walk the live
+            // collections.
             foreach (var reportId in this.GetReportIdsForLiveLinkPropagation())
             {
                 if (reportId == activeReportId || !this.ShouldApplyLiveLinkSync(citationReportFile, reportId))
@@ -879,10 +879,9 @@ namespace CitationEditor.Helpers
             reportsManager?.BeginReportsSync();
             try
             {
-                // The heavy sync runs on a thread-pool thread so the UI stays responsive.
-                // ApplyLiveLinkBibliographyChangeSyncIfNeeded must therefore route every
-                // view-model and document access through InvokeOnUiThread, including inactive-report
-                // propagation.
+                // The sync is started on a thread-pool thread, and
+                // ApplyLiveLinkBibliographyChangeSyncIfNeeded routes every view-model and document
+                // access through InvokeOnUiThread, including inactive-report propagation.
                 await Task.Run(() => this.ApplyLiveLinkBibliographyChangeSyncIfNeeded());
             }
             catch (Exception ex)
