@@ -196,13 +196,10 @@ namespace CitationEditor.ViewModels
 
         public void RequestOpenSelectedRecentFile()
         {
-            OpenedFileViewModel recentFile = SelectedRecentFile;
-            if (recentFile == null || !recentFile.FileExists)
+            if (CanOpenSelectedRecentFile)
             {
-                return;
+                OpenRecentFileRequested?.Invoke(this, SelectedRecentFile);
             }
-
-            OpenRecentFileRequested?.Invoke(this, recentFile);
         }
 
         /// <summary>
