@@ -87,7 +87,7 @@ namespace CitationEditor.ViewModels
             
             // These assignments run before InitializeAsync. The streaming and auto-replace
             // defaults are written to the fields directly, so nothing is saved before the stored
-            // preferences are loaded. The try in SaveUserPreferences contains any failure.
+            // preferences are loaded.
             enableStreaming = true;
             autoReplace = false;
             CanProcess = true;
