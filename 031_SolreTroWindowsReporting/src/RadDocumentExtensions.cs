@@ -21,20 +21,26 @@ public static class RadDocumentExtensions
     /// </summary>
     private static BibliographicReferenceStyleBase bibliographicReferenceStyleBase = new APAFifthEditionStyle();
 
-    public static void RemoveBibliographicReferenceStyle(this RadDocument radDocument)
+    /// <summary>
+    /// Replaces the custom style in the document and its note, header and footer bodies, and
+    /// returns each replaced body with its former style so that it can be put back.
+    /// </summary>
+    public static Dictionary<RadDocument, BibliographicReferenceStyleBase> RemoveBibliographicReferenceStyle(this RadDocument radDocument)
     {
+        var replaced = new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
         if (radDocument is null)
         {
-            return;
+            return replaced;
         }
 
         // Note and header bodies can be reached more than once; the visited set stops repeat work
         // and endless recursion.
         var visited = new HashSet<RadDocument>();
-        RemoveBibliographicReferenceStyleRecursive(radDocument, visited);
+        RemoveBibliographicReferenceStyleRecursive(radDocument, visited, replaced);
+        return replaced;
     }
 
-    private static void RemoveBibliographicReferenceStyleRecursive(RadDocument document, HashSet<RadDocument> visited)
+    private static void RemoveBibliographicReferenceStyleRecursive(RadDocument document, HashSet<RadDocument> visited, Dictionary<RadDocument, BibliographicReferenceStyleBase> replaced)
     {
         if (document is null || !visited.Add(document))
         {
@@ -45,6 +51,7 @@ public static class RadDocumentExtensions
         // Do not clear back after a normal Save — otherwise every package SaveToFile can mark the doc dirty before close.
         if (document.SelectedBibliographicStyle is InvestigationReferenceStyle)
         {
+            replaced[document] = document.SelectedBibliographicStyle;
             document.SelectedBibliographicStyle = bibliographicReferenceStyleBase;
         }
 
@@ -56,45 +63,17 @@ public static class RadDocumentExtensions
         {
             // Notes, headers and footers are separate RadDocuments with their own style, so each
             // is reset too.
-            RemoveBibliographicReferenceStyleRecursive(note.Note?.Body, visited);
+            RemoveBibliographicReferenceStyleRecursive(note.Note?.Body, visited, replaced);
         }
 
         foreach (var section in document.Sections)
         {
-            RemoveBibliographicReferenceStyleRecursive(section.Headers?.First?.Body, visited);
-            RemoveBibliographicReferenceStyleRecursive(section.Headers?.Default?.Body, visited);
-            RemoveBibliographicReferenceStyleRecursive(section.Headers?.Even?.Body, visited);
-            RemoveBibliographicReferenceStyleRecursive(section.Footers?.First?.Body, visited);
-            RemoveBibliographicReferenceStyleRecursive(section.Footers?.Default?.Body, visited);
-            RemoveBibliographicReferenceStyleRecursive(section.Footers?.Even?.Body, visited);
-        }
-    }
-
-    private static void CaptureInvestigationStyles(RadDocument document, Dictionary<RadDocument, BibliographicReferenceStyleBase> styles, HashSet<RadDocument> visited)
-    {
-        if (document is null || !visited.Add(document))
-        {
-            return;
-        }
-
-        if (document.SelectedBibliographicStyle is InvestigationReferenceStyle)
-        {
-            styles[document] = document.SelectedBibliographicStyle;
-        }
-
-        foreach (var note in document.EnumerateChildrenOfType<NoteRangeEndBase>().ToList())
-        {
-            CaptureInvestigationStyles(note.Note?.Body, styles, visited);
-        }
-
-        foreach (var section in document.Sections)
-        {
-            CaptureInvestigationStyles(section.Headers?.First?.Body, styles, visited);
-            CaptureInvestigationStyles(section.Headers?.Default?.Body, styles, visited);
-            CaptureInvestigationStyles(section.Headers?.Even?.Body, styles, visited);
-            CaptureInvestigationStyles(section.Footers?.First?.Body, styles, visited);
-            CaptureInvestigationStyles(section.Footers?.Default?.Body, styles, visited);
-            CaptureInvestigationStyles(section.Footers?.Even?.Body, styles, visited);
+            RemoveBibliographicReferenceStyleRecursive(section.Headers?.First?.Body, visited, replaced);
+            RemoveBibliographicReferenceStyleRecursive(section.Headers?.Default?.Body, visited, replaced);
+            RemoveBibliographicReferenceStyleRecursive(section.Headers?.Even?.Body, visited, replaced);
+            RemoveBibliographicReferenceStyleRecursive(section.Footers?.First?.Body, visited, replaced);
+            RemoveBibliographicReferenceStyleRecursive(section.Footers?.Default?.Body, visited, replaced);
+            RemoveBibliographicReferenceStyleRecursive(section.Footers?.Even?.Body, visited, replaced);
         }
     }
 
@@ -104,16 +83,9 @@ public static class RadDocumentExtensions
         {
             XamlFormatProviderUtility.ConfigureAllowedAssemblies(xamlFormatProvider);
         }
-        var prevBibliographicStyle = document.SelectedBibliographicStyle;
         // Only XAML export strips the custom style; other providers export it unchanged.
         var usesXaml = provider is XamlFormatProvider;
-        var prevStyles = new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
-
-        if (usesXaml)
-        {
-            CaptureInvestigationStyles(document, prevStyles, new HashSet<RadDocument>());
-            document.RemoveBibliographicReferenceStyle();
-        }
+        var prevStyles = usesXaml ? document.RemoveBibliographicReferenceStyle() : new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
 
         try
         {
@@ -121,13 +93,8 @@ public static class RadDocumentExtensions
         }
         finally
         {
-            // The custom style is put back only if it was there before, so exporting a normal
+            // The custom style is put back only where it was there before, so exporting a normal
             // document leaves it with the replacement style.
-            if (usesXaml && prevBibliographicStyle is InvestigationReferenceStyle)
-            {
-                document.SelectedBibliographicStyle = prevBibliographicStyle;
-            }
-
             foreach (var pair in prevStyles)
             {
                 pair.Key.SelectedBibliographicStyle = pair.Value;
@@ -150,11 +117,7 @@ public static class RadDocumentExtensions
             return string.Empty;
         }
 
-        // Captured before removal, since RemoveBibliographicReferenceStyle replaces it.
-        var originalStyle = document.SelectedBibliographicStyle as InvestigationReferenceStyle;
-        var originalStyles = new Dictionary<RadDocument, BibliographicReferenceStyleBase>();
-        CaptureInvestigationStyles(document, originalStyles, new HashSet<RadDocument>());
-        document.RemoveBibliographicReferenceStyle();
+        var originalStyles = document.RemoveBibliographicReferenceStyle();
 
         document.BeginUpdate();
         try
@@ -166,11 +129,6 @@ public static class RadDocumentExtensions
         }
         finally
         {
-            if (originalStyle is not null)
-            {
-                document.SelectedBibliographicStyle = originalStyle;
-            }
-
             foreach (var pair in originalStyles)
             {
                 pair.Key.SelectedBibliographicStyle = pair.Value;
