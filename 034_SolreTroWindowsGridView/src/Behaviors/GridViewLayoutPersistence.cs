@@ -106,6 +106,7 @@ public class GridViewLayoutPersistence : DependencyObject
     private const string StorageLayoutName = "LastUsed";
 
     private static readonly ConditionalWeakTable<GridViewColumn, EventHandler> ColumnVisibilityHandlers = new();
+    private static readonly ConditionalWeakTable<RadGridView, EventHandler<NotifyCollectionChangedEventArgs>> ColumnsChangedHandlers = new();
 
     #region Attached property members
 
@@ -554,16 +555,20 @@ public class GridViewLayoutPersistence : DependencyObject
 
         // Handle the dynamic addition of columns for watching visibility
         WeakEventManager<INotifyCollectionChanged, NotifyCollectionChangedEventArgs>
-            .AddHandler(gridView.Columns, nameof(INotifyCollectionChanged.CollectionChanged), (sender, e) => Columns_CollectionChanged(gridView, sender, e));
+            .AddHandler(gridView.Columns, nameof(INotifyCollectionChanged.CollectionChanged), ColumnsChangedHandlers.GetValue(gridView, grid => (sender, e) => Columns_CollectionChanged(grid, sender, e)));
     }
 
     private static void DetachGridViewColumnsVisibilityWatcher(RadGridView gridView)
     {
         DetachColumnVisibilityWatcher(gridView, gridView.Columns);
 
-        // Stop handling the dynamic addition of columns
-        WeakEventManager<INotifyCollectionChanged, NotifyCollectionChangedEventArgs>
-            .RemoveHandler(gridView.Columns, nameof(INotifyCollectionChanged.CollectionChanged), (sender, e) => Columns_CollectionChanged(gridView, sender, e));
+        // Stop handling the dynamic addition of columns, with the handler that was added
+        if (ColumnsChangedHandlers.TryGetValue(gridView, out EventHandler<NotifyCollectionChangedEventArgs>? handler))
+        {
+            ColumnsChangedHandlers.Remove(gridView);
+            WeakEventManager<INotifyCollectionChanged, NotifyCollectionChangedEventArgs>
+                .RemoveHandler(gridView.Columns, nameof(INotifyCollectionChanged.CollectionChanged), handler);
+        }
     }
 
     private static void AttachColumnVisibilityWatcher(RadGridView gridView, ICollection<GridViewColumn> columns)
