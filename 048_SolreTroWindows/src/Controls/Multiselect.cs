@@ -437,7 +437,7 @@ namespace SolreTro.Windows.Controls
 						var sourceItem = FindSourceItem(ItemsSource, item);
 						if (sourceItem != null)
 						{
-							SelectedItems.Add(sourceItem);
+							SelectItem(sourceItem);
 						}
 					}
 				}
@@ -448,17 +448,7 @@ namespace SolreTro.Windows.Controls
 						var sourceItem = FindSourceItem(ItemsSource, item);
 						if (sourceItem != null)
 						{
-							if (SelectionMode == SelectionMode.Single)
-							{
-								if (Equals(SelectedItem, sourceItem))
-								{
-									SelectedItem = null;
-								}
-							}
-							else
-							{
-								SelectedItems.Remove(sourceItem);
-							}
+							DeselectItem(sourceItem);
 						}
 					}
 				}
@@ -497,14 +487,7 @@ namespace SolreTro.Windows.Controls
 						var sourceItem = FindSourceItem(ItemsSource, item);
 						if (sourceItem != null)
 						{
-							if (SelectionMode == SelectionMode.Single)
-							{
-								SelectedItem = sourceItem;
-							}
-							else
-							{
-								SelectedItems.Add(sourceItem);
-							}
+							SelectItem(sourceItem);
 						}
 					}
 				}
@@ -595,13 +578,9 @@ namespace SolreTro.Windows.Controls
 						{
 							listBoxItem.IsSelected = true;
 						}
-						else if (SelectionMode == SelectionMode.Single)
-						{
-							SelectedItem = item;
-						}
 						else
 						{
-							SelectedItems.Add(item);
+							SelectItem(item);
 						}
 						textBox.Text = null;
 						return;
@@ -779,7 +758,39 @@ namespace SolreTro.Windows.Controls
 			var sourceItem = FindSourceItem(ItemsSource ?? Items, parameter);
 			if (sourceItem != null)
 			{
-				SelectedItems.Remove(sourceItem);
+				DeselectItem(sourceItem);
+			}
+		}
+
+		#endregion
+
+		#region Selection
+
+		// SelectedItems refuses changes in single mode, so there the item goes through SelectedItem.
+		void SelectItem(object item)
+		{
+			if (SelectionMode == SelectionMode.Single)
+			{
+				SelectedItem = item;
+			}
+			else
+			{
+				SelectedItems.Add(item);
+			}
+		}
+
+		void DeselectItem(object item)
+		{
+			if (SelectionMode == SelectionMode.Single)
+			{
+				if (Equals(SelectedItem, item))
+				{
+					SelectedItem = null;
+				}
+			}
+			else
+			{
+				SelectedItems.Remove(item);
 			}
 		}
 
