@@ -92,7 +92,6 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
     private readonly object viewModelCollectionSynchronizationLock = new();
     private readonly object selectedItemsCollectionSynchronizationLock = new();
     private readonly ObservableCollection<CanvasItemControlViewModelBase> selectedItems = new();
-    private readonly object selectionNotificationLock = new object();
     private readonly ObservableCanvasGraphSource canvasGraphSource = new ObservableCanvasGraphSource();
     private bool isHydratingWorkspaceLinks;
     private bool isCanvasLayoutBusy;

@@ -81,7 +81,6 @@ namespace Obnonor.UIModule.ViewModels
         private bool isRequestingNewItem;
         private bool suppressSelectionGlobalEvent;
         private readonly object selectedItemsCollectionSynchronizationLock = new object();
-        private readonly object selectionNotificationLock = new object();
         private string searchText;
         private string noItemsAvailableMessage;
         private string searchTextboxWatermarkText;

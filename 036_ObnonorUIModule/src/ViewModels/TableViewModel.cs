@@ -33,7 +33,6 @@ namespace Obnonor.UIModule.ViewModels
         private bool                                   suppressSelectionGlobalEvent         = false;
         private readonly ObservableCollection<IKeyedObjectBase>   selectedItems  = new ObservableCollection<IKeyedObjectBase>();
         private readonly object selectedItemsCollectionSynchronizationLock = new object();
-        private readonly object selectionNotificationLock = new object();
 
         public TableViewModel(IEventAggregator eventAggregator)
         {
