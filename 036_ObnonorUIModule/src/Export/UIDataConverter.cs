@@ -83,8 +83,8 @@ namespace Obnonor.UIModule.Export
                         {
                             var fuzzyVal = property?.GetValue(obj) as FuzzyDateTimeOffset;
 
-                            // A null fuzzy date adds two empty cells, so the rest of that row
-                            // stays under its headers.
+                            // A null fuzzy date leaves both cells empty but still steps past the
+                            // sort cell, so the rest of that row stays under its headers.
                             if (fuzzyVal != null)
                             {
                                 cellXml.Value = fuzzyVal.ToString("wL");//wL-long date with day of week
@@ -97,9 +97,7 @@ namespace Obnonor.UIModule.Export
                             }
                             else
                             {
-                                sheetXML.CellsXml.Add(cellXml);
                                 cellXml = sheetXML.GetNextCell(false);
-                                sheetXML.CellsXml.Add(cellXml);
                             }
                         }
                         else
