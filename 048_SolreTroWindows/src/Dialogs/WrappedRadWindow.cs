@@ -1,10 +1,7 @@
 using System;
-using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-
-using SolreTro.Threading;
 
 using Telerik.Windows.Controls;
 using Binding = System.Windows.Data.Binding;
@@ -205,25 +202,6 @@ public static class WrappedRadWindow
         return content;
     }
 
-
-    private static Task<string> PromptAsync(object content) => PromptAsync(new DialogParameters {Content = content, Owner = Application.Current.MainWindow});
-
-    /// <summary>
-    /// Exposes the prompt as a task that completes with PromptResult when the window closes.
-    /// Assigning Closed replaces any handler on the parameters, and the parameters are not passed
-    /// through ConvertDialogParameters here.
-    /// </summary>
-    private static Task<string> PromptAsync(DialogParameters dialogParameters)
-    {
-        TaskCompletionSource<string> taskCompletionSource = new();
-
-        dialogParameters.Closed = (_, eventArgs) => { taskCompletionSource.SetResult(eventArgs.PromptResult); };
-        // BeginInvoke queues the prompt rather than showing it on the calling thread. The task
-        // only completes once the dispatcher has run it and the user has closed the window.
-        Application.Current.Dispatcher.BeginInvoke(() => { RadWindow.Prompt(dialogParameters); });
-
-        return taskCompletionSource.Task;
-    }
 
     /// <summary>
     /// Shows a three-button Save Changes dialog (Save / Don't Save / Cancel) and
