@@ -238,11 +238,7 @@ public static class StartupTracing
                 {
                     // Clearing first keeps re-initialization from stacking file listeners. It also
                     // removes the default listener and any listeners from configuration.
-                    foreach (TraceListener existingListener in TraceSourceInstance.Listeners)
-                    {
-                        existingListener.Close();
-                    }
-                    TraceSourceInstance.Listeners.Clear();
+                    CloseAndClearListeners();
 
                     Directory.CreateDirectory(LogDirectory);
 
@@ -332,11 +328,7 @@ public static class StartupTracing
             else
             {
                 // If the logging level is Off, close and remove the listener
-                foreach (TraceListener existingListener in TraceSourceInstance.Listeners)
-                {
-                    existingListener.Close();
-                }
-                TraceSourceInstance.Listeners.Clear();
+                CloseAndClearListeners();
                 // Setting the flag to true with no listeners keeps later TraceSource reads from
                 // recreating a file listener while logging is Off.
                 listenerInitialized = true;
@@ -346,6 +338,16 @@ public static class StartupTracing
         {
             // Exception occurred while updating logging level
         }
+    }
+
+    // Listeners are closed before they are removed, so their log file is released.
+    private static void CloseAndClearListeners()
+    {
+        foreach (TraceListener existingListener in TraceSourceInstance.Listeners)
+        {
+            existingListener.Close();
+        }
+        TraceSourceInstance.Listeners.Clear();
     }
 
     /// <summary>
