@@ -144,7 +144,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 }
 
                 var importLog = ImportLogService.GetImportLog(citationReportFile);
-                var physicalGuids = new HashSet<Guid>();
+                var physicalGuids = CollectReferencedSourceGuids(fileData);
 
                 // Check that the files referenced by each BibliographicSource exist
                 if (fileData.BibliographicSourceStorages != null && fileData.BibliographicSourceStorages.Count > 0)
@@ -153,7 +153,6 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     {
                         if (source.StoredFileGuid != Guid.Empty)
                         {
-                            physicalGuids.Add(source.StoredFileGuid);
                             // A null extension becomes empty, so a source stored without extension
                             // is looked up as "Sources/{guid}" exactly.
                             var sourcePath = $"{CitationReportFileExtensions.SourcesFolderName}/{source.StoredFileGuid}{source.FileExtension ?? string.Empty}";
@@ -165,22 +164,10 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
                         if (source.StoredConvertedFileGuid != Guid.Empty)
                         {
-                            physicalGuids.Add(source.StoredConvertedFileGuid);
                             var convertedPath = $"{CitationReportFileExtensions.SourcesFolderName}/{source.StoredConvertedFileGuid}{source.FileConvertedExtension ?? string.Empty}";
                             if (citationReportFile.ZipArchive.GetEntry(convertedPath) == null)
                             {
                                 issues.Add($"Missing converted file for bibliographic source '{source.TagName}' (GUID: {source.StoredConvertedFileGuid}).");
-                            }
-                        }
-
-                        if (source.StoredDocumentFileVersions != null)
-                        {
-                            foreach (var version in source.StoredDocumentFileVersions)
-                            {
-                                if (version != null && version.StoredFileGuid != Guid.Empty)
-                                {
-                                    physicalGuids.Add(version.StoredFileGuid);
-                                }
                             }
                         }
 
@@ -358,7 +345,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
         }
 
         /// <summary>
-        /// Like the check in DetectCorruption, this set also includes the stored GUIDs of older
+        /// Also the set that DetectCorruption checks against; it includes the stored GUIDs of older
         /// document versions, so files kept for earlier versions are not treated as orphans.
         /// </summary>
         private static HashSet<Guid> CollectReferencedSourceGuids(CitationReportFileData fileData)
