@@ -255,13 +255,9 @@ public class ReportTemplateFolderViewModel : DataTypes.ViewModel.ViewModelBase
                 {
                     SubFolders = 0;
                     TemplateCount = 0;
-                    folderName = string.Empty;
                 }
                 else
                 {
-                    var directoryInfo = new DirectoryInfo(FolderPath);
-                    folderName = directoryInfo.Name;
-
                     SetFolderCounts();
 
                     if (isMonitoringEnabled)
