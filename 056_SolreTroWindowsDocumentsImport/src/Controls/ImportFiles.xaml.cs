@@ -427,12 +427,6 @@ namespace SolreTro.Windows.Documents.Import.Controls
             return threadSafeIsImporting;
         }
 
-        private void SetIsDisplaying()
-        {
-            IsImporting = false;
-            IsDisplaying = true;
-        }
-
         protected virtual void OnImportCompleted()
         {
 
