@@ -345,10 +345,10 @@ namespace SolreTro.OpenXml.Office.Excel;
             TableExportResult.ExportedFileName = fileName;
 
             //Delete existing file
-            var existingPath = System.IO.Path.Combine(convertXlsxToCsv.ExportCsvFolderLocation, fileName);
-            if (System.IO.File.Exists(existingPath))
+            var filePath = System.IO.Path.Combine(convertXlsxToCsv.ExportCsvFolderLocation, fileName);
+            if (System.IO.File.Exists(filePath))
             {
-                System.IO.File.Delete(existingPath);
+                System.IO.File.Delete(filePath);
                 TableExportResult.PreviousFileDeleted = true;
             }
 
@@ -357,10 +357,8 @@ namespace SolreTro.OpenXml.Office.Excel;
 
             //Save to CSV with Folder Location if added
 
-            fileName = System.IO.Path.Combine(convertXlsxToCsv.ExportCsvFolderLocation, fileName);
-
             // Writes to the export folder joined with the file name.
-            this.DataTable.ExportToCsv(fileName);
+            this.DataTable.ExportToCsv(filePath);
         }
 
     }
