@@ -87,17 +87,8 @@ public class CanvasDraggingService(IGraphInternal graph) : DraggingService(graph
             return;
         }
 
-        // Over a drop-aware shape the base also gets the final point before it completes, since
-        // the overridden drag never passes points on to the base.
-        if (this.lastDragOverShape != null)
-        {
-            base.Drag(this.lastDragPoint);
-            base.CompleteDrag();
-            return;
-        }
-
         // The final point is sent to the base first, so the items land where the pointer was last
-        // seen even when the base skipped that step.
+        // seen even when the base skipped that step, as it does over a drop-aware shape.
         base.Drag(this.lastDragPoint);
         base.CompleteDrag();
     }
