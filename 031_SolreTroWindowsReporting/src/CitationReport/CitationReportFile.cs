@@ -132,8 +132,8 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 throw citationReportFile.Exception;
             }
 
-            // Entries ending in a slash become empty folder entries in the zip; the first access
-            // to ZipArchive creates the file at filePath.
+            // Entries ending in a slash become empty folder entries in the zip; the ZipArchive
+            // check above created the file at filePath.
             var someName = citationReportFile.ZipArchive.CreateEntry("Sources/");
             var someName2 = citationReportFile.ZipArchive.CreateEntry("Data/");
             var someName3 = citationReportFile.ZipArchive.CreateEntry("Logs/");
