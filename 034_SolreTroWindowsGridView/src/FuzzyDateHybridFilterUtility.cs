@@ -85,8 +85,9 @@ public static class FuzzyDateHybridFilterUtility
     }
 
     /// <summary>
-    /// When the user enters the bounds in reverse, each date is swapped together with its own
-    /// operator, so exclusive or inclusive stays with that date. Equal bounds are left as they are.
+    /// When the user enters the bounds in reverse, each date is swapped with its operator mirrored
+    /// to face the other way, so exclusive or inclusive stays with that date. Equal bounds are left
+    /// as they are.
     /// </summary>
     public static (DateTimeOffset LowerBound, FilterOperator LowerOperator, DateTimeOffset UpperBound, FilterOperator UpperOperator)
         NormalizeRangeBounds(DateTimeOffset start, FilterOperator startOp, DateTimeOffset end, FilterOperator endOp)

@@ -68,7 +68,7 @@ public static class GridViewCellValueUtility
         }
 
         // Other columns use ToString of the raw value, so pasting it back depends on
-        // Convert.ChangeType being able to parse it.
+        // Enum.Parse or Convert.ChangeType being able to parse it.
         return GetCellValue(dataItem, column)?.ToString() ?? string.Empty;
     }
 
@@ -111,7 +111,8 @@ public static class GridViewCellValueUtility
         }
 
         // Values already of the property type are set directly; anything else goes through
-        // ChangeType with the current culture, and a failed conversion returns false.
+        // Enum.Parse (enums, ignoring case) or ChangeType with the current culture, and a failed
+        // conversion returns false.
         if (value == null || property.PropertyType.IsInstanceOfType(value))
         {
             property.SetValue(dataItem, value);
