@@ -123,7 +123,7 @@ namespace Obnonor.UIModule.ViewModels
         private Task ExecuteZoomOutCommandAsync(object arg)
         {
             // Zoom changes in steps of 0.1 and stops at MinZoom.
-            this.ZoomAmount = this.ZoomAmount <= this.MinZoom ? this.MinZoom : Math.Max(this.MinZoom, this.ZoomAmount - .1);
+            this.ZoomAmount = Math.Max(this.MinZoom, this.ZoomAmount - .1);
             return Task.CompletedTask;
         }
 

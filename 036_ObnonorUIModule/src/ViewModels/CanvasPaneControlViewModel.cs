@@ -718,7 +718,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
                 }
                 else
                 {
-                    ZoomAmount = ZoomAmount <= MinZoom  ? MinZoom : Math.Max(MinZoom, ZoomAmount - 0.2);
+                    ZoomAmount = Math.Max(MinZoom, ZoomAmount - 0.2);
                 }
                 e.Handled = true;
             }
