@@ -114,7 +114,7 @@ namespace SolreTro.AI.Factory
                 this.logger?.LogDebug("Creating {ProviderType} service with model {Model}", providerType, model ?? "default");
 
                 // Create the service instance using dependency injection
-                var service = CreateServiceInstance(serviceType, apiKey, model);
+                var service = CreateServiceInstance(serviceType, providerType, apiKey, model);
                 
                 this.logger?.LogInformation("Successfully created {ProviderType} service", providerType);
                 return service;
@@ -174,7 +174,7 @@ namespace SolreTro.AI.Factory
             return this.providerTypes.ContainsKey(providerType);
         }
 
-        private IAIService CreateServiceInstance(Type serviceType, string apiKey, string? model)
+        private IAIService CreateServiceInstance(Type serviceType, string providerType, string apiKey, string? model)
         {
             // Get the required dependencies from the service provider
             try
@@ -205,12 +205,8 @@ namespace SolreTro.AI.Factory
                 // If no model was given, try to get it from the registry
                 if (string.IsNullOrEmpty(serviceModel) && this.providerRegistry != null)
                 {
-                    // Metadata is looked up by the registered provider name whose service type
-                    // matches; the type name minus "AIService" is used only if none matches.
-                    var providerName = this.providerRegistry.GetRegisteredProviders()
-                        .FirstOrDefault(p => this.providerRegistry!.GetServiceType(p) == serviceType)
-                        ?? serviceType.Name.Replace("AIService", "");
-                    var metadata = this.providerRegistry.GetMetadata(providerName);
+                    // Metadata is looked up by the provider name the service type was found under.
+                    var metadata = this.providerRegistry.GetMetadata(providerType);
                     // A missing metadata entry or null default keeps the earlier value, so the
                     // switch below still applies.
                     serviceModel = metadata?.DefaultModel ?? serviceModel;
