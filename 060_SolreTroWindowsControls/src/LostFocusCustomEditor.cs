@@ -96,6 +96,7 @@ namespace SolreTro.Windows.Controls
             if (!string.IsNullOrEmpty(DialogTypeName) && !string.IsNullOrEmpty(Text) && hasTextChanged)
             {
                 var dg = CreateDialog(DialogTypeName);
+                if (dg == null) return;
 
                 var vm = dg.DataContext as ILostFocusEditorViewModel;
                 if (vm != null)
@@ -114,7 +115,7 @@ namespace SolreTro.Windows.Controls
                     if (dg.ShowDialog() == true)
                     {
                         if (DataContext is SolreTro.DataTypes.ViewModel.ReflectedPropertyViewModel reflectedProp
-                            && vm.OutputValue != null)
+                            && vm?.OutputValue != null)
                         {
                             // When the underlying value is the same object (same Id),
                             // copy the values over instead of replacing it.
