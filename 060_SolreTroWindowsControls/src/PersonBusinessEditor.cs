@@ -559,9 +559,11 @@ namespace SolreTro.Windows.Controls
             if (this.PART_PersonBusinessComboBox != null)
             {
                 WeakEventManager<RadComboBox, SelectionChangedEventArgs>
+                    .RemoveHandler(this.PART_PersonBusinessComboBox, "SelectionChanged", this.OnPersonBusinessSelectionChanged);
+                WeakEventManager<RadComboBox, SelectionChangedEventArgs>
                     .AddHandler(this.PART_PersonBusinessComboBox, "SelectionChanged", this.OnPersonBusinessSelectionChanged);
-                // Removes before adding so repeated Loaded events leave one handler each. The weak
-                // SelectionChanged subscription above is not removed first and can accumulate.
+                // Removes before adding so repeated Loaded events leave one handler each, the weak
+                // SelectionChanged subscription above included.
                 this.PART_PersonBusinessComboBox.KeyDown -= this.OnComboBoxKeyDown;
                 this.PART_PersonBusinessComboBox.KeyDown += this.OnComboBoxKeyDown;
                 this.PART_PersonBusinessComboBox.PreviewTextInput -= this.OnComboBoxPreviewTextInput;
