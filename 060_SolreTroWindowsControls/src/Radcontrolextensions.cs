@@ -41,7 +41,10 @@ namespace SolreTro.Windows.Controls
                 // The label goes into the first Grid found beneath the scroller.
                 var gridLayout = scroller.ChildrenOfType<Grid>().FirstOrDefault();
 
-                SetLabel(labelText, styleName, gridLayout);
+                if (gridLayout != null)
+                {
+                    SetLabel(labelText, styleName, gridLayout);
+                }
             }
         }
         
