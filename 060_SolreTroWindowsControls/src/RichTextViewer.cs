@@ -7,7 +7,7 @@ using System.Windows.Input;
 namespace SolreTro.Windows.Controls
 {
     /// <summary>
-    /// A RichTextBox that blocks editing keys. Only C and the arrow keys pass through, and the
+    /// A RichTextBox that blocks editing keys. Only Ctrl+C and the arrow keys pass through, and the
     /// context menu is removed.
     /// </summary>
     public class RichTextViewer : RichTextBox
@@ -51,7 +51,7 @@ namespace SolreTro.Windows.Controls
         {
             base.OnPreviewKeyDown(e);
 
-            if (e.Key != Key.C 
+            if ((e.Key != Key.C || (Keyboard.Modifiers & ModifierKeys.Control) == 0)
                 && e.Key != Key.Left
                 && e.Key != Key.Up
                 && e.Key != Key.Right
@@ -67,7 +67,7 @@ namespace SolreTro.Windows.Controls
             {
                 // The static type is RichTextBox, so this writes the base Document rather than
                 // this property and does not re-enter the callback.
-                richTextBox.Document = (FlowDocument)args.NewValue;
+                richTextBox.Document = (FlowDocument)args.NewValue ?? new FlowDocument();
             }
         }
 
