@@ -297,6 +297,12 @@ namespace SolreTro.Windows.Controls.ViewModels
                 e.PropertyName == nameof(IsVisible) ||
                 e.PropertyName == nameof(Width) || e.PropertyName == nameof(Height))
             {
+                if (e.PropertyName is null || e.PropertyName == "ModelObject")
+                {
+                    DetachAttachmentModelHandlers();
+                    AttachAttachmentModelHandlers(TypedWrappedObject?.ModelObject as INotifyPropertyChanged);
+                }
+
                 RefreshCardPresentation();
             }
         }
