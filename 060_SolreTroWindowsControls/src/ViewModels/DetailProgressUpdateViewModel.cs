@@ -703,6 +703,7 @@ namespace SolreTro.Windows.Controls.ViewModels
         {
             if (DisplayTimeLapse)
             {
+                dispatcherTimer?.Stop();
                 dispatcherTimer = new DispatcherTimer();
                 dispatcherTimer.Tick += new EventHandler(dispatcherTimer_Tick);
                 dispatcherTimer.Interval = new TimeSpan(0, 0, 1);
