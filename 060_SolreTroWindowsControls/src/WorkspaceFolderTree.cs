@@ -384,9 +384,9 @@ public class WorkspaceFolderTree : Control {
             return;
         }
 
-        // Only a Move effect relocates a workspace. A Copy or Scroll effect finishes the drop
-        // without changing anything.
-        if (e.Effects == DragDropEffects.Move) {
+        // Only an effect that includes Move relocates a workspace. A Copy or Scroll effect
+        // without Move finishes the drop without changing anything.
+        if ((e.Effects & DragDropEffects.Move) == DragDropEffects.Move) {
             var target = (GetTreeViewItemUnderMouse(e.OriginalSource) as RadTreeViewItem)
                 ?.DataContext as WorkspaceFolderViewModel;
 
