@@ -23,7 +23,7 @@ namespace SolreTro.Platform.ViewModel.Mapping
                         Link = new Link()
                         {
                             Relationship = "self",
-                            Href = string.Format("/ImportFileContainers/{0}/ImportFileContainers", vm.Id)
+                            Href = string.Format("/ImportFileContainerColumns/{0}/ImportFileContainers", vm.Id)
                         }
                     });
                 });
