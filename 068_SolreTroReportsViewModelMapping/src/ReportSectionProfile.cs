@@ -20,7 +20,7 @@ namespace SolreTro.Reports.ViewModel.Mapping
 					.ReverseMap()
 					.ForPath<SolreTro.DataTypes.Link>(
 						vm => vm.ReportLink,
-						config => config.MapFrom( vm => new DataTypes.Link { Relationship = "self", Href = string.Format( "/Reports/{0}/Report", vm.Id ) } ) )
+						config => config.MapFrom( vm => new DataTypes.Link { Relationship = "self", Href = string.Format( "/ReportSections/{0}/Report", vm.Id ) } ) )
 					.ForPath<SolreTro.DataTypes.Links>(
 						vm => vm.ReportSectionChildLinks,
 						config => config.MapFrom( vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format( "/ReportSections/{0}/ReportSectionChilds", vm.Id ) } } ) )
