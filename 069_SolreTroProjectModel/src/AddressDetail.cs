@@ -143,7 +143,7 @@ namespace SolreTro.Project.Model
                 case AddressFormatType.CityLine:
                     return GetCityLine();
                 case AddressFormatType.FullWithLineBreak:
-                    lines = GetLines(Environment.NewLine);
+                    lines = GetLines(Environment.NewLine).TrimEnd();
                     cityLine = GetCityLine();
                     countryName = GetCountryName(countryFormatType);
 
