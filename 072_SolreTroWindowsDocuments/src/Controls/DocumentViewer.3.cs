@@ -594,6 +594,7 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
                             }
                             else
                             {
+                                PdfDocumentTextManagerUI = null;
                                 if (Pdf != null)
                                 {
                                     localPdfPageTexts = Pdf.GetPdfPageTexts().ToList();
@@ -756,9 +757,9 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
                     bool? alertResult = In8AlertDialog.Alert(SolreTro.Windows.Documents.Properties.Resources.LoadTemplateText, SolreTro.Windows.Documents.Properties.Resources.NoText, SolreTro.Windows.Documents.Properties.Resources.YesText);
                     if (alertResult != null && (bool)alertResult)
                     {
-                        // PdfAnnotationManager is null after a stream load, so this call depends
-                        // on the file having been loaded from a path.
-                        PdfAnnotationManager.LoadTemplate(PreviousTemplateUsed);
+                        // PdfAnnotationManager is null after a stream load, so a stream load
+                        // skips the template.
+                        PdfAnnotationManager?.LoadTemplate(PreviousTemplateUsed);
                     }
                 }
             }
