@@ -185,7 +185,7 @@ namespace SolreTro.Windows.Documents.Controls {
                 }
 
                 if (synchronous) {
-                    documentViewer.Dispatcher.Invoke(action);
+                    documentViewer.Dispatcher.Invoke(action, DispatcherPriority.Normal);
                 }
                 else {
                     _ = documentViewer.Dispatcher.BeginInvoke(action);
