@@ -253,6 +253,13 @@ public partial class DocumentViewer:
     /// </summary>
     private void BackgroundWorkerOCRFile_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            this.oCRDetailProgressUpdateViewModel.ProcessCompleted();
+            OnOCRCompleted(new OCRDocumentEventArgs(false, true, e.Error, null, OcrProcessingType));
+            return;
+        }
+
         if (e.Result is EventData eventData)
         {
             eventAggregator?.Publish(eventData);
