@@ -128,9 +128,9 @@ namespace SolreTro.Windows.Documents.Controls
             this.MoveAnnotationCommand = new RelayCommand(ExecuteMoveAnnotationCommand, o => CanExecuteSelectedAnnotationCommand);
             this.CopyAnnotationCommand = new RelayCommand(ExecuteCopyAnnotationCommand, o => CanExecuteSelectedAnnotationCommand);
             this.HideAnnotationCommand = new RelayCommand(ExecuteHideAnnotationCommand, o => CanExecuteSelectedAnnotationCommand);
-            this.HideAllAnnotationsCommand = new RelayCommand(ExecuteHideAllAnnotationsCommand, o => this.DocumentViewer?.PdfAnnotationManager?.AnyRedactedAnnotations ?? false);
+            this.HideAllAnnotationsCommand = new RelayCommand(ExecuteHideAllAnnotationsCommand, o => this.DocumentViewer?.PdfAnnotationManager?.AnyVisibleAnnotations ?? false);
             this.ShowAllAnnotationsCommand = new RelayCommand(ExecuteShowAllAnnotationsCommand, o => this.DocumentViewer?.PdfAnnotationManager?.AnyHiddenAnnotations ?? false);
-            this.ShowOnlyRedactedAnnotationsCommand = new RelayCommand(ExecuteShowOnlyRedactedAnnotationsCommand, o => this.DocumentViewer?.PdfAnnotationManager?.AnyVisibleAnnotations ?? false);
+            this.ShowOnlyRedactedAnnotationsCommand = new RelayCommand(ExecuteShowOnlyRedactedAnnotationsCommand, o => this.DocumentViewer?.PdfAnnotationManager?.AnyRedactedAnnotations ?? false);
             this.LinkCommand = new RelayCommand(ExecuteLinkCommand, o => CanExecuteSelectedTextOrAreaCommand);
             this.StickyNoteCommand = new RelayCommand(ExecuteStickyNoteCommand, o => CanExecutePdfDocumentTextCommand);
             this.DrawExtractionAreaCommand = new RelayCommand(ExecuteDrawExtractionAreaCommand, o => CanExecutePdfAnnotationManagerCommand);
