@@ -192,6 +192,20 @@ public class DocumentViewerProgressDisplay
 
     private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (e.Error is not null)
+        {
+            AddWorkerProgressDetail(e.Error.Message);
+            if (progressViewModel is not null)
+            {
+                progressViewModel.StepStatus = e.Error.Message;
+                progressViewModel.Status = e.Error.Message;
+            }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            return;
+        }
         ShowProgressOptionClose();
     }
 }
