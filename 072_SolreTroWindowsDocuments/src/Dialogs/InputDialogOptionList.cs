@@ -18,7 +18,7 @@ namespace SolreTro.Windows.Documents.Dialogs;
 internal static class InputDialogOptionList
 {
     /// <summary>
-    /// This is never reset between calls, so a selection made in an earlier dialog can still be
+    /// This is reset at the start of each call, so a selection made in an earlier dialog is not
     /// returned when the current dialog ends without a key press.
     /// </summary>
     private static int? optionSelected;
@@ -56,6 +56,7 @@ internal static class InputDialogOptionList
 
         // For the keyboard lookup
         lookupInputDialogOptions = inputDialogOptions;
+        optionSelected = null;
         // The handler is attached each time a dialog is created, but the dialog instance is new
         // each time.
         inputDialog.KeyUp += InputDialog_KeyUp;
