@@ -1140,6 +1140,11 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         
     internal void QADefinedTable(TableAnnotation tableAnnotation)
     {
+        if (tableAnnotation == null)
+        {
+            return;
+        }
+
         // Cells are reviewed column by column. Cancelling any dialog stops the walk.
         foreach (var tableCellAnnotation in tableAnnotation.TableCellAnnotations.OrderBy(o => o.Column).ThenBy(o => o.Row))
         {
@@ -1415,11 +1420,11 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         var tableRowHeight = 0d;
         var tableRowTop = tableRow.StartTop;
         
-        // For the last row there is no next row, so the band height comes from the row top minus
-        // the table rectangle height instead of the gap to the next row.
+        // For the last row there is no next row, so the band height runs from the row top down to
+        // the bottom of the first column instead of the gap to the next row.
         if (tableRows.Count < index + 2)
         {
-            tableRowHeight = tableRowTop - tableAnnotation.AnnotationRectangleTable.Height;
+            tableRowHeight = columnRect.Bottom - tableRowTop;
         }
         else
         {
@@ -1476,12 +1481,9 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
         {
             if (DrawPdfAnnotationType == PdfAnnotationType.Table)
             {
-                AddTableAnnotation((AnnotationRectangle)annotation, gdViewer.CurrentPage);
+                var tableAnnotation = AddTableAnnotation((AnnotationRectangle)annotation, gdViewer.CurrentPage);
                     
                 var updateTableGrid = false;
-                // ActiveTableAnnotation is assumed to be the table just created. Nothing in this
-                // method sets it, so it may still point at an earlier table.
-                var tableAnnotation = ActiveTableAnnotation;
 
                 if (tableAnnotation != null)
                 {
