@@ -324,6 +324,7 @@ namespace SolreTro.Windows.Documents.Pdf
                 }
                 else
                 {
+                    successfulText = textDetail;
                     spellcheckWordResults.Add(new SpellcheckWordResult()
                     {
                         Location = 0,
