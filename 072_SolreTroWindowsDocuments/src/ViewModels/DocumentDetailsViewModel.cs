@@ -29,6 +29,7 @@ namespace SolreTro.Windows.Documents.ViewModels
         private string aIServiceIssueWarning;
         private readonly IEventAggregator eventAggregator;
         private string currentRequestId;
+        private bool currentRequestTargetsSelection;
 
         public DocumentDetailsViewModel()
         {
@@ -190,6 +191,7 @@ namespace SolreTro.Windows.Documents.ViewModels
             // A new id replaces the old one, so a reply to an earlier request is ignored
             // afterwards.
             currentRequestId = Guid.NewGuid().ToString();
+            currentRequestTargetsSelection = !string.IsNullOrWhiteSpace(SelectedSummaryText);
 
             var requestContext = new AIRequestContext
             {
@@ -253,6 +255,7 @@ namespace SolreTro.Windows.Documents.ViewModels
                     ViewerDocument,
                     eventAggregator,
                     sender: this);
+                currentRequestTargetsSelection = false;
 
                 AIServiceIssueWarning = Resources.ProcessingAIDocumentSummarizationText;
             }
@@ -292,9 +295,9 @@ namespace SolreTro.Windows.Documents.ViewModels
 
             if (response.IsSuccess && !string.IsNullOrWhiteSpace(response.Result))
             {
-                // Mirrors the rewrite choice: the result replaces the selection if one exists,
-                // else the whole summary.
-                if (string.IsNullOrWhiteSpace(SelectedSummaryText))
+                // Mirrors the rewrite choice: the result replaces the selection if the request
+                // targeted one, else the whole summary.
+                if (!currentRequestTargetsSelection || string.IsNullOrWhiteSpace(SelectedSummaryText))
                 {
                     SummaryText = response.Result;
                 }
