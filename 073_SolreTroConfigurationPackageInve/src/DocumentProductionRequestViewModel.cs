@@ -281,7 +281,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
       { 
         // Display the received date or if empty the due date.
         // When neither is set, display the fallback value.
-        return ReceivedDate != null ? Properties.Strings.resource7166C3513961B52D2E371DC374CC7121D4462642BE5952D3CC9B0F5494B9711F + ReceivedDate : DueDate != null ? Properties.Strings.resourceC66908C1431F4AC5AA603E3937B8D29CD395A1E7226DA4B6CE87CFDDFE9070CA + DueDate : Properties.Strings.resource4BFB5A097518FB5807651F7E5004E67207E0497D72D95F9855BC126DD057424B; 
+        return ReceivedDate != null && ReceivedDate.DateQualifier != SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown ? Properties.Strings.resource7166C3513961B52D2E371DC374CC7121D4462642BE5952D3CC9B0F5494B9711F + ReceivedDate : DueDate != null && DueDate.DateQualifier != SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.Unknown ? Properties.Strings.resourceC66908C1431F4AC5AA603E3937B8D29CD395A1E7226DA4B6CE87CFDDFE9070CA + DueDate : Properties.Strings.resource4BFB5A097518FB5807651F7E5004E67207E0497D72D95F9855BC126DD057424B; 
       }
     }
     #endregion
