@@ -177,12 +177,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
             record.CourtOfAppeals = "DC";
             CourtVenueList.Add(record);
 
-            // This block sets no Citation, so this entry keeps whatever value CreateWithDefaults
-            // supplied for that field.
+            // This block writes its Citation in the same "Fl." form as the other Florida districts.
             record = CourtVenueViewModel.CreateWithDefaults();
             record.ProgrammaticId = "NorthernDistrictofFlorida";
             record.Description = Strings.CourtVenueNorthernDistrictofFloridaDescription;
             record.State = "Florida";
+            record.Citation = "N.D. Fl.";
             record.CourtOfAppeals = "11th";
             CourtVenueList.Add(record);
 
