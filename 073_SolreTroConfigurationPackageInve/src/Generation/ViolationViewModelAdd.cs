@@ -363,8 +363,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
 				}
 				{
 					var element = ViolationElementViewModel.CreateWithDefaults();
-					element.ProgrammaticId = "v267205be1";
-					element.Description = Strings.resource9A62411230B6D04A83C165BE9BD80F8BADEF78C695E37BB9C29D6701BD01A0FB;
+					element.ProgrammaticId = "v267205be1_2";
+					element.Description = Strings.resource0078C89A6446E92082F4C52945357207DE4B669A4CDD82E4046D6904971317E6;
 					element.ElementNumber = 1;
 					element.ViolationProgrammaticId = "v267205b";
 					x.ViolationElements.Add(element);
@@ -379,7 +379,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
 				}
 				{
 					var element = ViolationElementViewModel.CreateWithDefaults();
-					element.ProgrammaticId = "v267205be2";
+					element.ProgrammaticId = "v267205be2_2";
 					element.Description = Strings.resourceD95FC96249095142CE1E4616A811E2265F8D6E36EFBDF993EB9B54E60C095067;
 					element.ElementNumber = 2;
 					element.ViolationProgrammaticId = "v267205b";
