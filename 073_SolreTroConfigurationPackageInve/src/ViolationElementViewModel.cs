@@ -146,7 +146,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [System.ComponentModel.Browsable(false), In8UISequence(SequenceType= UISequenceType.AssemblyName, Sequence = 1), In8UIColumnPositionAttribute(1)]
         [In8UIRequired, Required, Range(0, 5)]
         [Display(GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", Prompt = "resource9A52B9DFC62AD168CF5EDC82A8FCA23F28D9BF615D135AE70777685661C433ED", Description = "resource2A88E3EA7158BDC24D31A0751E693FF7BD69FEEFC247DC184410457D66E07F94", ShortName = "resource0C02C935D5816637F8807AC5E2DF951ED5A5971E8E653F32928C2D0940B17A29", Name = "resource0C02C935D5816637F8807AC5E2DF951ED5A5971E8E653F32928C2D0940B17A29", ResourceType = typeof(Properties.Strings)), In8UIColumnLabelAttribute(ResourceName = "resource0C02C935D5816637F8807AC5E2DF951ED5A5971E8E653F32928C2D0940B17A29", ResourceType = typeof(Properties.Strings)), In8UIPropertyLabel(ResourceName = "resource0C02C935D5816637F8807AC5E2DF951ED5A5971E8E653F32928C2D0940B17A29", ResourceType = typeof(Properties.Strings)), In8UIPropertyWatermark(ResourceName = "resource9A52B9DFC62AD168CF5EDC82A8FCA23F28D9BF615D135AE70777685661C433ED", ResourceType = typeof(Properties.Strings)), In8UIPropertyDescription(ResourceName = "resource2A88E3EA7158BDC24D31A0751E693FF7BD69FEEFC247DC184410457D66E07F94", ResourceType = typeof(Properties.Strings))]
-        [In8UIRangeValidation(MaxValue = 0d)]
+        [In8UIRangeValidation(MaxValue = 5d)]
 	    public virtual Int32 ElementNumber
 	    {			
 		    // The getter returns the stored number with no range check. Validation is left to the
