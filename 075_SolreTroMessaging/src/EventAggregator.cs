@@ -70,9 +70,8 @@ namespace SolreTro.Messaging
 
                 //if there's a filter on the delegate, fetch the target - otherwise, set it to null
                 object targetForFilter = null;
-                // A filter whose target is gone, or has no target (a static method), leaves
-                // targetForFilter null. The filter is then skipped and the action runs
-                // unconditionally.
+                // A filter whose target is gone leaves targetForFilter null and suppresses
+                // delivery. A static filter has no target and is invoked without one.
                 if (subscription.FilterDelegatePair != null)
                 {
                     subscription.FilterDelegatePair.Target.TryGetTarget(out targetForFilter);
@@ -81,7 +80,7 @@ namespace SolreTro.Messaging
                 //attempt to fetch the target object of the event action caller
                 //if it works, check the filter condition; if it matches, invoke event
                 //if it doesn't work, remove the subscription from the dictionary
-                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target))
+                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target) || subscription.ActionDelegatePair.MethodInfo.IsStatic)
                 {
                     // Reflection wraps a handler's exception in TargetInvocationException. The
                     // catch below swallows it, so one failing subscriber never stops delivery to
@@ -89,8 +88,13 @@ namespace SolreTro.Messaging
                     try
                     {
                         //if there is a filter and it says this target instance is not interested in this event, do not notify
-                        if (targetForFilter != null)
+                        if (subscription.FilterDelegatePair != null)
                         {
+                            if (targetForFilter == null && !subscription.FilterDelegatePair.MethodInfo.IsStatic)
+                            {
+                                continue;
+                            }
+
                             // Only an explicit false suppresses delivery. A filter that throws
                             // also skips this subscriber, through the catch.
                             if (subscription.FilterDelegatePair.MethodInfo.Invoke(targetForFilter, [eventData]) is bool shouldNotify && shouldNotify == false)
@@ -210,7 +214,7 @@ namespace SolreTro.Messaging
                 {
                     // A match needs the same target instance, by reference, and the same
                     // MethodInfo. An entry whose target was collected never matches.
-                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber))
+                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber) || item.Value.ActionDelegatePair.MethodInfo.IsStatic)
                     {
                         return subscriber == action.Target && item.Value.ActionDelegatePair.MethodInfo == action.Method;
                     }
@@ -270,13 +274,18 @@ namespace SolreTro.Messaging
                 //attempt to fetch the target object of the event action caller
                 //if it works, check the filter condition; if it matches, invoke event
                 //if it doesn't work, remove the subscription from the dictionary
-                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target))
+                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target) || subscription.ActionDelegatePair.MethodInfo.IsStatic)
                 {
                     try
                     {
                         //if there is a filter and it says this target instance is not interested in this event, do not notify
-                        if (targetForFilter != null)
+                        if (subscription.FilterDelegatePair != null)
                         {
+                            if (targetForFilter == null && !subscription.FilterDelegatePair.MethodInfo.IsStatic)
+                            {
+                                continue;
+                            }
+
                             if (subscription.FilterDelegatePair.MethodInfo.Invoke(targetForFilter, [eventData]) is bool shouldNotify && shouldNotify == false)
                             {
                                 continue;
@@ -392,7 +401,7 @@ namespace SolreTro.Messaging
             var eventSourcingSubscription = eventSourcingSubscripbionsForEvent
                 .FirstOrDefault(item =>
                 {
-                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber))
+                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber) || item.Value.ActionDelegatePair.MethodInfo.IsStatic)
                     {
                         return subscriber == action.Target && item.Value.ActionDelegatePair.MethodInfo == action.Method;
                     }
