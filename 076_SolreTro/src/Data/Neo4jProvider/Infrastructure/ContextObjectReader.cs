@@ -46,7 +46,7 @@ public class ContextObjectReader<T> : Neo4jObjectReader<T>
 		}
 
 		// The constructor is internal, so non-public binding is required for CreateInstance.
-		return Activator.CreateInstance(contextObjectReaderType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] {context, records}, null) as ContextObjectReader<T>;
+		return Activator.CreateInstance(contextObjectReaderType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] {context, records}, null) as IEnumerable;
 	}
 
 	/// <summary>
