@@ -288,9 +288,8 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
 
             if (property.PropertyType.IsValueType)
             {
-                // Unbox leaves an address on the stack, not a value, and takes no type operand
-                // here.
-                il.Emit(OpCodes.Unbox);
+                // Unbox_Any leaves the value itself on the stack.
+                il.Emit(OpCodes.Unbox_Any, property.PropertyType);
             }
             else
             {
