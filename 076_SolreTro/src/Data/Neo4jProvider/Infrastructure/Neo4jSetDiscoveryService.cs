@@ -61,7 +61,12 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
                 foreach (var setOnContext in setInfo)
                 {
                     var setType = GetSetType(setOnContext.PropertyType);
-                    if (setType == null || !IsValidSetType(setType))
+                    if (setType == null)
+                    {
+                        continue;
+                    }
+
+                    if (!IsValidSetType(setType))
                     {
                         throw new InvalidOperationException("The set type is not valid to be used as a set!");
                     }
