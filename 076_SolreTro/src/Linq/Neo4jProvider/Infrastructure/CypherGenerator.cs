@@ -74,11 +74,11 @@ namespace SolreTro.Linq.Neo4jProvider.Infrastructure
             return BuildRelationshipSyntax(relationshipVariableName, sourceItem, propertyName, null, out _);
         }
 
-        public static string BuildRelationshipSyntax(string relationshipVariableName, object sourceItem, string propertyName, IDictionary<string, object> properties, out IDictionary<string, object> parameterMap)
+        public static string BuildRelationshipSyntax(string relationshipVariableName, object sourceItem, string propertyName, IDictionary<string, object> properties, out IDictionary<string, object> parameterMap, int propertyStartIndex = 0)
         {
             string relationshipName = sourceItem.GetRelationshipName(propertyName);
             RelationshipDirection direction = TypeSystem.GetRelationshipDirection(sourceItem, propertyName);
-            string propertyMap = BuildPropertyMapWithParameters(properties, out parameterMap, 0);
+            string propertyMap = BuildPropertyMapWithParameters(properties, out parameterMap, propertyStartIndex);
             string relationshipSyntax = string.Empty;
             switch (direction)
             {
@@ -327,10 +327,9 @@ namespace SolreTro.Linq.Neo4jProvider.Infrastructure
 
             string relationshipVariableName = $"{parentItemVariableName}Child";
             IDictionary<string, object> relationParameterMap;
-            // The relationship map starts its own numbering at p0 and is merged below with Add, so
-            // supplying relationship properties together with node key properties throws on a
-            // duplicate key.
-            string relationshipName = BuildRelationshipSyntax(DefaultRelationshipVariableName, parentItem, parentItemPropertyName, relationshipProperties, out relationParameterMap);
+            // The relationship map continues numbering after the parent and child parameters, so
+            // all three maps can be merged below with Add.
+            string relationshipName = BuildRelationshipSyntax(DefaultRelationshipVariableName, parentItem, parentItemPropertyName, relationshipProperties, out relationParameterMap, parentItemParameterMap.Count + childItemParameterMap.Count);
             IDictionary<string, object> parameterMap = new Dictionary<string, object>(parentItemParameterMap);
             foreach (var item in childItemParameterMap)
             {
@@ -518,10 +517,10 @@ namespace SolreTro.Linq.Neo4jProvider.Infrastructure
             // The child is bound to the parent variable name with a "Child" suffix, e.g. n0 gives
             // n0Child, and its parameters continue after the parent's.
             string childItemKeyNodeFormatter = BuildKeyNodeWithParameterMap(relationshipVariableName, childItem, childItemProperties, out var childParameterMap, parameterMap.Count);
-            string relationshipName = parentItem.GetRelationshipName(parentItemPropertyName);
-            // Only the relationship is deleted; both nodes stay. The direction is always parent to
-            // child here, whatever direction the property declares.
-            string deleteStatement = $"MATCH {parentItemKeyNodeFormatter}-[{DefaultRelationshipVariableName}:{relationshipName}]->{childItemKeyNodeFormatter} DELETE {DefaultRelationshipVariableName}";
+            string relationshipName = BuildRelationshipSyntax(DefaultRelationshipVariableName, parentItem, parentItemPropertyName);
+            // Only the relationship is deleted; both nodes stay. The direction follows the one
+            // the property declares.
+            string deleteStatement = $"MATCH {parentItemKeyNodeFormatter}{relationshipName}{childItemKeyNodeFormatter} DELETE {DefaultRelationshipVariableName}";
             CypherStatement statement = new CypherStatement
             {
                 Statement = deleteStatement,
@@ -720,7 +719,7 @@ namespace SolreTro.Linq.Neo4jProvider.Infrastructure
             // Soft-deleted nodes are excluded by the Deleted label and soft-deleted relationships
             // by an IsDeleted flag; a relationship without the flag counts as not deleted.
             if (!includeDeletedNodes)
-                whereStatementStatements.Add("NOT n0:Deleted");
+                whereStatementStatements.Add($"NOT {targetNodeName}:Deleted");
             if (!includeDeletedRelationships)
                 whereStatementStatements.Add("coalesce(r1.IsDeleted, false) = false");
 
