@@ -75,7 +75,7 @@ public class Neo4jQueryProvider : QueryProvider
 					var enumerator = enumerable?.GetEnumerator();
 					if (enumerator == null || !enumerator.MoveNext())
 					{
-						return null;
+						return expression.Type.IsValueType ? Activator.CreateInstance(expression.Type) : null;
 					}
 
 					var result = enumerator.Current;
