@@ -144,6 +144,8 @@ namespace SolreTro.DocumentProcessing
             }
             using (GdPictureDocumentConverter gdPictureDocumentConverter = new GdPictureDocumentConverter())
             {
+                gdPictureDocumentConverter.PageRange = PageRange;
+                gdPictureDocumentConverter.DropGdPictureAnnotations = DropGdPictureAnnotations;
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
@@ -239,6 +241,8 @@ namespace SolreTro.DocumentProcessing
             }
             using (GdPictureDocumentConverter gdPictureDocumentConverter = new GdPictureDocumentConverter())
             {
+                gdPictureDocumentConverter.PageRange = PageRange;
+                gdPictureDocumentConverter.DropGdPictureAnnotations = DropGdPictureAnnotations;
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
@@ -335,6 +339,8 @@ namespace SolreTro.DocumentProcessing
             }
             using (GdPictureDocumentConverter gdPictureDocumentConverter = new GdPictureDocumentConverter())
             {
+                gdPictureDocumentConverter.PageRange = PageRange;
+                gdPictureDocumentConverter.DropGdPictureAnnotations = DropGdPictureAnnotations;
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
@@ -375,6 +381,8 @@ namespace SolreTro.DocumentProcessing
             }
             using (GdPictureDocumentConverter gdPictureDocumentConverter = new GdPictureDocumentConverter())
             {
+                gdPictureDocumentConverter.PageRange = PageRange;
+                gdPictureDocumentConverter.DropGdPictureAnnotations = DropGdPictureAnnotations;
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
