@@ -44,16 +44,19 @@ namespace SolreTro.DocumentProcessing
 
             using (var pdf = new GdPicturePDF())
             {
-                if (pdf.LoadFromFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                if (pdf.LoadFromFile(fileObject.FullFileName, true) != GdPictureStatus.OK)
                 {
                     throw new InvalidOperationException(Resources.LoadPdfFailed);
                 }
                 var font = PdfUtility.ConvertFont(pdfFont);
                 pdf.AddStampsToPdf(links, font);
 
-                // Stamps are written back over the original file, and the save status is not
-                // checked, unlike in OcrPdf.
-                pdf.SaveToFile(fileObject.FullFileName);
+                // Stamps are written back over the original file, and a failed save throws, as
+                // in OcrPdf.
+                if (pdf.SaveToFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                {
+                    throw new InvalidOperationException(Resources.ErrorSavingFileText);
+                }
             }
         }
 
@@ -151,14 +154,17 @@ namespace SolreTro.DocumentProcessing
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
             {
-                if (pdf.LoadFromFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                if (pdf.LoadFromFile(fileObject.FullFileName, true) != GdPictureStatus.OK)
                 {
                     throw new InvalidOperationException(Resources.LoadPdfFailed);
                 }
                 pdf.AddGdPictureLinksToPdf(links, listItemsCaseSensitive);
 
                 // The links are saved into the original file in place.
-                pdf.SaveToFile(fileObject.FullFileName);
+                if (pdf.SaveToFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                {
+                    throw new InvalidOperationException(Resources.ErrorSavingFileText);
+                }
             }
         }
         public static void AddLogoToPdf(this FileObject fileObject, string filePathLogo)
@@ -191,14 +197,17 @@ namespace SolreTro.DocumentProcessing
             fileObject.ValidatePdfFile();
             using (var pdf = new GdPicturePDF())
             {
-                if (pdf.LoadFromFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                if (pdf.LoadFromFile(fileObject.FullFileName, true) != GdPictureStatus.OK)
                 {
                     throw new InvalidOperationException(Resources.LoadPdfFailed);
                 }
                 // The stamped document is saved over the source file; the logo path is passed on
                 // unchecked, as the summary notes.
                 pdf.AddLogoToPdf(pages, filePathLogo);
-                pdf.SaveToFile(fileObject.FullFileName);
+                if (pdf.SaveToFile(fileObject.FullFileName) != GdPictureStatus.OK)
+                {
+                    throw new InvalidOperationException(Resources.ErrorSavingFileText);
+                }
             }
         }
 
