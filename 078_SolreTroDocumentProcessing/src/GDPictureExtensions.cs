@@ -1381,8 +1381,8 @@ namespace SolreTro.DocumentProcessing
                         else
                         {
                             status = gdPictureImaging.TiffAddToMultiPageFile(multiPageImageId, imageId);
+                            gdPictureImaging.ReleaseGdPictureImage(imageId);
                         }
-                        gdPictureImaging.ReleaseGdPictureImage(imageId);
                         if (status != GdPicture14.GdPictureStatus.OK)
                         {
                             throw new InvalidOperationException(Properties.Resources.ConvertToPdfFailed);
@@ -1395,6 +1395,7 @@ namespace SolreTro.DocumentProcessing
                     backgroundWorker?.ReportProgress(0, workerProgress);
                 }
                 gdPictureImaging.TiffCloseMultiPageFile(multiPageImageId);
+                gdPictureImaging.ReleaseGdPictureImage(multiPageImageId);
             }
         }
 
@@ -1414,7 +1415,7 @@ namespace SolreTro.DocumentProcessing
                         extractedFile.FileName = fileName;
                         if (gdPicturePDF.GetStat() == GdPictureStatus.OK)
                         {
-                            extractedFile.FilePath = Path.Combine(extractLocation, fileName);
+                            extractedFile.FilePath = Path.Combine(extractLocation, Path.GetFileName(fileName));
                             int embeddedFileSize = gdPicturePDF.GetEmbeddedFileSize(fileIndex);
                             extractedFile.FileSize = embeddedFileSize;
                             if (gdPicturePDF.GetStat() == GdPictureStatus.OK)
@@ -1488,6 +1489,7 @@ namespace SolreTro.DocumentProcessing
                         {
                             throw new InvalidOperationException(Properties.Resources.FailedToSavePageAsImage);
                         }
+                        gdPictureImaging.ReleaseGdPictureImage(imageId);
                     }
                     else
                     {
@@ -1603,6 +1605,7 @@ namespace SolreTro.DocumentProcessing
                         if (gdPicturePDF.GetStat() == GdPictureStatus.OK)
                         {
                             string subType = "";
+                            bool attachmentFound = false;
                             for (int i = 0; i < annotationCount; i++)
                             {
                                 subType = gdPicturePDF.GetAnnotationSubType(i);
@@ -1610,10 +1613,18 @@ namespace SolreTro.DocumentProcessing
                                 {
                                     if (subType.Equals(fileAttachment))
                                     {
+                                        if (attachmentFound)
+                                        {
+                                            extractedFile = new ExtractedFile();
+                                            extractedFile.FileAttachmentAnnotation = true;
+                                            extractedFile.PageNumber = pageNumber;
+                                            extractedFiles.Add(extractedFile);
+                                        }
+                                        attachmentFound = true;
                                         extractedFile.AnnotationID = i;
                                         byte[] bytes = null;
                                         extractedFile.FileName = gdPicturePDF.GetFileAttachmentAnnotFileName(i);
-                                        extractedFile.FilePath = Path.Combine(extractLocation, extractedFile.FileName);
+                                        extractedFile.FilePath = Path.Combine(extractLocation, Path.GetFileName(extractedFile.FileName));
                                         if(gdPicturePDF.GetStat() == GdPictureStatus.OK) { extractedFile.FileSize = gdPicturePDF.GetFileAttachmentAnnotFileSize(i); }
                                         if(gdPicturePDF.GetStat() == GdPictureStatus.OK && gdPicturePDF.GetFileAttachmentAnnotEmbeddedFile(i, ref bytes) == GdPictureStatus.OK)
                                         {
@@ -1662,7 +1673,7 @@ namespace SolreTro.DocumentProcessing
                     }
                     if (status == GdPictureStatus.OK)
                     {
-                        var newfilePath = Path.Combine(extractFolder, pdfEmbeddedFile.Name);
+                        var newfilePath = Path.Combine(extractFolder, Path.GetFileName(pdfEmbeddedFile.Name));
                         if (File.Exists(newfilePath))
                         {
                             newfilePath = PathHelper.GetUnusedFileName(newfilePath);
