@@ -182,9 +182,9 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             if (AnnotationBase.Tag != Annotation.Tag) return true;
             if (AnnotationBase.Zorder != Annotation.Zorder) return true;
 
-            // Size and position are compared here only for rectangles. Polygon geometry is checked
-            // point by point in AnnotationPolygonIsChanged instead.
-            if (Annotation is GdPicture14.Annotations.AnnotationRectangle)
+            // Size and position are compared here only for rectangles and sticky notes. Polygon
+            // geometry is checked point by point in AnnotationPolygonIsChanged instead.
+            if (Annotation is GdPicture14.Annotations.AnnotationRectangle || Annotation is GdPicture14.Annotations.AnnotationStickyNote)
             {
                 if (AnnotationBase.Height != Annotation.Height) return true;
                 if (AnnotationBase.Width != Annotation.Width) return true;
@@ -287,9 +287,9 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
                 pdfAnnotationModified.AnnotationBase = stickyNote.ConvertToPdfAnnotation();
             }
 
-            // The stored record's GUID is passed so that the rebuilt record keeps the identity of
-            // the stored annotation.
-            pdfAnnotationModified.AnnotationBase = Annotation.ConvertToAnnotation(AnnotationBase.StoredGuid);
+            // The stored record's GUID, when there is a stored record, is passed so that the rebuilt
+            // record keeps the identity of the stored annotation.
+            pdfAnnotationModified.AnnotationBase = Annotation.ConvertToAnnotation(AnnotationBase?.StoredGuid ?? Guid.Empty);
 
             return pdfAnnotationModified;
         }
