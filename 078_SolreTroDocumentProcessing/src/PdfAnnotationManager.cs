@@ -556,7 +556,7 @@ public class PdfAnnotationManager : IDisposable
         if (pdfLoadedAnnotation != null) return pdfLoadedAnnotation;
         // This fallback compares live annotation Guids. It is used when the Guid belongs only to
         // the library object and not to the stored or converted base.
-        pdfLoadedAnnotation = LoadedAnnotations.FirstOrDefault(o => new Guid(o.Annotation.Guid) == guid);
+        pdfLoadedAnnotation = LoadedAnnotations.FirstOrDefault(o => o.Annotation != null && new Guid(o.Annotation.Guid) == guid);
         return pdfLoadedAnnotation;
     }
 
@@ -623,8 +623,9 @@ public class PdfAnnotationManager : IDisposable
                     }
             }
 
-            // This runs even when Annotation is null, and then it dereferences it. Entries built
-            // only from stored data must have Annotation set before they reach this point.
+            // An entry whose Annotation is null has no live annotation left to delete, so false
+            // is returned.
+            if (pdfLoadedAnnotation.Annotation == null) return false;
             var result = DeleteAnnotation(pdfLoadedAnnotation.Page, new Guid(pdfLoadedAnnotation.Annotation.Guid));
             // Only entries with no stored Guid leave the list. Entries that came from a stored
             // file stay in it, so AnnotationModifieds can still report them as changed.
@@ -677,9 +678,9 @@ public class PdfAnnotationManager : IDisposable
             LoadedAnnotations.FirstOrDefault(o => o.AnnotationBase.StoredGuid == guid || o.AnnotationBase.Guid == guid);
         if (loadedAnnotation == null)
         {
-            // This is the fallback match on the live annotation's Guid. It throws if any entry
-            // before the match has a null Annotation.
-            loadedAnnotation = LoadedAnnotations.FirstOrDefault(o => new Guid(o.Annotation.Guid) == guid);
+            // This is the fallback match on the live annotation's Guid. Entries with a null
+            // Annotation are skipped.
+            loadedAnnotation = LoadedAnnotations.FirstOrDefault(o => o.Annotation != null && new Guid(o.Annotation.Guid) == guid);
             if (loadedAnnotation == null) return loadedAnnotation;
         }
 
@@ -688,7 +689,7 @@ public class PdfAnnotationManager : IDisposable
         if (annotations != null)
         {
             var annotation = annotations.ToList()
-                .FirstOrDefault(o => o.Guid == loadedAnnotation.Annotation.Guid);
+                .FirstOrDefault(o => o.Guid == loadedAnnotation.Annotation?.Guid);
             if (annotation != null)
             {
                 // The StoredGuid is carried over so the link to the saved record survives a
@@ -840,6 +841,7 @@ public class PdfAnnotationManager : IDisposable
     {
         if (pdfAnnotationPolygon == null) throw new ArgumentNullException(nameof(pdfAnnotationPolygon));
 
+        AnnotationManager.SelectPage(pageNumber);
         var annotationPolygon = AddPolygonAnnot(pdfAnnotationPolygon.StrokeColor, pdfAnnotationPolygon.FillColor,
             pdfAnnotationPolygon.Points.ToArray());
 
@@ -1290,15 +1292,16 @@ public class PdfAnnotationManager : IDisposable
     {
         AnnotationManager.SelectPage(pdfLoadedAnnotation.Page);
 
-        // The stored Index must still match the annotation's position on the page. Deletions made
-        // after AppendToList shift the indices, and this lookup could then hit a different
-        // annotation.
-        if (AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index) != null)
+        // The annotation is found by its Guid, because deletions made after AppendToList shift
+        // the stored indices.
+        var annotation = AnnotationManager.GetOrderedAnnotations()
+            ?.FirstOrDefault(o => o.Guid == pdfLoadedAnnotation.Annotation?.Guid);
+        if (annotation != null)
         {
-            AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index).Visible = pdfLoadedAnnotation.Visible;
+            annotation.Visible = pdfLoadedAnnotation.Visible;
 
             // Selectability is restored from the cached annotation, not the loaded entry.
-            AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index).CanSelect =
+            annotation.CanSelect =
                 pdfLoadedAnnotation.Annotation.CanSelect;
         }
     }
