@@ -110,11 +110,11 @@ public class PdfDocumentTextManager
         {
             Text = this.GetText(pageNumber, true),
             DocumentType = this.PdfDocumentType.Description,
-            WordTotalCount = this.WordCountCurrentPage,
-            PageNumber = this.CurrentPage,
-            WordMisspellCount = this.GetOcrReviewCount(SpellcheckResult.NotCorrectProgrammaticId, CurrentPage),
-            WordIgnoreCount = this.GetOcrReviewCount(SpellcheckResult.IgnoreProgrammaticId, CurrentPage),
-            WordSystemFixCount = this.GetOcrReviewCount(SpellcheckResult.SystemFixedProgrammaticId, CurrentPage)
+            WordTotalCount = this.GetPageWordCount(pageNumber),
+            PageNumber = pageNumber,
+            WordMisspellCount = this.GetOcrReviewCount(SpellcheckResult.NotCorrectProgrammaticId, pageNumber),
+            WordIgnoreCount = this.GetOcrReviewCount(SpellcheckResult.IgnoreProgrammaticId, pageNumber),
+            WordSystemFixCount = this.GetOcrReviewCount(SpellcheckResult.SystemFixedProgrammaticId, pageNumber)
 
         };
     }
@@ -441,7 +441,7 @@ public class PdfDocumentTextManager
     {
         var textLocationDetailRects = tableCellAnnotation.GetCellTextLocationDetailRects();
 
-        if (textLocationDetailRects != null)
+        if (textLocationDetailRects != null && textLocationDetailRects.Count > 0)
         {
             if (textLocationDetailRects.Count == 1)
             {
@@ -493,6 +493,7 @@ public class PdfDocumentTextManager
             if (textLocationDetail.Guid != textLocationDetailRectSplit.Guid)
             {
                 this.TextLocationDetailRects.Add(textLocationDetail);
+                ((TextLocationDetailRect)textLocationDetail).PropertyChanged += this.TextLocationDetailRect_PropertyChanged;
             }
         }
 
@@ -512,15 +513,13 @@ public class PdfDocumentTextManager
             RectInches = rect
         };
 
-        this.TextLocationDetailRects.Add(textLocationDetailRect);
-        this.SaveStorageFile();
+        this.AppendTextLocationDetailRect(textLocationDetailRect);
     }
 
     public void AddTextLocationDetailRect(TextLocationDetailRect textLocationDetailRect)
     {
 
-        this.TextLocationDetailRects.Add(textLocationDetailRect);
-        this.SaveStorageFile();
+        this.AppendTextLocationDetailRect(textLocationDetailRect);
     }
 
     public string GetTextFromArea(int pageNumber, RectangleF rect, bool addLineBreaks)
@@ -741,6 +740,7 @@ public class PdfDocumentTextManager
                     LeftSide = leftBound,
                     RightSide = pdfAnnotationLine.LeftBound()
                 });
+                leftBound = pdfAnnotationLine.LeftBound();
                 columnCount++;
             }
             pdfTableColumns.Add(new PdfTableColumn
