@@ -178,12 +178,21 @@ namespace SolreTro.DocumentProcessing
                 {
                     // Save the resulting thumbnail
                     string tempFileName = Path.GetTempFileName();
-                    if (gpImaging.SaveAsPNG(thumbnail, tempFileName) != success)
+                    try
                     {
-                        throw new InvalidOperationException(Properties.Resources.FailedToSavePdfThumbnail);
-                    }
+                        GdPictureStatus saveStatus = gpImaging.SaveAsPNG(thumbnail, tempFileName);
+                        gpImaging.ReleaseGdPictureImage(thumbnail);
+                        if (saveStatus != success)
+                        {
+                            throw new InvalidOperationException(Properties.Resources.FailedToSavePdfThumbnail);
+                        }
 
-                    return Image.FromFile(tempFileName);
+                        return Image.FromStream(new MemoryStream(File.ReadAllBytes(tempFileName)));
+                    }
+                    finally
+                    {
+                        File.Delete(tempFileName);
+                    }
                 }
             }
         }
@@ -331,9 +340,14 @@ namespace SolreTro.DocumentProcessing
 
             // Page 1 must always start a part, or the first pages would be cloned into a document
             // that was never created with NewPDF. This adds to the caller's list, so the caller
-            // sees the change after the call returns.
+            // sees the change after the call returns; a read-only list is copied first.
             if (!splitAtPages.Contains(1))
             {
+                if (splitAtPages.IsReadOnly)
+                {
+                    splitAtPages = new List<int>(splitAtPages);
+                }
+
                 splitAtPages.Add(1);
             }
 
@@ -359,6 +373,7 @@ namespace SolreTro.DocumentProcessing
                 string filePathFormatter = Path.Combine(targetFolderPath, fileName + "_" + Properties.Resources.PageText + "_{0}.pdf");
                 string dictionaryFolderPath = CacheOcrDictionaries();
                 string filePath = string.Empty;
+                string partText = string.Empty;
 
                 using (var pageAsDocument = new GdPicturePDF())
                 {
@@ -403,6 +418,7 @@ namespace SolreTro.DocumentProcessing
                             {
                                 throw new InvalidOperationException(Properties.Resources.CreatePdfFailed);
                             }
+                            partText = string.Empty;
                         }
 
                         pageAsDocument.GetStat();
@@ -433,6 +449,8 @@ namespace SolreTro.DocumentProcessing
                             {
                                 throw new InvalidOperationException(Properties.Resources.GetPdfPageTextFailed);
                             }
+
+                            partText = partText.Length == 0 ? pageText : partText + Environment.NewLine + pageText;
                         }
 
                         // The file name is fixed at the part's first page and reused when the part
@@ -455,9 +473,8 @@ namespace SolreTro.DocumentProcessing
                             var pdfDocument = pageAsDocument.GetPdfDocument();
 
                             pdfDocument.SetFileInformation(filePath);
-                            // pageText holds only the OCR text of the part's last page, because it
-                            // is reset for every page.
-                            pdfDocument.SetDocumentText(pageText);
+                            // partText holds the OCR text of every page in the part.
+                            pdfDocument.SetDocumentText(partText);
                             pdfDocument.FileItemName = Path.GetFileName(filePath);
 
                             newFilesSplit.Add(pdfDocument);
