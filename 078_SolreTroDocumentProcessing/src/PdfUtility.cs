@@ -294,9 +294,9 @@ namespace SolreTro.DocumentProcessing
         public static ResizePdfFileResult ResizePdfFile(Stream pdfDocument, PdfDocumentPageSizeType pdfDocumentResize, bool resizeIfSmaller)
         {
             var pdfResizeResult = new ResizePdfFileResult();
-            // As in ConvertToPdf, the temp stream stored in the result is disposed when this
-            // method returns.
-            using var fileStream = PdfDocumentUtility.CreateTempFileStream();
+            // Unlike ConvertToPdf, the temp stream stored in the result stays open for the
+            // caller.
+            var fileStream = PdfDocumentUtility.CreateTempFileStream();
             using (GdPicturePDF oPicturePDF = new GdPicturePDF())
             {
                 var gdStatus = oPicturePDF.LoadFromStream(pdfDocument, false);
@@ -573,7 +573,7 @@ namespace SolreTro.DocumentProcessing
                                 }
                                 else
                                 {
-                                    oPicturePDF.GetStat();
+                                    throw new InvalidOperationException(Properties.Resources.ConvertToPdfFailed);
                                 }
                             }
                             else
@@ -608,7 +608,8 @@ namespace SolreTro.DocumentProcessing
 
                             oPicturePDF.CloseDocument();
                         }
-
+                        else
+                            throw new InvalidOperationException(Properties.Resources.ConvertToPdfFailed);
                     }
                     oFaxDocumentImaging.ReleaseGdPictureImage(imageID);
                 }
