@@ -38,8 +38,8 @@ namespace SolreTro.Documents.Model
                 string preview = ModelSR.KeySettingsFlyoutItemPreviewLabel;
                 if (false == string.IsNullOrWhiteSpace(this.Prefix))
                 {
-                    string format = $"{this.Prefix}{{0:D{this.NumberOfDigits}}}{this.Suffix}";
-                    preview = string.Format(format, this.StartingNumber);
+                    string format = $"{{0}}{{1:D{this.NumberOfDigits}}}{{2}}";
+                    preview = string.Format(format, this.Prefix, this.StartingNumber, this.Suffix);
                 }
 
                 return preview;
