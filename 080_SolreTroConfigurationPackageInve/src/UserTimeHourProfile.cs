@@ -39,7 +39,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 			}))
 			.ForPath(vm => vm.UserTimeLink, dto => dto.MapFrom(vm => new DataTypes.Link
 			{
-				Relationship = "self", Href = string.Format("/UserTimes/{0}/UserTime", vm.Id)
+				Relationship = "self", Href = string.Format("/UserTimeHours/{0}/UserTime", vm.Id)
 			}));
 		}
 	}
