@@ -33,7 +33,7 @@ namespace SolreTro.DataTypes.Annotations
         {
             if (value is null)
             {
-                throw new ArgumentNullException(nameof(value));
+                return true;
             }
 
             // A value that is not a string throws an invalid cast exception here instead of
