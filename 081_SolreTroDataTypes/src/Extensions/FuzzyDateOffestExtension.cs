@@ -11,7 +11,7 @@ namespace SolreTro.DataTypes.Extensions
         {
             // The month/day/year layout matches the character order that Parse expects. The "HH"
             // format gives a 24-hour hour.
-            Parse(fuzzyDateTimeOffset, dateTime.ToString("MM/dd/yyyy HH:mm:ss"), true);
+            Parse(fuzzyDateTimeOffset, dateTime.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture), true);
         }
 
         public static void SetDateTimeOffset(this IFuzzyDateTimeOffset fuzzyDateTimeOffset, DateTimeOffset dateTimeOffset)
