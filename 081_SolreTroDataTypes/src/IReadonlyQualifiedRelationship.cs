@@ -14,7 +14,7 @@ namespace SolreTro.DataTypes
     /// </summary>
     public interface IReadonlyQualifiedRelationship<out T1, out T2, out T3> : 
         IReadonlyRelationship<T1, T2>, 
-        IQualifiedRelationship
+        IReadonlyQualifiedRelationship
         where T1 : IKeyedObjectBase
         where T2 : IKeyedObjectBase
     {
