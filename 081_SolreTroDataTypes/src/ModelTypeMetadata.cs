@@ -173,14 +173,16 @@ namespace SolreTro.DataTypes
         /// </summary>
         private void LoadModelPropertyMetadata()
         {
-            modelPropertyMetadatas = new List<ModelPropertyMetadata>();
+            var metadatas = new List<ModelPropertyMetadata>();
 
             // Each property resolves through the per-property cache, so several types sharing a
             // property reuse one metadata object.
             foreach (System.Reflection.PropertyInfo modelType in TypeSystem.GetProperties(ModelType))
             {
-                modelPropertyMetadatas.Add(ModelPropertyMetadata.FromType(modelType));
+                metadatas.Add(ModelPropertyMetadata.FromType(modelType));
             }
+
+            modelPropertyMetadatas = metadatas;
         }
 
         /// <summary>
