@@ -387,7 +387,7 @@ namespace SolreTro.DataTypes
         /// </summary>
         public static object ConvertFromNeo4jValue(this Type targetType, object value)
         {
-            if (Type.GetTypeCode(targetType) == TypeCode.Object)
+            if (Type.GetTypeCode(targetType) == TypeCode.Object || targetType == typeof(DateTime))
             {
                 if (targetType == typeof(Guid))
                 {
@@ -395,7 +395,7 @@ namespace SolreTro.DataTypes
                 }
                 else if (targetType == typeof(DateTime))
                 {
-                    return DateTime.Parse(Convert.ToString(value));
+                    return DateTime.Parse(Convert.ToString(value), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind);
                 }
                 else if (targetType == typeof(DateTimeOffset))
                 {
@@ -407,8 +407,12 @@ namespace SolreTro.DataTypes
                 }
                 else if (targetType.IsGenericType && targetType.GetGenericTypeDefinition() == typeof(Nullable<>))
                 {
-                    // Nullable<T> is converted as T. A null value is not short-circuited here, so
-                    // how it turns out depends on the inner conversion.
+                    // Nullable<T> is converted as T. A null value comes back as null.
+                    if (value == null)
+                    {
+                        return null;
+                    }
+
                     return ConvertFromNeo4jValue(targetType.GetGenericArguments()[0], value);
                 }
                 else if (IsPersistableEnumerable(targetType))
