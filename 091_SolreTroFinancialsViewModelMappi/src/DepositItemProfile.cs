@@ -45,7 +45,7 @@ public class DepositItemProfile : Profile
             .ForPath(vm => vm.DepositLink, opt => opt.MapFrom(vm => new Link
             {
                 Relationship = "self",
-                Href = string.Format("/Deposits/{0}/Deposit", vm.Id)
+                Href = string.Format("/DepositItems/{0}/Deposit", vm.Id)
             }))
             .ForPath(vm => vm.DocumentBaseLink, opt => opt.MapFrom(vm => new Link
             {
