@@ -179,22 +179,22 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
                 return null;
             }
 
-            if (!float.TryParse(lineItems[0], out var point1X))
+            if (!float.TryParse(lineItems[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var point1X))
             {
                 return null;
             }
 
-            if (!float.TryParse(lineItems[1], out var point1Y))
+            if (!float.TryParse(lineItems[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var point1Y))
             {
                 return null;
             }
 
-            if (!float.TryParse(lineItems[7], out var point2Y))
+            if (!float.TryParse(lineItems[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var point2Y))
             {
                 return null;
             }
 
-            if (!float.TryParse(lineItems[2], out var point2X))
+            if (!float.TryParse(lineItems[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var point2X))
             {
                 return null;
             }
@@ -211,7 +211,7 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
 
             retVal.Font = lineItems[9];
 
-            if (double.TryParse(lineItems[10], out var fontBoxHeight))
+            if (double.TryParse(lineItems[10], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var fontBoxHeight))
             {
                 retVal.FontBoxHeight = fontBoxHeight;
             }
@@ -219,7 +219,7 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
 
             retVal.Mode = lineItems[11];
 
-            if (double.TryParse(lineItems[12], out var fontSize))
+            if (double.TryParse(lineItems[12], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var fontSize))
             {
                 retVal.FontSize = fontSize;
             }
@@ -273,7 +273,7 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
             var leftPosition = 0f;
             var leftPositionInches = 0f;
 
-            var decimalAdjust = decimal.One / splitText.Length;
+            var decimalAdjust = (decimal)(splitText.Length - 1) / splitText.Length;
 
             for (var i = 0; i < splitText.Length; i++)
             {
