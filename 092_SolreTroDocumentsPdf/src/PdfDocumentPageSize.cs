@@ -119,14 +119,22 @@ public class PdfDocumentPageSize : IComparable, IEquatable<PdfDocumentPageSize>,
         if (ReferenceEquals(this, obj)) return 0;
 
         // Near-equal sizes with the same orientation compare as 0. Any other pair is ordered by
-        // area, and equal areas give 1.
+        // area, and equal areas are ordered by width, height and then orientation.
         if (Math.Abs(obj.Height - Height) < 0.000001F && Math.Abs(obj.Width - Width) < 0.000001F &&
             obj.Orientation == Orientation)
             return 0;
 
         if (Area < obj.Area) return -1;
 
-        return 1;
+        if (Area > obj.Area) return 1;
+
+        var widthComparison = Width.CompareTo(obj.Width);
+        if (widthComparison != 0) return widthComparison;
+
+        var heightComparison = Height.CompareTo(obj.Height);
+        if (heightComparison != 0) return heightComparison;
+
+        return Orientation.CompareTo(obj.Orientation);
     }
 
     public override bool Equals(object other)
