@@ -119,7 +119,14 @@ public static class PdfUtility
                 }
             }
 
-            // A word is recorded only when a delimiter or closing punctuation ends it.
+            if (wordInProgress && i == text.Length - 1)
+            {
+                wordLength = i + 1 - wordStart;
+                wordComplete = wordLength > 0;
+            }
+
+            // A word is recorded only when a delimiter, closing punctuation or the end of the text
+            // ends it.
             if (wordComplete)
             {
                 // ToLower uses the current culture, so keys can differ between cultures for the
