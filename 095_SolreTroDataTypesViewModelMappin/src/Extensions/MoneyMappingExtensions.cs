@@ -36,7 +36,9 @@ public static class MoneyMappingExtensions
         var dto = source.ToDto<Money, Dto.Money>();
         
         // Handle ConversionDate - convert DateTimeOffset to Timestamp
-        dto.ConversionDate = source.ConversionDate.ToTimestamp();
+        dto.ConversionDate = source.ConversionDate != DateTimeOffset.MinValue
+            ? source.ConversionDate.ToTimestamp()
+            : null;
 
         return dto;
     }
