@@ -291,6 +291,33 @@ public static class SimpleMappingExtensions
                 // Silently ignore mapping errors - mapping will continue with other properties
             }
         }
+
+        // Rules for dotted destination paths have no single destination property, so they are applied here
+        if (runtimeConfig != null)
+        {
+            foreach (var rulePair in runtimeConfig.GetRules())
+            {
+                var nestedRule = rulePair.Value;
+                if (!nestedRule.IsNestedPath || !rulePair.Key.Contains('.'))
+                {
+                    continue;
+                }
+
+                try
+                {
+                    // Only MapPropertyPath makes these rules, and it always gives a converter.
+                    var nestedValue = nestedRule.Converter!(source!, destination!);
+                    if (nestedValue != null)
+                    {
+                        SetNestedProperty(destination!, rulePair.Key, nestedValue);
+                    }
+                }
+                catch
+                {
+                    // Silently ignore mapping errors - mapping will continue with other properties
+                }
+            }
+        }
     }
 
     /// <summary>
