@@ -193,8 +193,10 @@ namespace SolreTro.Documents.ViewModel
 		[ReadOnly(true)]
 		public virtual string Preview => !string.IsNullOrWhiteSpace(this.Prefix) ?
 			string.Format(
-				$"{this.Prefix}{{0:D{this.NumberOfDigits}}}{this.Suffix}",
-				this.StartingNumber) : Strings.resource2546C17C946A21344C95B988CD0A87578C8EF442FEF75ED514AC60BAAB20ABEC;
+				$"{{0}}{{1:D{this.NumberOfDigits}}}{{2}}",
+				this.Prefix,
+				this.StartingNumber,
+				this.Suffix) : Strings.resource2546C17C946A21344C95B988CD0A87578C8EF442FEF75ED514AC60BAAB20ABEC;
 
 		/// <summary>
 		/// Gets or sets the starting number.
@@ -462,7 +464,7 @@ namespace SolreTro.Documents.ViewModel
 		{
 			string startingNumber = Convert.ToString(value, CultureInfo.InvariantCulture);
 
-			if (startingNumber.Length > this.NumberOfDigits)
+			if (this.NumberOfDigits > 0 && startingNumber.Length > this.NumberOfDigits)
 			{
 				startingNumber = startingNumber.Substring(0, this.NumberOfDigits);
 			}
