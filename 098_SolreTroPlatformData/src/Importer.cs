@@ -266,9 +266,8 @@ namespace SolreTro.Platform.Data
                                 }
                                 else if (prop.ModelPropertyInfo.PropertyType == typeof(string))
                                 {
-                                    // Field<string> throws InvalidCastException when the column
-                                    // holds a non-string type.
-                                    prop.ModelPropertyInfo.SetValue(obj, row.Field<string>(column));
+                                    // Cells of a non-string type are converted to their text form.
+                                    prop.ModelPropertyInfo.SetValue(obj, Convert.ToString(row[column]));
                                 }
                             }
                         }
