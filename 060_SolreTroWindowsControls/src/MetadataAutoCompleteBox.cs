@@ -97,7 +97,7 @@ namespace SolreTro.Windows.Controls
                         }
                     }
 
-                    if (selected is null)
+                    if (selected is null && ItemsSource is not null)
                     {
                         selected = CreateNewMetadataItem(text);
                         AddNewItem(selected);
