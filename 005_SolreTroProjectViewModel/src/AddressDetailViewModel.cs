@@ -99,7 +99,7 @@ namespace SolreTro.Project.ViewModel
                 case AddressFormatType.CityLine:
                     return GetCityLine();
                 case AddressFormatType.FullWithLineBreak:
-                    lines = GetLines(Environment.NewLine);
+                    lines = GetLines(Environment.NewLine).TrimEnd();
                     cityLine = GetCityLine();
                     countryName = GetCountryName(countryFormatType);
 
