@@ -28,6 +28,13 @@ namespace Program.Tests
                 address.AddressFormat(AddressFormatType.FullWithLineBreak, CountryFormatType.Code3).Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
 
+        [Fact]
+        public void AddressFormat_WithLineBreaks_LeavesNoEmptyLineBeforeTheCity()
+        {
+            Assert.Equal(string.Join(Environment.NewLine, "12 High Street", "Flat 3", "Berlin 10115", "DEU"),
+                Address().AddressFormat(AddressFormatType.FullWithLineBreak, CountryFormatType.Code3));
+        }
+
         [Theory]
         [InlineData(AddressFormatType.FirstLine, "Berlin", null, " 12 High Street ")]
         [InlineData(AddressFormatType.ThirdLine, "Berlin", null, null)]
