@@ -580,6 +580,7 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
             {
                 if (IsPdf)
                 {
+                    PdfDocumentTextManagerUI = null;
                     switch (loadMethod)
                     {
                         case LoadMethod.FileString:
@@ -594,7 +595,6 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
                             }
                             else
                             {
-                                PdfDocumentTextManagerUI = null;
                                 if (Pdf != null)
                                 {
                                     localPdfPageTexts = Pdf.GetPdfPageTexts().ToList();
