@@ -17,6 +17,10 @@ namespace Program.Tests
             public void Fail(EventData eventData) => throw new InvalidOperationException();
         }
 
+        private static readonly List<EventData> StaticReceived = new List<EventData>();
+
+        private static void HandleStatic(EventData eventData) => StaticReceived.Add(eventData);
+
         private static EventData Event(string eventId) => new EventData { EventId = eventId, Sender = new object() };
 
         [Fact]
@@ -53,6 +57,18 @@ namespace Program.Tests
             Assert.Empty(filtered.Received);
             Assert.Single(subscriber.Received);
             GC.KeepAlive(failing);
+        }
+
+        [Fact]
+        public void Publish_DeliversToStaticHandlersOnEveryEvent()
+        {
+            IEventAggregator eventAggregator = new EventAggregator();
+            eventAggregator.Subscribe("Item.Static", HandleStatic);
+
+            eventAggregator.Publish(Event("Item.Static"));
+            eventAggregator.Publish(Event("Item.Static"));
+
+            Assert.Equal(2, StaticReceived.Count);
         }
 
         [Fact]
