@@ -107,6 +107,17 @@ namespace Program.Tests
             Assert.Contains(nameof(SearchWarrantAreaViewModel.DetailDescription), areaRaised);
         }
 
+        [Fact]
+        public void DocumentProductionRequest_WithDueDateAndNothingReceivedShowsTheDueDate()
+        {
+            var request = DocumentProductionRequestViewModel.CreateWithDefaults();
+
+            request.DueDate.DateQualifier = SolreTro.DataTypes.FuzzyDateTimeOffsetQualifier.On;
+            ((SolreTro.DataTypes.ViewModel.FuzzyDateTimeOffset)request.DueDate).DateString = "12/25/2026";
+
+            Assert.Equal(Strings.resourceC66908C1431F4AC5AA603E3937B8D29CD395A1E7226DA4B6CE87CFDDFE9070CA + request.DueDate, request.RequestDisplayDate);
+        }
+
         // ---- Validation ----
 
         [Theory]
