@@ -8,12 +8,15 @@ using SolreTro.DataTypes;
 using SolreTro.DataTypes.Model;
 using SolreTro.DependencyInjection;
 using SolreTro.Linq.Infrastructure;
+using SolreTro.Linq.Neo4jProvider.Infrastructure;
 using SolreTro.Platform.Data;
 using SolreTro.Project.UI.Data;
 using SolreTro.Project.UI.Data.Query;
 using SolreTro.Project.UI.Model;
 using Xunit;
 using PlatformProject = SolreTro.Platform.Model.Project;
+using ConfigurationPackage = SolreTro.Platform.Model.ConfigurationPackage;
+using Enterprise = SolreTro.Platform.Model.Enterprise;
 
 namespace Program.Tests
 {
@@ -90,6 +93,41 @@ namespace Program.Tests
             Assert.Contains("{`Id`: $p0})-[r1:Project ]->(n0Sibling:Project:", query.Text);
             Assert.EndsWith("RETURN n0Sibling", query.Text);
             Assert.Equal(Key.ConvertToNeo4jValue_Raw(), query.Parameters["p0"]);
+        }
+
+        // ---- Statements the generator builds ----
+
+        [Fact]
+        public void MergeRelationship_NumbersRelationshipPropertiesAfterTheNodeKeys()
+        {
+            var workspace = new Workspace { Id = Key };
+            var project = PlatformProject.CreateWithDefaults();
+
+            var statement = new CypherGenerator(new List<string>()).MergeRelationshipStatement(workspace, "Project", project, new Dictionary<string, object> { { "Order", 1 } });
+
+            Assert.EndsWith("MERGE (n0)-[r1:Project {`Order`: $p2}]->(n1)", statement.Statement);
+            Assert.Equal(new[] { "p0", "p1", "p2" }, statement.Parameters.Keys.OrderBy(k => k));
+        }
+
+        [Fact]
+        public void RemoveRelationship_MatchesTheDirectionTheRelationshipWasMergedWith()
+        {
+            var generator = new CypherGenerator(new List<string>());
+            var package = new ConfigurationPackage { Enterprise = new Enterprise() };
+
+            var merge = generator.MergeRelationshipStatement(package, "Enterprise", package.Enterprise, null);
+            var remove = generator.RemoveRelationshipStatement(package, "Enterprise", package.Enterprise);
+
+            Assert.EndsWith("MERGE (n0)<-[r1:ConfigurationPackage ]-(n1)", merge.Statement);
+            Assert.Contains("})<-[r1:ConfigurationPackage ]-(n0Child:", remove.Statement);
+        }
+
+        [Fact]
+        public void Adjacent_LeavesOutDeletedSiblingsNotTheSourceNode()
+        {
+            var statement = new CypherGenerator(new List<string>()).AdjacentStatement(new Workspace { Id = Key }, "Project");
+
+            Assert.EndsWith("WHERE NOT n0Sibling:Deleted AND coalesce(r1.IsDeleted, false) = false RETURN n0Sibling", statement.Statement);
         }
 
         // ---- Query shapes the readers send ----
