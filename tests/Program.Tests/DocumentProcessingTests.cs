@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using SolreTro.DocumentProcessing;
+using SolreTro.DocumentProcessing.PdfAnnotation;
 using SolreTro.DocumentProcessing.Properties;
 using SolreTro.Documents.Pdf;
+using SolreTro.Documents.Pdf.PdfAnnotation;
 using Xunit;
 using PdfReader = PdfSharp.Pdf.IO.PdfReader;
 using SharpPdf = PdfSharp.Pdf;
@@ -152,6 +154,16 @@ namespace Program.Tests
             PdfBuilder.UpdateTocReferences(new[] { intro, repeat, parent }, "Intro\t3\r\nFindings\t7\r\nPart 1\t5\textra\r\n");
 
             Assert.Equal(new[] { 3, 0, 0, 7 }, new[] { intro.PageNumber, repeat.PageNumber, parent.PageNumber, nested.PageNumber });
+        }
+
+        [Fact]
+        public void AddAdditionalExports_ValueWithAComma_IsQuotedAsOneCsvField()
+        {
+            var export = new TableTextExport { Array2D = new[,] { { "1,250.00", "Rent" } } };
+
+            TableAnnotation.AddAdditionalExports(export);
+
+            Assert.Equal("\"1,250.00\",Rent,\r\n", export.TableTextCsv);
         }
     }
 }
