@@ -1743,16 +1743,18 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
 
     /// <summary>
     /// Applies the stored visibility to the live annotation. The live annotation is found by its
-    /// saved index on its page, so that index must still be valid.
+    /// Guid on its page, because deletions shift the saved indices.
     /// </summary>
     private void SetInternalVisibility(PdfLoadedAnnotation pdfLoadedAnnotation)
     {
         AnnotationManager.SelectPage(pdfLoadedAnnotation.Page);
 
-        if (AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index) != null)
+        var annotation = AnnotationManager.GetOrderedAnnotations()
+            ?.FirstOrDefault(o => o.Guid == pdfLoadedAnnotation.Annotation?.Guid);
+        if (annotation != null)
         {
-            AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index).Visible = pdfLoadedAnnotation.Visible;
-            AnnotationManager.GetAnnotationFromIdx(pdfLoadedAnnotation.Index).CanSelect = pdfLoadedAnnotation.Annotation.CanSelect;
+            annotation.Visible = pdfLoadedAnnotation.Visible;
+            annotation.CanSelect = pdfLoadedAnnotation.Annotation.CanSelect;
         }
     }
         
