@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using SolreTro.Documents.Export;
 using SolreTro.Documents.Pdf;
@@ -177,6 +178,41 @@ namespace Program.Tests
             var columns = new List<PdfTableColumn> { new PdfTableColumn { LeftSide = 0, RightSide = 50, ColumnNumber = 1 }, new PdfTableColumn { LeftSide = 50, RightSide = 100, ColumnNumber = 2 } };
             Assert.Equal(2, columns.TableColumn(new System.Drawing.RectangleF(40, 0, 30, 10)));
             Assert.Equal(-1, columns.TableColumn(new System.Drawing.RectangleF(120, 0, 10, 10)));
+        }
+
+        [Fact]
+        public void WordIndex_CountsTheLastWord_WhenNothingFollowsIt()
+        {
+            Assert.Equal(new[] { "full", "in", "paid" }, PdfUtility.WordIndexFromText("Paid in full").Keys.OrderBy(word => word));
+        }
+
+        [Fact]
+        public void SplitMultiText_GivesEachWordItsShareOfTheSpaces_SoTheWidthsAddUpToTheBox()
+        {
+            var rect = TextLocationDetailRect.Create("0|0|110|0|0|0|0|10|one two six|Arial|10|0|10", '|', 1);
+
+            var words = rect.SplitMultiText().TextLocationDetailRects.Cast<TextLocationDetailRect>().ToList();
+
+            Assert.Equal(3, words.Count);
+            Assert.Equal(110f, words.Sum(word => word.RectPixels.Width), 3);
+        }
+
+        [Fact]
+        public void TextLocation_ReadsDotDecimals_UnderACommaCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var rect = TextLocationDetailRect.Create("10.5|20|110.5|0|0|0|0|45|Total|Arial|12|0|11.5", '|', 2);
+
+                Assert.Equal(100f, rect.RectPixels.Width);
+                Assert.Equal(11.5, rect.FontSize);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }
