@@ -191,7 +191,11 @@ public class PdfAnnotationManager : IDisposable
 
     public bool HideAnnotation(int pageNumber, int index)
     {
-        var pdfLoadedAnnotation = LoadedAnnotations.FirstOrDefault(o => o.Page == pageNumber && o.Index == index);
+        // The index is the live one on the page, so the entry is found by that annotation's Guid;
+        // deletions shift the stored indices.
+        AnnotationManager.SelectPage(pageNumber);
+        var guid = AnnotationManager.GetAnnotationFromIdx(index)?.Guid;
+        var pdfLoadedAnnotation = LoadedAnnotations.FirstOrDefault(o => o.Page == pageNumber && o.Annotation != null && o.Annotation.Guid == guid);
         if (pdfLoadedAnnotation != null)
         {
             pdfLoadedAnnotation.Visible = false;
