@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using SolreTro.DocumentProcessing;
 using SolreTro.DocumentProcessing.PdfAnnotation;
 using SolreTro.DocumentProcessing.Properties;
@@ -46,6 +47,17 @@ namespace Program.Tests
 
         private static IEnumerable<string> Titles(SharpPdf.PdfOutlineCollection outlines, string indent = "") =>
             outlines.SelectMany(outline => Titles(outline.Outlines, indent + "  ").Prepend(indent + outline.Title));
+
+        private (GdPicture14.AnnotationManager, PdfAnnotationManager) Annotations(int pages)
+        {
+            var pdf = new GdPicture14.GdPicturePDF();
+            pdf.LoadFromFile(Pdf("annotated.pdf", pages));
+            var annotationManager = new GdPicture14.AnnotationManager();
+            annotationManager.InitFromGdPicturePDF(pdf);
+            return (annotationManager, (PdfAnnotationManager)Activator.CreateInstance(typeof(PdfAnnotationManager), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { annotationManager }, null));
+        }
+
+        private static PdfAnnotationRectangle Rectangle(float left) => new PdfAnnotationRectangle { Left = left, Top = 1, Width = 1, Height = 1, StoredGuid = Guid.NewGuid() };
 
         [Fact]
         public void ConvertToLinkedReport_MergesCitedPdfsAfterTheReport_WithBookmarksAndCitationLinks()
@@ -164,6 +176,65 @@ namespace Program.Tests
             TableAnnotation.AddAdditionalExports(export);
 
             Assert.Equal("\"1,250.00\",Rent,\r\n", export.TableTextCsv);
+        }
+
+        [Fact]
+        public void Split_AtPagesGivenAsAnArrayWithoutPageOne_StartsTheFirstPartAtPageOne()
+        {
+            using var stream = File.OpenRead(Pdf("bundle.pdf", 3));
+
+            var parts = PdfDocumentUtility.Split(stream, "bundle", folder, PdfSplitOptions.None, new[] { 3 });
+
+            Assert.Equal(new[] { 2, 1 }, parts.Select(part => PdfReader.Open(part.FilePath, SharpPdf.IO.PdfDocumentOpenMode.Import).PageCount));
+        }
+
+        [Fact]
+        public void StoredPolygon_IsAddedToItsOwnPage()
+        {
+            var (annotationManager, manager) = Annotations(2);
+            var polygon = new PdfAnnotationPolygon { Points = { new System.Drawing.PointF(1, 1), new System.Drawing.PointF(2, 1), new System.Drawing.PointF(2, 2) } };
+
+            manager.AddAnnotation(polygon, 2);
+
+            annotationManager.SelectPage(1);
+            Assert.Equal(0, annotationManager.GetAnnotationCount());
+            annotationManager.SelectPage(2);
+            Assert.Equal(1, annotationManager.GetAnnotationCount());
+        }
+
+        [Fact]
+        public void HideAnnotation_AfterAnEarlierOneOnThePageWasDeleted_HidesTheChosenOne()
+        {
+            var (annotationManager, manager) = Annotations(1);
+            manager.AddAnnotation(Rectangle(1), 1);
+            manager.AddAnnotation(Rectangle(3), 1);
+            manager.AddAnnotation(Rectangle(5), 1);
+            manager.AddAnnotation(Rectangle(7), 1);
+            var second = annotationManager.GetAnnotationFromIdx(1);
+            var third = annotationManager.GetAnnotationFromIdx(2);
+            var fourth = annotationManager.GetAnnotationFromIdx(3);
+            annotationManager.DeleteAnnotation(0);
+
+            Assert.True(manager.HideAnnotation(1, 1));
+
+            Assert.True(second.Visible);
+            Assert.False(third.Visible);
+            Assert.True(fourth.Visible);
+        }
+
+        [Fact]
+        public void DeleteAnnotation_WhoseLiveAnnotationIsGone_ReturnsFalse()
+        {
+            var (annotationManager, manager) = Annotations(1);
+            var stored = Rectangle(1);
+            manager.AddAnnotation(stored, 1);
+            manager.AddAnnotation(Rectangle(3), 1);
+            annotationManager.DeleteAnnotation(0);
+            manager.AnnotationModifieds();
+
+            var delete = typeof(PdfAnnotationManager).GetMethod("DeleteAnnotation", BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(Guid) });
+            Assert.False((bool)delete.Invoke(manager, new object[] { stored.StoredGuid }));
+            Assert.Equal(1, annotationManager.GetAnnotationCount());
         }
     }
 }
