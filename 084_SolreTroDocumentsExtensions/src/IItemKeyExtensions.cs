@@ -19,7 +19,7 @@ namespace SolreTro.Documents.Extensions
             var numberOfDigits = settings?.NumberOfDigits ?? 0;
             // D pads only up to the width and never truncates: with 3 digits, serial 12345 stays
             // "12345". A width of 0 gives no padding.
-            return string.Format($"{settings?.Prefix}{{0:D{numberOfDigits}}}{settings?.Suffix}", itemKey.SerialNumber);
+            return string.Format($"{{0}}{{1:D{numberOfDigits}}}{{2}}", settings?.Prefix, itemKey.SerialNumber, settings?.Suffix);
         }
     }
 }
