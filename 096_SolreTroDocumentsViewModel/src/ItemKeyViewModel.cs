@@ -97,8 +97,10 @@ namespace SolreTro.Documents.ViewModel
                 // digits, suffix "-A" and serial 42 give "INV-0042-A". With no settings the prefix
                 // and suffix are empty and the "D0" format pads nothing.
                 return string.Format(
-                    $"{this.ItemKeySettings?.Prefix}{{0:D{NumberOfDigits}}}{this.ItemKeySettings?.Suffix}",
-                this.SerialNumber);
+                    $"{{0}}{{1:D{NumberOfDigits}}}{{2}}",
+                this.ItemKeySettings?.Prefix,
+                this.SerialNumber,
+                this.ItemKeySettings?.Suffix);
             }
         }
 
