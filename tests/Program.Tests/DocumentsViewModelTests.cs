@@ -105,6 +105,7 @@ namespace Program.Tests
         [InlineData(null, 5, 1, null)]
         [InlineData("A", 3, 7, "A007")]
         [InlineData("B-", 2, 123, "B-123")]
+        [InlineData("{A}", 3, 7, "{A}007")]
         public void ItemKeySettings_PreviewFormatsTheFirstKey(string prefix, int digits, int start, string expected)
         {
             var settings = ItemKeySettingsViewModel.CreateWithDefaults();
@@ -117,6 +118,17 @@ namespace Program.Tests
             Assert.Equal(expected ?? SolreTro.Documents.ViewModel.Properties.Strings.resource2546C17C946A21344C95B988CD0A87578C8EF442FEF75ED514AC60BAAB20ABEC, preview);
             Assert.NotNull(preview);
             Assert.Equal(preview, settings.DisplayDescription);
+        }
+
+        [Fact]
+        public void ItemKeySettings_ZeroDigitsKeepTheStartingNumber()
+        {
+            var settings = ItemKeySettingsViewModel.CreateWithDefaults();
+            settings.StartingNumber = 123;
+
+            settings.NumberOfDigits = 0;
+
+            Assert.Equal(123, settings.StartingNumber);
         }
 
         [Fact]
