@@ -34,6 +34,14 @@ namespace Program.Tests
             Assert.Throws<ArgumentNullException>(() => new ItemKey { SerialNumber = 1 }.GetFormattedItemKey());
         }
 
+        [Fact]
+        public void GetFormattedItemKey_TakesBracesInThePrefixAsText()
+        {
+            var itemKey = new ItemKey { SerialNumber = 7, ItemKeySettings = new ItemKeySettings { Prefix = "{A}", NumberOfDigits = 3 } };
+
+            Assert.Equal("{A}007", itemKey.GetFormattedItemKey());
+        }
+
         [Theory]
         [InlineData(".PDF", ViewableFileType.Pdf)]
         [InlineData("docx", ViewableFileType.Word)]
