@@ -180,6 +180,25 @@ namespace Program.Tests
             Assert.Equal(FuzzyDateTimeOffsetQualifier.On, date.DateQualifier);
         }
 
+        [Fact]
+        public void FuzzyDate_SettingADateTimeUnderAThaiCultureKeepsTheGregorianDate()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                var date = new TestFuzzyDate();
+
+                date.SetDateTime(new DateTime(2020, 1, 2, 3, 4, 5));
+
+                Assert.Equal(("2020", "01", "02", "03"), (date.Year, date.Month, date.Day, date.Hour));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         [Theory]
         [InlineData("12/25/1999", true)]
         [InlineData("02/29/2000", true)]
@@ -189,6 +208,7 @@ namespace Program.Tests
         [InlineData("??/??/1999", true)]
         [InlineData("02/29/19??", true)]
         [InlineData("", false)]
+        [InlineData(null, true)]
         public void FuzzyDate_ValidationChecksMonthDayAndLeapYear(string text, bool valid)
         {
             Assert.Equal(valid, new FuzzyDateValidationAttribute().IsValid(text));
@@ -281,6 +301,22 @@ namespace Program.Tests
             Assert.Equal(42, TypeSystem.ConvertFromNeo4jValue(typeof(int?), 42L));
             Assert.Equal(RelationshipDirection.Backward, TypeSystem.ConvertFromNeo4jValue(typeof(RelationshipDirection), 2L));
             Assert.Equal(new[] { 1, 2 }, TypeSystem.ConvertFromNeo4jValue(typeof(int[]), new List<object> { 1L, 2L }));
+        }
+
+        [Fact]
+        public void GraphStore_StoredNullReadsBackAsNullForANullableProperty()
+        {
+            Assert.Null(TypeSystem.ConvertFromNeo4jValue(typeof(int?), null));
+        }
+
+        [Fact]
+        public void GraphStore_StoredUtcDateReadsBackAsUtc()
+        {
+            var stored = new DateTime(2020, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+
+            var read = (DateTime)TypeSystem.ConvertFromNeo4jValue(typeof(DateTime), TypeSystem.ConvertToNeo4jValue_Raw(stored));
+
+            Assert.Equal((stored, DateTimeKind.Utc), (read, read.Kind));
         }
 
         // ---- Money, currency and number formats ----
