@@ -18,7 +18,7 @@ Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (o
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentPages/{0}/DocumentPage", (object)vm.Id)
+Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id)
 });
 });
         }
