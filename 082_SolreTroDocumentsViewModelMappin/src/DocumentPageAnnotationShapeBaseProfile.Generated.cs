@@ -29,7 +29,7 @@ namespace SolreTro.Documents.ViewModel.Mapping {
                 Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id),}))
             .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new DataTypes.Link {
                 Relationship = "self",
-                Href = string.Format("/DocumentPages/{0}/DocumentPage", (object)vm.Id),}));
+                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id),}));
         }
     }
 }
