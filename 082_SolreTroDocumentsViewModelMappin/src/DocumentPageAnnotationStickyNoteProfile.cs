@@ -16,7 +16,7 @@ namespace SolreTro.Documents.ViewModel.Mapping
                 .ForPath(vm => vm.DashCapLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationStickyNotes/{0}/DashCap", (object)vm.Id) }))
                 .ForPath(vm => vm.DashStyleLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationStickyNotes/{0}/DashStyle", (object)vm.Id) }))
                 .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id) }))
-                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPages/{0}/DocumentPage", (object)vm.Id) }))
+                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id) }))
                 .ForPath(vm => vm.LineAlignmentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationStickyNotes/{0}/LineAlignment", (object)vm.Id) }));
         }
     }
