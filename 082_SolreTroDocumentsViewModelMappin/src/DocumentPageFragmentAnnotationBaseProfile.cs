@@ -13,7 +13,7 @@ namespace SolreTro.Documents.ViewModel.Mapping
         {
             CreateMap<DocumentPageFragmentAnnotationBase, DocumentPageFragmentAnnotationBaseViewModel>().ReverseMap()
                 .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id) }))
-                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPages/{0}/DocumentPage", (object)vm.Id) }));
+                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id) }));
         }
     }
 }
