@@ -16,7 +16,7 @@ namespace SolreTro.Documents.ViewModel.Mapping
                 .ForPath(vm => vm.DocumentPageAnnotationLinks, dto =>
                     dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPageAnnotations", (object) vm.Id) } }))
                 .ForPath(vm => vm.DocumentPageLink, dto =>
-                    dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/DocumentPages/{0}/DocumentPage", (object) vm.Id) }));
+                    dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPage", (object) vm.Id) }));
         }
     }
 }
