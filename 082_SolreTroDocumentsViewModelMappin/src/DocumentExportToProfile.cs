@@ -27,7 +27,7 @@ Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeaders", (object)vm.
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExports/{0}/DocumentExport", (object)vm.Id)
+Href = string.Format("/DocumentExportTos/{0}/DocumentExport", (object)vm.Id)
 });
 });
         }
