@@ -18,12 +18,12 @@ namespace SolreTro.Reports.ViewModel.Mapping{
         {
             // Only the reverse direction is customised; the forward map relies on matching member
             // names. Each link is rebuilt from Id with relationship "self". For example, Id 7
-            // gives "/ReportGenerations/7/Exports" and "/Reports/7/Report". A null Id leaves an
-            // empty path segment.
+            // gives "/ReportGenerations/7/Exports" and "/ReportGenerations/7/Report". A null Id
+            // leaves an empty path segment.
             CreateMap<ReportGeneration, ReportGenerationViewModel>().ReverseMap()                .ForPath(vm => vm.ExportLinks, dto =>
                     dto.MapFrom(vm => new Links()                    {                        Link = new Link()                        {                            Relationship = "self",                            Href = string.Format("/ReportGenerations/{0}/Exports", vm.Id)                        }                    })                )                .ForPath(vm => vm.NamedParameterLinks, dto =>
                     dto.MapFrom(vm => new Links()                    {                        Link = new Link()                        {                            Relationship = "self",                            Href = string.Format("/ReportGenerations/{0}/NamedParameters", vm.Id)                        }                    })                )                .ForPath(vm => vm.ReportLink, dto =>
-                    dto.MapFrom(vm => new Link()                    {                        Relationship = "self",                        Href = string.Format("/Reports/{0}/Report", vm.Id)                    })                );
+                    dto.MapFrom(vm => new Link()                    {                        Relationship = "self",                        Href = string.Format("/ReportGenerations/{0}/Report", vm.Id)                    })                );
         }
     }
 }
