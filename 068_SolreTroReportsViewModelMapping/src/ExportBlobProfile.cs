@@ -11,7 +11,7 @@ namespace SolreTro.Reports.ViewModel.Mapping {
         public ExportBlobProfile() {
             CreateMap<global::SolreTro.Reports.Dto.ExportBlob, ExportBlobViewModel>()
 				.ReverseMap()
-				.ForPath(vm => vm.ExportLink, dto => dto.MapFrom(vm => new Link() {Relationship = "self", Href = string.Format("/Exports/{0}/Export", vm.Id) } ) )
+				.ForPath(vm => vm.ExportLink, dto => dto.MapFrom(vm => new Link() {Relationship = "self", Href = string.Format("/ExportBlobs/{0}/Export", vm.Id) } ) )
                ;
         }
     }
