@@ -19,7 +19,7 @@ namespace SolreTro.Reports.ViewModel.Mapping
                 .ForPath(vm => vm.ReportSectionParentLink, dto => dto.MapFrom(vm => new DataTypes.Link()
                 {
                     Relationship = "self",
-                    Href = string.Format("/ReportSections/{0}/ReportSectionParent", vm.Id)
+                    Href = string.Format("/ReportSectionDetails/{0}/ReportSectionParent", vm.Id)
                 }))
             ;
         }
