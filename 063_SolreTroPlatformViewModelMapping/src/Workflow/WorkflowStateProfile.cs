@@ -15,7 +15,7 @@ public class WorkflowStateProfile : Profile
         CreateMap<Dto.Workflow.WorkflowState, WorkflowStateViewModel>()
                 .ReverseMap()
         .ForPath(vm => vm.ContextDataLink, dto => dto.MapFrom(vm => new Link(){ Relationship = "self", Href = string.Format("/WorkflowStates/{0}/ContextData", vm.Id) }))
-        .ForPath(vm => vm.WorkflowLinks, dto => dto.MapFrom(vm => new Links(){ Link = new Link(){ Relationship = "self", Href = string.Format("/Workflows/{0}/Workflows", vm.Id) } }));
+        .ForPath(vm => vm.WorkflowLinks, dto => dto.MapFrom(vm => new Links(){ Link = new Link(){ Relationship = "self", Href = string.Format("/WorkflowStates/{0}/Workflows", vm.Id) } }));
     }
 
 }
