@@ -27,7 +27,7 @@ namespace SolreTro.DataTypes.ViewModel.Mapping
                 {
                     // Converted to UTC first because the protobuf Timestamp holds only a UTC
                     // instant; 10:00 at +02:00 is stored as 08:00 UTC.
-                    memberOptions.MapFrom(vm => Timestamp.FromDateTimeOffset(vm.ConversionDate.ToUniversalTime()));
+                    memberOptions.MapFrom(vm => vm.ConversionDate != DateTimeOffset.MinValue ? Timestamp.FromDateTimeOffset(vm.ConversionDate.ToUniversalTime()) : null);
                 });
         }
     }
