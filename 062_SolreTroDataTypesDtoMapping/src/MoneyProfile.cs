@@ -15,7 +15,7 @@ public class MoneyProfile : Profile
         // The conversion date is turned to UTC before it becomes a Timestamp. On the reverse map a
         // missing Timestamp becomes DateTimeOffset.MinValue instead of failing.
         CreateMap<Money, Dto.Money>()
-            .ForMember(dto => dto.ConversionDate, m => m.MapFrom((model, dto) => Google.Protobuf.WellKnownTypes.Timestamp.FromDateTimeOffset(model.ConversionDate.ToUniversalTime())))
+            .ForMember(dto => dto.ConversionDate, m => m.MapFrom((model, dto) => model.ConversionDate != DateTimeOffset.MinValue ? Google.Protobuf.WellKnownTypes.Timestamp.FromDateTimeOffset(model.ConversionDate.ToUniversalTime()) : null))
             .ForMember(dto => dto.DetailDescription, m => m.MapFrom((model, dto) => model.Amount.ToString()))
             .ForMember(dto => dto.DisplayDescription, m => m.MapFrom((model, dto) => Format(model)))
             .ForMember(dto => dto.Amount, m => m.MapFrom((model, dto) => model.Amount))
