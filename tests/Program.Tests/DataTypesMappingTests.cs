@@ -102,6 +102,31 @@ namespace Program.Tests
             Assert.Equal("EUR", wire.Results[1].Unpack<Dto.Currency>().Code);
         }
 
+        [Fact]
+        public void Money_WithoutAConversionDate_GoesBackOnTheWireWithoutOne()
+        {
+            var viewModelMapper = ViewModelConfiguration().CreateMapper();
+            var sent = Model.Money.CreateWithDefaults();
+            sent.Currency = Euro();
+
+            var wire = DtoConfiguration().CreateMapper().Map<Dto.Money>(sent);
+            var viewModel = viewModelMapper.Map<ViewModel.Money>(wire);
+
+            Assert.Null(wire.ConversionDate);
+            Assert.Null(viewModelMapper.Map<Dto.Money>(viewModel).ConversionDate);
+            Assert.Null(ViewModel.Mapping.Extensions.MoneyMappingExtensions.ToDto(viewModel).ConversionDate);
+        }
+
+        [Fact]
+        public void SimpleMapping_RuleForADottedPath_SetsTheNestedValue()
+        {
+            ViewModel.Mapping.Extensions.PropertyMappingRegistry.Register<PlainCode, NestedCode>(config => config.MapPropertyPath(dest => dest.Inner.Code, source => source.Code));
+
+            var mapped = ViewModel.Mapping.Extensions.SimpleMappingExtensions.ToViewModel<PlainCode, NestedCode>(new PlainCode { Code = "EUR" });
+
+            Assert.Equal("EUR", mapped.Inner?.Code);
+        }
+
         // ---- Rules ----
 
         [Theory]
@@ -122,6 +147,10 @@ namespace Program.Tests
 
             Assert.Equal(expected, found);
         }
+
+        public class PlainCode { public string Code { get; set; } }
+
+        public class NestedCode { public PlainCode Inner { get; set; } }
 
         private static Model.Currency Euro()
         {
