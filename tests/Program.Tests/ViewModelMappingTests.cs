@@ -48,6 +48,23 @@ namespace Program.Tests
             Assert.Equal(("self", $"/Reports/{id}/Author"), (back.AuthorLink.Relationship, back.AuthorLink.Href));
         }
 
+        [Fact]
+        public void LinksToAParent_AreBuiltUnderTheChildsOwnRoute()
+        {
+            var mapper = AllParts();
+            var id = Guid.NewGuid();
+
+            var polygon = mapper.Map<SolreTro.Documents.Dto.DocumentPageAnnotationPolygon>(mapper.Map<SolreTro.Documents.ViewModel.DocumentPageAnnotationPolygonViewModel>(new SolreTro.Documents.Dto.DocumentPageAnnotationPolygon { Id = id.ToString() }));
+            var depositItem = mapper.Map<SolreTro.Financials.Dto.DepositItem>(mapper.Map<SolreTro.Financials.ViewModel.DepositItemViewModel>(new SolreTro.Financials.Dto.DepositItem { Id = id.ToString() }));
+            var column = mapper.Map<SolreTro.Platform.Dto.ImportFileContainerColumn>(mapper.Map<SolreTro.Platform.ViewModel.ImportFileContainerColumnViewModel>(new SolreTro.Platform.Dto.ImportFileContainerColumn { Id = id.ToString() }));
+            var section = mapper.Map<SolreTro.Reports.Dto.ReportSection>(mapper.Map<SolreTro.Reports.ViewModel.ReportSectionViewModel>(new SolreTro.Reports.Dto.ReportSection { Id = id.ToString() }));
+
+            Assert.Equal($"/DocumentPageAnnotationBases/{id}/DocumentPage", polygon.DocumentPageLink.Href);
+            Assert.Equal($"/DepositItems/{id}/Deposit", depositItem.DepositLink.Href);
+            Assert.Equal($"/ImportFileContainerColumns/{id}/ImportFileContainers", column.ImportFileContainerLinks.Link.Href);
+            Assert.Equal($"/ReportSections/{id}/Report", section.ReportLink.Href);
+        }
+
         // ---- Rules ----
 
         [Fact]
