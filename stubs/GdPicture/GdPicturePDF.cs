@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -1079,11 +1080,11 @@ namespace GdPicture14
             foreach (var word in PdfPageTextLayer.Read(page).Words())
             {
                 var area = ToUnitRectangle(word.Area);
-                lines.AppendLine(string.Join(fieldSeparator, new object[]
+                lines.AppendLine(string.Join(fieldSeparator, Array.ConvertAll(new object[]
                 {
                     area.Left, area.Top, area.Right, area.Top, area.Right, area.Bottom, area.Left, area.Bottom,
                     word.Text, word.Font, area.Height, word.Mode, word.Size,
-                }));
+                }, field => Convert.ToString(field, CultureInfo.InvariantCulture))));
             }
             return lines.ToString();
         }
