@@ -80,7 +80,7 @@ namespace SolreTro.Messaging
                 //attempt to fetch the target object of the event action caller
                 //if it works, check the filter condition; if it matches, invoke event
                 //if it doesn't work, remove the subscription from the dictionary
-                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target) || subscription.ActionDelegatePair.MethodInfo.IsStatic)
+                if (subscription.ActionDelegatePair.TryGetTarget(out var target))
                 {
                     // Reflection wraps a handler's exception in TargetInvocationException. The
                     // catch below swallows it, so one failing subscriber never stops delivery to
@@ -214,7 +214,7 @@ namespace SolreTro.Messaging
                 {
                     // A match needs the same target instance, by reference, and the same
                     // MethodInfo. An entry whose target was collected never matches.
-                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber) || item.Value.ActionDelegatePair.MethodInfo.IsStatic)
+                    if (item.Value.ActionDelegatePair.TryGetTarget(out var subscriber))
                     {
                         return subscriber == action.Target && item.Value.ActionDelegatePair.MethodInfo == action.Method;
                     }
@@ -274,7 +274,7 @@ namespace SolreTro.Messaging
                 //attempt to fetch the target object of the event action caller
                 //if it works, check the filter condition; if it matches, invoke event
                 //if it doesn't work, remove the subscription from the dictionary
-                if (subscription.ActionDelegatePair.Target.TryGetTarget(out var target) || subscription.ActionDelegatePair.MethodInfo.IsStatic)
+                if (subscription.ActionDelegatePair.TryGetTarget(out var target))
                 {
                     try
                     {
@@ -401,7 +401,7 @@ namespace SolreTro.Messaging
             var eventSourcingSubscription = eventSourcingSubscripbionsForEvent
                 .FirstOrDefault(item =>
                 {
-                    if (item.Value.ActionDelegatePair.Target.TryGetTarget(out var subscriber) || item.Value.ActionDelegatePair.MethodInfo.IsStatic)
+                    if (item.Value.ActionDelegatePair.TryGetTarget(out var subscriber))
                     {
                         return subscriber == action.Target && item.Value.ActionDelegatePair.MethodInfo == action.Method;
                     }
@@ -444,6 +444,9 @@ namespace SolreTro.Messaging
         {
             public MethodInfo MethodInfo { get; set; }
             public WeakReference<object> Target { get; set; }
+
+            // A static method has no target, so it is alive with a null one.
+            public bool TryGetTarget(out object target) => Target.TryGetTarget(out target) || MethodInfo.IsStatic;
         }
         #endregion
     }
