@@ -57,7 +57,7 @@ namespace SolreTro.IO
             }
         }
 
-        internal static string EscapeCsv(string? value)
+        public static string EscapeCsv(string? value)
         {
             if (string.IsNullOrEmpty(value) || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
                 return value ?? string.Empty;

@@ -155,7 +155,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
                         value = string.Empty;
                     }
                     tableTextExport.TableText = tableTextExport.TableText + value + "\t";
-                    tableTextExport.TableTextCsv = tableTextExport.TableTextCsv + CsvField(value) + ",";
+                    tableTextExport.TableTextCsv = tableTextExport.TableTextCsv + SolreTro.IO.FileSearchResult.EscapeCsv(value) + ",";
                     XElement columnElement = new XElement("column", column);
                     columnElement.Add(new XElement("value", value));
 
@@ -165,15 +165,6 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
                 tableTextExport.TableTextCsv = tableTextExport.TableTextCsv + "\r\n";
             }
             tableTextExport.TableTextXml = tableExportXml.ToString();
-        }
-
-        private static string CsvField(string value)
-        {
-            if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
-            {
-                return "\"" + value.Replace("\"", "\"\"") + "\"";
-            }
-            return value;
         }
 
         public void StoreRect()
