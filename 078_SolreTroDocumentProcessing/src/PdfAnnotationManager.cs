@@ -1292,7 +1292,7 @@ public class PdfAnnotationManager : IDisposable
         ActiveTableAnnotationRowNumber = -1;
     }
 
-    private void SetInternalVisibility(PdfLoadedAnnotation pdfLoadedAnnotation)
+    internal void SetInternalVisibility(PdfLoadedAnnotation pdfLoadedAnnotation)
     {
         AnnotationManager.SelectPage(pdfLoadedAnnotation.Page);
 

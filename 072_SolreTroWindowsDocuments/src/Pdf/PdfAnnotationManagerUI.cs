@@ -1742,23 +1742,6 @@ public class PdfAnnotationManagerUI : PdfAnnotationManager
     }
 
     /// <summary>
-    /// Applies the stored visibility to the live annotation. The live annotation is found by its
-    /// Guid on its page, because deletions shift the saved indices.
-    /// </summary>
-    private void SetInternalVisibility(PdfLoadedAnnotation pdfLoadedAnnotation)
-    {
-        AnnotationManager.SelectPage(pdfLoadedAnnotation.Page);
-
-        var annotation = AnnotationManager.GetOrderedAnnotations()
-            ?.FirstOrDefault(o => o.Guid == pdfLoadedAnnotation.Annotation?.Guid);
-        if (annotation != null)
-        {
-            annotation.Visible = pdfLoadedAnnotation.Visible;
-            annotation.CanSelect = pdfLoadedAnnotation.Annotation.CanSelect;
-        }
-    }
-        
-    /// <summary>
     /// Copies an annotation by serialising it to XML and swapping its Guid for a fresh one, then
     /// adds the copy on the target page. When the source and target pages differ the original is
     /// deleted, which turns the copy into a move. Returns null when no XML is available.
