@@ -80,17 +80,17 @@ public class DatedQualifierViewModel : QualifierViewModel, IDatedQualifier
     /// </summary>
     public static DatedQualifierViewModel CreateWithDefaults()
     {
-        var datedqualifierviewmodelent = new DatedQualifierViewModel();
+        var datedQualifierViewModel = new DatedQualifierViewModel();
         // IsLoading is true only during SetDefaults and is reset in finally even on failure.
         try
         {
-            datedqualifierviewmodelent.IsLoading = true;
-            datedqualifierviewmodelent.SetDefaults();
-            return datedqualifierviewmodelent;
+            datedQualifierViewModel.IsLoading = true;
+            datedQualifierViewModel.SetDefaults();
+            return datedQualifierViewModel;
         }
         finally
         {
-            datedqualifierviewmodelent.IsLoading = false;
+            datedQualifierViewModel.IsLoading = false;
         }
     }
 
