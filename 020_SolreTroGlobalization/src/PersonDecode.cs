@@ -29,13 +29,13 @@ namespace SolreTro.Globalization
         /// <param name="useTitleCase"></param>
 		public static PersonDecode Parse(string fullName, bool useTitleCase)
 		{
-            var p = new PersonDecode();
-			p.SplitName(fullName);
+            var personDecode = new PersonDecode();
+			personDecode.SplitName(fullName);
 			if (useTitleCase)
 			{
-				p.FormatNameWithTitleCase();
+				personDecode.FormatNameWithTitleCase();
 			}
-			return p;
+			return personDecode;
 		}
 
 		private void SplitName(string name)
@@ -109,16 +109,16 @@ namespace SolreTro.Globalization
         {
             if (value == null) { return value; }
 
-            var x = new StringBuilder(value.Trim());
-            for (var i = 0; i < x.Length; i++)
+            var builder = new StringBuilder(value.Trim());
+            for (var i = 0; i < builder.Length; i++)
             {
                 // Every character after the first of each word is lowercased, so "McDonald" becomes "Mcdonald"
                 // unless the special table lists it.
-                x[i] = i == 0 || x[i - 1] == ' '
-					? char.ToUpper(x[i])
-					: char.ToLower(x[i]);
+                builder[i] = i == 0 || builder[i - 1] == ' '
+					? char.ToUpper(builder[i])
+					: char.ToLower(builder[i]);
             }
-            return x.ToString();
+            return builder.ToString();
         }
 
 		private void FormatNameWithTitleCase()
