@@ -418,9 +418,7 @@ public static class StringExtensions
     {
         // Parsing uses the current culture, so "03/04/2024" is accepted in more than one order and
         // the result can vary by machine.
-        var result = DateTime.TryParse(stringToTest, out _);
-
-        return result;
+        return DateTime.TryParse(stringToTest, out _);
     }
 
     /// <summary>
