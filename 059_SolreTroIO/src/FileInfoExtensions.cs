@@ -292,16 +292,14 @@ namespace SolreTro.IO
         #region GetDriveInfo
         public static System.IO.DriveInfo GetDriveInfo(this System.IO.FileInfo @file)
         {
-            var d = new System.IO.DriveInfo(@file.Directory.Root.FullName);
-
-            return d;
+            return new System.IO.DriveInfo(@file.Directory.Root.FullName);
         }
 
         public static System.IO.DriveType GetDriveType(this System.IO.FileInfo @file)
         {
-            var d = new System.IO.DriveInfo(@file.Directory.Root.FullName);
+            var drive = new System.IO.DriveInfo(@file.Directory.Root.FullName);
 
-            return d.DriveType;
+            return drive.DriveType;
         }
         #endregion
 
