@@ -590,9 +590,9 @@ public class ObjectGraphHelper
                         throw new InvalidOperationException("The visit graph method expects collections of IList.");
                     }
 
-                    for (int loop1 = 0; loop1 < valueCollection.Count; loop1++)
+                    for (int index = 0; index < valueCollection.Count; index++)
                     {
-                        var innerValue          = valueCollection[loop1];
+                        var innerValue          = valueCollection[index];
 
                         if (innerValue != null)
                         {
@@ -614,7 +614,7 @@ public class ObjectGraphHelper
                                 TraceSource.TraceInformation("{0}Using cached value for collection item {1}", indent, item.Name);
                                 // Changes the collection in place, which fails for read-only
                                 // lists.
-                                valueCollection[loop1] = cachedCollectionValue;
+                                valueCollection[index] = cachedCollectionValue;
                             }
                         }
                     }
