@@ -114,7 +114,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
                         property.PropertyType,
                         Type.EmptyTypes);
                     var getterIL = getMethodBuilder.GetILGenerator();
-                    var label1 = getterIL.DefineLabel();
+                    var alreadyLoadedLabel = getterIL.DefineLabel();
                     getterIL.DeclareLocal(typeof(bool));
                     // IL equivalent: if (!hasLoadedX) { base.X =
                     // LazyLoadImplementor.LoadRelatedValue<T>(this, "X"); } return base.X;
@@ -124,7 +124,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
                     getterIL.Emit(OpCodes.Ceq);
                     getterIL.Emit(OpCodes.Stloc_0);
                     getterIL.Emit(OpCodes.Ldloc_0);
-                    getterIL.Emit(OpCodes.Brfalse_S, label1);
+                    getterIL.Emit(OpCodes.Brfalse_S, alreadyLoadedLabel);
                     getterIL.Emit(OpCodes.Ldarg_0);
                     getterIL.Emit(OpCodes.Ldarg_0);
                     getterIL.Emit(OpCodes.Ldstr, propertyBuilder.Name);
@@ -132,7 +132,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
                     // Callvirt dispatches to this proxy's own overriding setter when the base is
                     // virtual, which also sets the loaded flag.
                     getterIL.Emit(OpCodes.Callvirt, setter);
-                    getterIL.MarkLabel(label1);
+                    getterIL.MarkLabel(alreadyLoadedLabel);
                     getterIL.Emit(OpCodes.Ldarg_0);
                     getterIL.Emit(OpCodes.Call, getter);
                     getterIL.Emit(OpCodes.Ret);
