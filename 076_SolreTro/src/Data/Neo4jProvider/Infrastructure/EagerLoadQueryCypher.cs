@@ -8,13 +8,13 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
         /// </summary>
         public static string AfterPagedRoot(string idPropertyName)
         {
-            string em = "EagerLoad";
-            string isDel = "IsDeleted";
+            string eagerLoadProperty = "EagerLoad";
+            string isDeletedProperty = "IsDeleted";
             string keyedLabel = "IKeyedObjectBase";
             string deletedLabel = "Deleted";
             return $" OPTIONAL MATCH (n1)-[r1]->(n2:{keyedLabel})" +
-                $" WHERE r1.{em} = true" +
-                $"    AND coalesce(r1.{isDel}, false) = false" +
+                $" WHERE r1.{eagerLoadProperty} = true" +
+                $"    AND coalesce(r1.{isDeletedProperty}, false) = false" +
                 $"    AND NOT n2:{deletedLabel} WITH n1, collect({{r:r1, n:n2}}) AS firstPairs" +
                 $" WITH n1," +
                 $" [p IN firstPairs WHERE p.r IS NOT NULL | p.r] AS r1s," +
@@ -22,8 +22,8 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
                 $" UNWIND (CASE WHEN size(n2s) = 0 THEN [null] ELSE n2s END) AS eagerChild" +
                 $" OPTIONAL MATCH (eagerChild)-[r2]->(n3:{keyedLabel})" +
                 $" WHERE eagerChild IS NOT NULL" +
-                $"    AND r2.{em} = true" +
-                $"    AND coalesce(r2.{isDel}, false) = false" +
+                $"    AND r2.{eagerLoadProperty} = true" +
+                $"    AND coalesce(r2.{isDeletedProperty}, false) = false" +
                 $"    AND NOT n3:{deletedLabel} WITH n1, r1s, n2s, collect({{r:r2, n:n3, p:eagerChild}}) AS childPairs" +
                 $" RETURN n1," +
                 $" r1s AS _relationships," +
