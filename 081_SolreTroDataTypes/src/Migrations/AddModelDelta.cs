@@ -14,8 +14,7 @@ namespace SolreTro.DataTypes.Migrations;
 /// <param name="parentPropertyName">The name of the parent property.</param>
 [SuppressMessage(
     "Maintainability",
-    "CA1515:Consider making public types internal",
-    Justification = "#33"
+    "CA1515:Consider making public types internal"
 )]
 public class AddModelDelta(
     object model,

@@ -7,8 +7,7 @@ namespace SolreTro.DataTypes.Migrations;
 /// </summary>
 [SuppressMessage(
     "Maintainability",
-    "CA1515:Consider making public types internal",
-    Justification = "#33"
+    "CA1515:Consider making public types internal"
 )]
 public abstract class ModelDelta
 {

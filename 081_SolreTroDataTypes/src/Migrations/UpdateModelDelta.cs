@@ -9,8 +9,7 @@ namespace SolreTro.DataTypes.Migrations;
 /// <param name="model">The new data type model.</param>
 [SuppressMessage(
     "Maintainability",
-    "CA1515:Consider making public types internal",
-    Justification = "#33"
+    "CA1515:Consider making public types internal"
 )]
 public class UpdateModelDelta(
     object model
