@@ -68,11 +68,11 @@ namespace SolreTro.DataTypes.Annotations
             }
 
             // skip if the values are questionable
-            if (currentProperty.DateQualifier == 0
+            if (currentProperty.DateQualifier == FuzzyDateTimeOffsetQualifier.None
                 || currentProperty.DateQualifier == FuzzyDateTimeOffsetQualifier.NotAvailable
                 || currentProperty.DateQualifier == FuzzyDateTimeOffsetQualifier.ToBeDone
                 || currentProperty.DateQualifier == FuzzyDateTimeOffsetQualifier.Unknown
-                || relatedValue.DateQualifier == 0
+                || relatedValue.DateQualifier == FuzzyDateTimeOffsetQualifier.None
                 || relatedValue.DateQualifier == FuzzyDateTimeOffsetQualifier.NotAvailable
                 || relatedValue.DateQualifier == FuzzyDateTimeOffsetQualifier.ToBeDone
                 || relatedValue.DateQualifier == FuzzyDateTimeOffsetQualifier.Unknown)
