@@ -63,15 +63,15 @@ namespace SolreTro.Spelling
         {
             List<DictionaryItem> dictionaryItems = [];
 
-            foreach (var note in dictionaryContents)
+            foreach (var dictionaryContent in dictionaryContents)
             {
-                var mySplit = note.Replace("\r\n", "\n").Split('\n').ToList();
+                var lines = dictionaryContent.Replace("\r\n", "\n").Split('\n').ToList();
                 // Each text's count line is dropped before merging.
-                mySplit.Remove(mySplit[0]);
+                lines.Remove(lines[0]);
 
-                foreach (var noteSplit in mySplit)
+                foreach (var line in lines)
                 {
-                    var dictionaryItemNew = new global::SolreTro.Spelling.DictionaryItem(noteSplit);
+                    var dictionaryItemNew = new global::SolreTro.Spelling.DictionaryItem(line);
 
                     if (!string.IsNullOrEmpty(dictionaryItemNew.Word) && dictionaryItemNew.Word != "\r")
                     {
