@@ -194,9 +194,9 @@ namespace Obnonor.UIModule.ViewModels
             // Only a list can have entries swapped in place; a lazily computed or read-only
             // Object3 sequence still gets descriptions filled on its entries but is never
             // replaced.
-            var list3 = qualifiedRelationship.Object3 as IList;
-            // The entries are copied to a list so that replacing an element of list3 below does
-            // not break the enumeration, and so that index i stays aligned with list3.
+            var object3List = qualifiedRelationship.Object3 as IList;
+            // The entries are copied to a list so that replacing an element of object3List below does
+            // not break the enumeration, and so that index i stays aligned with object3List.
             var entries = rawObject3.Cast<object>().ToList();
             for (var i = 0; i < entries.Count; i++)
             {
@@ -236,11 +236,11 @@ namespace Obnonor.UIModule.ViewModels
                 // As a last resort the whole entry is replaced by the metadata item. A typed list
                 // that cannot hold that type throws ArgumentException or InvalidCastException, and
                 // the entry is then left as it was.
-                if (list3 != null && i < list3.Count)
+                if (object3List != null && i < object3List.Count)
                 {
                     try
                     {
-                        list3[i] = metadataItem;
+                        object3List[i] = metadataItem;
                     }
                     catch (ArgumentException)
                     {

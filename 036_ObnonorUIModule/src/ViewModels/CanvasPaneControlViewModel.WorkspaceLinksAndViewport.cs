@@ -297,9 +297,9 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 			if (In8AlertDialog.Alert(UIModuleResources.ConfirmDeleteObjectText, UIModuleResources.NoText, UIModuleResources.YesText) == true)
 			{
 				selectionChanged = true;
-				List<CanvasItemControlViewModelBase> list = SelectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasLinkControlViewModel).ToList();
-				IEnumerable<CanvasItemControlViewModelBase> items = selectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasItemControlViewModel).ToList();
-				foreach (CanvasItemControlViewModelBase viewModel in list)
+				List<CanvasItemControlViewModelBase> selectedLinks = SelectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasLinkControlViewModel).ToList();
+				IEnumerable<CanvasItemControlViewModelBase> selectedCards = selectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasItemControlViewModel).ToList();
+				foreach (CanvasItemControlViewModelBase viewModel in selectedLinks)
 				{
 					CanvasLinkControlViewModel canvasLinkControlViewModel = viewModel as CanvasLinkControlViewModel;
 					if (canvasLinkControlViewModel == null)
@@ -320,31 +320,31 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 					}
 					RemoveItem(viewModel);
 				}
-				foreach (CanvasItemControlViewModelBase item2 in items)
+				foreach (CanvasItemControlViewModelBase card in selectedCards)
 				{
-					IKeyedObjectBase modelObject2 = item2.TypedWrappedObject.ModelObject;
-					if (modelObject2 != null)
+					IKeyedObjectBase cardModelObject = card.TypedWrappedObject.ModelObject;
+					if (cardModelObject != null)
 					{
-						UIFactory.SoftDelete(modelObject2, eventSourcingRequestManager);
+						UIFactory.SoftDelete(cardModelObject, eventSourcingRequestManager);
 					}
-					RemoveItem(item2);
+					RemoveItem(card);
 				}
 			}
 		}
 		else if (e.Key == Key.Delete)
 		{
 			selectionChanged = true;
-			List<CanvasItemControlViewModelBase> list2 = SelectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasLinkControlViewModel).ToList();
-			IEnumerable<CanvasItemControlViewModelBase> enumerable = selectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasItemControlViewModel).ToList();
-			foreach (CanvasItemControlViewModelBase item3 in list2)
+			List<CanvasItemControlViewModelBase> selectedLinks = SelectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasLinkControlViewModel).ToList();
+			IEnumerable<CanvasItemControlViewModelBase> selectedCards = selectedItems.Where((CanvasItemControlViewModelBase x) => x is CanvasItemControlViewModel).ToList();
+			foreach (CanvasItemControlViewModelBase link in selectedLinks)
 			{
-				RemoveItem(item3);
-				SelectedItems.Remove(item3);
+				RemoveItem(link);
+				SelectedItems.Remove(link);
 			}
-			foreach (CanvasItemControlViewModelBase item4 in enumerable)
+			foreach (CanvasItemControlViewModelBase card in selectedCards)
 			{
-				RemoveItem(item4);
-				SelectedItems.Remove(item4);
+				RemoveItem(card);
+				SelectedItems.Remove(card);
 			}
 		}
 		if (selectionChanged)
