@@ -331,11 +331,11 @@ public class FileSelection : FileWizardPageBase
         SetBusy(isBusy: true);
         return Task.Run(delegate
         {
-            int num = 0;
-            int num2 = 0;
+            int notAddedCount = 0;
+            int addedCount = 0;
             foreach (string item in files)
             {
-                bool flag = false;
+                bool isExcluded = false;
                 bool allowOptionToInclude = false;
                 string reason = string.Empty;
                 try
@@ -346,20 +346,20 @@ public class FileSelection : FileWizardPageBase
                     // Duplicates cannot be re-included and count toward the not-added total.
                     if (!IsFileNew(duplicateCheckFilePaths, selectedFiles, item) && filter?.ShouldFilterOut(item) != true)
                     {
-                        flag = true;
+                        isExcluded = true;
                         reason = SolreTro.Windows.Documents.Import.Resources.Resources.FileAlreadyImportedText;
                         allowOptionToInclude = false;
-                        num++;
+                        notAddedCount++;
                     }
                     else if (!isHiddenFilesVisible && fileInfo.IsHiddenFile())
                     {
-                        flag = true;
+                        isExcluded = true;
                         reason = SolreTro.Windows.Documents.Import.Resources.Resources.HiddenFileText;
                         allowOptionToInclude = true;
                     }
                     else if (!isSystemFilesVisible && fileInfo.IsSystemFile())
                     {
-                        flag = true;
+                        isExcluded = true;
                         reason = SolreTro.Windows.Documents.Import.Resources.Resources.SystemFileText;
                         allowOptionToInclude = true;
                     }
@@ -371,18 +371,18 @@ public class FileSelection : FileWizardPageBase
                         throw;
                     }
                     reason = SolreTro.DocumentProcessing.Properties.Resources.LoadPdfFailed;
-                    flag = false;
-                    num++;
+                    isExcluded = false;
+                    notAddedCount++;
                 }
-                if (!flag)
+                if (!isExcluded)
                 {
                     AddNewFile(selectedFiles, fileFactory, item);
                     RadGridView radGridView = gridView;
                     if (radGridView != null)
                     {
-                        // num2 counts added files only, so the scroll index tracks rows appended
+                        // addedCount counts added files only, so the scroll index tracks rows appended
                         // to the grid.
-                        radGridView.ScrollItemLastColumnIntoView(num2++);
+                        radGridView.ScrollItemLastColumnIntoView(addedCount++);
                     }
                 }
                 else
@@ -392,7 +392,7 @@ public class FileSelection : FileWizardPageBase
             }
             // Example: five paths with two duplicates and one failed PDF load return 3, shown
             // through FilesNotAdded.
-            return num;
+            return notAddedCount;
         }).ContinueWith(delegate(Task<int> task)
         {
             // On a faulted task the count is skipped, but Reset and clearing busy still run so the
