@@ -179,9 +179,9 @@ namespace Obnonor.UIModule
             }
 
             // Failed parses leave Guid.Empty, which the stub turns into a null endpoint.
-            TryParseId(object1Id, out var e1);
-            TryParseId(object2Id, out var e2);
-            canvasLink.ModelObject = new PersistedCanvasRelationshipStub(relationshipId, e1, e2);
+            TryParseId(object1Id, out var object1EndpointId);
+            TryParseId(object2Id, out var object2EndpointId);
+            canvasLink.ModelObject = new PersistedCanvasRelationshipStub(relationshipId, object1EndpointId, object2EndpointId);
         }
 
         private static Link IdentityLink(Guid objectId)
