@@ -105,8 +105,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 				return relationship != null && (!TryGetRelationshipEndpointId(relationship, isObject1: true, out var _) || !TryGetRelationshipEndpointId(relationship, isObject1: false, out var _));
 			})
 			select item).ToArray();
-		object[] array = relationshipsNeedingEndpoints;
-		foreach (object endpointRelationship in array)
+		foreach (object endpointRelationship in relationshipsNeedingEndpoints)
 		{
 			EnsureRelationshipEndpointLinks(endpointRelationship);
 		}
