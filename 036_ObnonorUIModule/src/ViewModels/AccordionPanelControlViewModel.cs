@@ -1,44 +1,45 @@
 using System.Collections.Generic;
 using System.Linq;
-using Project = SolreTro.Project.UI;
-using Threads = System.Threading.Tasks;
-using Windows = SolreTro.Windows;
-using User = System.Windows.Input;
-using UI = SolreTro.Project.UI.ViewModel;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using SolreTro.Project.UI;
+using SolreTro.Project.UI.ViewModel;
+using SolreTro.Windows.Controls.ViewModels;
+using SolreTro.Windows.Input;
 
 namespace Obnonor.UIModule.ViewModels
 {
     /// <summary>
     /// Модель-представление панели с элементом управления аккордеоном.
     /// </summary>
-    public class AccordionPanelControlViewModel : Windows::Controls.ViewModels.WrappedUIViewModel
+    public class AccordionPanelControlViewModel : WrappedUIViewModel
     {
-        private readonly User::ICommand collapsedCommand;
-        private readonly User::ICommand expandedCommand;
+        private readonly ICommand collapsedCommand;
+        private readonly ICommand expandedCommand;
 
         /// <summary>
         /// Инициализирует новый экземпляр класса <see cref="AccordionPanelControlViewModel"/>.
         /// </summary>
         public AccordionPanelControlViewModel()
         {
-            collapsedCommand = new Windows::Input.AsyncRelayCommand(ExecuteCollapsedCommandAsync, o => true);
-            expandedCommand = new Windows::Input.AsyncRelayCommand(ExecuteExpandedCommandAsync, o => true);
+            collapsedCommand = new AsyncRelayCommand(ExecuteCollapsedCommandAsync, o => true);
+            expandedCommand = new AsyncRelayCommand(ExecuteExpandedCommandAsync, o => true);
         }
 
         /// <summary>
         /// Получает команду сворачивания панели аккордеона.
         /// </summary>
-        public User::ICommand CollapsedCommand => collapsedCommand;
+        public ICommand CollapsedCommand => collapsedCommand;
 
         /// <summary>
         /// Получает команду раскрытия панели аккордеона.
         /// </summary>
-        public User::ICommand ExpandedCommand => expandedCommand;
+        public ICommand ExpandedCommand => expandedCommand;
 
         /// <summary>
         /// Получает перечень панелей-аккордеонов.
         /// </summary>
-        public IEnumerable<UI::AccordionPaneViewModel> Panes => (WrappedObject as Project::IDockedPanel<UI::AccordionPaneViewModel>)?.Panes.OrderBy(item => item.Order);
+        public IEnumerable<AccordionPaneViewModel> Panes => (WrappedObject as IDockedPanel<AccordionPaneViewModel>)?.Panes.OrderBy(item => item.Order);
 
         /// <summary>
         /// Получает перечень раскрытых строк.
@@ -68,20 +69,20 @@ namespace Obnonor.UIModule.ViewModels
             }
         }
 
-        private Threads::Task ExecuteCollapsedCommandAsync(object parameter)
+        private Task ExecuteCollapsedCommandAsync(object parameter)
         {
             // Collapsing only needs a change notification, since the pane has already changed its
             // own state.
             RaisePropertyChanged(nameof(ExpandedRows));
-            return Threads::Task.CompletedTask;
+            return Task.CompletedTask;
         }
 
-        private Threads::Task ExecuteExpandedCommandAsync(object parameter)
+        private Task ExecuteExpandedCommandAsync(object parameter)
         {
             // Opening one pane collapses every other pane with a different Id, so at most one
             // stays expanded. When the parameter is not a pane, nothing changes and no
             // notification is raised.
-            if (parameter is UI::AccordionPaneViewModel typedParameter)
+            if (parameter is AccordionPaneViewModel typedParameter)
             {
                 foreach (var item in Panes.Where(x => x.Id != typedParameter.Id))
                 {
@@ -91,7 +92,7 @@ namespace Obnonor.UIModule.ViewModels
                 RaisePropertyChanged(nameof(ExpandedRows));
             }
 
-            return Threads::Task.CompletedTask;
+            return Task.CompletedTask;
         }
     }
 }

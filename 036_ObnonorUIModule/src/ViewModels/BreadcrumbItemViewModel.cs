@@ -1,13 +1,13 @@
 using System.Collections;
 using System.Collections.ObjectModel;
-using UI = SolreTro.DataTypes.ViewModel;
+using SolreTro.DataTypes.ViewModel;
 
 namespace Obnonor.UIModule.ViewModels
 {
     /// <summary>
     /// Модель-представление элемента стека навигации.
     /// </summary>
-    public class BreadcrumbItemViewModel : UI::ViewModelBase
+    public class BreadcrumbItemViewModel : ViewModelBase
     {
         /// <summary>
         /// This is the object whose data fills this breadcrumb item.

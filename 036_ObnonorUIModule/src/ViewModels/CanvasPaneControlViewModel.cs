@@ -32,8 +32,8 @@ using SolreTro.Windows.Controls.ViewModels;
 using SolreTro.Windows.Input;
 using SolreTro.Windows.Threading;
 using Telerik.Windows.Diagrams.Core;
-using ProjectServices = SolreTro.Api.ServiceDefinitions.IProjectService;
-using UIContainerServices = SolreTro.Api.ServiceDefinitions.IUIContainerService;
+using IProjectService = SolreTro.Api.ServiceDefinitions.IProjectService;
+using IUIContainerService = SolreTro.Api.ServiceDefinitions.IUIContainerService;
 
 namespace Obnonor.UIModule.ViewModels;
 
@@ -57,9 +57,9 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
     private const int ViewportPersistDelayMilliseconds = 400;
 
     private readonly IEventAggregator eventAggregator;
-    private readonly ProjectServices projectService;
+    private readonly IProjectService projectService;
     private readonly IWorkflowProcessor workflowProcessor;
-    private readonly UIContainerServices uiContainerService;
+    private readonly IUIContainerService uiContainerService;
     private readonly IUIDispatcherObject uiDispatcherObject;
     private readonly IGenericRegistrar<IUIFactory> uiFactoryRegistrar;
     private readonly IGenericProvider<CanvasItemControlViewModel> canvasItemControlViewModelProvider;
@@ -114,9 +114,9 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
     protected ICollection<CanvasItemBaseViewModel> Items{ get; set; } = new List<CanvasItemBaseViewModel>();
 
     public CanvasPaneControlViewModel(IEventAggregator eventAggregator,
-        ProjectServices projectService,
+        IProjectService projectService,
         IWorkflowProcessor workflowProcessor,
-        UIContainerServices uiContainerService,
+        IUIContainerService uiContainerService,
         IUIDispatcherObject uiDispatcherObject,
         IGenericRegistrar<IUIFactory> uiFactoryRegistrar,
         IGenericProvider<CanvasItemControlViewModel> canvasItemControlViewModelProvider,
