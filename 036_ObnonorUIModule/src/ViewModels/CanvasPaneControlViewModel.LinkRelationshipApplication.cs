@@ -129,20 +129,20 @@ namespace Obnonor.UIModule.ViewModels
 
         private void AddViewModel(CanvasItemControlViewModelBase canvasItemViewModelBase)
         {
-            var canvasItemUIModel = ((WrappedUIViewModel)canvasItemViewModelBase).WrappedObject as CanvasItemBaseViewModel;
+            var canvasItemUIModel = canvasItemViewModelBase.WrappedObject as CanvasItemBaseViewModel;
             this.ViewModelToUIModelMap.Add(canvasItemViewModelBase, canvasItemUIModel);
             this.Items.Add(canvasItemUIModel);
             this.ViewModels.Add(canvasItemViewModelBase);
 
-            eventSourcingRequestManager.AddCreateModel((IKeyedObjectBase)canvasItemViewModelBase.TypedWrappedObject);
+            eventSourcingRequestManager.AddCreateModel(canvasItemViewModelBase.TypedWrappedObject);
             // The creation of the item is recorded before its relationships to the canvas and to
             // its model, so those relationships refer to an object that has already been created.
-            eventSourcingRequestManager.AddRelationship(((WrappedViewModel)((WrappedUIViewModel)canvasItemViewModelBase.Canvas)).WrappedObject as IKeyedObjectBase, ((WrappedViewModel)canvasItemViewModelBase).WrappedObject as IKeyedObjectBase, "Items");
-            eventSourcingRequestManager.AddRelationship(((WrappedViewModel)canvasItemViewModelBase).WrappedObject as IKeyedObjectBase, (IKeyedObjectBase)canvasItemViewModelBase.TypedWrappedObject.ModelObject, "ModelObject");
+            eventSourcingRequestManager.AddRelationship(((WrappedUIViewModel)canvasItemViewModelBase.Canvas).WrappedObject as IKeyedObjectBase, canvasItemViewModelBase.WrappedObject as IKeyedObjectBase, "Items");
+            eventSourcingRequestManager.AddRelationship(canvasItemViewModelBase.WrappedObject as IKeyedObjectBase, canvasItemViewModelBase.TypedWrappedObject.ModelObject, "ModelObject");
             // Only link-to-link items also record the object they qualify.
             if (canvasItemViewModelBase.TypedWrappedObject is CanvasLinkToLinkViewModel linkToLinkVm)
             {
-                eventSourcingRequestManager.AddRelationship(linkToLinkVm, (IKeyedObjectBase)linkToLinkVm.QualifiedObject, "QualifiedObject");
+                eventSourcingRequestManager.AddRelationship(linkToLinkVm, linkToLinkVm.QualifiedObject, "QualifiedObject");
             }
         }
 
