@@ -119,8 +119,8 @@ namespace Obnonor.UIModule.Export
                 }
             }
 
-            string path1 = Path.Combine(reportFolderPath, exportReportRequest.ReportName + Properties.UIModuleResources.WordDocumentExportFileExtension);
-            using (var fileStream1 = new FileStream(path1, FileMode.Create))
+            string primaryReportFilePath = Path.Combine(reportFolderPath, exportReportRequest.ReportName + Properties.UIModuleResources.WordDocumentExportFileExtension);
+            using (var primaryReportFileStream = new FileStream(primaryReportFilePath, FileMode.Create))
             {
                 IAsyncEnumerable<DownloadBlobResponse> downloadBlobStream = this.blobService.DownloadBlobAsync(
                     new DownloadBlobRequest
@@ -131,7 +131,7 @@ namespace Obnonor.UIModule.Export
 
                 await foreach (var response in downloadBlobStream)
                 {
-                    fileStream1.Write(response.BlobChunk);
+                    primaryReportFileStream.Write(response.BlobChunk);
                 }
             }
 

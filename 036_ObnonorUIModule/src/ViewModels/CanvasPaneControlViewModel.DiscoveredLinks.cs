@@ -55,7 +55,7 @@ namespace Obnonor.UIModule.ViewModels
                     IList<CanvasLinkControlViewModel> linksFromLinks = new List<CanvasLinkControlViewModel>();
                     foreach (var link in newLinks)
                     {
-                        foreach (var link2 in ResolveAllLinksFromLink(link)) { linksFromLinks.Add(link2); }
+                        foreach (var linkFromLink in ResolveAllLinksFromLink(link)) { linksFromLinks.Add(linkFromLink); }
                     }
                     foreach (var link in linksFromLinks) { newLinks.Add(link); }
                     foreach (var link in ResolveAllLinksToLinks(resolvedItem)) { newLinks.Add(link); }
