@@ -414,20 +414,20 @@ public class FileSelection : FileWizardPageBase
     /// </summary>
     private IFile AddNewFile(ICollection<IFile> selectedFiles, IFileFactory fileFactory, string file)
     {
-        IFile file2 = fileFactory.CreateFile(file);
-        selectedFiles.Add(file2);
-        if (file2 is PdfFileViewModel pdfFileViewModel && pdfFileViewModel.DocumentDetail?.PdfDocument != null && pdfFileViewModel.DocumentDetail.PdfDocument.HasEmbeddedFiles)
+        IFile newFile = fileFactory.CreateFile(file);
+        selectedFiles.Add(newFile);
+        if (newFile is PdfFileViewModel pdfFileViewModel && pdfFileViewModel.DocumentDetail?.PdfDocument != null && pdfFileViewModel.DocumentDetail.PdfDocument.HasEmbeddedFiles)
         {
             AttachmentsFound = true;
             // Attachments are written to the system temp folder. Both regular embedded files and
             // annotation attachments are extracted.
             string targetDirectory = Path.GetTempPath();
             IEnumerable<FileInfo> pdfEmbeddedFiles = pdfFileViewModel.DocumentDetail.PdfDocument.ExtractEmbeddedFiles(targetDirectory);
-            ProcessPdfEmbeddedFiles(selectedFiles, fileFactory, file2, pdfEmbeddedFiles);
-            IEnumerable<FileInfo> pdfEmbeddedFiles2 = pdfFileViewModel.DocumentDetail.PdfDocument.ExtractEmbeddedAnnotationFiles(targetDirectory);
-            ProcessPdfEmbeddedFiles(selectedFiles, fileFactory, file2, pdfEmbeddedFiles2);
+            ProcessPdfEmbeddedFiles(selectedFiles, fileFactory, newFile, pdfEmbeddedFiles);
+            IEnumerable<FileInfo> pdfEmbeddedAnnotationFiles = pdfFileViewModel.DocumentDetail.PdfDocument.ExtractEmbeddedAnnotationFiles(targetDirectory);
+            ProcessPdfEmbeddedFiles(selectedFiles, fileFactory, newFile, pdfEmbeddedAnnotationFiles);
         }
-        return file2;
+        return newFile;
     }
 
     private IExcludedFile AddExcludedFile(ICollection<IExcludedFile> excludedFiles, IFileFactory fileFactory, string file, string reason, bool allowOptionToInclude)
