@@ -253,27 +253,27 @@ public static class CanvasRelationshipLinker
 			}
 		}
 
-		foreach (var selected1 in selected)
+		foreach (var selectedType in selected)
 		{
-			var existing1 = existing.FirstOrDefault(item => item.Id == selected1.Id);
+			var existingType = existing.FirstOrDefault(item => item.Id == selectedType.Id);
 			// A type already present is queued and mirrored again, because an earlier in-memory
 			// add may never have been queued.
-			if (existing1 is not null)
+			if (existingType is not null)
 			{
-				QueueObject3Relationship(relationship, existing1, eventSourcingRequestManager);
-				ApplyInverseObject3(relationship, existing1, eventSourcingRequestManager);
+				QueueObject3Relationship(relationship, existingType, eventSourcingRequestManager);
+				ApplyInverseObject3(relationship, existingType, eventSourcingRequestManager);
 				continue;
 			}
 
 			// A selected type that the Object3 element type cannot hold is logged and skipped. The
 			// other selections still apply.
-			var item = CoerceForObject3(object3, selected1);
+			var item = CoerceForObject3(object3, selectedType);
 			if (item is null)
 			{
 				CanvasPropellerDiagnostics.Warning(
 					"[DefineLink] CoerceForObject3 failed for selected={0} ({1}) object3Type={2}",
-					selected1.Id,
-					selected1.GetType().Name,
+					selectedType.Id,
+					selectedType.GetType().Name,
 					object3.GetType().FullName);
 				continue;
 			}
@@ -387,8 +387,8 @@ public static class CanvasRelationshipLinker
 			// second line starts at index 14 with "CHARLIE, DELTA".
 			if (!isLastLine && remainingLength > maxCharsPerLine)
 			{
-				var break1 = index + take;
-				var lastBreak = remaining.LastIndexOf(", ", break1 - 1, take);
+				var windowEnd = index + take;
+				var lastBreak = remaining.LastIndexOf(", ", windowEnd - 1, take);
 				// If no ", " falls after the line start, the line is cut hard at maxCharsPerLine.
 				if (lastBreak > index)
 					take = lastBreak - index + 1;
