@@ -558,7 +558,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             System.Windows.Controls.Canvas canvas = (sender as System.Windows.Controls.ListBox).FindDescendant(typeof(System.Windows.Controls.Canvas)) as System.Windows.Controls.Canvas;
             System.Windows.Controls.Primitives.Selector itemsControl = canvas.FindParent(typeof(System.Windows.Controls.Primitives.Selector)) as System.Windows.Controls.Primitives.Selector;
 
-            Point p = e.GetPosition(canvas as IInputElement);
+            Point dropPosition = e.GetPosition(canvas as IInputElement);
             // A string payload is excluded even though it is enumerable, so it is not iterated
             // character by character.
             if (uiDragDropSourceContext.Data is IEnumerable enumerable && !(uiDragDropSourceContext.Data is string))
@@ -574,8 +574,8 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
                         viewModel != null && uiDragDropSourceContext.TargetObject == null;
                     if (isSelf)
                     {
-                        viewModel.Top = p.Y - uiDragDropSourceContext.OriginOffset.Y;
-                        viewModel.Left = p.X - uiDragDropSourceContext.OriginOffset.X;
+                        viewModel.Top = dropPosition.Y - uiDragDropSourceContext.OriginOffset.Y;
+                        viewModel.Left = dropPosition.X - uiDragDropSourceContext.OriginOffset.X;
                         ResolveOverlap(itemsControl.ItemContainerGenerator, viewModel);
                     }
 
@@ -640,16 +640,16 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
                 return;
             }
 
-            int cnt = 0;
+            int draggedCount = 0;
             bool isSelf = false;
             // The foreach casts each element to IKeyedObjectBase and throws if the payload holds
             // any other type.
-            foreach (IKeyedObjectBase o in uiDragDropSourceContext.Data as IEnumerable)
+            foreach (IKeyedObjectBase draggedObject in uiDragDropSourceContext.Data as IEnumerable)
             {
-                cnt++;
+                draggedCount++;
 
                 CanvasItemControlViewModel viewModel = uiDragDropSourceContext.TargetObject as CanvasItemControlViewModel;
-                if (viewModel != null && viewModel.Id == o.Id)
+                if (viewModel != null && viewModel.Id == draggedObject.Id)
                 {
                     isSelf = true;
                     break;
@@ -657,7 +657,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             }
 
             // An empty payload leaves the drag effects untouched.
-            if(cnt == 0)
+            if(draggedCount == 0)
             {
                 return;
             }
@@ -687,8 +687,8 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             System.Windows.Controls.ScrollViewer scrollViewer = (sender as DependencyObject).FindDescendant(typeof(System.Windows.Controls.ScrollViewer)) as System.Windows.Controls.ScrollViewer;
             if (scrollViewer != null)
             {
-                Point p = e.GetPosition(scrollViewer as IInputElement);
-                HandleScroll(scrollViewer, p);
+                Point pointerPosition = e.GetPosition(scrollViewer as IInputElement);
+                HandleScroll(scrollViewer, pointerPosition);
             }
         }
 

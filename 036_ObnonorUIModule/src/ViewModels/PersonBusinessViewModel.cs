@@ -224,15 +224,15 @@ namespace Obnonor.UIModule.ViewModels
 
                     var targetType = this.PersonBusiness.GetType();
                     Func<object> creatorFunc = null;
-                    foreach (var m in this.SelectableModelTypeMetadatas)
+                    foreach (var selectableMetadata in this.SelectableModelTypeMetadatas)
                     {
                         // Sets each type flag to match the new record; each change re-enters
                         // OnSelectionChanged, which returns early while more than one flag is
                         // still set.
-                        m.IsSelected = targetType != null && m.TargetModelTypeMetadata.ModelType == targetType;
-                        if (m.IsSelected)
+                        selectableMetadata.IsSelected = targetType != null && selectableMetadata.TargetModelTypeMetadata.ModelType == targetType;
+                        if (selectableMetadata.IsSelected)
                         {
-                            creatorFunc = m.TargetModelTypeMetadata.CreatorFunc;
+                            creatorFunc = selectableMetadata.TargetModelTypeMetadata.CreatorFunc;
                         }
                     }
 
