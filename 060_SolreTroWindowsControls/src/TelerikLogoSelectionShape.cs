@@ -25,24 +25,24 @@ namespace SolreTro.Windows.Controls
         {
             // Outer outline: a closed polygon with 14 vertices, the start point plus 13 line
             // segments.
-            PathFigure s = new PathFigure();
-            s.IsClosed = true;
-            s.StartPoint = new Point(0, 2.5);
+            PathFigure outline = new PathFigure();
+            outline.IsClosed = true;
+            outline.StartPoint = new Point(0, 2.5);
 
-            s.Segments.Add(new LineSegment() { Point = new Point(2.5, 0) });
-            s.Segments.Add(new LineSegment() { Point = new Point(5, 2.5) });
-            s.Segments.Add(new LineSegment() { Point = new Point(7.5, 0) });
-            s.Segments.Add(new LineSegment() { Point = new Point(10, 2.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(2.5, 0) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(5, 2.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(7.5, 0) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(10, 2.5) });
 
-            s.Segments.Add(new LineSegment() { Point = new Point(9, 3.5) });
-            s.Segments.Add(new LineSegment() { Point = new Point(7.5, 2) });
-            s.Segments.Add(new LineSegment() { Point = new Point(6, 3.5) });
-            s.Segments.Add(new LineSegment() { Point = new Point(8.5, 6) });
-            s.Segments.Add(new LineSegment() { Point = new Point(5, 9.5) });
-            s.Segments.Add(new LineSegment() { Point = new Point(1.5, 6) });
-            s.Segments.Add(new LineSegment() { Point = new Point(4, 3.5) });
-            s.Segments.Add(new LineSegment() { Point = new Point(2.5, 2) });
-            s.Segments.Add(new LineSegment() { Point = new Point(1, 3.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(9, 3.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(7.5, 2) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(6, 3.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(8.5, 6) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(5, 9.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(1.5, 6) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(4, 3.5) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(2.5, 2) });
+            outline.Segments.Add(new LineSegment() { Point = new Point(1, 3.5) });
 
             //cutting out the interior part of the letter "e"
             PathFigure inside_e = new PathFigure();
@@ -58,7 +58,7 @@ namespace SolreTro.Windows.Controls
             // hole whatever the figure order.
             PathGeometry logo = new PathGeometry();
             logo.Figures.Add(inside_e);
-            logo.Figures.Add(s);
+            logo.Figures.Add(outline);
 
             return logo;
         }

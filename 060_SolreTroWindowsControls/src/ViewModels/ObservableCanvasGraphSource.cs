@@ -183,10 +183,10 @@ public class ObservableCanvasGraphSource : ViewModelBase, IObservableGraphSource
 		// Remove the link connections to the center anchor
 		if (link.CenterAnchor is not null)
 		{
-			foreach (var l in GetLinksConnectedTo(link.CenterAnchor))
+			foreach (var centerLink in GetLinksConnectedTo(link.CenterAnchor))
 			{
-				if (!links.Contains(l))
-					links.Add(l);
+				if (!links.Contains(centerLink))
+					links.Add(centerLink);
 			}
 		}
 
