@@ -210,44 +210,44 @@ namespace Obnonor.UIModule.ViewModels
                 // three edges.
                 if (scrollViewer.HorizontalOffset == 0)
                 {
-                    this.LeftExtent -= 50;
+                    this.LeftExtent -= HorizontalScrollAmountOnDrag;
                 }
 
                 // The offset is clamped to 0. For example, an offset of 30 scrolls to 0, not to
                 // -20.
-                scrollViewer.ScrollToHorizontalOffset(Math.Max(0, scrollViewer.HorizontalOffset - 50));
+                scrollViewer.ScrollToHorizontalOffset(Math.Max(0, scrollViewer.HorizontalOffset - HorizontalScrollAmountOnDrag));
             }
 
             if (scrollUp)
             {
                 if (scrollViewer.VerticalOffset == 0)
                 {
-                    this.TopExtent -= 50;
+                    this.TopExtent -= VerticalScrollAmountOnDrag;
                 }
 
-                scrollViewer.ScrollToVerticalOffset(Math.Max(0, scrollViewer.VerticalOffset - 50));
+                scrollViewer.ScrollToVerticalOffset(Math.Max(0, scrollViewer.VerticalOffset - VerticalScrollAmountOnDrag));
             }
 
             if (scrollRight)
             {
                 if (scrollViewer.HorizontalOffset == scrollViewer.ScrollableWidth)
                 {
-                    this.RightExtent += 50;
+                    this.RightExtent += HorizontalScrollAmountOnDrag;
                 }
 
                 // The offset is clamped to ScrollableWidth. Any room added to RightExtent is
                 // reached on a later call, after layout updates ScrollableWidth.
-                scrollViewer.ScrollToHorizontalOffset(Math.Min(scrollViewer.ScrollableWidth, scrollViewer.HorizontalOffset + 50));
+                scrollViewer.ScrollToHorizontalOffset(Math.Min(scrollViewer.ScrollableWidth, scrollViewer.HorizontalOffset + HorizontalScrollAmountOnDrag));
             }
 
             if (scrollDown)
             {
                 if (scrollViewer.VerticalOffset == scrollViewer.ScrollableHeight)
                 {
-                    this.BottomExtent += 50;
+                    this.BottomExtent += VerticalScrollAmountOnDrag;
                 }
 
-                scrollViewer.ScrollToVerticalOffset(Math.Min(scrollViewer.ScrollableHeight, scrollViewer.VerticalOffset + 50));
+                scrollViewer.ScrollToVerticalOffset(Math.Min(scrollViewer.ScrollableHeight, scrollViewer.VerticalOffset + VerticalScrollAmountOnDrag));
             }
         }
 

@@ -362,12 +362,12 @@ namespace Obnonor.UIModule.ViewModels
         {
             // Each item reserves a 400 by 200 block. For example, an item at Left 100 and Top 50
             // pushes the right extent to at least 500 and the bottom extent to at least 250.
-            double right = item.Left + 400.0, bottom = item.Top + 200.0;
+            double right = item.Left + WidthExtentMargin, bottom = item.Top + HeightExtentMargin;
 
             // Shrinking to the left or top leaves a full block of margin beyond the item. For
             // example, Left -100 sets LeftExtent to -500.
-            if (item.Left < LeftExtent) { LeftExtent = item.Left - 400.0; }
-            if (item.Top < TopExtent) { TopExtent = item.Top - 200.0; }
+            if (item.Left < LeftExtent) { LeftExtent = item.Left - WidthExtentMargin; }
+            if (item.Top < TopExtent) { TopExtent = item.Top - HeightExtentMargin; }
             if (RightExtent < right) { RightExtent = right; }
             if (BottomExtent < bottom) { BottomExtent = bottom; }
         }

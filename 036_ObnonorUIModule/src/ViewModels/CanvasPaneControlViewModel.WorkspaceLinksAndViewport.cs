@@ -173,7 +173,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 	{
 		if (viewportPersist == null)
 		{
-			viewportPersist = new DebouncedDispatcherAction(TimeSpan.FromMilliseconds(400.0), PersistViewportToStore, uiDispatcherObject?.Dispatcher);
+			viewportPersist = new DebouncedDispatcherAction(TimeSpan.FromMilliseconds(ViewportPersistDelayMilliseconds), PersistViewportToStore, uiDispatcherObject?.Dispatcher);
 		}
 		return viewportPersist;
 	}
