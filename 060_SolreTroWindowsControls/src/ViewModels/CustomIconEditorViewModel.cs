@@ -75,7 +75,7 @@ namespace SolreTro.Windows.Controls.ViewModels
             try
             {
                 // Every saved icon is exported at a fixed 250 by 250 pixels.
-                var pngBytes = editor.ExportPngBytes(250, 250);
+                var pngBytes = editor.ExportPngBytes(ImageControl.DefaultIconSize, ImageControl.DefaultIconSize);
                 // An empty or missing export counts as failure, so EditedImage keeps its old
                 // value.
                 if (pngBytes == null || pngBytes.Length == 0)
