@@ -85,9 +85,9 @@ public class ItemKeySettingsDialogViewModel : ViewModelBase, ICustomizeEditor
 			{
 				// Load from the value
 				if (itemSource is ReflectedPropertyViewModel reflectedPropertyViewModel
-				    && reflectedPropertyViewModel.Value is IItemKeySettings itemKeySettings1)
+				    && reflectedPropertyViewModel.Value is IItemKeySettings valueItemKeySettings)
 				{
-					LoadItemKeySettings(itemKeySettings1);
+					LoadItemKeySettings(valueItemKeySettings);
 				}
 				else if (itemSource is IItemKeySettings itemKeySettings)
 				{
@@ -136,9 +136,9 @@ public class ItemKeySettingsDialogViewModel : ViewModelBase, ICustomizeEditor
 		{
 			// Copy values to the source
 			if (ItemSource is ReflectedPropertyViewModel reflectedPropertyViewModel
-			    && reflectedPropertyViewModel.Value is IItemKeySettings itemKeySettings1)
+			    && reflectedPropertyViewModel.Value is IItemKeySettings valueItemKeySettings)
 			{
-				CopyEditedValues(itemKeySettings1);
+				CopyEditedValues(valueItemKeySettings);
 			}
 			else if (itemSource is IItemKeySettings itemKeySettings)
 			{

@@ -91,11 +91,11 @@ public class WrappedUIViewModel : WrappedViewModel
 
 		if (propertyName == nameof(WrappedObject))
 		{
-			if (WrappedObject is INotifyPropertyChanging notifyPropertyChanged0)
-				notifyPropertyChanged0.PropertyChanging -= NotifyPropertyChangingPropertyChangingHandler;
+			if (WrappedObject is INotifyPropertyChanging notifyPropertyChanging)
+				notifyPropertyChanging.PropertyChanging -= NotifyPropertyChangingPropertyChangingHandler;
 
-			if (WrappedObject is INotifyPropertyChanged notifyPropertyChanged1)
-				notifyPropertyChanged1.PropertyChanged -= NotifyPropertyChangedPropertyChangedHandler;
+			if (WrappedObject is INotifyPropertyChanged notifyPropertyChanged)
+				notifyPropertyChanged.PropertyChanged -= NotifyPropertyChangedPropertyChangedHandler;
 		}
 
 		return false;
@@ -110,11 +110,11 @@ public class WrappedUIViewModel : WrappedViewModel
 
 		if (propertyName == nameof(WrappedObject))
 		{
-			if (WrappedObject is INotifyPropertyChanging notifyPropertyChanged0)
-				notifyPropertyChanged0.PropertyChanging += NotifyPropertyChangingPropertyChangingHandler;
+			if (WrappedObject is INotifyPropertyChanging notifyPropertyChanging)
+				notifyPropertyChanging.PropertyChanging += NotifyPropertyChangingPropertyChangingHandler;
 
-			if (WrappedObject is INotifyPropertyChanged notifyPropertyChanged1)
-				notifyPropertyChanged1.PropertyChanged += NotifyPropertyChangedPropertyChangedHandler;
+			if (WrappedObject is INotifyPropertyChanged notifyPropertyChanged)
+				notifyPropertyChanged.PropertyChanged += NotifyPropertyChangedPropertyChangedHandler;
 		}
 	}
 
