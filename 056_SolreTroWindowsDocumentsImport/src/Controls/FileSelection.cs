@@ -248,14 +248,14 @@ public class FileSelection : FileWizardPageBase
             return;
         }
         StringCollection fileDropList = ((obj as System.Windows.DragEventArgs)?.Data as System.Windows.DataObject)?.GetFileDropList();
-        List<string> list = new List<string>();
+        List<string> filePaths = new List<string>();
         foreach (string item in fileDropList)
         {
             // Each dropped entry is expanded through PathHelper.GetFiles, so a dropped folder
             // contributes its files minus the excluded types.
-            list.AddRange(PathHelper.GetFiles(item, ExcludeFileTypes));
+            filePaths.AddRange(PathHelper.GetFiles(item, ExcludeFileTypes));
         }
-        var task = ImportFilesAsync(list);
+        var task = ImportFilesAsync(filePaths);
     }
 
     private void FilePathChangeCommandHandler(object obj)
@@ -294,12 +294,12 @@ public class FileSelection : FileWizardPageBase
             // The first chosen path is remembered so the next dialog opens in its directory, since
             // line 521 takes the directory part of it.
             FilePath = commonOpenFileDialog.FileNames.ToList()[0];
-            List<string> list = new List<string>();
+            List<string> filePaths = new List<string>();
             foreach (string fileName in commonOpenFileDialog.FileNames)
             {
-                list.AddRange(PathHelper.GetFiles(fileName, ExcludeFileTypes));
+                filePaths.AddRange(PathHelper.GetFiles(fileName, ExcludeFileTypes));
             }
-            var task = ImportFilesAsync(list);
+            var task = ImportFilesAsync(filePaths);
         }
     }
 
@@ -399,8 +399,8 @@ public class FileSelection : FileWizardPageBase
             // page never stays busy.
             if (task.IsCompletedSuccessfully)
             {
-                int result = task.Result;
-                base.NotificationMessage = ((result > 0) ? string.Format(SolreTro.Windows.Documents.Import.Resources.Resources.FilesNotAdded, result) : null);
+                int notAddedCount = task.Result;
+                base.NotificationMessage = ((notAddedCount > 0) ? string.Format(SolreTro.Windows.Documents.Import.Resources.Resources.FilesNotAdded, notAddedCount) : null);
             }
             Reset();
             SetBusy(isBusy: false);
