@@ -249,13 +249,13 @@ namespace Obnonor.UIModule.ViewModels
             IKeyedObjectBase model = sourceLink?.TypedWrappedObject?.ModelObject;
             if (model is IQualifiedRelationship qualifiedRelationship)
             {
-                IList list = qualifiedRelationship.Object3 as IList;
-                if (list != null)
+                IList object3List = qualifiedRelationship.Object3 as IList;
+                if (object3List != null)
                 {
                     IKeyedObjectBase objectToRemove = linkToRemove.Object1?.TypedWrappedObject?.ModelObject;
                     if (objectToRemove != null)
                     {
-                        list.Remove(objectToRemove);
+                        object3List.Remove(objectToRemove);
                         eventSourcingRequestManager.SoftDeleteRelationship(model, objectToRemove, nameof(IQualifiedRelationship.Object3));
                     }
 

@@ -256,15 +256,15 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
 	private void PublishCanvasItemsToTables()
 	{
 		// Only visible cards are published. If none are visible, no event is sent.
-		IList<CanvasItemControlViewModelBase> list = canvasGraphSource.CanvasItems.OfType<CanvasItemControlViewModel>().Where((CanvasItemControlViewModel item) => item.IsVisible).Cast<CanvasItemControlViewModelBase>().ToList();
-		if (list.Count != 0)
+		IList<CanvasItemControlViewModelBase> visibleCards = canvasGraphSource.CanvasItems.OfType<CanvasItemControlViewModel>().Where((CanvasItemControlViewModel item) => item.IsVisible).Cast<CanvasItemControlViewModelBase>().ToList();
+		if (visibleCards.Count != 0)
 		{
 			eventAggregator.FireAndForget(new EventData
 			{
 				EventId = "SolreTro.Windows.Canvas.ItemAdded",
 				Sender = this,
 				SenderScope = EventSenderScope.Canvas.ToString(),
-				EventArguments = new CanvasItemsAddedEventArgs(list)
+				EventArguments = new CanvasItemsAddedEventArgs(visibleCards)
 			});
 		}
 	}
