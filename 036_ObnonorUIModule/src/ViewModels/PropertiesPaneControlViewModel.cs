@@ -87,10 +87,10 @@ namespace Obnonor.UIModule.ViewModels
                 // changes is handled once, using only the last arguments stored above.
                 selectionChangedTimer.Change(250, -1);
             }
-            else if (eventData.EventArguments is Input.SelectionChangedEventArgs eventArgs2 &&
-                eventArgs2.ClearPropertyPane == true)
+            else if (eventData.EventArguments is Input.SelectionChangedEventArgs clearPaneEventArgs &&
+                clearPaneEventArgs.ClearPropertyPane == true)
             {
-                lastSelectionChangedEventArgs = eventArgs2;
+                lastSelectionChangedEventArgs = clearPaneEventArgs;
                 selectionChangedTimer.Change(250, -1);
             }
         }
