@@ -85,13 +85,13 @@ namespace Obnonor.UIModule.ViewModels
                 lastSelectionChangedEventArgs = eventArgs;
                 // Each qualifying event restarts a one-shot 250 ms wait, so a burst of selection
                 // changes is handled once, using only the last arguments stored above.
-                selectionChangedTimer.Change(250, -1);
+                selectionChangedTimer.Change(250, Timeout.Infinite);
             }
             else if (eventData.EventArguments is Input.SelectionChangedEventArgs clearPaneEventArgs &&
                 clearPaneEventArgs.ClearPropertyPane == true)
             {
                 lastSelectionChangedEventArgs = clearPaneEventArgs;
-                selectionChangedTimer.Change(250, -1);
+                selectionChangedTimer.Change(250, Timeout.Infinite);
             }
         }
 
