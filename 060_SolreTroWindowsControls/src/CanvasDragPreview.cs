@@ -298,12 +298,12 @@ public class CanvasDragPreview : ICanvasDragPreview
 
         if (width < 1)
         {
-            width = 200;
+            width = CanvasDragDropHandler.DropCardWidth;
         }
 
         if (height < 1)
         {
-            height = 150;
+            height = CanvasDragDropHandler.DropCardHeight;
         }
 
         return new Size(width, height);
@@ -313,8 +313,8 @@ public class CanvasDragPreview : ICanvasDragPreview
     {
         // The card keeps its unzoomed layout width and the Viewbox scales it by zoom, so the copy
         // matches the zoomed original on screen.
-        var width = layoutSize.Width >= 1 ? layoutSize.Width : 200;
-        var height = layoutSize.Height >= 1 ? layoutSize.Height : 150;
+        var width = layoutSize.Width >= 1 ? layoutSize.Width : CanvasDragDropHandler.DropCardWidth;
+        var height = layoutSize.Height >= 1 ? layoutSize.Height : CanvasDragDropHandler.DropCardHeight;
         var scale = zoom > 0 ? zoom : 1;
 
         Brush background = Brushes.White;
