@@ -351,9 +351,9 @@ namespace Obnonor.UIModule.ViewModels
                     // Sizes of zero or less fall back to 200 by 150 so the node gets a usable
                     // area.
                     if (cardItem.Width <= 0d)
-                        cardItem.Width = 200d;
+                        cardItem.Width = CanvasDragDropHandler.DropCardWidth;
                     if (cardItem.Height <= 0d)
-                        cardItem.Height = 150d;
+                        cardItem.Height = CanvasDragDropHandler.DropCardHeight;
 
                     CreateNode(cardItem);
                     // The id is recorded only after CreateNode succeeds, so a failed card can be
