@@ -153,8 +153,7 @@ namespace SolreTro.Windows.Chromium
                 return;
 
             var html = string.Format(DocumentTemplate, e.NewValue);
-            var browser = youTubeFrame.videoPlayer;
-            browser?.LoadHtml(html);
+            youTubeFrame.videoPlayer?.LoadHtml(html);
         }
 
         private static void InitializeCefSharp()
