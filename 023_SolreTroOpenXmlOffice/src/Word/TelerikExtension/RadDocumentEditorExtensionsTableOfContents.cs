@@ -12,12 +12,12 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
     public static bool HasTableOfContents(this RadDocument radDocument)
     {
       // A document with no fields at all returns false before the TOC filter runs.
-      List<FieldRangeStart> list1 = radDocument.EnumerateChildrenOfType<FieldRangeStart>().ToList<FieldRangeStart>();
-      if (list1 == null || !list1.Any<FieldRangeStart>())
+      List<FieldRangeStart> fieldRangeStarts = radDocument.EnumerateChildrenOfType<FieldRangeStart>().ToList<FieldRangeStart>();
+      if (fieldRangeStarts == null || !fieldRangeStarts.Any<FieldRangeStart>())
         return false;
       // Only fields whose type name is exactly "TOC" count. Other field types are ignored.
-      List<FieldRangeStart> list2 = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>();
-      return list2 != null && list2.Any<FieldRangeStart>();
+      List<FieldRangeStart> tocFieldRangeStarts = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>();
+      return tocFieldRangeStarts != null && tocFieldRangeStarts.Any<FieldRangeStart>();
     }
 
     public static int TableOfContentsCount(this RadDocument radDocument)
@@ -35,20 +35,20 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       // Only the first TOC is read when the document holds several.
       List<FieldRangeStart> list = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>();
       TableOfContentsField field = (TableOfContentsField) list[0].Field;
-      Telerik.Windows.Documents.DocumentPosition documentPosition1 = new Telerik.Windows.Documents.DocumentPosition(radDocument);
-      documentPosition1.MoveToDocumentElementStart((DocumentElement) list[0]);
-      Telerik.Windows.Documents.DocumentPosition documentPosition2 = new Telerik.Windows.Documents.DocumentPosition(radDocument);
-      documentPosition2.MoveToDocumentElementEnd((DocumentElement) list[0].End);
+      Telerik.Windows.Documents.DocumentPosition fieldStartPosition = new Telerik.Windows.Documents.DocumentPosition(radDocument);
+      fieldStartPosition.MoveToDocumentElementStart((DocumentElement) list[0]);
+      Telerik.Windows.Documents.DocumentPosition fieldEndPosition = new Telerik.Windows.Documents.DocumentPosition(radDocument);
+      fieldEndPosition.MoveToDocumentElementEnd((DocumentElement) list[0].End);
       // The text is read by selecting from the field start to the field end. This replaces the
       // user's current selection.
       radDocument.Selection.Clear();
-      radDocument.Selection.AddSelectionStart(documentPosition1);
-      radDocument.Selection.AddSelectionEnd(documentPosition2);
-      string str = radDocument.Selection.GetSelectedText();
+      radDocument.Selection.AddSelectionStart(fieldStartPosition);
+      radDocument.Selection.AddSelectionEnd(fieldEndPosition);
+      string tocText = radDocument.Selection.GetSelectedText();
       // The selection is cleared afterwards rather than restored, so the document is left with
       // nothing selected.
       radDocument.Selection.Clear();
-      return str;
+      return tocText;
     }
 
     public static TOCField GetTOCField(this RadDocument radDocument)
@@ -103,18 +103,18 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
               Heading = child.StyleName,
               Order = i++
             };
-            int result;
+            int headingLevel;
             // The level is the number left after removing the heading lookup text from the style
             // name. If no number remains, Level stays at its default and BuildTocTree skips the
             // entry.
-            if (int.TryParse(tocField.Heading.Replace(Resources.TOCHeadingLookup, ""), out result))
-              tocField.Level = result;
+            if (int.TryParse(tocField.Heading.Replace(Resources.TOCHeadingLookup, ""), out headingLevel))
+              tocField.Level = headingLevel;
             tocFields.Add(tocField);
             // When a heading has several non-empty spans, Text ends up as the last one, not their
             // concatenation.
-            foreach (DocumentElement child2 in child.Children)
+            foreach (DocumentElement headingChild in child.Children)
             {
-              if (child2 is Span span && !string.IsNullOrEmpty(span.Text))
+              if (headingChild is Span span && !string.IsNullOrEmpty(span.Text))
               {
                 // The handler is removed before it is added, so repeated calls leave each span
                 // subscribed once.
