@@ -16,29 +16,29 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       if (fieldRangeStarts == null || !fieldRangeStarts.Any<FieldRangeStart>())
         return false;
       // Only fields whose type name is exactly "TOC" count. Other field types are ignored.
-      List<FieldRangeStart> tocFieldRangeStarts = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>();
+      List<FieldRangeStart> tocFieldRangeStarts = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>(o => o.Field.FieldTypeName == "TOC").ToList<FieldRangeStart>();
       return tocFieldRangeStarts != null && tocFieldRangeStarts.Any<FieldRangeStart>();
     }
 
     public static int TableOfContentsCount(this RadDocument radDocument)
     {
       List<FieldRangeStart> list = radDocument.EnumerateChildrenOfType<FieldRangeStart>().ToList<FieldRangeStart>();
-      return list == null || !list.Any<FieldRangeStart>() ? 0 : radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>().Count;
+      return list == null || !list.Any<FieldRangeStart>() ? 0 : radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>(o => o.Field.FieldTypeName == "TOC").ToList<FieldRangeStart>().Count;
     }
 
-    public static DocumentElement GetTOCElement(this RadDocument radDocument) => radDocument.EnumerateChildrenOfType<FieldRangeStart>().FirstOrDefault<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC"));
+    public static DocumentElement GetTOCElement(this RadDocument radDocument) => radDocument.EnumerateChildrenOfType<FieldRangeStart>().FirstOrDefault<FieldRangeStart>(o => o.Field.FieldTypeName == "TOC");
 
     public static string GetTOCText(this RadDocument radDocument)
     {
       if (!radDocument.HasTableOfContents())
         return string.Empty;
       // Only the first TOC is read when the document holds several.
-      List<FieldRangeStart> list = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>((Func<FieldRangeStart, bool>) (o => o.Field.FieldTypeName == "TOC")).ToList<FieldRangeStart>();
+      List<FieldRangeStart> list = radDocument.EnumerateChildrenOfType<FieldRangeStart>().Where<FieldRangeStart>(o => o.Field.FieldTypeName == "TOC").ToList<FieldRangeStart>();
       TableOfContentsField field = (TableOfContentsField) list[0].Field;
       Telerik.Windows.Documents.DocumentPosition fieldStartPosition = new Telerik.Windows.Documents.DocumentPosition(radDocument);
-      fieldStartPosition.MoveToDocumentElementStart((DocumentElement) list[0]);
+      fieldStartPosition.MoveToDocumentElementStart(list[0]);
       Telerik.Windows.Documents.DocumentPosition fieldEndPosition = new Telerik.Windows.Documents.DocumentPosition(radDocument);
-      fieldEndPosition.MoveToDocumentElementEnd((DocumentElement) list[0].End);
+      fieldEndPosition.MoveToDocumentElementEnd(list[0].End);
       // The text is read by selecting from the field start to the field end. This replaces the
       // user's current selection.
       radDocument.Selection.Clear();
@@ -62,7 +62,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
           Text = Resources.TableOfContentsNoneText,
           Level = 0,
           Order = 0,
-          DocumentElement = (DocumentElement) null
+          DocumentElement = null
         };
       // The root takes Order 0 and Level 0. Headings continue numbering from 1, and level-1
       // headings attach directly under the root.
@@ -89,13 +89,13 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
     {
       List<TOCField> tocFields = new List<TOCField>();
       tocFields.Add(tOCFieldParent);
-      foreach (Section section in (SpecializedDocumentElementCollection<Section>) radDocument.Sections)
+      foreach (Section section in radDocument.Sections)
       {
         if (section.Children != null)
         {
           // Only direct children of each section are examined. Headings nested in tables or other
           // containers are not found.
-          foreach (DocumentElement child in section.Children.Where<DocumentElement>((Func<DocumentElement, bool>) (o => o.StyleName.Contains(Resources.TOCHeadingLookup))))
+          foreach (DocumentElement child in section.Children.Where<DocumentElement>(o => o.StyleName.Contains(Resources.TOCHeadingLookup)))
           {
             TOCField tocField = new TOCField()
             {
@@ -126,7 +126,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
           }
         }
       }
-      RadDocumentEditorExtensionsTableOfContents.BuildTocTree(tOCFieldParent, (IEnumerable<TOCField>) tocFields);
+      RadDocumentEditorExtensionsTableOfContents.BuildTocTree(tOCFieldParent, tocFields);
     }
 
     public static TOCFieldInspectionReport TOCFieldInspectionReport(this TOCField tOCField)
@@ -196,7 +196,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       tocFieldStack.Push(tOCFieldParent);
       // Level-0 entries, the root itself and headings without a parsed number, are left out of the
       // tree.
-      foreach (TOCField tocField in tOCFields.Where<TOCField>((Func<TOCField, bool>) (o => o.Level > 0)))
+      foreach (TOCField tocField in tOCFields.Where<TOCField>(o => o.Level > 0))
       {
         // Popping back to the field's level closes deeper branches. For example, levels 1,2,2,1
         // give A(B,C) then D under the root. A jump from level 1 to 3 does not pop, so the level-3
