@@ -22,7 +22,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       this IDocumentEditor radDocumentEditor,
       List<CellXml> cellXmls)
     {
-      radDocumentEditor.InsertTableFromCellXmls(cellXmls, (TableOptions) null);
+      radDocumentEditor.InsertTableFromCellXmls(cellXmls, null);
     }
 
     public static void InsertTableFromCellXmls(
@@ -40,7 +40,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       // order rather than list order.
       Telerik.Windows.Documents.Model.Table table = new Telerik.Windows.Documents.Model.Table();
       table.ApplyTableBorders(documentTable.DocumentTableBorders);
-      table.ConvertTableRows((IEnumerable<DocumentTableRow>) documentTable.DocumentTableRows);
+      table.ConvertTableRows(documentTable.DocumentTableRows);
       // Only the first row is marked to repeat at the top of each page when the table spans pages.
       if (documentTable.TableHeaderRow)
         table.Rows.First.RepeatOnEveryPage = true;
@@ -56,7 +56,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
         table.StyleName = tableOptions.StyleName;
       // The row count comes from the highest Row value. Max throws on an empty list, so at least
       // one cell is required.
-      int maxRow = cellXmls.Max<CellXml>((Func<CellXml, int>) (o => o.Row));
+      int maxRow = cellXmls.Max<CellXml>(o => o.Row);
       int num = maxRow + 1;
       // Rows are numbered from 1, so cells with Row 0 or below are never placed. A row number with
       // no cells still produces an empty row.
@@ -65,7 +65,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
         TableRow tableRow = new TableRow();
         // Columns are sorted as text, not numerically, so "AA" comes before "B" and "10" before
         // "9". Missing columns are not filled, so a row can have fewer cells than others.
-        foreach (CellXml cellXml in cellXmls.Where<CellXml>((Func<CellXml, bool>) (o => o.Row == i)).OrderBy<CellXml, string>((Func<CellXml, string>) (o => o.Column)))
+        foreach (CellXml cellXml in cellXmls.Where<CellXml>(o => o.Row == i).OrderBy<CellXml, string>(o => o.Column))
         {
           TableCell tableCell = new TableCell();
           // A cell with an empty value is still added, keeping its position in the row, but it
@@ -80,8 +80,8 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
               paragraph.TextAlignment = RadTextAlignment.Left;
               Span span = new Span(tableOptions.TableHeaderRow);
               span.Text = cellXml.Value;
-              paragraph.Inlines.Add((Inline) span);
-              tableCell.Blocks.Add((Block) paragraph);
+              paragraph.Inlines.Add(span);
+              tableCell.Blocks.Add(paragraph);
             }
             else
             {
@@ -89,8 +89,8 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
               paragraph.TextAlignment = RadTextAlignment.Left;
               Span span = new Span();
               span.Text = cellXml.Value;
-              paragraph.Inlines.Add((Inline) span);
-              tableCell.Blocks.Add((Block) paragraph);
+              paragraph.Inlines.Add(span);
+              tableCell.Blocks.Add(paragraph);
             }
           }
           tableRow.Cells.Add(tableCell);
@@ -118,7 +118,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       Color color2 = Color.FromArgb(color.A, color.R, color.G, color.B);
       // The border type is converted through the shared mapper, so that mapper needs a map from
       // DocumentTableBorderType to BorderStyle.
-      return new Telerik.Windows.Documents.Model.Border((float) documentTableBorder.Size, RadDocumentEditorExtensionsCitation.Mapper.Map<BorderStyle>((object) documentTableBorder.DocumentTableBorderType), color2);
+      return new Telerik.Windows.Documents.Model.Border((float) documentTableBorder.Size, RadDocumentEditorExtensionsCitation.Mapper.Map<BorderStyle>(documentTableBorder.DocumentTableBorderType), color2);
     }
 
     private static void ConvertTableRows(
@@ -128,7 +128,7 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       foreach (DocumentTableRow documentTableRow in documentTableRows)
       {
         TableRow tableRow = new TableRow();
-        foreach (DocumentTableCell documentTableCell in documentTableRow.DocumentTableCells.OrderBy<DocumentTableCell, int>((Func<DocumentTableCell, int>) (o => o.ColumnNumber)))
+        foreach (DocumentTableCell documentTableCell in documentTableRow.DocumentTableCells.OrderBy<DocumentTableCell, int>(o => o.ColumnNumber))
         {
           TableCell tableCell = new TableCell();
           // Widths are fixed values taken as given, not relative ones, so the table does not
@@ -136,13 +136,13 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
           tableCell.PreferredWidth = new TableWidthUnit(TableWidthUnitType.Fixed, (double) documentTableCell.Width);
           // Vertical and horizontal alignment both rely on mapper configurations for these enum
           // types.
-          tableCell.VerticalAlignment = RadDocumentEditorExtensionsCitation.Mapper.Map<RadVerticalAlignment>((object) documentTableCell.DocumentTableVerticalAlignmentValue);
+          tableCell.VerticalAlignment = RadDocumentEditorExtensionsCitation.Mapper.Map<RadVerticalAlignment>(documentTableCell.DocumentTableVerticalAlignmentValue);
           Paragraph paragraph = new Paragraph();
-          paragraph.TextAlignment = RadDocumentEditorExtensionsCitation.Mapper.Map<RadTextAlignment>((object) documentTableCell.DocumentJustificationValue);
+          paragraph.TextAlignment = RadDocumentEditorExtensionsCitation.Mapper.Map<RadTextAlignment>(documentTableCell.DocumentJustificationValue);
           Span span = new Span();
           span.Text = documentTableCell.Text;
-          paragraph.Inlines.Add((Inline) span);
-          tableCell.Blocks.Add((Block) paragraph);
+          paragraph.Inlines.Add(span);
+          tableCell.Blocks.Add(paragraph);
           tableRow.Cells.Add(tableCell);
         }
         table.AddRow(tableRow);
