@@ -57,10 +57,10 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
       // The row count comes from the highest Row value. Max throws on an empty list, so at least
       // one cell is required.
       int maxRow = cellXmls.Max<CellXml>(o => o.Row);
-      int num = maxRow + 1;
+      int rowEnd = maxRow + 1;
       // Rows are numbered from 1, so cells with Row 0 or below are never placed. A row number with
       // no cells still produces an empty row.
-      for (int i = 1; i < num; ++i)
+      for (int i = 1; i < rowEnd; ++i)
       {
         TableRow tableRow = new TableRow();
         // Columns are sorted as text, not numerically, so "AA" comes before "B" and "10" before
@@ -115,10 +115,10 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
     {
       System.Drawing.Color color = documentTableBorder.Color;
       // The System.Drawing colour is copied channel by channel into a WPF colour, including alpha.
-      Color color2 = Color.FromArgb(color.A, color.R, color.G, color.B);
+      Color wpfColor = Color.FromArgb(color.A, color.R, color.G, color.B);
       // The border type is converted through the shared mapper, so that mapper needs a map from
       // DocumentTableBorderType to BorderStyle.
-      return new Telerik.Windows.Documents.Model.Border((float) documentTableBorder.Size, RadDocumentEditorExtensionsCitation.Mapper.Map<BorderStyle>(documentTableBorder.DocumentTableBorderType), color2);
+      return new Telerik.Windows.Documents.Model.Border((float) documentTableBorder.Size, RadDocumentEditorExtensionsCitation.Mapper.Map<BorderStyle>(documentTableBorder.DocumentTableBorderType), wpfColor);
     }
 
     private static void ConvertTableRows(
