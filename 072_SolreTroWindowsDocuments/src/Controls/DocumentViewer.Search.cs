@@ -326,10 +326,10 @@ namespace SolreTro.Windows.Documents.Controls
             string searchText;
             bool caseSensitive;
             bool wholeWord;
-            string str;
+            string highlightSearchText;
             // The local box may be empty while global terms exist; in that case they are copied
             // into the local search fields before searching.
-            if (string.IsNullOrWhiteSpace(this.SearchText) && !this.TryGetHighlightSearchTerms(out str, out caseSensitive, out wholeWord))
+            if (string.IsNullOrWhiteSpace(this.SearchText) && !this.TryGetHighlightSearchTerms(out highlightSearchText, out caseSensitive, out wholeWord))
             {
                 DocumentViewerSearchTracing.Warning("Search aborted: SearchText is empty.");
                 ShowSearchInformationMessage(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, MessageBoxImage.Asterisk);
@@ -360,7 +360,7 @@ namespace SolreTro.Windows.Documents.Controls
                         // single-document search.
                         this.GlobalSearchProgressMaximum = this.gdViewer.PageCount;
                         int page = 0;
-                        bool flag1 = false;
+                        bool anyMatchFound = false;
                         if (this.SearchAllPages)
                             page = 1;
                         else
@@ -370,7 +370,7 @@ namespace SolreTro.Windows.Documents.Controls
                         this.Cursor = System.Windows.Input.Cursors.Wait;
                         this.ProgressBarValue = 1;
                         this.SearchProgressVisibility = Visibility.Visible;
-                        ListViewItem item = (ListViewItem) null;
+                        ListViewItem firstResultItem = (ListViewItem) null;
                         // Runs once when SearchCurrentPage is set, otherwise from the start page
                         // to the last page. With SearchAllPages on it starts at page 1, otherwise
                         // at the current page.
@@ -382,7 +382,7 @@ namespace SolreTro.Windows.Documents.Controls
                             int resultCount = this.GetSearchResultCount(page, this.SearchText, new bool?(), new bool?());
                             if (resultCount > 0)
                             {
-                                flag1 = true;
+                                anyMatchFound = true;
                                 string prefix = SolreTro.DocumentProcessing.Properties.Resources.PageText + page.ToString() + ", ";
                                 string content = prefix + resultCount.ToString() + " " + SolreTro.Windows.Documents.Properties.Resources.OccurencefoundText;
                                 ListViewItem listViewItem = new ListViewItem();
@@ -390,8 +390,8 @@ namespace SolreTro.Windows.Documents.Controls
                                 listViewItem.Name = SolreTro.DocumentProcessing.Properties.Resources.PageText + page.ToString();
                                 listViewItem.Tag = (object) page;
                                 this.SearchResultList.Add(listViewItem);
-                                if (item == null)
-                                    item = listViewItem;
+                                if (firstResultItem == null)
+                                    firstResultItem = listViewItem;
                             }
                             matchCount += resultCount;
                             ++page;
@@ -400,15 +400,15 @@ namespace SolreTro.Windows.Documents.Controls
                         this.Cursor = System.Windows.Input.Cursors.Arrow;
                         // Pages reported as searched: after scanning a 5-page document, page ends
                         // at 6 and this yields 5.
-                        int val1 = this.SearchCurrentPage ? 1 : Math.Min(page - 1, this.gdViewer.PageCount);
-                        string summary = flag1 ? string.Format(SolreTro.Windows.Documents.Properties.Resources.PageSearchCompletedFormat, (object) matchCount, (object) val1) : SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText;
+                        int pagesSearched = this.SearchCurrentPage ? 1 : Math.Min(page - 1, this.gdViewer.PageCount);
+                        string summary = anyMatchFound ? string.Format(SolreTro.Windows.Documents.Properties.Resources.PageSearchCompletedFormat, (object) matchCount, (object) pagesSearched) : SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText;
                         this.SearchResults = summary;
                         this.SearchProgressVisibility = Visibility.Collapsed;
-                        DocumentViewerSearchTracing.Information(string.Format("Page search completed. Found={0}, MatchCount={1}, PagesSearched={2}, PageCount={3}, Summary={4}", (object) flag1, (object) matchCount, (object) val1, (object) this.gdViewer.PageCount, (object) summary));
+                        DocumentViewerSearchTracing.Information(string.Format("Page search completed. Found={0}, MatchCount={1}, PagesSearched={2}, PageCount={3}, Summary={4}", (object) anyMatchFound, (object) matchCount, (object) pagesSearched, (object) this.gdViewer.PageCount, (object) summary));
                         // Selecting the first result page fires the selection-changed command,
                         // which displays that page and highlights its matches.
-                        if (flag1)
-                            this.SearchResultListSelectedItem = item;
+                        if (anyMatchFound)
+                            this.SearchResultListSelectedItem = firstResultItem;
                         else
                             ShowSearchInformationMessage(summary, MessageBoxImage.Asterisk);
                     }
@@ -435,10 +435,10 @@ namespace SolreTro.Windows.Documents.Controls
 
         private bool ExecuteSearch(bool ascending)
         {
-            string str;
+            string searchText;
             bool caseSensitive;
             bool wholeWord;
-            if (!this.TryGetHighlightSearchTerms(out str, out caseSensitive, out wholeWord))
+            if (!this.TryGetHighlightSearchTerms(out searchText, out caseSensitive, out wholeWord))
             {
                 MessageBox.Show(SolreTro.Windows.Documents.Properties.Resources.SearchTextNotDefinedText, SolreTro.Windows.Documents.Properties.Resources.InformationText, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 return false;
@@ -448,9 +448,9 @@ namespace SolreTro.Windows.Documents.Controls
                 MessageBox.Show(SolreTro.Windows.Documents.Properties.Resources.NoDocumentLoadedText, SolreTro.Windows.Documents.Properties.Resources.InformationText, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 return false;
             }
-            bool flag1 = true;
+            bool keepSearching = true;
             int page = this.gdViewer.CurrentPage;
-            bool flag2 = false;
+            bool matchFound = false;
             int occurence = 0;
             double leftCoordinate = 0.0;
             double topCoordinate = 0.0;
@@ -464,20 +464,20 @@ namespace SolreTro.Windows.Documents.Controls
             // Steps through matches from the current occurrence; with SearchAllPages it moves to
             // the next page starting at occurrence 1, or to the previous page starting at its last
             // occurrence, and stops once the page number leaves 1..PageCount.
-            while (flag1)
+            while (keepSearching)
             {
                 // An occurrence of zero or less never reaches SearchText, so stepping back from
                 // the first match falls through to the page-change branch, or ends the search when
                 // only one page is searched.
-                if (occurence > 0 && this.gdViewer.SearchText(page, str, occurence, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
+                if (occurence > 0 && this.gdViewer.SearchText(page, searchText, occurence, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
                 {
                     if (page != this.gdViewer.CurrentPage | ensureVisibility)
                         this.SetCurrentPage(page);
                     this.gdViewer.RemoveAllRegions();
                     this.AddSearchRegion(occurence, leftCoordinate, topCoordinate, regionWidth, regionheight, true);
                     this.currentSearchOccurence = occurence;
-                    flag2 = true;
-                    flag1 = false;
+                    matchFound = true;
+                    keepSearching = false;
                 }
                 else if (this.SearchAllPages)
                 {
@@ -492,22 +492,22 @@ namespace SolreTro.Windows.Documents.Controls
                         // Counting the previous page displays it, which is why ensureVisibility is
                         // set: the later SetCurrentPage still runs even when the page now equals
                         // CurrentPage.
-                        occurence = this.GetSearchResultCount(page, str, new bool?(caseSensitive), new bool?(wholeWord));
+                        occurence = this.GetSearchResultCount(page, searchText, new bool?(caseSensitive), new bool?(wholeWord));
                         ensureVisibility = true;
                     }
                     // Page 0 or past PageCount ends the walk without a match, so the "no match"
                     // message is shown instead of wrapping around.
                     if (page == 0 | page > this.gdViewer.PageCount)
-                        flag1 = false;
+                        keepSearching = false;
                 }
                 else
-                    flag1 = false;
+                    keepSearching = false;
             }
-            if (!flag2)
+            if (!matchFound)
             {
                 MessageBox.Show(SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText, SolreTro.Windows.Documents.Properties.Resources.InformationText, MessageBoxButton.OK, MessageBoxImage.Asterisk);
             }
-            return flag2;
+            return matchFound;
         }
 
         private void AddSearchRegion(
@@ -660,15 +660,15 @@ namespace SolreTro.Windows.Documents.Controls
                 this.gdViewer.RemoveAllRegions();
                 if (this.gdViewer.CurrentPage != page)
                     this.gdViewer.DisplayPage(page);
-                int num = 1;
+                int occurrence = 1;
                 double leftCoordinate = 0.0;
                 double topCoordinate = 0.0;
                 double regionWidth = 0.0;
                 double regionheight = 0.0;
-                while (this.gdViewer.SearchText(page, searchText, num, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
+                while (this.gdViewer.SearchText(page, searchText, occurrence, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
                 {
-                    this.AddSearchRegion(num, leftCoordinate, topCoordinate, regionWidth, regionheight, num == 1);
-                    ++num;
+                    this.AddSearchRegion(occurrence, leftCoordinate, topCoordinate, regionWidth, regionheight, occurrence == 1);
+                    ++occurrence;
                 }
                 // Leaves the cursor on the first match so Next/Previous continue from there.
                 this.currentSearchOccurence = 1;
