@@ -125,7 +125,7 @@ namespace SolreTro.Windows.Documents.Controls
         private void GdViewerMouseDown(object sender, MouseButtonEventArgs e)
         {
             // Stored before the document point is computed, which reads the mouse-down position.
-            this.mouseDownPoint = e.GetPosition((IInputElement) this.gdViewer);
+            this.mouseDownPoint = e.GetPosition(this.gdViewer);
             System.Windows.Point point = this.GetDocumentMouseDownPoint();
             PdfAnnotationManager annotationManager = this.PdfAnnotationManager;
             // Annotation hit-testing only happens while a table annotation is active.
@@ -211,16 +211,16 @@ namespace SolreTro.Windows.Documents.Controls
                 return;
             this.ClearThumbnailEvents();
             Grid parent = (Grid) this.thumbnailEx.Parent;
-            parent.Children.Remove((UIElement) this.thumbnailEx);
+            parent.Children.Remove(this.thumbnailEx);
             this.thumbnailEx.Dispose();
-            this.thumbnailEx = (GdPicture14.WPF.ThumbnailEx) null;
+            this.thumbnailEx = null;
             // The thumbnail size is kept so the new helper reuses it.
             ThumbnailSize thumbnailSize = this.thumbnailExHelper.ThumbnailSize;
-            this.thumbnailExHelper = (ThumbnailExHelper) null;
+            this.thumbnailExHelper = null;
             this.thumbnailEx = new GdPicture14.WPF.ThumbnailEx();
             // The template part is used only as a source for the item container style.
-            GdPicture14.WPF.ThumbnailEx thumbnailEx = this.Template.FindName("PART_ThumbnailEx", (FrameworkElement) this) as GdPicture14.WPF.ThumbnailEx;
-            this.thumbnailEx.SetBinding(FrameworkElement.WidthProperty, (BindingBase) new System.Windows.Data.Binding()
+            GdPicture14.WPF.ThumbnailEx thumbnailEx = this.Template.FindName("PART_ThumbnailEx", this) as GdPicture14.WPF.ThumbnailEx;
+            this.thumbnailEx.SetBinding(FrameworkElement.WidthProperty, new System.Windows.Data.Binding()
             {
                 Path = new PropertyPath("ActualWidth", new object[0]),
                 ElementName = "ThumbnailGrid"
@@ -229,10 +229,10 @@ namespace SolreTro.Windows.Documents.Controls
             this.thumbnailEx.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
             // Assumes the template still has the PART_ThumbnailEx part; a null result throws here.
             this.thumbnailEx.ItemContainerStyle = thumbnailEx.ItemContainerStyle;
-            AutomationProperties.SetName((DependencyObject) this.thumbnailEx, SolreTro.Windows.Documents.Properties.Resources.Thumbnails);
-            AutomationProperties.SetAutomationId((DependencyObject) this.thumbnailEx, "ThumbnailEx");
-            Grid.SetRow((UIElement) this.thumbnailEx, 2);
-            parent.Children.Add((UIElement) this.thumbnailEx);
+            AutomationProperties.SetName(this.thumbnailEx, SolreTro.Windows.Documents.Properties.Resources.Thumbnails);
+            AutomationProperties.SetAutomationId(this.thumbnailEx, "ThumbnailEx");
+            Grid.SetRow(this.thumbnailEx, 2);
+            parent.Children.Add(this.thumbnailEx);
             // Events are cleared before disposal and reattached to the new instance, so no handler
             // stays on the disposed control.
             this.thumbnailEx.ItemSelectionChanged += new GdPicture14.WPF.ThumbnailEx.ItemSelectionChangedEventHandler(this.ThumbnailExItemSelectionChangedHandler);
@@ -252,30 +252,30 @@ namespace SolreTro.Windows.Documents.Controls
             int zoomStep = this.gdViewer.ZoomStep;
             int currentPage = this.gdViewer.CurrentPage;
             Grid parent = (Grid) this.gdViewer.Parent;
-            int row = Grid.GetRow((UIElement) this.gdViewer);
-            parent.Children.Remove((UIElement) this.gdViewer);
+            int row = Grid.GetRow(this.gdViewer);
+            parent.Children.Remove(this.gdViewer);
             this.gdViewer.Dispose();
-            this.gdViewer = (GdPicture14.WPF.GdViewer) null;
+            this.gdViewer = null;
             this.gdViewer = new GdPicture14.WPF.GdViewer();
-            GdPicture14.WPF.GdViewer template = this.Template.FindName("PART_GdViewer", (FrameworkElement) this) as GdPicture14.WPF.GdViewer;
+            GdPicture14.WPF.GdViewer template = this.Template.FindName("PART_GdViewer", this) as GdPicture14.WPF.GdViewer;
             System.Windows.Data.Binding binding = new System.Windows.Data.Binding("ShowDisplayFileOption")
             {
-                Source = (object) this,
-                Converter = (IValueConverter) new InvertedBooleanToVisibilityConverter()
+                Source = this,
+                Converter = new InvertedBooleanToVisibilityConverter()
             };
             this.gdViewer.Name = "PART_GdViewer";
             // The binding is rebuilt because the template binding does not carry over to the new
             // instance.
-            this.gdViewer.SetBinding(UIElement.VisibilityProperty, (BindingBase) binding);
+            this.gdViewer.SetBinding(UIElement.VisibilityProperty, binding);
             this.gdViewer.DocumentPosition = template.DocumentPosition;
             this.gdViewer.MouseMode = mouseMode;
             this.gdViewer.ZoomMode = zoomMode;
             this.gdViewer.ZoomStep = zoomStep;
             this.gdViewer.HorizontalAlignment = template.HorizontalAlignment;
-            AutomationProperties.SetName((DependencyObject) this.gdViewer, SolreTro.Windows.Documents.Properties.Resources.ViewerText);
-            AutomationProperties.SetAutomationId((DependencyObject) this.gdViewer, "GdViewer");
-            Grid.SetRow((UIElement) this.gdViewer, row);
-            parent.Children.Add((UIElement) this.gdViewer);
+            AutomationProperties.SetName(this.gdViewer, SolreTro.Windows.Documents.Properties.Resources.ViewerText);
+            AutomationProperties.SetAutomationId(this.gdViewer, "GdViewer");
+            Grid.SetRow(this.gdViewer, row);
+            parent.Children.Add(this.gdViewer);
             this.SetGdViewerEvents();
             // The document is reloaded from SourcePath before the saved page is displayed.
             this.SetFilePath(this.SourcePath);
@@ -322,7 +322,7 @@ namespace SolreTro.Windows.Documents.Controls
 
         private void ExecuteSearchCommand(object parameter)
         {
-            DocumentViewerSearchTracing.Information(string.Format("ExecuteSearchCommand invoked. SearchAllDocuments={0}, SearchAllPages={1}, SearchCurrentPage={2}, SearchTextLength={3}", (object)this.SearchAllDocuments, (object)this.SearchAllPages, (object)this.SearchCurrentPage, (object)(this.SearchText?.Length ?? 0)));
+            DocumentViewerSearchTracing.Information(string.Format("ExecuteSearchCommand invoked. SearchAllDocuments={0}, SearchAllPages={1}, SearchCurrentPage={2}, SearchTextLength={3}", this.SearchAllDocuments, this.SearchAllPages, this.SearchCurrentPage, this.SearchText?.Length ?? 0));
             string searchText;
             bool caseSensitive;
             bool wholeWord;
@@ -370,13 +370,13 @@ namespace SolreTro.Windows.Documents.Controls
                         this.Cursor = System.Windows.Input.Cursors.Wait;
                         this.ProgressBarValue = 1;
                         this.SearchProgressVisibility = Visibility.Visible;
-                        ListViewItem firstResultItem = (ListViewItem) null;
+                        ListViewItem firstResultItem = null;
                         // Runs once when SearchCurrentPage is set, otherwise from the start page
                         // to the last page. With SearchAllPages on it starts at page 1, otherwise
                         // at the current page.
                         while (!searchCompleted)
                         {
-                            this.SearchResults = string.Format(SolreTro.Windows.Documents.Properties.Resources.FindResultsForPageOfText, (object) page, (object) this.gdViewer.PageCount);
+                            this.SearchResults = string.Format(SolreTro.Windows.Documents.Properties.Resources.FindResultsForPageOfText, page, this.gdViewer.PageCount);
                             // Counting displays each page in turn, so after this loop the viewer
                             // shows the last page searched.
                             int resultCount = this.GetSearchResultCount(page, this.SearchText, new bool?(), new bool?());
@@ -386,9 +386,9 @@ namespace SolreTro.Windows.Documents.Controls
                                 string prefix = SolreTro.DocumentProcessing.Properties.Resources.PageText + page.ToString() + ", ";
                                 string content = prefix + resultCount.ToString() + " " + SolreTro.Windows.Documents.Properties.Resources.OccurencefoundText;
                                 ListViewItem listViewItem = new ListViewItem();
-                                listViewItem.Content = (object) content;
+                                listViewItem.Content = content;
                                 listViewItem.Name = SolreTro.DocumentProcessing.Properties.Resources.PageText + page.ToString();
-                                listViewItem.Tag = (object) page;
+                                listViewItem.Tag = page;
                                 this.SearchResultList.Add(listViewItem);
                                 if (firstResultItem == null)
                                     firstResultItem = listViewItem;
@@ -401,10 +401,10 @@ namespace SolreTro.Windows.Documents.Controls
                         // Pages reported as searched: after scanning a 5-page document, page ends
                         // at 6 and this yields 5.
                         int pagesSearched = this.SearchCurrentPage ? 1 : Math.Min(page - 1, this.gdViewer.PageCount);
-                        string summary = anyMatchFound ? string.Format(SolreTro.Windows.Documents.Properties.Resources.PageSearchCompletedFormat, (object) matchCount, (object) pagesSearched) : SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText;
+                        string summary = anyMatchFound ? string.Format(SolreTro.Windows.Documents.Properties.Resources.PageSearchCompletedFormat, matchCount, pagesSearched) : SolreTro.Windows.Documents.Properties.Resources.NoMatchFoundText;
                         this.SearchResults = summary;
                         this.SearchProgressVisibility = Visibility.Collapsed;
-                        DocumentViewerSearchTracing.Information(string.Format("Page search completed. Found={0}, MatchCount={1}, PagesSearched={2}, PageCount={3}, Summary={4}", (object) anyMatchFound, (object) matchCount, (object) pagesSearched, (object) this.gdViewer.PageCount, (object) summary));
+                        DocumentViewerSearchTracing.Information(string.Format("Page search completed. Found={0}, MatchCount={1}, PagesSearched={2}, PageCount={3}, Summary={4}", anyMatchFound, matchCount, pagesSearched, this.gdViewer.PageCount, summary));
                         // Selecting the first result page fires the selection-changed command,
                         // which displays that page and highlights its matches.
                         if (anyMatchFound)
@@ -606,7 +606,7 @@ namespace SolreTro.Windows.Documents.Controls
         {
             this.TabControlSelectedIndex = 1;
             this.SearchText = textToSearch;
-            this.ExecuteSearchCommand((object) null);
+            this.ExecuteSearchCommand(null);
         }
 
         private int GetSearchResultCount(
