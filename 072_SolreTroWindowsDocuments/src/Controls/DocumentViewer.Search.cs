@@ -595,11 +595,9 @@ namespace SolreTro.Windows.Documents.Controls
             // A temp file is created even when saving fails; on failure the empty string is
             // returned and that file remains.
             string tempFileName = Path.GetTempFileName();
-            GdPictureStatus? nullable = this.gdViewer?.SaveDocumentToPDF(tempFileName);
-            GdPictureStatus? gdPictureStatus = nullable;
-            GdPictureStatus gdPictureStatus1 = GdPictureStatus.OK;
+            GdPictureStatus? gdPictureStatus = this.gdViewer?.SaveDocumentToPDF(tempFileName);
             // Empty unless the viewer exists and the save returned OK; a null viewer yields empty.
-            return !(gdPictureStatus.GetValueOrDefault() == gdPictureStatus1 & gdPictureStatus.HasValue) ? string.Empty : tempFileName;
+            return !(gdPictureStatus.GetValueOrDefault() == GdPictureStatus.OK & gdPictureStatus.HasValue) ? string.Empty : tempFileName;
         }
 
         public void SearchForText(string textToSearch)
