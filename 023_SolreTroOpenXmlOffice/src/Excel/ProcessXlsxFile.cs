@@ -99,31 +99,31 @@ namespace SolreTro.OpenXml.Office.Excel
                 // Each archive is unpacked to a folder, and only the top level of that folder is
                 // searched for files to convert.
                 var zipFolder = ZipArchiveUtility.ExtractZipFileToFolder(zipFile.FullName, convertXlsxToCsv.IncludeZipFilesRecusive);
-                var di2 = new DirectoryInfo(zipFolder);
-                var excelFiles2 = di2.GetFiles(searchPatter, enumerationOptions).ToList();
+                var zipFolderInfo = new DirectoryInfo(zipFolder);
+                var zipFolderFiles = zipFolderInfo.GetFiles(searchPatter, enumerationOptions).ToList();
 
                 ProcessFileResult processFileResult = null;
                 // A single matching file in the archive keeps no ZipFileName. With two or more
                 // files each result is tagged with the archive name, and the first one becomes the
                 // owner of the archive's other files.
-                if (excelFiles2.Count == 1)
+                if (zipFolderFiles.Count == 1)
                 {
-                    processFileResult = ProcessExcelFile(excelFiles2[0], convertXlsxToCsv);
+                    processFileResult = ProcessExcelFile(zipFolderFiles[0], convertXlsxToCsv);
                     results.ProcessedExcelFiles.Add(processFileResult);
                 }
                 else
                 {
-                    foreach (var excelFile in excelFiles2)
+                    foreach (var excelFile in zipFolderFiles)
                     {
-                        var processFileResult2 = ProcessExcelFile(excelFile, convertXlsxToCsv);
-                        processFileResult2.ZipFileName = zipFile.Name;
-                        results.ProcessedExcelFiles.Add(processFileResult2);
+                        var zipFolderFileResult = ProcessExcelFile(excelFile, convertXlsxToCsv);
+                        zipFolderFileResult.ZipFileName = zipFile.Name;
+                        results.ProcessedExcelFiles.Add(zipFolderFileResult);
 
                         // When several files come from one archive, the extracted archive files
                         // are all linked to the FileID of the first converted file.
                         if (processFileResult == null)
                         {
-                            processFileResult = processFileResult2;
+                            processFileResult = zipFolderFileResult;
                         }
                     }
                 }
@@ -635,7 +635,7 @@ namespace SolreTro.OpenXml.Office.Excel
             int columnCt = 0;
 
             var tableValue = string.Empty;
-            var tableValue1 = string.Empty;
+            var formFieldName = string.Empty;
             var dataRow = string.Empty;
             var parseTableRow = new List<Tuple<string, string>>();
             bool addDataRows = false;
@@ -773,9 +773,9 @@ namespace SolreTro.OpenXml.Office.Excel
                             table.ColumnCount = r.Elements<Cell>().ToList().Count;
                         }
 
-                        int columnIndex1 = 1;
+                        int nextColumnIndex = 1;
                         var rowGUID = Guid.NewGuid();
-                        var tableGUID1 = Guid.NewGuid();
+                        var kvpRowGUID = Guid.NewGuid();
                         // For form tables the ID and file ID columns are added once, at the start
                         // of the single record built from the whole table.
                         if (table.FormTable && !table.FormTableAddIntroApplied)
@@ -848,8 +848,8 @@ namespace SolreTro.OpenXml.Office.Excel
                                 }
                                 else
                                 {
-                                    kvpRowValue = kvpRowValue + ',' + tableGUID1.ToString();
-                                    kvpRowData.Add(new Tuple<string, string>(table.KVPTable.GetColumnName(-1), tableGUID1.ToString()));
+                                    kvpRowValue = kvpRowValue + ',' + kvpRowGUID.ToString();
+                                    kvpRowData.Add(new Tuple<string, string>(table.KVPTable.GetColumnName(-1), kvpRowGUID.ToString()));
                                 }
                             }
                             if (isHeaderRow)
@@ -918,7 +918,7 @@ namespace SolreTro.OpenXml.Office.Excel
                             {
                                 // Adds a comma for each column skipped because the cell is missing
                                 // from the XML, so later values stay in their own CSV column.
-                                CheckEmptyCell(ref rowValue, ref columnIndex1, columnIndex);
+                                CheckEmptyCell(ref rowValue, ref nextColumnIndex, columnIndex);
                             }
                             var columnValue = ProcessCellValue(wbPart, worksheetPart, c);
                             if (!string.IsNullOrWhiteSpace(columnValue))
@@ -955,7 +955,7 @@ namespace SolreTro.OpenXml.Office.Excel
                                             break;
                                         }
                                         table.AddColumnIfMissing(columnValue);
-                                        tableValue1 = columnValue;
+                                        formFieldName = columnValue;
                                         if (!table.HeaderRowApplied)
                                         {
                                             var value = CleanCellValue(columnValue);
@@ -976,7 +976,7 @@ namespace SolreTro.OpenXml.Office.Excel
                                             addDataRows = true;
                                         }
                                         dataRow = dataRow + ',' + columnValue;
-                                        parseTableRow.Add(new Tuple<string, string>(tableValue1, columnValue));
+                                        parseTableRow.Add(new Tuple<string, string>(formFieldName, columnValue));
                                     }
                                 }
                                 else
@@ -1025,7 +1025,7 @@ namespace SolreTro.OpenXml.Office.Excel
                                     }
                                 }
                             }
-                            columnIndex1++;
+                            nextColumnIndex++;
                         }
                         if (isHeaderRow)
                         {
@@ -1043,7 +1043,7 @@ namespace SolreTro.OpenXml.Office.Excel
                         }
                         // Removes the extra step added after the last cell before the end of the
                         // row is padded.
-                        columnIndex1 = columnIndex1 - 1;
+                        nextColumnIndex = nextColumnIndex - 1;
 
                         var recordingTable = true;
                         // Key/value rows without text in column A only feed KVPTable. Form tables
@@ -1057,14 +1057,14 @@ namespace SolreTro.OpenXml.Office.Excel
                             recordingTable = false;
                         }
 
-                        var columnCt1 = table.ColumnCount;
+                        var lastColumnIndex = table.ColumnCount;
                         if (table.KeyValuePairTable)
                         {
                             // Key/value rows are padded up to the last KVP column, not just to the
                             // main table's width.
-                            columnCt1 = table.KVPTable.ColumnStart + table.KVPTable.ColumnCount - 1;
+                            lastColumnIndex = table.KVPTable.ColumnStart + table.KVPTable.ColumnCount - 1;
                         }
-                        CheckEmptyCell(ref rowValue, ref columnIndex1, columnCt1);
+                        CheckEmptyCell(ref rowValue, ref nextColumnIndex, lastColumnIndex);
 
                         if (rowValue.StartsWith(','))
                         {
