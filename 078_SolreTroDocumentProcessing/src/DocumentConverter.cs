@@ -100,8 +100,8 @@ namespace SolreTro.DocumentProcessing
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromStream(inputStream);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
-                    PdfConformance pdfConformanceLevel2 = ConvertPdfConformance(pdfConformanceLevel);
-                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
+                    PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
+                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
                     if (gdPictureStatus != 0)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
@@ -149,8 +149,8 @@ namespace SolreTro.DocumentProcessing
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
-                    PdfConformance pdfConformanceLevel2 = ConvertPdfConformance(pdfConformanceLevel);
-                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
+                    PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
+                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
                     if (gdPictureStatus != 0)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
@@ -203,8 +203,8 @@ namespace SolreTro.DocumentProcessing
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(docxFilePath, DocumentFormat.DocumentFormatDOCX);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
-                    PdfConformance pdfConformanceLevel2 = ConvertPdfConformance(pdfConformanceLevel);
-                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformanceLevel2);
+                    PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
+                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
                     if (gdPictureStatus != 0)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
@@ -246,8 +246,8 @@ namespace SolreTro.DocumentProcessing
                 GdPictureStatus gdPictureStatus = gdPictureDocumentConverter.LoadFromFile(fileToConvert);
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
-                    PdfConformance pdfConformanceLevel2 = ConvertPdfConformance(pdfConformanceLevel);
-                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(convertedFile, pdfConformanceLevel2);
+                    PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
+                    gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(convertedFile, pdfConformance);
                     if (gdPictureStatus != 0)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;

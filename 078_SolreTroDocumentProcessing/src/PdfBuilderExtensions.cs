@@ -249,21 +249,21 @@ namespace SolreTro.DocumentProcessing
 
                     int pdfCounter = 0;
                     int relatedStreamContainerCount = relatedStreams.Count();
-                    int i2 = 0;
+                    int containerNumber = 0;
                     foreach (RelatedStreamContainer relatedStreamContainer in relatedStreams)
                     {
-                        i2++;
+                        containerNumber++;
                         // Percent of containers processed, e.g. 3 of 4 gives 75. The division is
                         // never by zero here because the loop only runs when there is at least one
                         // container.
-                        int percent = Convert.ToInt32(Math.Round((double)i2 / relatedStreamContainerCount * 100));
+                        int percent = Convert.ToInt32(Math.Round((double)containerNumber / relatedStreamContainerCount * 100));
                         if (backgroundWorker != null)
                         {
                             backgroundWorker.ReportProgress(0, new ReportProgress
                             {
                                 StepNumber = 4,
                                 StepProgress = percent,
-                                StepText = string.Format(Properties.Resources.LinkedReportStatusFillingContainers, i2, relatedStreamContainerCount)
+                                StepText = string.Format(Properties.Resources.LinkedReportStatusFillingContainers, containerNumber, relatedStreamContainerCount)
                             });
                         }
                         if (relatedStreamContainer.EmbedFile)

@@ -241,17 +241,17 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             }
             else if (column == 1)
             {
-                var tableColumnAnnotation2 = TableColumnAnnotations.FirstOrDefault(o => o.Number == 1);
+                var tableColumnAnnotation = TableColumnAnnotations.FirstOrDefault(o => o.Number == 1);
                 float left = AnnotationRectangleTable.LeftBound();
                 float top = AnnotationRectangleTable.TopBound();
-                float width = tableColumnAnnotation2.AnnotationLine.LeftBound() - AnnotationRectangleTable.LeftBound();
+                float width = tableColumnAnnotation.AnnotationLine.LeftBound() - AnnotationRectangleTable.LeftBound();
                 float height = AnnotationRectangleTable.Height;
                 return new RectangleF(left, top, width, height);
             }
             else if (TotalColumns == column)
             {
-                var tableColumnAnnotation2 = TableColumnAnnotations.FirstOrDefault(o => o.Number == (column - 1));
-                float left = tableColumnAnnotation2.AnnotationLine.LeftBound();
+                var tableColumnAnnotation = TableColumnAnnotations.FirstOrDefault(o => o.Number == (column - 1));
+                float left = tableColumnAnnotation.AnnotationLine.LeftBound();
                 float top = AnnotationRectangleTable.TopBound();
                 float width = (AnnotationRectangleTable.LeftBound() + AnnotationRectangleTable.Width) - left;
                 float height = AnnotationRectangleTable.Height;
