@@ -29,15 +29,15 @@ public class OcrPageData
     {
         get
         {
-            var string1 = Properties.Resources.DocumentTypeText + ":" + DocumentType + Environment.NewLine;
+            var documentTypeLine = Properties.Resources.DocumentTypeText + ":" + DocumentType + Environment.NewLine;
             // The invariant culture keeps the number format the same whatever the user's locale
             // is.
-            var text = string1 + string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            var text = documentTypeLine + string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 Properties.Resources.WordsCountText, WordTotalCount) + Environment.NewLine;
-            var string2 = $"{text}{Spelling.SpellcheckResult.SystemFixed.Description}:{WordSystemFixCount}{Environment.NewLine}";
-            var string3 = $"{string2}{Spelling.SpellcheckResult.NotCorrect.Description}:{WordMisspellCount}{Environment.NewLine}";
-            var string4 = $"{string3}{Spelling.SpellcheckResult.Ignore.Description}:{WordIgnoreCount}{Environment.NewLine}";
-            var str = string4 + Text;
+            var withFixedCount = $"{text}{Spelling.SpellcheckResult.SystemFixed.Description}:{WordSystemFixCount}{Environment.NewLine}";
+            var withMisspelledCount = $"{withFixedCount}{Spelling.SpellcheckResult.NotCorrect.Description}:{WordMisspellCount}{Environment.NewLine}";
+            var withIgnoredCount = $"{withMisspelledCount}{Spelling.SpellcheckResult.Ignore.Description}:{WordIgnoreCount}{Environment.NewLine}";
+            var str = withIgnoredCount + Text;
             return str;
         }
     }

@@ -188,12 +188,12 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
 
             var tableColumnSettingId = string.Empty;
 
-            foreach (var tagText2 in tagItems)
+            foreach (var tagItem in tagItems)
             {
-                if (tagText2.Contains("TableColumnSetting"))
+                if (tagItem.Contains("TableColumnSetting"))
                 {
-                    var separatorIndex = tagText2.IndexOf('|');
-                    tableColumnSettingId = separatorIndex >= 0 ? tagText2.Substring(separatorIndex + 1) : tagText2;
+                    var separatorIndex = tagItem.IndexOf('|');
+                    tableColumnSettingId = separatorIndex >= 0 ? tagItem.Substring(separatorIndex + 1) : tagItem;
                 }
             }
 
