@@ -37,8 +37,7 @@ public class OcrPageData
             var withFixedCount = $"{text}{Spelling.SpellcheckResult.SystemFixed.Description}:{WordSystemFixCount}{Environment.NewLine}";
             var withMisspelledCount = $"{withFixedCount}{Spelling.SpellcheckResult.NotCorrect.Description}:{WordMisspellCount}{Environment.NewLine}";
             var withIgnoredCount = $"{withMisspelledCount}{Spelling.SpellcheckResult.Ignore.Description}:{WordIgnoreCount}{Environment.NewLine}";
-            var str = withIgnoredCount + Text;
-            return str;
+            return withIgnoredCount + Text;
         }
     }
 }

@@ -90,10 +90,9 @@ public class PdfDocumentDetail : FileObject
     {
         if (PdfPageTexts == null || PdfPageTexts.Count == 0) return Properties.Resources.FailedToLoadPagesText;
 
-        var string1 = string.Format(Properties.Resources.PdfDocumentDetailSummaryText,
+        return string.Format(Properties.Resources.PdfDocumentDetailSummaryText,
             TotalPages,
             TotalWords,
             TotalCharacterCount);
-        return string1;
     }
 }
