@@ -21,20 +21,17 @@ namespace SolreTro.OpenXml.Office.Word.Mapping.Profiles
                 .ForMember(to => to.FontSize, m => m.MapFrom((from, to) => from.FontSize))
                 .ForMember(to => to.FontWeight, m => m.MapFrom((from, to) =>
                 {
-                    var fontWeight = GetFontWeight(from.FontBold);
-                    return fontWeight;
+                    return GetFontWeight(from.FontBold);
                 }))
                 .ForMember(to => to.UnderlineDecoration, m => m.MapFrom((from, to) =>
                 {
                     // Underline off maps to a null provider rather than an empty decoration, so
                     // the span carries no underline decoration at all.
-                    var result = GetDecorationProvider(from.FontUnderline);
-                    return result;
+                    return GetDecorationProvider(from.FontUnderline);
                 }))
                 .ForMember(to => to.FontFamily, m => m.MapFrom((from, to) =>
                 {
-                    var result = GetFontFamily(from.FontName);
-                    return result;
+                    return GetFontFamily(from.FontName);
                 }))
                 .ReverseMap();
         }
