@@ -100,8 +100,7 @@ public static class GdViewerExtensions
 
             gdViewer.GetRectCoordinatesOnDocumentInch(ref left, ref top, ref width, ref height);
 
-            var rect = new Rect(x: left, y: top, width: width, height: height);
-            return rect;
+            return new Rect(x: left, y: top, width: width, height: height);
         }
 
         return Rect.Empty;
@@ -122,8 +121,7 @@ public static class GdViewerExtensions
 
             gdViewer.GetRectCoordinatesOnDocumentPixel(ref left, ref top, ref width, ref height);
 
-            var rect = new Rect(x: left, y: top, width: width, height: height);
-            return rect;
+            return new Rect(x: left, y: top, width: width, height: height);
         }
 
         return Rect.Empty;
