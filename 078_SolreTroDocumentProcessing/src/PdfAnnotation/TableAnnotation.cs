@@ -322,8 +322,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             }
             else
             {
-                var tableColumnAnnotation = TableColumnAnnotations.FirstOrDefault(o => o.Number == (column - 1));
-                return tableColumnAnnotation;
+                return TableColumnAnnotations.FirstOrDefault(o => o.Number == (column - 1));
             }
         }
 
@@ -334,8 +333,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
         {
             var list = TableColumnAnnotations.ToList();
             list.Add(TableColumnAnnotationFirstColumn);
-            var returnList = list.OrderBy(o => o.Number).ToList();
-            return returnList;
+            return list.OrderBy(o => o.Number).ToList();
         }
         /// <summary>
         /// The first column is checked before the drawn lines, so it wins when both carry the same
@@ -347,8 +345,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             {
                 return TableColumnAnnotationFirstColumn;
             }
-            var tableColumnAnnotation = TableColumnAnnotations.FirstOrDefault(o => o.BankStatementPart.ProgrammaticId == bankStatementPart.ProgrammaticId);
-            return tableColumnAnnotation;
+            return TableColumnAnnotations.FirstOrDefault(o => o.BankStatementPart.ProgrammaticId == bankStatementPart.ProgrammaticId);
         }
 
         public void SetAllColumnFormatSetByUser(bool setByUser)
@@ -383,8 +380,7 @@ namespace SolreTro.DocumentProcessing.PdfAnnotation
             }
             else
             {
-                var tableRowAnnotation = TableRowAnnotations.FirstOrDefault(o => o.Number == (row - 1));
-                return tableRowAnnotation;
+                return TableRowAnnotations.FirstOrDefault(o => o.Number == (row - 1));
             }
         }
 
