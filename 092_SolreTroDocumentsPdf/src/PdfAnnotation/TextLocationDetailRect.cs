@@ -245,8 +245,7 @@ namespace SolreTro.Documents.Pdf.PdfAnnotation
 
         internal static Guid GetIdFromTag(string tag)
         {
-            var retVal = new Guid(tag.Split('|')[1]);
-            return retVal;
+            return new Guid(tag.Split('|')[1]);
         }
 
         public MultipleTextLocation SplitMultiText()
