@@ -8,7 +8,7 @@ using Mail = System.Net.Mail;
 using CodeDom = System.CodeDom;
 using System.Collections.Generic;
 using SolreTro.Drawing;
-using ModelSharpener = System.ComponentModel.DataAnnotations.Schema;
+using Schema = System.ComponentModel.DataAnnotations.Schema;
 using StringResources = SolreTro.Documents.Properties.Strings;
 
 namespace SolreTro.Documents
