@@ -640,10 +640,10 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl , S
     /// </summary>
     public string GetSelectedText(bool addLineBreaks){
         if(this.PdfDocumentTextManagerUI is not null) {
-            var selectedTeaxRegions = this.GetSelectedTextRegions();
+            var selectedTextRegions = this.GetSelectedTextRegions();
             var selectedText = this.PdfDocumentTextManagerUI?.GetText(
             this.gdViewer.CurrentPage, addLineBreaks,
-            selectedTeaxRegions.ToRectangleFs().ToList());
+            selectedTextRegions.ToRectangleFs().ToList());
 
             if(!string.IsNullOrEmpty(selectedText)){
                 return selectedText;

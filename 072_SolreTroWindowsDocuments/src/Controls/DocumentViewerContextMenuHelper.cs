@@ -54,8 +54,8 @@ namespace SolreTro.Windows.Documents.Controls
         private MenuItem menuItemTableLockRows;
         private MenuItem menuItemExportTemplateRegions;
         private MenuItem menuItemLoadTemplateRegions;
-        private MenuItem menuItemExportTemplateRegions1;
-        private MenuItem menuItemLoadTemplateRegions1;
+        private MenuItem menuItemTableExportTemplateRegions;
+        private MenuItem menuItemTableLoadTemplateRegions;
         private MenuItem menuItemSplitDocument;
         private MenuItem menuItemExecuteSplitDocument;
         private MenuItem menuItemSplitEveryPageDocument;
@@ -649,8 +649,8 @@ namespace SolreTro.Windows.Documents.Controls
 
             // A second pair of template items exists because one MenuItem can sit under only one
             // parent. These ones go under the table menu.
-            this.menuItemExportTemplateRegions1 = new MenuItem() { Header = Properties.Resources.ExportTemplateText, Command = new RelayCommand(ExecuteSaveTemplateCommand) };
-            this.menuItemLoadTemplateRegions1 = new MenuItem() { Header = Properties.Resources.LoadTemplateText, Command = new RelayCommand(ExecuteLoadTemplateCommand) };
+            this.menuItemTableExportTemplateRegions = new MenuItem() { Header = Properties.Resources.ExportTemplateText, Command = new RelayCommand(ExecuteSaveTemplateCommand) };
+            this.menuItemTableLoadTemplateRegions = new MenuItem() { Header = Properties.Resources.LoadTemplateText, Command = new RelayCommand(ExecuteLoadTemplateCommand) };
 
             this.menuItemSplitDocument = new MenuItem() { Header = Properties.Resources.SplitDocumentText };
             this.menuItemExecuteSplitDocument = new MenuItem() { Header = Properties.Resources.ExecuteSplitDocumentText, Command = new RelayCommand(ExecuteSplitExecuteCommand) };
@@ -857,8 +857,8 @@ namespace SolreTro.Windows.Documents.Controls
                 this.menuItemTableCellMerge.Items.Add(this.menuItemTableCellMergeRight);
                 this.menuItemTableCellMerge.Items.Add(this.menuItemTableCellMergeLeft);
                 this.menuItemTableOptions.Items.Add("-");
-                this.menuItemTableOptions.Items.Add(this.menuItemExportTemplateRegions1);
-                this.menuItemTableOptions.Items.Add(this.menuItemLoadTemplateRegions1);
+                this.menuItemTableOptions.Items.Add(this.menuItemTableExportTemplateRegions);
+                this.menuItemTableOptions.Items.Add(this.menuItemTableLoadTemplateRegions);
                 this.menuItemTableOptions.Items.Add(this.menuItemTableQAData);
 
                 this.menuItemTableQAData.Items.Add(this.menuItemTableQADataTable);

@@ -406,12 +406,12 @@ namespace SolreTro.Windows.Documents.Pdf
 
                     // Plural suffix for the message: a count of 2 gives "s", a count of 1 gives
                     // none.
-                    var misspelledTltole = misspelledList.Count > 1 ? "s" : string.Empty;
-                    var messageBoxResult = In8AlertDialog.Alert(string.Format(CultureInfo.InvariantCulture, Resources.FixOtherMisspellings, misspelledList.Count, misspelledTltole, spellcheckWordResults[0].SpellcheckResult.Description), Resources.NoText, Resources.YesText);
+                    var pluralSuffix = misspelledList.Count > 1 ? "s" : string.Empty;
+                    var messageBoxResult = In8AlertDialog.Alert(string.Format(CultureInfo.InvariantCulture, Resources.FixOtherMisspellings, misspelledList.Count, pluralSuffix, spellcheckWordResults[0].SpellcheckResult.Description), Resources.NoText, Resources.YesText);
 
-                    foreach (var annotationRectangleHighlighter1 in annotationRectangleHighlighters)
+                    foreach (var misspelledHighlighter in annotationRectangleHighlighters)
                     {
-                        documentViewer.PdfAnnotationManager.DeleteAnnotationRectangleHighlighter(annotationRectangleHighlighter1);
+                        documentViewer.PdfAnnotationManager.DeleteAnnotationRectangleHighlighter(misspelledHighlighter);
                     }
 
                     if (messageBoxResult.HasValue && messageBoxResult.Value)
