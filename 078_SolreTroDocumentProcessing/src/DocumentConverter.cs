@@ -102,7 +102,7 @@ namespace SolreTro.DocumentProcessing
                 {
                     PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -151,7 +151,7 @@ namespace SolreTro.DocumentProcessing
                 {
                     PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -205,7 +205,7 @@ namespace SolreTro.DocumentProcessing
                 {
                     PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(outputStream, pdfConformance);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -248,7 +248,7 @@ namespace SolreTro.DocumentProcessing
                 {
                     PdfConformance pdfConformance = ConvertPdfConformance(pdfConformanceLevel);
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsPDF(convertedFile, pdfConformance);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -297,7 +297,7 @@ namespace SolreTro.DocumentProcessing
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(outputStream, tiffCompressionDefault);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -345,7 +345,7 @@ namespace SolreTro.DocumentProcessing
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(outputStream, tiffCompressionDefault);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
@@ -387,7 +387,7 @@ namespace SolreTro.DocumentProcessing
                 if (gdPictureStatus == GdPictureStatus.OK)
                 {
                     gdPictureStatus = gdPictureDocumentConverter.SaveAsTIFF(convertedFile, tiffCompressionDefault);
-                    if (gdPictureStatus != 0)
+                    if (gdPictureStatus != GdPictureStatus.OK)
                     {
                         converterAction.ConvertedResult = ConvertedResult.UnableToConvert;
                         converterAction.Exception = new Exception(string.Format(Properties.Resources.FailedToSaveFileStatusText, gdPictureStatus.ToString()));
