@@ -75,7 +75,7 @@ namespace SolreTro.DocumentProcessing
                         documentConverter.HtmlPageMarginTop = 15;
                         documentConverter.HtmlPageWidth = 768;
 
-                        var saveStatus = documentConverter.SaveAsPDF(item.FileLocation, (PdfConformance)19);
+                        var saveStatus = documentConverter.SaveAsPDF(item.FileLocation, PdfConformance.PDF_A_4);
                         if(saveStatus != GdPictureStatus.OK)
                         {
                             item.PdfConversionErrorMessage = saveStatus.ToString();

@@ -16,7 +16,7 @@ namespace SolreTro.DocumentProcessing
                 var loadStatus = documentConverter.LoadFromFile(exportedEmail.FileLocationHTML, DocumentFormat.DocumentFormatHTML);
                 if (loadStatus == GdPictureStatus.OK)
                 {
-                    var saveStatus = documentConverter.SaveAsPDF(pdfFilePath, (PdfConformance)19);
+                    var saveStatus = documentConverter.SaveAsPDF(pdfFilePath, PdfConformance.PDF_A_4);
                     if (saveStatus == GdPictureStatus.OK)
                     {
                         exportedEmail.FileLocationPdf = pdfFilePath;
