@@ -541,16 +541,16 @@ namespace SolreTro.Windows.Documents.Controls
             int page = Convert.ToInt32(this.SearchResultListSelectedItem.Tag);
             if (this.gdViewer.CurrentPage != page)
                 this.gdViewer.DisplayPage(page);
-            int num = 1;
+            int occurrence = 1;
             double leftCoordinate = 0.0;
             double topCoordinate = 0.0;
             double regionWidth = 0.0;
             double regionheight = 0.0;
             // Occurrences are 1-based; the loop ends at the first index SearchText cannot find.
-            while (this.gdViewer.SearchText(page, searchText, num, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
+            while (this.gdViewer.SearchText(page, searchText, occurrence, caseSensitive, wholeWord, ref leftCoordinate, ref topCoordinate, ref regionWidth, ref regionheight))
             {
-                this.AddSearchRegion(num, leftCoordinate, topCoordinate, regionWidth, regionheight, num == 1);
-                ++num;
+                this.AddSearchRegion(occurrence, leftCoordinate, topCoordinate, regionWidth, regionheight, occurrence == 1);
+                ++occurrence;
             }
             this.currentSearchOccurence = 1;
         }
