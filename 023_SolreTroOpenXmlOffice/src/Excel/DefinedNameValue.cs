@@ -90,11 +90,11 @@ public class DefinedNameValue
 
         // RowIndex is the 1-based row from the sheet, compared directly with the numbers parsed
         // from the defined name.
-        int i = Convert.ToInt32(row.RowIndex.Value);
+        int rowIndex = Convert.ToInt32(row.RowIndex.Value);
 
         // StartRowIndex and EndRowIndex return -1 when they cannot be parsed, so such a range
         // matches no row.
-        if (i >= StartRowIndex && i <= EndRowIndex)
+        if (rowIndex >= StartRowIndex && rowIndex <= EndRowIndex)
             return true;
 
         return false;
