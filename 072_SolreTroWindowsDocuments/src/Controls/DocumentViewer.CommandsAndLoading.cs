@@ -131,8 +131,8 @@ public partial class DocumentViewer : System.Windows.Controls.ContentControl, Sy
         // the rotation currently being applied.
         if (gdViewer != null && !isUserRotation && pageRotationMap.ContainsKey(CurrentPageNumber))
         {
-            var r = gdViewer.PageRotation;
-            if (pageRotationMap[CurrentPageNumber] != r)
+            var currentRotation = gdViewer.PageRotation;
+            if (pageRotationMap[CurrentPageNumber] != currentRotation)
             {
                 gdViewer.RotatePage(pageRotationMap[CurrentPageNumber]);
             }
