@@ -208,9 +208,9 @@ public class PdfPageText
             start = start.Trim().Replace("  ", " ");
             start = start.Trim().Replace("  ", " ");
             // The count is the number of space-separated pieces, so "a b c" gives 3.
-            var t = start.Split(' ');
+            var words = start.Split(' ');
 
-            wordCount = t.Length;
+            wordCount = words.Length;
         }
         else
 
@@ -224,8 +224,8 @@ public class PdfPageText
         if (!string.IsNullOrEmpty(Text))
         {
             // A trailing newline adds one: "a\nb" gives 2 and "a\n" also gives 2.
-            var t = Text.Split('\n');
-            lines = t.Length;
+            var textLines = Text.Split('\n');
+            lines = textLines.Length;
         }
         else
 
