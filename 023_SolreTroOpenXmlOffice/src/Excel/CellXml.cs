@@ -338,10 +338,10 @@ public class CellXml
         {
             // The first letter counts from 1 (A = 1), so "AA" is 1 * 26 + 0 = 26 and "BC" is 2 *
             // 26 + 2 = 54.
-            int result1 = ConvertToColumnIndex(info.Substring(0, 1)) + 1;
-            int result2 = ConvertToColumnIndex(info.Substring(1, 1));
+            int firstLetterValue = ConvertToColumnIndex(info.Substring(0, 1)) + 1;
+            int secondLetterValue = ConvertToColumnIndex(info.Substring(1, 1));
 
-            return (result1 * 26) + result2;
+            return (firstLetterValue * 26) + secondLetterValue;
         }
     }
 
