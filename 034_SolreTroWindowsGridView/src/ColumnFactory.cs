@@ -68,7 +68,7 @@ public static class ColumnFactory
 				{
 					// A key missing from ItemsSourceMap is skipped silently, leaving the combo box
 					// without items.
-					if (columnDescriptor.UIEditor.Parameters.TryGetValue("ItemsSourceKey", out var sValue) && sValue is string itemsSourceKey)
+					if (columnDescriptor.UIEditor.Parameters.TryGetValue("ItemsSourceKey", out var parameterValue) && parameterValue is string itemsSourceKey)
 					{
 						if (columnOptions.ItemsSourceMap.ContainsKey(itemsSourceKey))
 						{
@@ -76,17 +76,17 @@ public static class ColumnFactory
 						}
 					}
 
-					if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsEditable", out sValue) &&
-						bool.TryParse(sValue, out var isEditable))
+					if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsEditable", out parameterValue) &&
+						bool.TryParse(parameterValue, out var isEditable))
 					{
 						comboBoxColumn.IsComboBoxEditable = isEditable;
 					}
 
 					// A missing IsSortingEnabled parameter means sorting on; a present but
 					// unparsable value leaves the column default, which is also true.
-					if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsSortingEnabled", out sValue))
+					if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsSortingEnabled", out parameterValue))
 					{
-						if (bool.TryParse(sValue, out var isSortingEnabled))
+						if (bool.TryParse(parameterValue, out var isSortingEnabled))
 						{
 							comboBoxColumn.IsSortingEnabled = isSortingEnabled;
 						}
@@ -96,9 +96,9 @@ public static class ColumnFactory
 
 					// Missing SortDirection means Ascending; an unparsable value leaves the
 					// property default.
-					if (columnDescriptor.UIEditor.Parameters.TryGetValue("SortDirection", out sValue))
+					if (columnDescriptor.UIEditor.Parameters.TryGetValue("SortDirection", out parameterValue))
 					{
-						if (Enum.TryParse(sValue, out ListSortDirection enumValue))
+						if (Enum.TryParse(parameterValue, out ListSortDirection enumValue))
 						{
 							comboBoxColumn.SortDirection = enumValue;
 						}
@@ -115,16 +115,16 @@ public static class ColumnFactory
 
 				// Parameters is read here without a null check, unlike the combo box branch, so a
 				// fuzzy date editor needs a non-null Parameters.
-				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ShowUnknownDateQualifiers", out var sValue)
-					&& bool.TryParse(sValue, out var showUnknownDateQualifiers))
+				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ShowUnknownDateQualifiers", out var parameterValue)
+					&& bool.TryParse(parameterValue, out var showUnknownDateQualifiers))
 				{
 					fuzzyDateColumn.ShowUnknownDateQualifiers = showUnknownDateQualifiers;
 				}
-				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ShouldAllowTime", out sValue) && bool.TryParse(sValue, out var shouldAllowTime))
+				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ShouldAllowTime", out parameterValue) && bool.TryParse(parameterValue, out var shouldAllowTime))
 				{
 					fuzzyDateColumn.ShouldAllowTime = shouldAllowTime;
 				}
-				if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsTimeDisplayed", out sValue) && bool.TryParse(sValue, out var isTimeDisplayed))
+				if (columnDescriptor.UIEditor.Parameters.TryGetValue("IsTimeDisplayed", out parameterValue) && bool.TryParse(parameterValue, out var isTimeDisplayed))
 				{
 					fuzzyDateColumn.IsTimeDisplayed = isTimeDisplayed;
 				}
@@ -150,10 +150,10 @@ public static class ColumnFactory
 				var personBusinessColumn = new GridViewPersonBusinessColumn();
 				// Here the map value is cast to ICollection<IPersonBusiness>; a mapped source of
 				// another type throws InvalidCastException.
-				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ItemsSourceKey", out var sValue)
-					&& columnOptions.ItemsSourceMap.ContainsKey(sValue))
+				if (columnDescriptor.UIEditor.Parameters.TryGetValue("ItemsSourceKey", out var parameterValue)
+					&& columnOptions.ItemsSourceMap.ContainsKey(parameterValue))
 				{
-					personBusinessColumn.ItemsSource = (ICollection<IPersonBusiness>)columnOptions.ItemsSourceMap[sValue];
+					personBusinessColumn.ItemsSource = (ICollection<IPersonBusiness>)columnOptions.ItemsSourceMap[parameterValue];
 				}
 
 				var personBusinessSortFilterGroupMemberPath = GetPersonBusinessSortFilterGroupMemberPath(columnDescriptor);
@@ -203,10 +203,10 @@ public static class ColumnFactory
 
 		// Runs after the shared settings so the fuzzy date column's format and DataType are
 		// applied last.
-		if (column is GridViewFuzzyDateColumn fuzzyDateColumn2)
+		if (column is GridViewFuzzyDateColumn fuzzyDateColumnToFormat)
 		{
-			fuzzyDateColumn2.DataFormatString = "{0:d}";
-			fuzzyDateColumn2.DataType = typeof(DateTimeOffset);
+			fuzzyDateColumnToFormat.DataFormatString = "{0:d}";
+			fuzzyDateColumnToFormat.DataType = typeof(DateTimeOffset);
 		}
 		
 		return column;

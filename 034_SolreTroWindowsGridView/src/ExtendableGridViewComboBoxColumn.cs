@@ -66,8 +66,8 @@ public class ExtendableGridViewComboBoxColumn : GridViewComboBoxColumn
 		if (items != null)
 		{
 			// Assume the temp editor is a radcombobox.
-			var temp = e.Cell.ChildrenOfType<RadComboBox>().FirstOrDefault();
-			if (temp != null)
+			var comboBoxEditor = e.Cell.ChildrenOfType<RadComboBox>().FirstOrDefault();
+			if (comboBoxEditor != null)
 			{
 				var newValue = e.Cell.ChildrenOfType<RadComboBox>().First().Text;
 				// Add the new value to the list if it's not already in the list.
@@ -105,16 +105,16 @@ public class ExtendableGridViewComboBoxColumn : GridViewComboBoxColumn
 				{
 					// This might need to be in the on load event instead otherwise if a value
 					// is deleted that is selected it will still be in the list.
-					if (temp.Items.SortDescriptions.Count().Equals(0))
+					if (comboBoxEditor.Items.SortDescriptions.Count().Equals(0))
 					{
 						var dispMemberPath = col.DisplayMemberPath;
 						if (!string.IsNullOrEmpty(dispMemberPath))
 						{
-							temp.Items.SortDescriptions.Add( new SortDescription(dispMemberPath, col.SortDirection));
+							comboBoxEditor.Items.SortDescriptions.Add( new SortDescription(dispMemberPath, col.SortDirection));
 						}
 						else
 						{
-							temp.Items.SortDescriptions.Add( new SortDescription {Direction = col.SortDirection} );
+							comboBoxEditor.Items.SortDescriptions.Add( new SortDescription {Direction = col.SortDirection} );
 						}
 					}
 				}

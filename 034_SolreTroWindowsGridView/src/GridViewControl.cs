@@ -425,8 +425,8 @@ namespace SolreTro.Windows.GridView {
                 foreach (IViewModelBase item in this.SelectedItems) {
                     toDelete.Add(item);
                 }
-                foreach (var item2 in toDelete) {
-                    items.Remove(item2);
+                foreach (var itemToDelete in toDelete) {
+                    items.Remove(itemToDelete);
                 }
             }
         }
@@ -1453,7 +1453,7 @@ namespace SolreTro.Windows.GridView {
             }
 
             var operatorValue = GetMemberValue(descriptor, "Operator");
-            var valueValue = GetMemberValue(descriptor, "Value");
+            var descriptorValue = GetMemberValue(descriptor, "Value");
             if (operatorValue == null) {
                 return;
             }
@@ -1467,10 +1467,10 @@ namespace SolreTro.Windows.GridView {
 
             if (operatorValue is FilterOperator simpleOperator) {
                 if (simpleOperator == FilterOperator.IsEqualTo) {
-                    equals.Add(valueValue);
+                    equals.Add(descriptorValue);
                 }
                 else if (simpleOperator == FilterOperator.IsNotEqualTo) {
-                    notEquals.Add(valueValue);
+                    notEquals.Add(descriptorValue);
                 }
                 return;
             }
@@ -1480,12 +1480,12 @@ namespace SolreTro.Windows.GridView {
             // checks does not misclassify.
             var operatorText = Convert.ToString(operatorValue, CultureInfo.CurrentCulture) ?? string.Empty;
             if (operatorText.IndexOf(nameof(FilterOperator.IsEqualTo), StringComparison.OrdinalIgnoreCase) >= 0) {
-                equals.Add(valueValue);
+                equals.Add(descriptorValue);
                 return;
             }
 
             if (operatorText.IndexOf(nameof(FilterOperator.IsNotEqualTo), StringComparison.OrdinalIgnoreCase) >= 0) {
-                notEquals.Add(valueValue);
+                notEquals.Add(descriptorValue);
                 return;
             }
         }

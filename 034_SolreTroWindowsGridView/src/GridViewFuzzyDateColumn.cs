@@ -671,9 +671,9 @@ namespace SolreTro.Windows.GridView
                 return;
             }
 
-            var reqFuzzyProp = fuzzyDate.FuzzyDateTimeOffset;
+            var editedFuzzyDateTimeOffset = fuzzyDate.FuzzyDateTimeOffset;
 
-            IFuzzyDateTimeOffset targetFdt = FuzzyDateGridValueUtility.CloneForCommit(reqFuzzyProp);
+            IFuzzyDateTimeOffset targetFdt = FuzzyDateGridValueUtility.CloneForCommit(editedFuzzyDateTimeOffset);
             if (targetFdt == null)
             {
                 return;

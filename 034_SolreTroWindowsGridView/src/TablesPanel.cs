@@ -280,14 +280,14 @@ namespace SolreTro.Windows.GridView
         /// </summary>
         private void RemoveItemFromTabs(IViewModelBase oldItem)
         {
-            var exsitingTable = GetExistingTable(oldItem.GetType());
-            if (exsitingTable != null)
+            var existingTable = GetExistingTable(oldItem.GetType());
+            if (existingTable != null)
             {
-                exsitingTable.Items.Remove(oldItem);
+                existingTable.Items.Remove(oldItem);
 
-                if (exsitingTable.Items.Count == 0)
+                if (existingTable.Items.Count == 0)
                 {
-                    TableViews.Remove(exsitingTable);
+                    TableViews.Remove(existingTable);
                 }
                 // Only checked when the item's typed table exists; removing an item with no typed
                 // table never drops the "All" tab.

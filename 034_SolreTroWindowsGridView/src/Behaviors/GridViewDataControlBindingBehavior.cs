@@ -60,14 +60,14 @@ namespace SolreTro.Windows.GridView.Behaviors
 
             // A null or non-observable value tears down the behavior, and Detach empties the
             // grid's columns.
-            if (dependencyObject is GridViewDataControl grid2 &&
+            if (dependencyObject is GridViewDataControl gridToDetach &&
                 e.NewValue is not INotifyCollectionChanged)
             {
                 GridViewDataControlBindingBehavior
-                    behavior = GetGridViewDataControlBindingBehavior(grid2);
+                    behavior = GetGridViewDataControlBindingBehavior(gridToDetach);
                 if (behavior != null)
                 {
-                    SetGridViewDataControlBindingBehavior(grid2, null);
+                    SetGridViewDataControlBindingBehavior(gridToDetach, null);
                     behavior.Detach();
                 }
             }

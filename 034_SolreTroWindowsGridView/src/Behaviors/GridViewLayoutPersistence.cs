@@ -352,8 +352,8 @@ public class GridViewLayoutPersistence : DependencyObject
                 FileRetryUtility.Instance.ExecuteWithRetry(() =>
                 {
                     using FileStream stream = File.Open(gridLayoutStorageFilePath, FileMode.Create, FileAccess.Write, FileShare.None);
-                    using var persistenceManager = GetPersistenceManager().Save(gridView);
-                    persistenceManager.CopyTo(stream);
+                    using var layoutStream = GetPersistenceManager().Save(gridView);
+                    layoutStream.CopyTo(stream);
                 }, $"GridViewLayoutPersistence Save '{gridLayoutStorageFilePath}'");
 
                 // The JSON is written after the XML, so any monitor area or layout entry created
@@ -636,29 +636,29 @@ public class GridViewLayoutPersistence : DependencyObject
     private static PersistenceManager GetPersistenceManager()
     {
         // Build PersistenceManager with minimal type system including our proxies
-        var pm = new PersistenceManager()
+        var persistenceManager = new PersistenceManager()
             .AllowGridViewControls();
-        pm.AllowedTypes.Add(typeof(List<Serialization.ColumnProxy>));
-        pm.AllowedTypes.Add(typeof(Serialization.ColumnProxy));
-        pm.AllowedTypes.Add(typeof(List<Serialization.PropertyInfoProxy>));
-        pm.AllowedTypes.Add(typeof(Serialization.PropertyInfoProxy));
-        pm.AllowedTypes.Add(typeof(List<Serialization.SortDescriptorProxy>));
-        pm.AllowedTypes.Add(typeof(Serialization.SortDescriptorProxy));
-        pm.AllowedTypes.Add(typeof(List<Serialization.GroupDescriptorProxy>));
-        pm.AllowedTypes.Add(typeof(Serialization.GroupDescriptorProxy));
-        pm.AllowedTypes.Add(typeof(List<Serialization.FilterSetting>));
-        pm.AllowedTypes.Add(typeof(Serialization.FilterSetting));
-        pm.AllowedTypes.Add(typeof(List<Serialization.FilterDescriptorProxy>));
-        pm.AllowedTypes.Add(typeof(Serialization.FilterDescriptorProxy));
-        pm.AllowedTypes.Add(typeof(Serialization.UserGridSettingsProxy));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.ColumnProxy>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.ColumnProxy));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.PropertyInfoProxy>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.PropertyInfoProxy));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.SortDescriptorProxy>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.SortDescriptorProxy));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.GroupDescriptorProxy>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.GroupDescriptorProxy));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.FilterSetting>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.FilterSetting));
+        persistenceManager.AllowedTypes.Add(typeof(List<Serialization.FilterDescriptorProxy>));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.FilterDescriptorProxy));
+        persistenceManager.AllowedTypes.Add(typeof(Serialization.UserGridSettingsProxy));
 
-        pm.AllowedTypes.Add(typeof(GridViewControl));
-        pm.AllowedTypes.Add(typeof(RowNumberColumn));
-        pm.AllowedTypes.Add(typeof(LostFocusColumn));
-        pm.AllowedTypes.Add(typeof(GridViewPersonBusinessColumn));
-        pm.AllowedTypes.Add(typeof(GridViewFuzzyDateColumn));
-        pm.AllowedTypes.Add(typeof(ExtendableGridViewComboBoxColumn));
-        return pm;
+        persistenceManager.AllowedTypes.Add(typeof(GridViewControl));
+        persistenceManager.AllowedTypes.Add(typeof(RowNumberColumn));
+        persistenceManager.AllowedTypes.Add(typeof(LostFocusColumn));
+        persistenceManager.AllowedTypes.Add(typeof(GridViewPersonBusinessColumn));
+        persistenceManager.AllowedTypes.Add(typeof(GridViewFuzzyDateColumn));
+        persistenceManager.AllowedTypes.Add(typeof(ExtendableGridViewComboBoxColumn));
+        return persistenceManager;
     }
 
     #endregion
