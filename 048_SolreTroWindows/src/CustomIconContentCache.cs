@@ -98,9 +98,9 @@ public sealed class CustomIconContentCache : ICustomIconContentCache
 
 		// Return the stored value rather than our local, so every caller sees the same result; if the entry was removed
 		// meanwhile, fall back to our own result.
-		if (this.completed.TryGetValue(contentUri, out byte[] stored2))
+		if (this.completed.TryGetValue(contentUri, out byte[] storedInCache))
 		{
-			return stored2.Length == 0 ? null : stored2;
+			return storedInCache.Length == 0 ? null : storedInCache;
 		}
 
 		return stored.Length == 0 ? null : stored;

@@ -160,7 +160,7 @@ public class DockGrid : Grid
 				switch (dock)
 				{
 					case Dock.Left:
-						var newCells1 = lastCell.SplitToTheLeft(child);
+						var remainingCellAfterLeft = lastCell.SplitToTheLeft(child);
 
 						newCellDimension = SuggestedCellDimension(ref availableWidth, i, child.Width, child.MinWidth, child.MaxWidth, child, newCellDimension);
 
@@ -169,20 +169,20 @@ public class DockGrid : Grid
 						// CummaltiveLeftSplits is 1 and the new column goes in at index 1.
 						ColumnDefinitions.Insert(lastCell.CummaltiveLeftSplits, new ColumnDefinition { Width = newCellDimension });
 
-						lastCell = newCells1;
+						lastCell = remainingCellAfterLeft;
 						break;
 
 					case Dock.Top:
-						var newCells2 = lastCell.SplitToTheTop(child);
+						var remainingCellAfterTop = lastCell.SplitToTheTop(child);
 
 						newCellDimension = SuggestedCellDimension(ref availableHeight, i, child.Height, child.MinHeight, child.MaxHeight, child, newCellDimension);
 						RowDefinitions.Insert(lastCell.CummulativeTopSplits, new RowDefinition { Height = newCellDimension });
 
-						lastCell = newCells2;
+						lastCell = remainingCellAfterTop;
 						break;
 
 					case Dock.Right:
-						var newCells3 = lastCell.SplitToTheRight(child);
+						var remainingCellAfterRight = lastCell.SplitToTheRight(child);
 
 						newCellDimension = SuggestedCellDimension(ref availableWidth, i, child.Width, child.MinWidth, child.MaxWidth, child, newCellDimension);
 						// Right and bottom tracks go one index past the left or top count, which
@@ -190,17 +190,17 @@ public class DockGrid : Grid
 						// remainder.
 						ColumnDefinitions.Insert(lastCell.CummaltiveLeftSplits + 1, new ColumnDefinition { Width = newCellDimension });
 
-						lastCell = newCells3;
+						lastCell = remainingCellAfterRight;
 
 						break;
 
 					case Dock.Bottom:
-						var newCells4 = lastCell.SplitToTheBottom(child);
+						var remainingCellAfterBottom = lastCell.SplitToTheBottom(child);
 
 						newCellDimension = SuggestedCellDimension(ref availableHeight, i, child.Height, child.MinHeight, child.MaxHeight, child, newCellDimension);
 						RowDefinitions.Insert(lastCell.CummulativeTopSplits + 1, new RowDefinition { Height = newCellDimension });
 
-						lastCell = newCells4;
+						lastCell = remainingCellAfterBottom;
 
 						break;
 
