@@ -47,7 +47,7 @@ namespace SolreTro.Windows.Converters
             }
 
             // The match is exact and uses the current culture's abbreviated names.
-            int monthIndex = Array.IndexOf<string>(DateTimeFormatInfo.CurrentInfo.AbbreviatedMonthNames, (string)month);
+            int monthIndex = Array.IndexOf<string>(DateTimeFormatInfo.CurrentInfo.AbbreviatedMonthNames, month);
             if (monthIndex == -1)
             {
                 return FuzzyDateTimeOffsetCharacters.UnknownMonth;

@@ -48,7 +48,7 @@ namespace SolreTro.Windows.Converters
             }
 
             // Month names start at 0, but our month values start at 1. You can't very well return 00 for a month that doesn't exist.
-            int monthIndex = Array.IndexOf<string>(DateTimeFormatInfo.CurrentInfo.MonthNames, (string)month);
+            int monthIndex = Array.IndexOf<string>(DateTimeFormatInfo.CurrentInfo.MonthNames, month);
 
             if (monthIndex == -1)
             {
