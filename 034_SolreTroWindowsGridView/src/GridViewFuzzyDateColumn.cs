@@ -343,7 +343,7 @@ namespace SolreTro.Windows.GridView
             FuzzyDate fuzzyDateEditor = gridViewCell?.GetEditingElement() as FuzzyDate;
             if (fuzzyDateEditor == null)
             {
-                var element = gridViewCell?.GetEditingElement() as FrameworkElement;
+                var element = gridViewCell?.GetEditingElement();
                 if (element != null)
                 {
                     fuzzyDateEditor = element.FindDescendant<FuzzyDate>();
@@ -566,7 +566,7 @@ namespace SolreTro.Windows.GridView
 
             // Uses the editing element when there is one. Otherwise it falls back to the first
             // FuzzyDate in the cell's visual tree.
-            var element = radGridView.CurrentCell.GetEditingElement() as FrameworkElement
+            var element = radGridView.CurrentCell.GetEditingElement()
                 ?? radGridView.CurrentCell.ChildrenOfType<FuzzyDate>().FirstOrDefault();
 
             if (element is FuzzyDate editor)
