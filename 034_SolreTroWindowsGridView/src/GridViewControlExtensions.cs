@@ -201,12 +201,11 @@ public static class GridViewControlExtensions
     /// </summary>
     private static SaveFileDialog SaveFile()
     {
-        SaveFileDialog dialog = new()
+        return new()
         {
             DefaultExt = "xlsx",
             Filter = "Excel (*.xlsx)|*.xlsx|CSV (*.csv)|*.csv|PDF (*.pdf)|*.pdf|All files (*.*)|*.*",
             FilterIndex = 1
         };
-        return dialog;
     }
 }

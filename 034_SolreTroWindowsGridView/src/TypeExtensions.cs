@@ -23,9 +23,7 @@ namespace SolreTro.Windows.GridView
 
             var columnDescriptors = ColumnFactory.CreateColumnDescriptors(metadata.ModelPropertyMetadatas, columnOptions);
 
-            var columns = ColumnFactory.CreateColumns(columnDescriptors, columnOptions);
-
-            return columns;
+            return ColumnFactory.CreateColumns(columnDescriptors, columnOptions);
         }
 
         /// <summary>
