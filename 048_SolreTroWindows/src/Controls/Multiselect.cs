@@ -696,8 +696,7 @@ namespace SolreTro.Windows.Controls
 		{
 			var getFilterablePropertyExpression = GetFilterPropertyExpression(item);
 			// Without FilterProperty the item's ToString text is what gets filtered and matched.
-			var itemValue = getFilterablePropertyExpression != null ? getFilterablePropertyExpression(item) : item?.ToString();
-			return itemValue;
+			return getFilterablePropertyExpression != null ? getFilterablePropertyExpression(item) : item?.ToString();
 		}
 
 		void RefreshView()

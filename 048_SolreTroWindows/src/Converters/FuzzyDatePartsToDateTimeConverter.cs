@@ -74,9 +74,7 @@ namespace SolreTro.Windows.Converters
 
             // The parts are formatted with the current culture and without zero-padding. For
             // example, March 5 gives "3".
-            string[] result = new string[3] { dateValue.Month.ToString(), dateValue.Day.ToString(), dateValue.Year.ToString() };
-
-            return result;
+            return new string[3] { dateValue.Month.ToString(), dateValue.Day.ToString(), dateValue.Year.ToString() };
         }
     }
 }

@@ -65,15 +65,13 @@ namespace SolreTro.Windows.Converters
             {
                 Thickness thickness = (Thickness)value;
 
-                Thickness result = new Thickness
+                return new Thickness
                 {
                     Left = (ThicknessParts & ThicknessParts.Left) == ThicknessParts.Left ? thickness.Left : DefaultLeft,
                     Top = (ThicknessParts & ThicknessParts.Top) == ThicknessParts.Top ? thickness.Top : DefaultTop,
                     Right = (ThicknessParts & ThicknessParts.Right) == ThicknessParts.Right ? thickness.Right : DefaultRight,
                     Bottom = (ThicknessParts & ThicknessParts.Bottom) == ThicknessParts.Bottom ? thickness.Bottom : DefaultBottom
                 };
-
-                return result;
             }
 
             // Any value that is not a Thickness gives null.
