@@ -36,15 +36,13 @@ namespace SolreTro.Forms.ViewModel.Mapping
         {
             // Every call builds a new, separate configuration. Use Mapper to get the instance that
             // is built once and reused.
-            var mapperConfiguration = new MapperConfiguration(mapperConfigurationExpression =>
+            return new MapperConfiguration(mapperConfigurationExpression =>
             {
                 // Profiles from the dependent projects are added first, then this project's
                 // profiles, so maps for their types are in the same configuration.
                 AddDependentProfiles(mapperConfigurationExpression);
                 AddProfiles(mapperConfigurationExpression);
             });
-
-            return mapperConfiguration;
         }
 
         /// <summary>
