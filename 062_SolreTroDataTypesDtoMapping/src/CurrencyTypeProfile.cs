@@ -1,5 +1,5 @@
 using AutoMapper;
-using CurrencyTypeMapping = SolreTro.DataTypes.Model;
+using ModelTypes = SolreTro.DataTypes.Model;
 using DtoTypes = SolreTro.DataTypes.Dto;
 using SolreTro.DataTypes.Mapping;
 
@@ -10,7 +10,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         public CurrencyTypeProfile()
         {
             // The abbreviation is shown as the display text and the description as the detail.
-            CreateMap<CurrencyTypeMapping.CurrencyType, DtoTypes.CurrencyType>()
+            CreateMap<ModelTypes.CurrencyType, DtoTypes.CurrencyType>()
               .ForMember(dto => dto.DetailDescription, m => m.MapFrom((model, dto) => model.Description))
               .ForMember(dto => dto.DisplayDescription, m => m.MapFrom((model, dto) => model.CurrencyAbbreviation))
                .ReverseMap();
