@@ -53,22 +53,22 @@ public class MoneyProfile : Profile
         // give "USD1,234.50" instead of "$1,234.50".
         if (genericFormatter)
         {
-            var m = (System.Globalization.NumberFormatInfo)null;
+            var numberFormatInfo = (System.Globalization.NumberFormatInfo)null;
 
             if (model.ConvertedCurrencies?.CurrencyVisible?.NumberFormat != null)
             {
                 // The number format is cloned before CurrencySymbol is set. A shared or read-only
                 // NumberFormatInfo would otherwise be changed or would throw.
-                m = (System.Globalization.NumberFormatInfo)model.ConvertedCurrencies.CurrencyVisible.NumberFormat.GetNumberFormatInfo().Clone();
-                m.CurrencySymbol = model.CurrencyCodeString;
+                numberFormatInfo = (System.Globalization.NumberFormatInfo)model.ConvertedCurrencies.CurrencyVisible.NumberFormat.GetNumberFormatInfo().Clone();
+                numberFormatInfo.CurrencySymbol = model.CurrencyCodeString;
 
-                return model.Amount.ToString(format, m);
+                return model.Amount.ToString(format, numberFormatInfo);
             }
 
-            m = (System.Globalization.NumberFormatInfo)model.Currency.NumberFormat.GetNumberFormatInfo().Clone();
-            m.CurrencySymbol = model.CurrencyCodeString;
+            numberFormatInfo = (System.Globalization.NumberFormatInfo)model.Currency.NumberFormat.GetNumberFormatInfo().Clone();
+            numberFormatInfo.CurrencySymbol = model.CurrencyCodeString;
 
-            return model.Amount.ToString(format, m);
+            return model.Amount.ToString(format, numberFormatInfo);
         }
         else
         {
