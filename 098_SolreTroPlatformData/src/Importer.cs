@@ -62,19 +62,19 @@ namespace SolreTro.Platform.Data
                                 // The formatter's placeholder receives RowType; Type.GetType
                                 // returns null for an unresolved name, and that row is skipped
                                 // silently.
-                                var t = Type.GetType(string.Format(importFileContainer.FullyQualifiedTypeFormatter,
+                                var rowObjectType = Type.GetType(string.Format(importFileContainer.FullyQualifiedTypeFormatter,
                                     importFileContainer.RowType));
-                                if (t != null)
+                                if (rowObjectType != null)
                                 {
                                     // Requires a public parameterless constructor on the resolved
                                     // type.
-                                    var o = Activator.CreateInstance(t);
+                                    var rowObject = Activator.CreateInstance(rowObjectType);
 
-                                    if (o != null)
+                                    if (rowObject != null)
                                     {
                                         // Objects not derived from KeyedObjectBase are recorded as
                                         // issues rather than populated.
-                                        if (o is KeyedObjectBase keyedObj)
+                                        if (rowObject is KeyedObjectBase keyedObj)
                                         {
                                             // Defaults are applied first so column values
                                             // overwrite them rather than the reverse.
@@ -180,7 +180,7 @@ namespace SolreTro.Platform.Data
                                         }
                                         else
                                         {
-                                            importResult.ViewModelBaseIssues.Add(o);
+                                            importResult.ViewModelBaseIssues.Add(rowObject);
                                         }
                                     }
                                 }
