@@ -31,20 +31,20 @@ namespace SolreTro.DataTypes.Dto.Mapping
             }
 
             // Extra entries beyond ten are dropped, so an overlong list still counts as complete.
-            string[] array = source.Take(10).ToArray();
+            string[] givenDigits = source.Take(10).ToArray();
 
-            if (array.Length == 10)
+            if (givenDigits.Length == 10)
             {
                 // Empty strings in a full ten-entry list are kept as given; only shorter lists get
                 // empty slots replaced.
-                return array;
+                return givenDigits;
             }
 
             // Fill missing entries with defaults, preserve any provided values
             string[] normalized = new string[10];
             for (int i = 0; i < 10; i++)
             {
-                normalized[i] = i < array.Length && !string.IsNullOrEmpty(array[i]) ? array[i] : defaultDigits[i];
+                normalized[i] = i < givenDigits.Length && !string.IsNullOrEmpty(givenDigits[i]) ? givenDigits[i] : defaultDigits[i];
             }
 
             return normalized;
