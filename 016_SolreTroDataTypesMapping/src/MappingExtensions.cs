@@ -403,14 +403,14 @@ public static class MappingExtensions
             // Looks up a type named DependencyContainerBootstrapper with a DependencyContainer
             // property by name only, so AutoMapper is resolved without a compile-time reference;
             // every type in every assembly is enumerated on each call.
-            var buildConfigType = assemblies
+            var bootstrapperType = assemblies
                 .SelectMany(a => SafeGetTypes(a))
                 .FirstOrDefault(t => t.Name == "DependencyContainerBootstrapper" &&
                                     t.GetProperty("DependencyContainer") != null);
 
-            if (buildConfigType != null)
+            if (bootstrapperType != null)
             {
-                var dependencyContainerProperty = buildConfigType.GetProperty("DependencyContainer",
+                var dependencyContainerProperty = bootstrapperType.GetProperty("DependencyContainer",
                     BindingFlags.Public | BindingFlags.Static | BindingFlags.NonPublic);
                 if (dependencyContainerProperty != null)
                 {
