@@ -19,7 +19,7 @@ public static class ObjectExtensions
     /// <summary>
     /// Caches the GenericTypeNames lookup per type, including a negative result as null.
     /// </summary>
-    private static readonly IDictionary<Type, PropertyInfo?> PropertySetterCacheMap = new ConcurrentDictionary<Type, PropertyInfo?>();
+    private static readonly IDictionary<Type, PropertyInfo?> GenericTypeNamesPropertyCache = new ConcurrentDictionary<Type, PropertyInfo?>();
 
     /// <summary>
     /// Keyed by the CLR full name of the open interface, e.g. "System.Collections.Generic.IList`1",
@@ -100,17 +100,17 @@ public static class ObjectExtensions
         var type = instance.GetType();
         // Check-then-set is not atomic; two threads may both compute the entry, but they store the
         // same value.
-        if (!PropertySetterCacheMap.ContainsKey(type))
+        if (!GenericTypeNamesPropertyCache.ContainsKey(type))
         {
             var propertyInfo = type.GetProperty("GenericTypeNames");
             // The property must be assignable to IList<string>; GetGenericTypeNames depends on
             // this for its cast.
             var isNamesProperty = propertyInfo is not null && typeof(IList<string>).IsAssignableFrom(propertyInfo.PropertyType);
 
-            PropertySetterCacheMap[type] = isNamesProperty ? propertyInfo : null;
+            GenericTypeNamesPropertyCache[type] = isNamesProperty ? propertyInfo : null;
         }
 
-        return PropertySetterCacheMap[type];
+        return GenericTypeNamesPropertyCache[type];
     }
 
     /// <summary>
