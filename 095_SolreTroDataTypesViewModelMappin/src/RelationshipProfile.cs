@@ -41,13 +41,13 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = new RelationshipViewModel<T1, T2>();
-            destination1.Id = Guid.Parse( source.Id );
+            var viewModel = new RelationshipViewModel<T1, T2>();
+            viewModel.Id = Guid.Parse( source.Id );
             // Only the links are copied here. Object1 and Object2 are left unset on this
             // direction.
-            destination1.Object1Link = source.Object1Link;
-            destination1.Object2Link = source.Object2Link;
-            return destination1;
+            viewModel.Object1Link = source.Object1Link;
+            viewModel.Object2Link = source.Object2Link;
+            return viewModel;
         }
     }
 
@@ -65,11 +65,11 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = new RelationshipViewModel<T1, T2>();
-            destination1.Id = Guid.Parse( source.Id );
-            destination1.Object1Link = source.Object1Link;
-            destination1.Object2Link = source.Object2Link;
-            return destination1;
+            var viewModel = new RelationshipViewModel<T1, T2>();
+            viewModel.Id = Guid.Parse( source.Id );
+            viewModel.Object1Link = source.Object1Link;
+            viewModel.Object2Link = source.Object2Link;
+            return viewModel;
         }
     }
 
@@ -87,21 +87,21 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = GenericToDtoConstructor<Relationship>.Construct( source, context );
+            var converted = GenericToDtoConstructor<Relationship>.Construct( source, context );
             // The "B" format writes the GUID in braces, for example
             // {00000000-0000-0000-0000-000000000000}. ToDto uses the same format.
-            destination1.Id = source.Id.ToString( "B" );
+            converted.Id = source.Id.ToString( "B" );
             if( source.Object1 != null )
             {
-                destination1.Object1Link = source.Object1.GetLink();
+                converted.Object1Link = source.Object1.GetLink();
             }
 
             if( source.Object2 != null )
             {
-                destination1.Object2Link = source.Object2.GetLink();
+                converted.Object2Link = source.Object2.GetLink();
             }
 
-            return destination1;
+            return converted;
         }
     }
 
@@ -119,19 +119,19 @@ public class RelationshipProfile : Profile
             ResolutionContext context
             )
         {
-            var destination1 = GenericToDtoConstructor<Relationship>.Construct( source, context );
-            destination1.Id = source.Id.ToString( "B" );
+            var converted = GenericToDtoConstructor<Relationship>.Construct( source, context );
+            converted.Id = source.Id.ToString( "B" );
             if( source.Object1 != null )
             {
-                destination1.Object1Link = source.Object1.GetLink();
+                converted.Object1Link = source.Object1.GetLink();
             }
 
             if( source.Object2 != null )
             {
-                destination1.Object2Link = source.Object2.GetLink();
+                converted.Object2Link = source.Object2.GetLink();
             }
 
-            return destination1;
+            return converted;
         }
     }
 }
