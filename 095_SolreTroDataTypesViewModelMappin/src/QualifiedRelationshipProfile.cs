@@ -95,9 +95,9 @@ namespace SolreTro.DataTypes.ViewModel.Mapping
                 }
                 // The third type is unconstrained, so its link is taken only when the value
                 // happens to be a keyed object.
-                if (source.Object3 is IKeyedObjectBase iKOB)
+                if (source.Object3 is IKeyedObjectBase keyedObject3)
                 {
-                    converted.Object3Link = iKOB.GetLink();
+                    converted.Object3Link = keyedObject3.GetLink();
                 }
 
                 return converted;
@@ -125,9 +125,9 @@ namespace SolreTro.DataTypes.ViewModel.Mapping
                 {
                     converted.Object2Link = source.Object2.GetLink();
                 }
-                if (source.Object3 is IKeyedObjectBase iKOB)
+                if (source.Object3 is IKeyedObjectBase keyedObject3)
                 {
-                    converted.Object3Link = iKOB.GetLink();
+                    converted.Object3Link = keyedObject3.GetLink();
                 }
 
                 return converted;
