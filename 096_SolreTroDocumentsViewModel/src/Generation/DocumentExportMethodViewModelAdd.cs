@@ -25,47 +25,47 @@ namespace SolreTro.Documents.ViewModel.Generation
             // Each entry starts from CreateWithDefaults and only ProgrammaticId and Description
             // are set; ProgrammaticId is the fixed id, while Description comes from localized
             // resources.
-            DocumentExportMethodViewModel q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "HardDrive";
-            q.Description = Properties.Strings.SaveWithNoConversionToPdfWindowsExplorer;
-            all.Add(q);
+            DocumentExportMethodViewModel item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "HardDrive";
+            item.Description = Properties.Strings.SaveWithNoConversionToPdfWindowsExplorer;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "CD";
-            q.Description = Properties.Strings.CreateCdWithDocuments;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "CD";
+            item.Description = Properties.Strings.CreateCdWithDocuments;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "DVD";
-            q.Description = Properties.Strings.CreateDvdWithDocuments;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "DVD";
+            item.Description = Properties.Strings.CreateDvdWithDocuments;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "UsbDrive";
-            q.Description = Properties.Strings.CreateWithDocumentsOnUsbDrive;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "UsbDrive";
+            item.Description = Properties.Strings.CreateWithDocumentsOnUsbDrive;
+            all.Add(item);
 
             // "LocalFile" is the option that converts to PDF for the viewer, unlike "HardDrive"
             // and "ServerFolder", which save without conversion.
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "LocalFile";
-            q.Description = Properties.Strings.SaveWithConversionToPdfSolreTroPdfViewer;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "LocalFile";
+            item.Description = Properties.Strings.SaveWithConversionToPdfSolreTroPdfViewer;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "Print";
-            q.Description = Properties.Strings.PrintDocuments;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "Print";
+            item.Description = Properties.Strings.PrintDocuments;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "Email";
-            q.Description = Properties.Strings.EmailDocuments;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "Email";
+            item.Description = Properties.Strings.EmailDocuments;
+            all.Add(item);
 
-            q = DocumentExportMethodViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "ServerFolder";
-            q.Description = Properties.Strings.SaveWithNoConversionToPdfServerFolder;
-            all.Add(q);
+            item = DocumentExportMethodViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "ServerFolder";
+            item.Description = Properties.Strings.SaveWithNoConversionToPdfServerFolder;
+            all.Add(item);
 
             // Eight entries are returned in the order they were added, which is also the order
             // they were appended to the registered list.

@@ -20,22 +20,22 @@ namespace SolreTro.Documents.ViewModel.Generation
             ObservableCollection<DocumentExportOutputTypeViewModel> all = [];
             _ = metadata.CreateList("DocumentExportOutputType", all);
 
-            DocumentExportOutputTypeViewModel q = DocumentExportOutputTypeViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "Pdf";
-            q.Description = Properties.Strings.ConvertDocumentsToPdf;
-            all.Add(q);
+            DocumentExportOutputTypeViewModel item = DocumentExportOutputTypeViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "Pdf";
+            item.Description = Properties.Strings.ConvertDocumentsToPdf;
+            all.Add(item);
 
-            q = DocumentExportOutputTypeViewModel.CreateWithDefaults();
-            q.ProgrammaticId = "Image";
-            q.Description = Properties.Strings.ConvertDocumentsToPngAndPdf;
-            all.Add(q);
+            item = DocumentExportOutputTypeViewModel.CreateWithDefaults();
+            item.ProgrammaticId = "Image";
+            item.Description = Properties.Strings.ConvertDocumentsToPngAndPdf;
+            all.Add(item);
 
-            q = DocumentExportOutputTypeViewModel.CreateWithDefaults();
+            item = DocumentExportOutputTypeViewModel.CreateWithDefaults();
             // The id "Printed" is paired with a text-for-barcoding description, so the id and the
             // wording differ.
-            q.ProgrammaticId = "Printed";
-            q.Description = Properties.Strings.ConvertDocumentsToTextForBarcoding;
-            all.Add(q);
+            item.ProgrammaticId = "Printed";
+            item.Description = Properties.Strings.ConvertDocumentsToTextForBarcoding;
+            all.Add(item);
 
             // Three entries, in the order Pdf, Image, Printed.
             return all;
