@@ -12,10 +12,10 @@ namespace SolreTro.Platform.Data
         public IMetadata GenerateMetadata()
         {
             // Lists is reset to an empty list before items are generated into it.
-            Metadata m = Metadata.CreateWithDefaults();
-            ((IMetadata)m).Lists = new List<IMetadataList>();
-            GenerateMetadataItems.GetMetadataItems(m);
-            return m;
+            Metadata metadata = Metadata.CreateWithDefaults();
+            ((IMetadata)metadata).Lists = new List<IMetadataList>();
+            GenerateMetadataItems.GetMetadataItems(metadata);
+            return metadata;
         }
 
         /// <summary>
