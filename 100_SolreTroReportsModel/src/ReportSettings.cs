@@ -204,9 +204,9 @@ namespace SolreTro.Reports.Model
         /// </summary>
         public static ReportSettings CreateWithDefaults()
         {
-            ReportSettings _instance = new ReportSettings();
-            _instance.SetDefaults();
-            return _instance;
+            ReportSettings instance = new ReportSettings();
+            instance.SetDefaults();
+            return instance;
 
         }
         #endregion

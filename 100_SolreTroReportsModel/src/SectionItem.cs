@@ -60,9 +60,9 @@ namespace SolreTro.Reports.Model
         /// </summary>
         public static SectionItem CreateWithDefaults()
         {
-            SectionItem _instance = new SectionItem();
-            _instance.SetDefaults();
-            return _instance;
+            SectionItem instance = new SectionItem();
+            instance.SetDefaults();
+            return instance;
 
         }
         #endregion
