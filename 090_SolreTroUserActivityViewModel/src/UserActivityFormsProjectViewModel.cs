@@ -21,14 +21,14 @@ public class UserActivityFormsProjectViewModel : ProjectViewModel
 
 public static UserActivityFormsProjectViewModel CreateWithDefaults()
 {
-var oValue = new UserActivityFormsProjectViewModel();
+var result = new UserActivityFormsProjectViewModel();
   try
  {
-  oValue.IsLoading = true;
-  oValue.SetDefaults();
-  return oValue;
+  result.IsLoading = true;
+  result.SetDefaults();
+  return result;
  }
- finally{oValue.IsLoading = false;}
+ finally{result.IsLoading = false;}
 }
 public override void SetDefaults()
 {

@@ -112,14 +112,14 @@ public virtual Links UserTimeHourLinks { get; set; }
 
 public static UserTimeActivityViewModel CreateWithDefaults()
 {
-var oValue = new UserTimeActivityViewModel();
+var result = new UserTimeActivityViewModel();
   try
  {
-  oValue.IsLoading = true;
-  oValue.SetDefaults();
-  return oValue;
+  result.IsLoading = true;
+  result.SetDefaults();
+  return result;
  }
- finally{oValue.IsLoading = false;}
+ finally{result.IsLoading = false;}
 }
 public override void SetDefaults()
 {
