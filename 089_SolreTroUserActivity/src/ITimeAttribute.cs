@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using SolreTro.DataTypes;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
-using Aspect = System;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
 namespace SolreTro.UserActivity
 {
-    [Aspect.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
     public interface ITimeAttribute
         : SolreTro.DataTypes.IKeyedObjectBase
     {

@@ -5,12 +5,11 @@ using SolreTro.Annotations;
 using SolreTro.Project;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
-using Aspect = System;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
 namespace SolreTro.UserActivity
 {
-    [Aspect.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
     public interface IUserTimeActivity
         : SolreTro.DataTypes.IKeyedObjectBase, SolreTro.DataTypes.IMetadataItem, SolreTro.Project.IUserCreatable
     {

@@ -4,12 +4,11 @@ using SolreTro.DataTypes;
 using SolreTro.Project;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
-using Aspect = System;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
 namespace SolreTro.UserActivity
 {
-    [Aspect.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
     public interface IUserTimeAttribute
         : SolreTro.DataTypes.IKeyedObjectBase, ITimeAttribute, SolreTro.Project.ITaggable, SolreTro.Project.INoteable, SolreTro.Project.IUserCreatable
     {

@@ -6,12 +6,11 @@ using SolreTro.Annotations;
 using SolreTro.DataTypes;
 using DS = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
-using Aspect = System;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
 namespace SolreTro.UserActivity
 {
-    [Aspect.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
+    [System.CodeDom.Compiler.GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
     public interface IUserTimeHour
         : SolreTro.DataTypes.IKeyedObjectBase, SolreTro.Project.ITaggable, SolreTro.Project.INoteable, SolreTro.Project.IUserCreatable
     {
