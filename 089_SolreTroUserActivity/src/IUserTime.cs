@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using SolreTro.Project;
 using SolreTro.Annotations;
 using SolreTro.DataTypes;
-using DS = System.ComponentModel.DataAnnotations;
+using DataAnnotations = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
@@ -21,7 +21,7 @@ namespace SolreTro.UserActivity
 		[Annotations.Attributes.In8UIColumnLabel(ResourceName = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), ResourceType = typeof(Strings))]
 		[Annotations.Attributes.In8UIPropertyDescription(ResourceName = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), ResourceType = typeof(Strings))]
 		[Annotations.Attributes.In8UIPropertyWatermark(ResourceName = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), ResourceType = typeof(Strings))]
-		[DS.Display(Name = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), ShortName = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), Description = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), Prompt = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), GroupName = nameof(Strings.resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1), ResourceType = typeof(Strings))]
+		[DataAnnotations.Display(Name = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), ShortName = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), Description = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), Prompt = nameof(Strings.resource013DEEF4B7D19BC5966BE980D0146941F79740C474C7A9D034BE0B8BFB2706AA), GroupName = nameof(Strings.resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1), ResourceType = typeof(Strings))]
 		ICollection<IUserTimeHour> UserTimeHours { get; set; }
 
     }

@@ -2,7 +2,7 @@
 using System.ComponentModel;
 using SolreTro.DataTypes;
 using SolreTro.Project;
-using DS = System.ComponentModel.DataAnnotations;
+using DataAnnotations = System.ComponentModel.DataAnnotations;
 using SolreTro.UserActivity.Properties;
 using SDCS = System.Diagnostics.CodeAnalysis;
 
