@@ -24,7 +24,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/ActionItems", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/ActionItems", vm.Id)
             }
 }))
             .ForPath(vm => vm.CourtEvidenceLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
@@ -32,25 +32,25 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/CourtEvidences", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/CourtEvidences", vm.Id)
             }
 }))
             .ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Link
 {
             Relationship = "self",
-            Href = string.Format("/BankTransactions/{0}/DocumentBase", (object)vm.Id)
+            Href = string.Format("/BankTransactions/{0}/DocumentBase", vm.Id)
 }))
             .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Link
 {
             Relationship = "self",
-            Href = string.Format("/Evidences/{0}/DocumentPageFragment", (object)vm.Id)
+            Href = string.Format("/Evidences/{0}/DocumentPageFragment", vm.Id)
 }))
             .ForPath(vm => vm.EntityIdentifierLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
 {
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/EntityIdentifiers", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/EntityIdentifiers", vm.Id)
             }
 }))
             .ForPath(vm => vm.EvidenceLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
@@ -58,38 +58,38 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/Evidences", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/Evidences", vm.Id)
             }
 }))
             .ForPath(vm => vm.EvidenceTypeLink, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Link
 {
             Relationship = "self",
-            Href = string.Format("/Evidences/{0}/EvidenceType", (object)vm.Id)
+            Href = string.Format("/Evidences/{0}/EvidenceType", vm.Id)
 }))
             .ForPath(vm => vm.FactLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
 {
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/Facts", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/Facts", vm.Id)
             }
 }))
             .ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Link
 {
             Relationship = "self",
-            Href = string.Format("/Evidences/{0}/InvestigationProject", (object)vm.Id)
+            Href = string.Format("/Evidences/{0}/InvestigationProject", vm.Id)
 }))
             .ForPath(vm => vm.InvestigationReportParagraphLink, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Link
 {
             Relationship = "self",
-            Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", (object)vm.Id)
+            Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", vm.Id)
 }))
             .ForPath(vm => vm.RelatedEntityLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
 {
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/RelatedEntities", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/RelatedEntities", vm.Id)
             }
 }))
             .ForPath(vm => vm.RelatedEvidenceLinks, dto => dto.MapFrom(vm => new global::SolreTro.DataTypes.Links
@@ -97,7 +97,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             Link = new global::SolreTro.DataTypes.Link
             {
                 Relationship = "self",
-                Href = string.Format("/Evidences/{0}/RelatedEvidences", (object)vm.Id)
+                Href = string.Format("/Evidences/{0}/RelatedEvidences", vm.Id)
             }
 }));
         }

@@ -24,14 +24,14 @@ public class CourtActivityAttachmentProfile
 			.ReverseMap()
 			#endregion
 			#region Link properties
-			.ForPath(vm => vm.ChargedEntityLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/ChargedEntity", (object)vm.Id) }))
-			.ForPath(vm => vm.CourtActivityAttachmentTypeLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/CourtActivityAttachmentType", (object)vm.Id) }))
-			.ForPath(vm => vm.DocumentLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Document", (object)vm.Id) }))
-			.ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Entities", (object)vm.Id) } }))
-			.ForPath(vm => vm.JurorLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Juror", (object)vm.Id) }))
-			.ForPath(vm => vm.JurorQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/JurorQuestion", (object)vm.Id) }))
-			.ForPath(vm => vm.TestifyingWitnessQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TestifyingWitnessQuestion", (object)vm.Id) }))
-			.ForPath(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TrialJurySelection", (object)vm.Id) }))
+			.ForPath(vm => vm.ChargedEntityLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/ChargedEntity", vm.Id) }))
+			.ForPath(vm => vm.CourtActivityAttachmentTypeLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/CourtActivityAttachmentType", vm.Id) }))
+			.ForPath(vm => vm.DocumentLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Document", vm.Id) }))
+			.ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Entities", vm.Id) } }))
+			.ForPath(vm => vm.JurorLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/Juror", vm.Id) }))
+			.ForPath(vm => vm.JurorQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/JurorQuestion", vm.Id) }))
+			.ForPath(vm => vm.TestifyingWitnessQuestionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TestifyingWitnessQuestion", vm.Id) }))
+			.ForPath(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/CourtActivityAttachments/{0}/TrialJurySelection", vm.Id) }))
 			#endregion
 			#region Generic properties
 			#endregion

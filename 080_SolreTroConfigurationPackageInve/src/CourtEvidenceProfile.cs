@@ -19,44 +19,44 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 				.ReverseMap()
 				.ForPath(vm => vm.AuthenticatedByLink, dto => dto.MapFrom(vm => new Link {
 					Relationship = "self",
-					Href = string.Format("/CourtEvidences/{0}/AuthenticatedBy", (object)vm.Id)
+					Href = string.Format("/CourtEvidences/{0}/AuthenticatedBy", vm.Id)
 				}))
 				.ForPath(vm => vm.ChargedEntityViolationElementLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = string.Format("/CourtEvidences/{0}/ChargedEntityViolationElements", (object)vm.Id)
+						Href = string.Format("/CourtEvidences/{0}/ChargedEntityViolationElements", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.EvidenceLink, dto => dto.MapFrom(vm => new Link {
 					Relationship = "self",
-					Href = string.Format("/CourtEvidences/{0}/Evidence", (object)vm.Id)
+					Href = string.Format("/CourtEvidences/{0}/Evidence", vm.Id)
 				}))
 				.ForPath(vm => vm.EvidencePresentedToWitnessLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = string.Format("/CourtEvidences/{0}/EvidencePresentedToWitnesses", (object)vm.Id)
+						Href = string.Format("/CourtEvidences/{0}/EvidencePresentedToWitnesses", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.EvidenceToPresentToWitnessLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = string.Format("/CourtEvidences/{0}/EvidenceToPresentToWitnesses", (object)vm.Id)
+						Href = string.Format("/CourtEvidences/{0}/EvidenceToPresentToWitnesses", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.JurorQuestionLink, dto => dto.MapFrom(vm => new Link {
 					Relationship = "self",
-					Href = string.Format("/CourtEvidences/{0}/JurorQuestion", (object)vm.Id)
+					Href = string.Format("/CourtEvidences/{0}/JurorQuestion", vm.Id)
 				}))
 				.ForPath(vm => vm.TestifyingWitnessQuestionLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = string.Format("/CourtEvidences/{0}/TestifyingWitnessQuestions", (object)vm.Id)
+						Href = string.Format("/CourtEvidences/{0}/TestifyingWitnessQuestions", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.TrialObjectionLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = string.Format("/CourtEvidences/{0}/TrialObjections", (object)vm.Id)
+						Href = string.Format("/CourtEvidences/{0}/TrialObjections", vm.Id)
 					}
 				}));
 		}

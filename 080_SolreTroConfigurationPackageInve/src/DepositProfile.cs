@@ -47,7 +47,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/ActionItems", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/ActionItems", vm.Id)
 						}
 					});
 				})
@@ -57,7 +57,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/CourtEvidences", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/CourtEvidences", vm.Id)
 						}
 					});
 				})
@@ -65,14 +65,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 					dto.MapFrom(vm => new DataTypes.Link
 					{
 						Relationship = "self",
-						Href = string.Format("/Deposits/{0}/DocumentBase", (object)vm.Id)
+						Href = string.Format("/Deposits/{0}/DocumentBase", vm.Id)
 					});
 				})
 				.ForPath<DataTypes.Link>(vm => vm.DocumentPageFragmentLink, dto => {
 					dto.MapFrom(vm => new DataTypes.Link
 					{
 						Relationship = "self",
-						Href = string.Format("/Evidences/{0}/DocumentPageFragment", (object)vm.Id)
+						Href = string.Format("/Evidences/{0}/DocumentPageFragment", vm.Id)
 					});
 				})
 				.ForPath<DataTypes.Links>(vm => vm.EntityIdentifierLinks, dto => {
@@ -81,7 +81,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/EntityIdentifiers", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/EntityIdentifiers", vm.Id)
 						}
 					});
 				})
@@ -91,7 +91,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/Evidences", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/Evidences", vm.Id)
 						}
 					});
 				})
@@ -99,7 +99,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 					dto.MapFrom(vm => new DataTypes.Link
 					{
 						Relationship = "self",
-						Href = string.Format("/Evidences/{0}/EvidenceType", (object)vm.Id)
+						Href = string.Format("/Evidences/{0}/EvidenceType", vm.Id)
 					});
 				})
 				.ForPath<DataTypes.Links>(vm => vm.FactLinks, dto => {
@@ -108,7 +108,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/Facts", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/Facts", vm.Id)
 						}
 					});
 				})
@@ -116,14 +116,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 					dto.MapFrom(vm => new DataTypes.Link
 					{
 						Relationship = "self",
-						Href = string.Format("/Evidences/{0}/InvestigationProject", (object)vm.Id)
+						Href = string.Format("/Evidences/{0}/InvestigationProject", vm.Id)
 					});
 				})
 				.ForPath<DataTypes.Link>(vm => vm.InvestigationReportParagraphLink, dto => {
 					dto.MapFrom(vm => new DataTypes.Link
 					{
 						Relationship = "self",
-						Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", (object)vm.Id)
+						Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", vm.Id)
 					});
 				})
 				.ForPath<DataTypes.Links>(vm => vm.RelatedEntityLinks, dto => {
@@ -132,7 +132,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/RelatedEntities", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/RelatedEntities", vm.Id)
 						}
 					});
 				})
@@ -142,7 +142,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 						Link = new DataTypes.Link
 						{
 							Relationship = "self",
-							Href = string.Format("/Evidences/{0}/RelatedEvidences", (object)vm.Id)
+							Href = string.Format("/Evidences/{0}/RelatedEvidences", vm.Id)
 						}
 					});
 				})

@@ -17,7 +17,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping {
                 {
                     Relationship = "self",
                     Href = string.Format("/DigitalFiles/{0}/InvestigationProject",
-                        (object) vm.Id)
+                        vm.Id)
                 }))
                 .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links()
                 {
@@ -25,14 +25,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping {
                     {
                         Relationship = "self",
                         Href = string.Format("/Taggables/{0}/Tags",
-                            (object) vm.Id)
+                            vm.Id)
                     }
                 }))
                 .ForPath(vm => vm.ViewableFileTypeLink, dto => dto.MapFrom(vm => new Link()
                 {
                     Relationship = "self",
                     Href = string.Format("/DigitalFiles/{0}/ViewableFileType",
-                        (object) vm.Id)
+                        vm.Id)
                 }));
         }
     }

@@ -17,7 +17,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping {
                 {
                     Relationship = "self",
                     Href = string.Format("/DocumentAudioVideoSegments/{0}/DocumentPageFragment",
-                        (object) vm.Id)
+                        vm.Id)
                 }))
                 .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links()
                 {
@@ -25,7 +25,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping {
                     {
                         Relationship = "self",
                         Href = string.Format("/Taggables/{0}/Tags",
-                            (object) vm.Id)
+                            vm.Id)
                     }
                 }));
         }

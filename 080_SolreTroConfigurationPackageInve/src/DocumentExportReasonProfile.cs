@@ -19,7 +19,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping {
                     {
                         Relationship = "self",
                         Href = string.Format("/DocumentExportReasons/{0}/InvestigationDocumentExports",
-                            (object) vm.Id)
+                            vm.Id)
                     }
                 }));
         }

@@ -20,7 +20,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 Link = new Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/DocumentSources/{0}/Documents", (object)vm.Id)
+                    Href = string.Format("/DocumentSources/{0}/Documents", vm.Id)
                 }
             }));
         }

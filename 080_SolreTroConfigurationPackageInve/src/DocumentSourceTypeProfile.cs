@@ -20,7 +20,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 Link = new Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/DocumentSourceTypes/{0}/DocumentBases", (object)vm.Id)
+                    Href = string.Format("/DocumentSourceTypes/{0}/DocumentBases", vm.Id)
                 }
             }));
         }

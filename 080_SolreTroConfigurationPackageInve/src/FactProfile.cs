@@ -37,7 +37,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Facts/{0}/DocumentPageAnnotations", (object) vm.Id)
+                        Href = String.Format("/Facts/{0}/DocumentPageAnnotations", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.EntityLinks,
@@ -46,7 +46,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Entities/{0}/Entities", (object) vm.Id)
+                        Href = String.Format("/Entities/{0}/Entities", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.EvidenceLinks,
@@ -55,7 +55,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Evidences/{0}/Evidences", (object) vm.Id)
+                        Href = String.Format("/Evidences/{0}/Evidences", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.FactEntityLinks,
@@ -64,7 +64,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Facts/{0}/FactEntities", (object) vm.Id)
+                        Href = String.Format("/Facts/{0}/FactEntities", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.FactEvidenceLinks,
@@ -73,32 +73,32 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Facts/{0}/FactEvidences", (object) vm.Id)
+                        Href = String.Format("/Facts/{0}/FactEvidences", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.InvestigationProjectLink,
                 dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = String.Format("/Facts/{0}/InvestigationProject", (object) vm.Id)
+                    Href = String.Format("/Facts/{0}/InvestigationProject", vm.Id)
                 }))
             .ForPath(vm => vm.InvestigationReportParagraphLink,
                 dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = String.Format("/Facts/{0}/InvestigationReportParagraph", (object) vm.Id)
+                    Href = String.Format("/Facts/{0}/InvestigationReportParagraph", vm.Id)
                 }))
             .ForPath(vm => vm.InvestigationSummaryReportSectionTitleLink,
                 dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = String.Format("/Facts/{0}/InvestigationSummaryReportSectionTitle", (object) vm.Id)
+                    Href = String.Format("/Facts/{0}/InvestigationSummaryReportSectionTitle", vm.Id)
                 }))
             .ForPath(vm => vm.InvestigationSummaryReportSubjectViolationElementLink,
                 dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = String.Format("/Facts/{0}/InvestigationSummaryReportSubjectViolationElement", (object) vm.Id)
+                    Href = String.Format("/Facts/{0}/InvestigationSummaryReportSubjectViolationElement", vm.Id)
                 }))
             .ForPath(vm => vm.RelatedEntityLinks,
                 dto => dto.MapFrom(vm => new Links
@@ -106,7 +106,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Entities/{0}/RelatedEntities", (object) vm.Id)
+                        Href = String.Format("/Entities/{0}/RelatedEntities", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.RelatedEvidenceLinks,
@@ -115,7 +115,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Evidences/{0}/RelatedEvidences", (object) vm.Id)
+                        Href = String.Format("/Evidences/{0}/RelatedEvidences", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.TagLinks,
@@ -124,14 +124,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     Link = new Link
                     {
                         Relationship = "self",
-                        Href = String.Format("/Taggables/{0}/Tags", (object) vm.Id)
+                        Href = String.Format("/Taggables/{0}/Tags", vm.Id)
                     }
                 }))
             .ForPath(vm => vm.TrialStatementLink,
                 dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = String.Format("/Facts/{0}/TrialStatement", (object) vm.Id)
+                    Href = String.Format("/Facts/{0}/TrialStatement", vm.Id)
                 }));
         }
     }

@@ -21,15 +21,15 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 		{
 			CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.Form, FormViewModel>()
 				.ReverseMap()
-				.ForPath(vm => vm.AgencyFormLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/AgencyForm", (object)vm.Id)}))
-				.ForPath(vm => vm.ChildFormListLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Forms/{0}/ChildFormLists", (object)vm.Id)}}))
-				.ForPath(vm => vm.FormImportanceLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/FormImportance", (object)vm.Id)}))
-				.ForPath(vm => vm.FormStatusLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/FormStatus", (object)vm.Id)}))
-				.ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/InvestigationProject", (object)vm.Id)}))
-				.ForPath(vm => vm.InvestigationSummaryReportLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/InvestigationSummaryReport", (object)vm.Id)}))
-				.ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (object)vm.Id)}}))
-				.ForPath(vm => vm.ParentFormLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/ParentForm", (object)vm.Id)}))
-				.ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (object)vm.Id)}}));
+				.ForPath(vm => vm.AgencyFormLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/AgencyForm", vm.Id)}))
+				.ForPath(vm => vm.ChildFormListLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Forms/{0}/ChildFormLists", vm.Id)}}))
+				.ForPath(vm => vm.FormImportanceLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/FormImportance", vm.Id)}))
+				.ForPath(vm => vm.FormStatusLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/FormStatus", vm.Id)}))
+				.ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/InvestigationProject", vm.Id)}))
+				.ForPath(vm => vm.InvestigationSummaryReportLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/InvestigationSummaryReport", vm.Id)}))
+				.ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", vm.Id)}}))
+				.ForPath(vm => vm.ParentFormLink, dto => dto.MapFrom(vm => new Link{Relationship = "self", Href = string.Format("/Forms/{0}/ParentForm", vm.Id)}))
+				.ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", vm.Id)}}));
 		}
 	}
 }

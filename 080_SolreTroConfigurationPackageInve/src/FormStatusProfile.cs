@@ -20,7 +20,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             
             CreateMap<FormStatus, FormStatusViewModel>()
                 .ReverseMap()
-                .ForPath(vm => vm.FormLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/FormStatuses/{0}/Forms", (object)vm.Id) } }));
+                .ForPath(vm => vm.FormLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/FormStatuses/{0}/Forms", vm.Id) } }));
         }
     }
 }

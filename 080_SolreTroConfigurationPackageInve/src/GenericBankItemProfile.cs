@@ -32,7 +32,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/GenericBankItems/{0}/DocumentBase", (object)vm.Id)
+                    Href = string.Format("/GenericBankItems/{0}/DocumentBase", vm.Id)
                 }));
         }
     }

@@ -17,11 +17,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
       CreateMap<SolreTro.ConfigurationPackage.Investigation.Dto.JurorChallange, JurorChallangeViewModel>()
         .ReverseMap()
         .ForPath(vm => vm.ChallangedByLink, dto => dto.MapFrom(vm => new Link()
-        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/ChallangedBy", (object)(vm.Id))}))
+        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/ChallangedBy", vm.Id)}))
         .ForPath(vm => vm.JurorChallangeRulingLink, dto => dto.MapFrom(vm => new Link()
-        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/JurorChallangeRuling", (object)(vm.Id))}))
+        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/JurorChallangeRuling", vm.Id)}))
         .ForPath(vm => vm.JurorChallangeTypeLink, dto => dto.MapFrom(vm => new Link()
-        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/JurorChallangeType", (object)(vm.Id))}))
+        {Relationship = "self", Href = string.Format("/JurorChallanges/{0}/JurorChallangeType", vm.Id)}))
       ;
     }
   }

@@ -18,7 +18,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
         .ReverseMap()
         .ForPath(vm => vm.JurorChallangeLinks, dto => dto.MapFrom(vm => new Links() 
         {Link = new Link()
-        {Relationship = "self", Href = string.Format("/JurorChallangeRulings/{0}/JurorChallanges", (object)(vm.Id))}}))
+        {Relationship = "self", Href = string.Format("/JurorChallangeRulings/{0}/JurorChallanges", vm.Id)}}))
       ;
     }
   }

@@ -20,19 +20,19 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 			CreateMap<DtoInvestigationConfig::Juror, JurorViewModel>()
 				.ReverseMap()
 				.ForPath(vm => vm.CourtActivityAttachmentLinks, dto => dto.MapFrom<Links>(vm =>
-					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/CourtActivityAttachments", (object)vm.Id) } }))
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/CourtActivityAttachments", vm.Id) } }))
 				.ForPath(vm => vm.JurorQuestionnaireAnswerLinks, dto => dto.MapFrom<Links>(vm =>
-					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorQuestionnaireAnswers", (object)vm.Id) } }))
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorQuestionnaireAnswers", vm.Id) } }))
 				.ForPath(vm => vm.JurorReasonToExcuseLinks, dto => dto.MapFrom<Links>(vm =>
-					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorReasonToExcuses", (object)vm.Id) } }))
+					new Links() { Link = new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorReasonToExcuses", vm.Id) } }))
 				.ForPath(vm => vm.JurorStatusLink, dto => dto.MapFrom<Link>(vm =>
-					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorStatus", (object)vm.Id) }))
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorStatus", vm.Id) }))
 				.ForPath(vm => vm.JurorVerdictLink, dto => dto.MapFrom<Link>(vm =>
-					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorVerdict", (object)vm.Id) }))
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/JurorVerdict", vm.Id) }))
 				.ForPath(vm => vm.TrialJuryLink, dto => dto.MapFrom<Link>(vm =>
-					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJury", (object)vm.Id) }))
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJury", vm.Id) }))
 				.ForPath(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom<Link>(vm =>
-					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJurySelection", (object)vm.Id) }));
+					new Link { Relationship = "self", Href = string.Format("/Jurors/{0}/TrialJurySelection", vm.Id) }));
 		}
     }
 }

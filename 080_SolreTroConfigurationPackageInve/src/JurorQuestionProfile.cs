@@ -12,12 +12,12 @@ public class JurorQuestionProfile : Profile
     {
         this.CreateMap<JurorQuestion, JurorQuestionViewModel>()
             .ReverseMap()
-            .ForPath(vm => vm.ChargedEntityViolationElementLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/ChargedEntityViolationElements", (object)vm.Id) } } ))
-            .ForPath(vm => vm.ChargedEntityViolationLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/ChargedEntityViolations", (object)vm.Id) } } ))
-            .ForPath(vm => vm.CourtActivityAttachmentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/CourtActivityAttachments", (object)vm.Id) } } ))
-            .ForPath(vm => vm.CourtEvidenceLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/CourtEvidences", (object)vm.Id) } } ))
-            .ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/Entities", (object)vm.Id) } } ))
-            .ForPath(vm => vm.TrialJuryLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/TrialJury", (object)vm.Id) } ) )
+            .ForPath(vm => vm.ChargedEntityViolationElementLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/ChargedEntityViolationElements", vm.Id) } } ))
+            .ForPath(vm => vm.ChargedEntityViolationLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/ChargedEntityViolations", vm.Id) } } ))
+            .ForPath(vm => vm.CourtActivityAttachmentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/CourtActivityAttachments", vm.Id) } } ))
+            .ForPath(vm => vm.CourtEvidenceLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/CourtEvidences", vm.Id) } } ))
+            .ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/Entities", vm.Id) } } ))
+            .ForPath(vm => vm.TrialJuryLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/JurorQuestions/{0}/TrialJury", vm.Id) } ) )
             ;
     }
 }

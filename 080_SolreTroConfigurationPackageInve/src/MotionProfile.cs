@@ -40,25 +40,25 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                             : null))
                 .ReverseMap()
                 .ForPath(dto => dto.AssignedToUserLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/AssignedToUser", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/AssignedToUser", vm.Id) }))
                 .ForPath(dto => dto.CourtActivityParticipantLinks, 
-                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/CourtActivityParticipants", (object)vm.Id) }}))
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/CourtActivityParticipants", vm.Id) }}))
                 .ForPath(dto => dto.DocumentPageAnnotationBaseLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/DocumentPageAnnotationBase", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/DocumentPageAnnotationBase", vm.Id) }))
                 .ForPath(dto => dto.MotionHearingLinks, 
-                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionHearings", (object)vm.Id) }}))
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionHearings", vm.Id) }}))
                 .ForPath(dto => dto.MotionRulingTypeLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionRulingType", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionRulingType", vm.Id) }))
                 .ForPath(dto => dto.MotionTypeLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionType", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/MotionType", vm.Id) }))
                 .ForPath(dto => dto.PrimaryMotionLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/PrimaryMotion", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/PrimaryMotion", vm.Id) }))
                 .ForPath(dto => dto.PriorityLink, 
-                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/Priority", (object)vm.Id) }))
+                    dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Motions/{0}/Priority", vm.Id) }))
                 .ForPath(dto => dto.RelatedMotionLinks, 
-                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/RelatedMotions", (object)vm.Id) }}))
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/RelatedMotions", vm.Id) }}))
                 .ForPath(dto => dto.TestifyingWitnessLinks, 
-                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/TestifyingWitnesses", (object)vm.Id) }}));
+                    dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = String.Format("/Motions/{0}/TestifyingWitnesses", vm.Id) }}));
         }
     }
 }

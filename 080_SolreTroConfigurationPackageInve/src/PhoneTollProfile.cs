@@ -20,7 +20,7 @@ public class PhoneTollProfile : AutoMapper.Profile
                      Relationship = "self",
                      Href = string.Format (
                        "/PhoneTolls/{0}/InvestigationProject",
-                       (object) vm.Id)
+                       vm.Id)
                   }))
       .ForPath (
          vm =>
@@ -33,7 +33,7 @@ public class PhoneTollProfile : AutoMapper.Profile
                        Relationship = "self",
                        Href = string.Format (
                          "/PhoneTolls/{0}/PhoneNumbers",
-                         (object) vm.Id)
+                         vm.Id)
                      }
                   }))
       .ForPath (
@@ -47,7 +47,7 @@ public class PhoneTollProfile : AutoMapper.Profile
                        Relationship = "self",
                        Href = string.Format (
                          "/PhoneTolls/{0}/PhoneTollItemDetails",
-                         (object) vm.Id)
+                         vm.Id)
                      }
                   }))
       .ForPath (
@@ -61,7 +61,7 @@ public class PhoneTollProfile : AutoMapper.Profile
                        Relationship = "self",
                        Href = string.Format (
                          "/PhoneTolls/{0}/PhoneTollOwners",
-                         (object) vm.Id)
+                         vm.Id)
                      }
                   }))
       .ForPath (
@@ -74,7 +74,7 @@ public class PhoneTollProfile : AutoMapper.Profile
                      Relationship = "self",
                      Href = string.Format (
                        "/PhoneTolls/{0}/PhoneTollType",
-                       (object) vm.Id)
+                       vm.Id)
                   }));
   }
 }

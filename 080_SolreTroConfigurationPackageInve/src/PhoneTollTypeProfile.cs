@@ -21,7 +21,7 @@ public class PhoneTollTypeProfile : AutoMapper.Profile
                        Relationship = "self",
                        Href = string.Format (
                          "/PhoneTollTypes/{0}/PhoneTolls",
-                         (object) vm.Id)
+                         vm.Id)
                      }
                   }));
   }

@@ -22,7 +22,7 @@ public class PiiRedactionTypeProfile : AutoMapper.Profile
                        Relationship = "self",
                        Href = string.Format (
                          "/PiiRedactionTypes/{0}/InvestigationProjects",
-                         (object) vm.Id)
+                         vm.Id)
                      }
                   }));
   }

@@ -21,7 +21,7 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/ActionItems", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/ActionItems", vm.Id)
                                     }
                                 }
                             ))
@@ -30,20 +30,20 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/CourtEvidences", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/CourtEvidences", vm.Id)
                                     }
                                 }
                             ))
             .ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new Link()
                                 {
                                     Relationship = "self",
-                                    Href = string.Format("/PromissoryNotes/{0}/DocumentBase", (object) vm.Id)
+                                    Href = string.Format("/PromissoryNotes/{0}/DocumentBase", vm.Id)
                                 }
                             ))
             .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new Link()
                                 {
                                     Relationship = "self",
-                                    Href = string.Format("/Evidences/{0}/DocumentPageFragment", (object) vm.Id)
+                                    Href = string.Format("/Evidences/{0}/DocumentPageFragment", vm.Id)
                                 }
                             ))
             .ForPath(vm => vm.EntityIdentifierLinks, dto => dto.MapFrom(vm => new Links()
@@ -51,7 +51,7 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/EntityIdentifiers", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/EntityIdentifiers", vm.Id)
                                     }
                                 }
                             ))
@@ -60,14 +60,14 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/Evidences", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/Evidences", vm.Id)
                                     }
                                 }
                             ))
             .ForPath(vm => vm.EvidenceTypeLink, dto => dto.MapFrom(vm => new Link()
                                 {
                                     Relationship = "self",
-                                    Href = string.Format("/Evidences/{0}/EvidenceType", (object) vm.Id)
+                                    Href = string.Format("/Evidences/{0}/EvidenceType", vm.Id)
                                 }
                             ))
             .ForPath(vm => vm.FactLinks, dto => dto.MapFrom(vm => new Links()
@@ -75,20 +75,20 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/Facts", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/Facts", vm.Id)
                                     }
                                 }
                             ))
             .ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new Link()
                                 {
                                     Relationship = "self",
-                                    Href = string.Format("/Evidences/{0}/InvestigationProject", (object) vm.Id)
+                                    Href = string.Format("/Evidences/{0}/InvestigationProject", vm.Id)
                                 }
                             ))
             .ForPath(vm => vm.InvestigationReportParagraphLink, dto => dto.MapFrom(vm => new Link()
                                 {
                                     Relationship = "self",
-                                    Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", (object) vm.Id)
+                                    Href = string.Format("/Evidences/{0}/InvestigationReportParagraph", vm.Id)
                                 }
                             ))
             .ForPath(vm => vm.RelatedEntityLinks, dto => dto.MapFrom(vm => new Links()
@@ -96,7 +96,7 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/RelatedEntities", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/RelatedEntities", vm.Id)
                                     }
                                 }
                             ))
@@ -105,7 +105,7 @@ public class PromissoryNoteProfile : Profile
                                     Link = new Link()
                                     {
                                         Relationship = "self",
-                                        Href = string.Format("/Evidences/{0}/RelatedEvidences", (object) vm.Id)
+                                        Href = string.Format("/Evidences/{0}/RelatedEvidences", vm.Id)
                                     }
                                 }
                             ));

@@ -21,14 +21,14 @@ public class SearchWarrantItemProfile : Profile
     {
         CreateMap<SearchWarrantItem, SearchWarrantItemViewModel>()
             .ReverseMap()
-            .ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/Entities", (object)vm.Id) } }))
-            .ForPath(vm => vm.FoundByLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/FoundBy", (object)vm.Id) }))
-            .ForPath(vm => vm.ItemPhotoLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/ItemPhotos", (object)vm.Id) } }))
-            .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (object)vm.Id) } }))
-            .ForPath(vm => vm.SearchWarrantAreaLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantArea", (object)vm.Id) }))
-            .ForPath(vm => vm.SearchWarrantBoxLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantBox", (object)vm.Id) }))
-            .ForPath(vm => vm.SearchWarrantPropertySeizedGroupLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantPropertySeizedGroup", (object)vm.Id) }))
-            .ForPath(vm => vm.SeizedByLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SeizedBy", (object)vm.Id) }))
-            .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (object)vm.Id) } }));
+            .ForPath(vm => vm.EntityLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/Entities", vm.Id) } }))
+            .ForPath(vm => vm.FoundByLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/FoundBy", vm.Id) }))
+            .ForPath(vm => vm.ItemPhotoLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/ItemPhotos", vm.Id) } }))
+            .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", vm.Id) } }))
+            .ForPath(vm => vm.SearchWarrantAreaLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantArea", vm.Id) }))
+            .ForPath(vm => vm.SearchWarrantBoxLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantBox", vm.Id) }))
+            .ForPath(vm => vm.SearchWarrantPropertySeizedGroupLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SearchWarrantPropertySeizedGroup", vm.Id) }))
+            .ForPath(vm => vm.SeizedByLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/SearchWarrantItems/{0}/SeizedBy", vm.Id) }))
+            .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", vm.Id) } }));
     }
 }

@@ -17,7 +17,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
             {
                 Relationship =
                 "self",
-                Href = string.Format("/SearchWarrantPersonEquipments/{0}/SearchWarrantPerson", (object)vm.Id),
+                Href = string.Format("/SearchWarrantPersonEquipments/{0}/SearchWarrantPerson", vm.Id),
             }));
         }
     }

@@ -58,34 +58,34 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 	)				.ReverseMap()
 				.ForPath(vm => vm.AnticipatedCrossQuestionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/AnticipatedCrossQuestions", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/AnticipatedCrossQuestions", vm.Id) }}))
 				.ForPath(vm => vm.CourtEvidenceLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/CourtEvidences", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/CourtEvidences", vm.Id) }}))
 				.ForPath(vm => vm.DirectQuestionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/DirectQuestions", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/DirectQuestions", vm.Id) }}))
 				.ForPath(vm => vm.EvidencePresentedToWitnessLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/EvidencePresentedToWitnesses", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/EvidencePresentedToWitnesses", vm.Id) }}))
 				.ForPath(vm => vm.EvidenceToPresentToWitnessLink, dto => dto
 				.MapFrom(vm =>
-			new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/EvidenceToPresentToWitness", (object)vm.Id) }))
+			new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/EvidenceToPresentToWitness", vm.Id) }))
 				.ForPath(vm => vm.MotionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/Motions", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/Motions", vm.Id) }}))
 				.ForPath(vm => vm.RedirectQuestionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/RedirectQuestions", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/RedirectQuestions", vm.Id) }}))
 				.ForPath(vm => vm.TestifyingWitnessQuestionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/TestifyingWitnessQuestions", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/TestifyingWitnessQuestions", vm.Id) }}))
 				.ForPath(vm => vm.TrialObjectionLinks, dto => dto
 				.MapFrom(vm =>
-			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/TrialObjections", (object)vm.Id) }}))
+			new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/TrialObjections", vm.Id) }}))
 				.ForPath(vm => vm.WitnessLink, dto => dto
 				.MapFrom(vm =>
-			new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/Witness", (object)vm.Id) }));
+			new Link { Relationship = "self", Href = string.Format("/TestifyingWitnesses/{0}/Witness", vm.Id) }));
 
 		}
 	}

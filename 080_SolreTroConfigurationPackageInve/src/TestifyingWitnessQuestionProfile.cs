@@ -13,21 +13,21 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
 			CreateMap<TestifyingWitnessQuestion, TestifyingWitnessQuestionViewModel>()
 				.ReverseMap()
 				.ForPath(vm => vm.ChargedEntityViolationElementLinks,
-					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/ChargedEntityViolationElements", (object)vm.Id)}}))
+					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/ChargedEntityViolationElements", vm.Id)}}))
 				.ForPath(vm => vm.CourtActivityAttachmentLinks,
-					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/CourtActivityAttachments", (object)vm.Id)}}))
+					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/CourtActivityAttachments", vm.Id)}}))
 				.ForPath(vm => vm.CourtEvidenceLinks,
-					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/CourtEvidences", (object)vm.Id)}}))
+					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/CourtEvidences", vm.Id)}}))
 				.ForPath(vm => vm.TestifyingWitnessAnticipatedCrossQuestionLink,
-					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessAnticipatedCrossQuestion", (object)vm.Id)}))
+					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessAnticipatedCrossQuestion", vm.Id)}))
 				.ForPath(vm => vm.TestifyingWitnessDirectQuestionLink,
-					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessDirectQuestion", (object)vm.Id)}))
+					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessDirectQuestion", vm.Id)}))
 				.ForPath(vm => vm.TestifyingWitnessLinks,
-					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnesses", (object)vm.Id)}}))
+					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnesses", vm.Id)}}))
 				.ForPath(vm => vm.TestifyingWitnessRedirectQuestionLink,
-					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessRedirectQuestion", (object)vm.Id)}))
+					dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TestifyingWitnessRedirectQuestion", vm.Id)}))
 				.ForPath(vm => vm.TrialObjectionLinks,
-					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TrialObjections", (object)vm.Id)}}));
+					dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TestifyingWitnessQuestions/{0}/TrialObjections", vm.Id)}}));
 		}
 	}
 }

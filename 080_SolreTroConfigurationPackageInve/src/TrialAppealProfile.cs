@@ -63,9 +63,9 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                     return null;
                 }))
             .ReverseMap()
-                .ForPath(dto => dto.ChargedEntityTrialLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/ChargedEntityTrial",(object)vm.Id) }))
-                .ForPath(dto => dto.TrialAppealTypeLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/TrialAppealType",(object)vm.Id) }))
-                .ForPath(dto => dto.TrialLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/Trial",(object)vm.Id) }));
+                .ForPath(dto => dto.ChargedEntityTrialLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/ChargedEntityTrial",vm.Id) }))
+                .ForPath(dto => dto.TrialAppealTypeLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/TrialAppealType",vm.Id) }))
+                .ForPath(dto => dto.TrialLink, opt => opt.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/TrialAppeals/{0}/Trial",vm.Id) }));
         }
     }
 }

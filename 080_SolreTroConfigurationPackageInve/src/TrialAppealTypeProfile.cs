@@ -31,7 +31,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
         {
             CreateMap<Dto.TrialAppealType, TrialAppealTypeViewModel>()
             .ReverseMap()
-                .ForPath(dto => dto.TrialAppealLinks, opt => opt.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TrialAppealTypes/{0}/TrialAppeals",(object)vm.Id) } }));
+                .ForPath(dto => dto.TrialAppealLinks, opt => opt.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/TrialAppealTypes/{0}/TrialAppeals",vm.Id) } }));
         }
     }
 }

@@ -15,10 +15,10 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
         {
             CreateMap<TrialJury, TrialJuryViewModel>()
                 .ReverseMap()
-                .ForPath<Links>(vm => vm.JurorQuestionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/JurorQuestions", (object) vm.Id) } }))
-                .ForPath<Links>(vm => vm.SelectedJurorLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/SelectedJurors", (object) vm.Id) } }))
-                .ForPath<Links>(vm => vm.TrialJurySelectionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/TrialJurySelections", (object) vm.Id) } }))
-                .ForPath<Link>(vm => vm.TrialLink, dto => dto.MapFrom(vm => new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/Trial", (object) vm.Id) }));
+                .ForPath<Links>(vm => vm.JurorQuestionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/JurorQuestions", vm.Id) } }))
+                .ForPath<Links>(vm => vm.SelectedJurorLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/SelectedJurors", vm.Id) } }))
+                .ForPath<Links>(vm => vm.TrialJurySelectionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/TrialJurySelections", vm.Id) } }))
+                .ForPath<Link>(vm => vm.TrialLink, dto => dto.MapFrom(vm => new Link{ Relationship = "self", Href = string.Format("/TrialJuries/{0}/Trial", vm.Id) }));
         }
     }
 } // TrialJuryProfile

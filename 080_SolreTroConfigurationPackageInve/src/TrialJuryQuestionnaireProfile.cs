@@ -15,8 +15,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
         {
             CreateMap<TrialJuryQuestionnaire, TrialJuryQuestionnaireViewModel>()
                 .ReverseMap()
-                .ForPath<Links>(vm => vm.TrialJuryQuestionnaireQuestionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuryQuestionnaires/{0}/TrialJuryQuestionnaireQuestions", (object) vm.Id) } }))
-                .ForPath<Link>(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom(vm => new Link{ Relationship = "self", Href = string.Format("/TrialJuryQuestionnaires/{0}/TrialJurySelection", (object) vm.Id) }));
+                .ForPath<Links>(vm => vm.TrialJuryQuestionnaireQuestionLinks, dto => dto.MapFrom(vm => new Links{ Link = new Link{ Relationship = "self", Href = string.Format("/TrialJuryQuestionnaires/{0}/TrialJuryQuestionnaireQuestions", vm.Id) } }))
+                .ForPath<Link>(vm => vm.TrialJurySelectionLink, dto => dto.MapFrom(vm => new Link{ Relationship = "self", Href = string.Format("/TrialJuryQuestionnaires/{0}/TrialJurySelection", vm.Id) }));
         }
     }
 } // TrialJuryQuestionnaireProfile

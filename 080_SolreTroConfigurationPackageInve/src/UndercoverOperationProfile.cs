@@ -15,13 +15,13 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                 .ForMember(vm => vm.ExecutionTime, opt => opt.MapFrom((dto, vm, destMember, context) => ((dto.ExecutionTime == null) ? default : context.Mapper.Map<FuzzyDateTimeOffset>(dto.ExecutionTime))))
                 .ForMember(vm => vm.StagingTime, opt => opt.MapFrom((dto, vm, destMember, context) => ((dto.StagingTime == null) ? default : context.Mapper.Map<FuzzyDateTimeOffset>(dto.StagingTime))))
                 .ReverseMap()
-                .ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/InvestigationProject", (object)vm.Id) }))
-                .ForPath(vm => vm.PreUndercoverDocumentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/PreUndercoverDocument", (object)vm.Id) }))
-                .ForPath(vm => vm.StagingLocationLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/StagingLocation", (object)vm.Id) }))
-                .ForPath(vm => vm.UndercoverOperationEntitiesPossiblePresentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationEntitiesPossiblePresents", (object)vm.Id) } }))
-                .ForPath(vm => vm.UndercoverOperationEntitiesPresentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationEntitiesPresents", (object)vm.Id) } }))
-                .ForPath(vm => vm.UndercoverOperationNearestMedicalFacilityAddressLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationNearestMedicalFacilityAddress", (object)vm.Id) }))
-                .ForPath(vm => vm.UndercoverOperationNearestMedicalFacilityLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationNearestMedicalFacility", (object)vm.Id) }));
+                .ForPath(vm => vm.InvestigationProjectLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/InvestigationProject", vm.Id) }))
+                .ForPath(vm => vm.PreUndercoverDocumentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/PreUndercoverDocument", vm.Id) }))
+                .ForPath(vm => vm.StagingLocationLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/StagingLocation", vm.Id) }))
+                .ForPath(vm => vm.UndercoverOperationEntitiesPossiblePresentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationEntitiesPossiblePresents", vm.Id) } }))
+                .ForPath(vm => vm.UndercoverOperationEntitiesPresentLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationEntitiesPresents", vm.Id) } }))
+                .ForPath(vm => vm.UndercoverOperationNearestMedicalFacilityAddressLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationNearestMedicalFacilityAddress", vm.Id) }))
+                .ForPath(vm => vm.UndercoverOperationNearestMedicalFacilityLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format("/UndercoverOperations/{0}/UndercoverOperationNearestMedicalFacility", vm.Id) }));
         }
     }
 }

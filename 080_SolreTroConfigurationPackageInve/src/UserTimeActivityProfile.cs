@@ -18,7 +18,7 @@ public class UserTimeActivityProfile : Profile
                 Link = new()
                 {
                     Relationship = "self",
-                    Href = string.Format("/UserTimeActivities/{0}/UserTimeHours",(object) vm.Id)
+                    Href = string.Format("/UserTimeActivities/{0}/UserTimeHours",vm.Id)
                 }
             }));
 	}

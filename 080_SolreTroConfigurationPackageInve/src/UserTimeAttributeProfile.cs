@@ -18,7 +18,7 @@ public class UserTimeAttributeProfile : Profile
                 Link = new()
                 {
                     Relationship = "self",
-                    Href = string.Format("/Noteables/{0}/Notes",(object) vm.Id)
+                    Href = string.Format("/Noteables/{0}/Notes",vm.Id)
                 }
             }))
             .ForPath(vm => vm.TagLinks, dto => dto.MapFrom<Links>((UserTimeAttributeViewModel vm) => new()
@@ -26,7 +26,7 @@ public class UserTimeAttributeProfile : Profile
                 Link = new()
                 {
                     Relationship = "self",
-                    Href = string.Format("/Taggables/{0}/Tags",(object) vm.Id)
+                    Href = string.Format("/Taggables/{0}/Tags",vm.Id)
                 }
             }))
             .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom<Links>((UserTimeAttributeViewModel vm) => new()
@@ -34,7 +34,7 @@ public class UserTimeAttributeProfile : Profile
                 Link = new()
                 {
                     Relationship = "self",
-                    Href = string.Format("/TimeAttributes/{0}/UserTimeHours",(object) vm.Id)
+                    Href = string.Format("/TimeAttributes/{0}/UserTimeHours",vm.Id)
                 }
             }));
 	}

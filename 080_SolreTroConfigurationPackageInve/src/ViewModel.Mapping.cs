@@ -42,12 +42,12 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Mapping
                         Link = new Link 
                     {
                         Relationship = "self",
-                        Href = String.Format("/ChargingPresentations/{0}/ChargedEntities", (object)vm.Id)
+                        Href = String.Format("/ChargingPresentations/{0}/ChargedEntities", vm.Id)
                         }
                     })).ForPath(vm => vm.ChargingPresentationPresentedToTypeLink, dto => dto.MapFrom(vm => new Link 
                     {
                         Relationship = "self",
-                        Href = String.Format("/ChargingPresentations/{0}/ChargingPresentationPresentedToType", (object)vm.Id)
+                        Href = String.Format("/ChargingPresentations/{0}/ChargingPresentationPresentedToType", vm.Id)
                     }));
         }
     }
