@@ -1,4 +1,3 @@
-using Generated = System;
 using AutoMapper;
 using SolreTro.ConfigurationPackage.Investigation.Dto;
 using SolreTro.DataTypes;
