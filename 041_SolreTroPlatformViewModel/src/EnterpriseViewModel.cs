@@ -10,16 +10,16 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using DataTypes = SolreTro.DataTypes;
-using Annotations2 = SolreTro.Annotations.Attributes;
+using Attributes = SolreTro.Annotations.Attributes;
 using Platform = SolreTro.Platform;
 
 
 namespace SolreTro.Platform.ViewModel
 {
     [GeneratedCode("ProjectConfigurationGenerator", "3.0.0")]
-    [Annotations2.In8UIClassDescriptionAttribute(ResourceName = "resource3FBE5ED156F149939D9396E729AF009070CCC54984B5BD8E088D86A72F8AC879", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-    [Annotations2.In8UISingularNameAttribute(ResourceName = "resource3FBE5ED156F149939D9396E729AF009070CCC54984B5BD8E088D86A72F8AC879", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-    [Annotations2.In8UIPluralNameAttribute(ResourceName = "resourceF9152581AB4587AFDC446AC4C3CA81DB6824348810C39A17EF5828E7D91BC54B", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+    [Attributes.In8UIClassDescriptionAttribute(ResourceName = "resource3FBE5ED156F149939D9396E729AF009070CCC54984B5BD8E088D86A72F8AC879", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+    [Attributes.In8UISingularNameAttribute(ResourceName = "resource3FBE5ED156F149939D9396E729AF009070CCC54984B5BD8E088D86A72F8AC879", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+    [Attributes.In8UIPluralNameAttribute(ResourceName = "resourceF9152581AB4587AFDC446AC4C3CA81DB6824348810C39A17EF5828E7D91BC54B", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
     public class EnterpriseViewModel : ViewModels.ViewModelBase, IEnterprise, SolreTro.DataTypes.IKeyedObjectBase
     { 
     
@@ -32,14 +32,14 @@ namespace SolreTro.Platform.ViewModel
 
         private String name;
 
-        [Annotations2.In8UIPropertyLabelAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIColumnLabelAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyDescriptionAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyWatermarkAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyLabelAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIColumnLabelAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
         [Display(Name = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", ShortName = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", Description = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", Prompt = "resourceDCD1D5223F73B3A965C07E3FF5DBEE3EEDCFEDB806686A05B9B3868A2C3D6D50", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIVisibleAttribute()]
+        [Attributes.In8UIVisibleAttribute()]
         [Browsable(false)]
-        [Annotations2.In8UICasingAttribute(CasingType = Annotations2.StringCasingType.None)]
+        [Attributes.In8UICasingAttribute(CasingType = Attributes.StringCasingType.None)]
 
         public virtual String Name
         {
@@ -61,15 +61,15 @@ namespace SolreTro.Platform.ViewModel
 
         private ICollection<IConfigurationPackage> configurationPackages;
 
-        [Annotations2.AssociationAttribute("ConfigurationPackage", null, null)]
-        [Annotations2.In8UIPropertyLabelAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIColumnLabelAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyDescriptionAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyWatermarkAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.AssociationAttribute("ConfigurationPackage", null, null)]
+        [Attributes.In8UIPropertyLabelAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIColumnLabelAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
         [Display(Name = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", ShortName = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", Description = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", Prompt = "resource57FDA04FBD74215224A79DC07811E410D37A5FB1DCF88740BCE1B3277F06F684", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIVisibleAttribute()]
+        [Attributes.In8UIVisibleAttribute()]
         [Browsable(false)]
-        [Annotations2.LinkPropertyAttribute("ConfigurationPackageLinks")]
+        [Attributes.LinkPropertyAttribute("ConfigurationPackageLinks")]
         public virtual ICollection<IConfigurationPackage> ConfigurationPackages
         {
             get
@@ -83,7 +83,7 @@ namespace SolreTro.Platform.ViewModel
             }
         }
         
-        [Annotations2.SourcePropertyAttribute("ConfigurationPackages")]
+        [Attributes.SourcePropertyAttribute("ConfigurationPackages")]
         public virtual DataTypes.Links ConfigurationPackageLinks
         {
             get;
@@ -97,15 +97,15 @@ namespace SolreTro.Platform.ViewModel
 
         private ICollection<IUser> users;
 
-        [Annotations2.AssociationAttribute("User", null, null)]
-        [Annotations2.In8UIPropertyLabelAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIColumnLabelAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyDescriptionAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyWatermarkAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.AssociationAttribute("User", null, null)]
+        [Attributes.In8UIPropertyLabelAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIColumnLabelAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
         [Display(Name = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", ShortName = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", Description = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", Prompt = "resource6B4277FB1C88F96E7C4BC2F8B31601317CBA6BA528B7D72CE46E862A3D9A5578", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIVisibleAttribute()]
+        [Attributes.In8UIVisibleAttribute()]
         [Browsable(false)]
-        [Annotations2.LinkPropertyAttribute("UserLinks")]
+        [Attributes.LinkPropertyAttribute("UserLinks")]
         public virtual ICollection<IUser> Users
         {
             get
@@ -119,7 +119,7 @@ namespace SolreTro.Platform.ViewModel
             }
         }
         
-        [Annotations2.SourcePropertyAttribute("Users")]
+        [Attributes.SourcePropertyAttribute("Users")]
         public virtual DataTypes.Links UserLinks
         {
             get;
@@ -133,15 +133,15 @@ namespace SolreTro.Platform.ViewModel
 
         private IPlatform platform;
 
-        [Annotations2.AssociationAttribute("Enterprise", null, null, IsForeignKey = true)]
-        [Annotations2.In8UIPropertyLabelAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIColumnLabelAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyDescriptionAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIPropertyWatermarkAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.AssociationAttribute("Enterprise", null, null, IsForeignKey = true)]
+        [Attributes.In8UIPropertyLabelAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIColumnLabelAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyDescriptionAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
+        [Attributes.In8UIPropertyWatermarkAttribute(ResourceName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
         [Display(Name = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", ShortName = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", Description = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", Prompt = "resourceAA3DBB684A65506505AD871C37CB6EC92F0F1D39059442D8416D656CBC5914FA", GroupName = "resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(SolreTro.Platform.ViewModel.Properties.Strings))]
-        [Annotations2.In8UIVisibleAttribute()]
+        [Attributes.In8UIVisibleAttribute()]
         [Browsable(false)]
-        [Annotations2.LinkPropertyAttribute("PlatformLink")]
+        [Attributes.LinkPropertyAttribute("PlatformLink")]
         public virtual IPlatform Platform
         {
             get
@@ -155,7 +155,7 @@ namespace SolreTro.Platform.ViewModel
             }
         }
         
-        [Annotations2.SourcePropertyAttribute("Platform")]
+        [Attributes.SourcePropertyAttribute("Platform")]
         public virtual DataTypes.Link PlatformLink
         {
             get;
