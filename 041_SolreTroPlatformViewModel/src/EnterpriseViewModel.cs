@@ -1,6 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using Annotations = System.Diagnostics.CodeAnalysis;
+using CodeAnalysis = System.Diagnostics.CodeAnalysis;
 using Anno = SolreTro.Annotations;
 using ViewModels = SolreTro.DataTypes.ViewModel;
 using NS = SolreTro.Platform.ViewModel;
