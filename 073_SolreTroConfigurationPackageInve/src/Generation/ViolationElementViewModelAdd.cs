@@ -14,8 +14,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel.Generation
         {
             // Unlike the other lists, nothing is registered with the metadata and an empty list is
             // always returned.
-            var elementViewModels = new List<ViolationElementViewModel>();
-            return elementViewModels;
+            return new List<ViolationElementViewModel>();
         }
     }
 }
