@@ -252,16 +252,16 @@ namespace SolreTro.Entities.ViewModel
 
     public static PGPKeyViewModel CreateWithDefaults()
     {
-      var x = new PGPKeyViewModel();
+      var viewModel = new PGPKeyViewModel();
       try
       {
-        x.IsLoading = true;
-        x.SetDefaults();
-        return x;
+        viewModel.IsLoading = true;
+        viewModel.SetDefaults();
+        return viewModel;
       }
       finally
       {
-        x.IsLoading = false;
+        viewModel.IsLoading = false;
       }
     }
 

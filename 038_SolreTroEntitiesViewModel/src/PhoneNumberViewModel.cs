@@ -295,16 +295,16 @@ public class PhoneNumberViewModel : EntityViewModel, IPhoneNumber, IKeyedObjectB
     #region "Helper Methods"
     public static PhoneNumberViewModel CreateWithDefaults()
     {
-      var _entity = new PhoneNumberViewModel();
+      var viewModel = new PhoneNumberViewModel();
       try
       {
-        _entity.IsLoading = true;
-        _entity.SetDefaults();
-        return _entity;
+        viewModel.IsLoading = true;
+        viewModel.SetDefaults();
+        return viewModel;
       }
       finally
       {
-        _entity.IsLoading = false;
+        viewModel.IsLoading = false;
       }
     }
 

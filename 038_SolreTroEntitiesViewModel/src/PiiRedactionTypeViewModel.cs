@@ -92,16 +92,16 @@ public class PiiRedactionTypeViewModel : SolreTro.Platform.ViewModel.MetadataIte
 	
 	public static PiiRedactionTypeViewModel CreateWithDefaults()
 	{
-		var rtn = new PiiRedactionTypeViewModel();
+		var viewModel = new PiiRedactionTypeViewModel();
 		try
 		{
-			rtn.IsLoading = true;
-			rtn.SetDefaults();
-			return rtn;
+			viewModel.IsLoading = true;
+			viewModel.SetDefaults();
+			return viewModel;
 		}
 		finally
 		{
-			rtn.IsLoading = false;
+			viewModel.IsLoading = false;
 		}
 	}
 	
