@@ -168,16 +168,16 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         public virtual global::SolreTro.DataTypes.Link SentencingLink { get; set; }
         public static ChargedEntitySentencingViewModel CreateWithDefaults()
         {
-            var __newViewModel = new ChargedEntitySentencingViewModel();
+            var viewModel = new ChargedEntitySentencingViewModel();
             try
             {
-                __newViewModel.IsLoading = true;
-                __newViewModel.SetDefaults();
-                return __newViewModel;
+                viewModel.IsLoading = true;
+                viewModel.SetDefaults();
+                return viewModel;
             }
             finally
             {
-                __newViewModel.IsLoading = false;
+                viewModel.IsLoading = false;
             }
         }
         public override void SetDefaults()

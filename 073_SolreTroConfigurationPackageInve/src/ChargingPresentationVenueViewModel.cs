@@ -21,16 +21,16 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     {
 		public static ChargingPresentationVenueViewModel CreateWithDefaults()
 		{
-			var lobj = new ChargingPresentationVenueViewModel();
+			var viewModel = new ChargingPresentationVenueViewModel();
 			try
 			{
-				lobj.IsLoading = true;
-				lobj.SetDefaults();
-				return lobj;
+				viewModel.IsLoading = true;
+				viewModel.SetDefaults();
+				return viewModel;
 			}
 			finally
 			{
-				lobj.IsLoading = false;
+				viewModel.IsLoading = false;
 			}
 		}
 

@@ -64,16 +64,16 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 
 		public static ChargingPresentationViewModel CreateWithDefaults()
 		{
-			var lobj = new ChargingPresentationViewModel();
+			var viewModel = new ChargingPresentationViewModel();
 			try
 			{
-				lobj.IsLoading = true;
-				lobj.SetDefaults();
-				return lobj;
+				viewModel.IsLoading = true;
+				viewModel.SetDefaults();
+				return viewModel;
 			}
 			finally
 			{
-				lobj.IsLoading = false;
+				viewModel.IsLoading = false;
 			}
 		}
 

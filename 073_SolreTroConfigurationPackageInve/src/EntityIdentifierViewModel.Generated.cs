@@ -238,21 +238,21 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         {
             // The instance is built outside the try block, so if the constructor throws there is
             // nothing to reset and the exception simply propagates.
-            var e = new EntityIdentifierViewModel();
+            var viewModel = new EntityIdentifierViewModel();
             try {
                 // IsLoading stays true for the whole of SetDefaults, so every default assignment
                 // made through the property setters happens while the instance is flagged as
                 // loading.
-                e.IsLoading = true;
+                viewModel.IsLoading = true;
                 // If SetDefaults throws, the finally block still clears IsLoading before the
                 // exception leaves this method, so the flag is never left set.
-                e.SetDefaults();
+                viewModel.SetDefaults();
                 // The finally block runs before control returns to the caller, so the caller
                 // always receives the instance with IsLoading already false.
-                return e;
+                return viewModel;
             }
             finally
-                { e.IsLoading = false; }
+                { viewModel.IsLoading = false; }
         }
 
         /// <summary>

@@ -791,18 +791,18 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         /// </summary>
         public static PlaneViewModel CreateWithDefaults()
         {
-            var obj = new PlaneViewModel();
+            var viewModel = new PlaneViewModel();
             try
             {
-                obj.IsLoading = true;
+                viewModel.IsLoading = true;
 
-                obj.SetDefaults();
+                viewModel.SetDefaults();
 
-                return obj;
+                return viewModel;
             }
             finally
             {
-                obj.IsLoading = false;
+                viewModel.IsLoading = false;
             }
         }
 
