@@ -114,11 +114,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                     this.RaisePropertyChanged("InvestigationDocument");
                     break;    
                 case "InvestigationDocument" :
-                    var notifyPropertyChanged2 = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
-                    if (notifyPropertyChanged2 != null)
+                    var investigationDocumentNotifier = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
+                    if (investigationDocumentNotifier != null)
                     {
                         PropertyChangedEventManager.AddHandler(
-                            notifyPropertyChanged2, 
+                            investigationDocumentNotifier, 
                             new EventHandler<PropertyChangedEventArgs>(InvestigationDocumentPropertyChangedEventHandler), 
                             string.Empty);
                     }
@@ -149,11 +149,11 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
                         }
                         break;
                     case "InvestigationDocument":
-                        var notifyPropertyChanged2 = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
-                        if (notifyPropertyChanged2 != null)
+                        var investigationDocumentNotifier = this.InvestigationDocument as System.ComponentModel.INotifyPropertyChanged;
+                        if (investigationDocumentNotifier != null)
                         {
                             PropertyChangedEventManager.RemoveHandler(
-                                notifyPropertyChanged2, 
+                                investigationDocumentNotifier, 
                                 new EventHandler<PropertyChangedEventArgs>(InvestigationDocumentPropertyChangedEventHandler), 
                                 string.Empty);
                         }

@@ -516,10 +516,10 @@ public class FactViewModel : DatedQualifierViewModel, IFact
 				this.RaisePropertyChanged(nameof(this.DisplayDescription));
 				break;
 			case nameof(StartDate):
-				var notificationFuzzyDateTimeOffset3 = this.StartDate as INotifyPropertyChanged;
-				if (notificationFuzzyDateTimeOffset3 != null)
+				var startDateNotifier = this.StartDate as INotifyPropertyChanged;
+				if (startDateNotifier != null)
 				{
-					PropertyChangedEventManager.AddHandler(notificationFuzzyDateTimeOffset3, this.StartDatePropertyChangedEventHandler, string.Empty);
+					PropertyChangedEventManager.AddHandler(startDateNotifier, this.StartDatePropertyChangedEventHandler, string.Empty);
 				}
 
 				this.RaisePropertyChanged(nameof(this.DetailDescription));
@@ -536,10 +536,10 @@ public class FactViewModel : DatedQualifierViewModel, IFact
 			switch(propertyName)
 			{
 				case nameof(StartDate):
-					var notificationFuzzyDateTimeOffset3 = this.StartDate as INotifyPropertyChanged;
-					if (notificationFuzzyDateTimeOffset3 != null)
+					var startDateNotifier = this.StartDate as INotifyPropertyChanged;
+					if (startDateNotifier != null)
 					{
-						PropertyChangedEventManager.RemoveHandler(notificationFuzzyDateTimeOffset3, this.StartDatePropertyChangedEventHandler, string.Empty);
+						PropertyChangedEventManager.RemoveHandler(startDateNotifier, this.StartDatePropertyChangedEventHandler, string.Empty);
 					}
 					break;
 			}
