@@ -232,7 +232,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
     [ReadOnly(true)]
     public virtual string ServedToString
     {
-      get { return ((object)ServedTo)?.ToString() ?? Properties.Strings.resource541C0E1ADEA30F34FFF817CE6A4AACE0249330BE541C99E59AE7FD1604140265; }
+      get { return ServedTo?.ToString() ?? Properties.Strings.resource541C0E1ADEA30F34FFF817CE6A4AACE0249330BE541C99E59AE7FD1604140265; }
     }
     #endregion
 

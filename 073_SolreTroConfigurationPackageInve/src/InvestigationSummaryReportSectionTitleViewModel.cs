@@ -175,8 +175,8 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 			this.Facts = new ObservableCollection<FactViewModel>();
 			this.InvestigationSummaryReportSubjects = new ObservableCollection<InvestigationSummaryReportSubjectViewModel>();
 			this.InvestigationSummaryReportSectionTitleChilds = new ObservableCollection<InvestigationSummaryReportSectionTitleViewModel>();
-			this.CitedSection = (bool)false;
-			this.SubjectSection = (bool)false;
+			this.CitedSection = false;
+			this.SubjectSection = false;
 		}
 
 	}

@@ -266,7 +266,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         {
 	        get { return string.Empty; }
         }
-        [Association("CourtEvidence", (string)null, (string)null)]
+        [Association("CourtEvidence", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource0FD40531E11103147AF599DE230FBC0DEEE3799AA1E92FB8B57B37CDFA1FF35B")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource0FD40531E11103147AF599DE230FBC0DEEE3799AA1E92FB8B57B37CDFA1FF35B")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource0FD40531E11103147AF599DE230FBC0DEEE3799AA1E92FB8B57B37CDFA1FF35B")]
@@ -287,7 +287,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("EvidencePresentedToWitness", (string)null, (string)null)]
+        [Association("EvidencePresentedToWitness", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource6EA8C4F2B0BFE64920A43BC9E2EF88161A7229C38534A981D3D70C3C0A92C862")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource6EA8C4F2B0BFE64920A43BC9E2EF88161A7229C38534A981D3D70C3C0A92C862")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource6EA8C4F2B0BFE64920A43BC9E2EF88161A7229C38534A981D3D70C3C0A92C862")]
@@ -308,7 +308,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("EvidenceToPresentToWitness", (string)null, (string)null, IsForeignKey = true)]
+        [Association("EvidenceToPresentToWitness", null, null, IsForeignKey = true)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource45DA0E40D03821A7F719DA8DA64F911241C4AE1B2917254FC54F2BDAF37EE35A")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource45DA0E40D03821A7F719DA8DA64F911241C4AE1B2917254FC54F2BDAF37EE35A")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource45DA0E40D03821A7F719DA8DA64F911241C4AE1B2917254FC54F2BDAF37EE35A")]
@@ -328,7 +328,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("Motion", (string)null, (string)null)]
+        [Association("Motion", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource8CA344247C18317EBE13C11E1943CC39D955CE937100F53A8129768C9334819D")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource8CA344247C18317EBE13C11E1943CC39D955CE937100F53A8129768C9334819D")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource8CA344247C18317EBE13C11E1943CC39D955CE937100F53A8129768C9334819D")]
@@ -349,7 +349,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("TestifyingWitnessQuestion", (string)null, (string)null)]
+        [Association("TestifyingWitnessQuestion", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource4B4A6D1EB3253ECC5FE63C7414F28450E0A5425D66E26D85D28241C3C4357961")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource4B4A6D1EB3253ECC5FE63C7414F28450E0A5425D66E26D85D28241C3C4357961")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource4B4A6D1EB3253ECC5FE63C7414F28450E0A5425D66E26D85D28241C3C4357961")]
@@ -370,7 +370,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("TrialObjection", (string)null, (string)null)]
+        [Association("TrialObjection", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource58387E9D84CDA3EAD8D3531FF11F92147D836128B60C8EE4EEB7D15488F41D62")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource58387E9D84CDA3EAD8D3531FF11F92147D836128B60C8EE4EEB7D15488F41D62")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource58387E9D84CDA3EAD8D3531FF11F92147D836128B60C8EE4EEB7D15488F41D62")]
@@ -391,7 +391,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("AnticipatedCrossQuestion", (string)null, (string)null)]
+        [Association("AnticipatedCrossQuestion", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource90616A0A5253285D2E60A9E9F1F994E07475C46C331D79B253702F26A75282BD")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource90616A0A5253285D2E60A9E9F1F994E07475C46C331D79B253702F26A75282BD")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource90616A0A5253285D2E60A9E9F1F994E07475C46C331D79B253702F26A75282BD")]
@@ -412,7 +412,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("DirectQuestion", (string)null, (string)null)]
+        [Association("DirectQuestion", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resourceDEC317AF723A58DF5DC96C2B16566D775134EABF5A273A515520ACB8AEF87180")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resourceDEC317AF723A58DF5DC96C2B16566D775134EABF5A273A515520ACB8AEF87180")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resourceDEC317AF723A58DF5DC96C2B16566D775134EABF5A273A515520ACB8AEF87180")]
@@ -433,7 +433,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("RedirectQuestion", (string)null, (string)null)]
+        [Association("RedirectQuestion", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource34C51A0187543BE9FA37862AE2AD61897333B788F910C0CD9A1879C91BB72A03")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource34C51A0187543BE9FA37862AE2AD61897333B788F910C0CD9A1879C91BB72A03")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource34C51A0187543BE9FA37862AE2AD61897333B788F910C0CD9A1879C91BB72A03")]
@@ -454,7 +454,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
             get;
             set;
         }
-        [Association("TestifyingWitness", (string)null, (string)null, IsForeignKey = true)]
+        [Association("TestifyingWitness", null, null, IsForeignKey = true)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = "resource5464A8914419F3A1A237FCE86C26FB85906A3A3184E9D9F92AAC59FCCD2EAAF9")]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = "resource5464A8914419F3A1A237FCE86C26FB85906A3A3184E9D9F92AAC59FCCD2EAAF9")]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = "resource5464A8914419F3A1A237FCE86C26FB85906A3A3184E9D9F92AAC59FCCD2EAAF9")]
