@@ -30,7 +30,7 @@ namespace SolreTro.Entities {
         /// side of the same association, so renaming it here without renaming it there breaks the
         /// pairing.
         /// </summary>
-        [SolreTro.Annotations.Attributes.AssociationAttribute("Account", (string)null, (string)null, IsForeignKey=true)]
+        [SolreTro.Annotations.Attributes.AssociationAttribute("Account", null, null, IsForeignKey=true)]
         [SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resource443AFA25AB6A4B4E4F60F858FB053363E8AC8638A8227E3772425D32FAB0645F", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resource443AFA25AB6A4B4E4F60F858FB053363E8AC8638A8227E3772425D32FAB0645F", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resource443AFA25AB6A4B4E4F60F858FB053363E8AC8638A8227E3772425D32FAB0645F", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]

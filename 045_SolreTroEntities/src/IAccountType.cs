@@ -17,7 +17,7 @@ namespace SolreTro.Entities {
         /// Collection side of the "Account" association. It is not marked IsForeignKey; the key
         /// lives on IAccount.AccountType, and both ends must keep the same association name.
         /// </summary>
-        [SolreTro.Annotations.Attributes.AssociationAttribute("Account", (string)null, (string)null)]
+        [SolreTro.Annotations.Attributes.AssociationAttribute("Account", null, null)]
         [SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resourceDA13A5E89FFDE3555F70F8839323B6348C69017489DF07BAE532202A49DB7030", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resourceDA13A5E89FFDE3555F70F8839323B6348C69017489DF07BAE532202A49DB7030", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resourceDA13A5E89FFDE3555F70F8839323B6348C69017489DF07BAE532202A49DB7030", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]

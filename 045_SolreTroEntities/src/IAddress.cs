@@ -29,7 +29,7 @@ namespace SolreTro.Entities {
         /// so the key lives on the detail record. Every UI attribute points at the same resource
         /// key, which must exist on Strings.
         /// </summary>
-        [SolreTro.Annotations.Attributes.AssociationAttribute("GpsTrackerItemDetail", (string)null, (string)null)]
+        [SolreTro.Annotations.Attributes.AssociationAttribute("GpsTrackerItemDetail", null, null)]
         [SolreTro.Annotations.Attributes.In8UIPropertyLabelAttribute(ResourceName="resourceDE3EC9347BD171177C320E5C01981A36BF9472002824C34A739120DDFAE19EE9", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIColumnLabelAttribute(ResourceName="resourceDE3EC9347BD171177C320E5C01981A36BF9472002824C34A739120DDFAE19EE9", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
         [SolreTro.Annotations.Attributes.In8UIPropertyDescriptionAttribute(ResourceName="resourceDE3EC9347BD171177C320E5C01981A36BF9472002824C34A739120DDFAE19EE9", ResourceType=typeof(SolreTro.Entities.Properties.Strings))]
