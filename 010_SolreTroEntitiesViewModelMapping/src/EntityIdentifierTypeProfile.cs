@@ -9,7 +9,7 @@ namespace SolreTro.Entities.ViewModel.Mapping
     {
         public EntityIdentifierTypeProfile()
         {
-            CreateMap<SolreTro.Entities.Dto.EntityIdentifierType, EntityIdentifierTypeViewModel>().ReverseMap().ForPath(vm => vm.EntityIdentifierLinks, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Links(){Link = new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/EntityIdentifiers", (object)vm.Id)}})).ForPath(vm => vm.EntityTypeIdentifierDefaultLink, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/EntityTypeIdentifierDefault", (object)vm.Id)})).ForPath(vm => vm.IdentifierTypeLinks, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Links(){Link = new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/IdentifierTypes", (object)vm.Id)}}));
+            CreateMap<SolreTro.Entities.Dto.EntityIdentifierType, EntityIdentifierTypeViewModel>().ReverseMap().ForPath(vm => vm.EntityIdentifierLinks, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Links(){Link = new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/EntityIdentifiers", vm.Id)}})).ForPath(vm => vm.EntityTypeIdentifierDefaultLink, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/EntityTypeIdentifierDefault", vm.Id)})).ForPath(vm => vm.IdentifierTypeLinks, dto => dto.MapFrom(vm => new SolreTro.DataTypes.Links(){Link = new SolreTro.DataTypes.Link(){Relationship = "self", Href = string.Format("/EntityIdentifierTypes/{0}/IdentifierTypes", vm.Id)}}));
         }
     }
 }
