@@ -8,9 +8,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
-using Assoc = SolreTro.Annotations.Attributes.AssociationAttribute;
-using Prop = SolreTro.Annotations.Attributes.LinkPropertyAttribute;
-using Src = SolreTro.Annotations.Attributes.SourcePropertyAttribute;
+using AssociationAttribute = SolreTro.Annotations.Attributes.AssociationAttribute;
+using LinkPropertyAttribute = SolreTro.Annotations.Attributes.LinkPropertyAttribute;
+using SourcePropertyAttribute = SolreTro.Annotations.Attributes.SourcePropertyAttribute;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {
@@ -134,7 +134,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         private ICollection<CourtEvidenceViewModel> courtEvidences;
         /// <summary>Gets or sets the CourtEvidence of the Testifying Witness Question.</summary>
         /// <value>The CourtEvidence of the Testifying Witness Question.</value>
-        [Assoc("CourtEvidence", null, null)]
+        [Association("CourtEvidence", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceDescription))]
@@ -142,20 +142,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceLabel), Description = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionCourtEvidenceWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(CourtEvidenceLinks))]
+        [LinkProperty(nameof(CourtEvidenceLinks))]
         public virtual ICollection<CourtEvidenceViewModel> CourtEvidences
         {
             get => courtEvidences;
             set => ChangeProperty(ref courtEvidences, value);
         }
 
-        [Src(nameof(CourtEvidences))]
+        [SourceProperty(nameof(CourtEvidences))]
         public virtual Links CourtEvidenceLinks { get; set; }
 
         private ICollection<TestifyingWitnessViewModel> testifyingWitnesses;
         /// <summary>Gets or sets the TestifyingWitness of the Testifying Witness Question.</summary>
         /// <value>The TestifyingWitness of the Testifying Witness Question.</value>
-        [Assoc("TestifyingWitness", null, null)]
+        [Association("TestifyingWitness", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessDescription))]
@@ -163,20 +163,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessLabel), Description = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionTestifyingWitnessWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(TestifyingWitnessLinks))]
+        [LinkProperty(nameof(TestifyingWitnessLinks))]
         public virtual ICollection<TestifyingWitnessViewModel> TestifyingWitnesses
         {
             get => testifyingWitnesses;
             set => ChangeProperty(ref testifyingWitnesses, value);
         }
 
-        [Src(nameof(TestifyingWitnesses))]
+        [SourceProperty(nameof(TestifyingWitnesses))]
         public virtual Links TestifyingWitnessLinks { get; set; }
 
         private TestifyingWitnessViewModel testifyingWitnessAnticipatedCrossQuestion;
         /// <summary>Gets or sets the AnticipatedCrossQuestion of the Testifying Witness Question.</summary>
         /// <value>The AnticipatedCrossQuestion of the Testifying Witness Question.</value>
-        [Assoc("AnticipatedCrossQuestion", null, null, IsForeignKey = true)]
+        [Association("AnticipatedCrossQuestion", null, null, IsForeignKey = true)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionDescription))]
@@ -184,20 +184,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionLabel), Description = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionAnticipatedCrossQuestionWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(TestifyingWitnessAnticipatedCrossQuestionLink))]
+        [LinkProperty(nameof(TestifyingWitnessAnticipatedCrossQuestionLink))]
         public virtual TestifyingWitnessViewModel TestifyingWitnessAnticipatedCrossQuestion
         {
             get => testifyingWitnessAnticipatedCrossQuestion;
             set => ChangeProperty(ref testifyingWitnessAnticipatedCrossQuestion, value);
         }
 
-        [Src(nameof(TestifyingWitnessAnticipatedCrossQuestion))]
+        [SourceProperty(nameof(TestifyingWitnessAnticipatedCrossQuestion))]
         public virtual Link TestifyingWitnessAnticipatedCrossQuestionLink { get; set; }
 
         private TestifyingWitnessViewModel testifyingWitnessDirectQuestion;
         /// <summary>Gets or sets the DirectQuestion of the Testifying Witness Question.</summary>
         /// <value>The DirectQuestion of the Testifying Witness Question.</value>
-        [Assoc("DirectQuestion", null, null, IsForeignKey = true)]
+        [Association("DirectQuestion", null, null, IsForeignKey = true)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionDirectQuestionLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionDirectQuestionLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionDirectQuestionDescription))]
@@ -205,20 +205,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionDirectQuestionLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionDirectQuestionLabel), Description = nameof(Strings.TestifyingWitnessQuestionDirectQuestionDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionDirectQuestionWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(TestifyingWitnessDirectQuestionLink))]
+        [LinkProperty(nameof(TestifyingWitnessDirectQuestionLink))]
         public virtual TestifyingWitnessViewModel TestifyingWitnessDirectQuestion
         {
             get => testifyingWitnessDirectQuestion;
             set => ChangeProperty(ref testifyingWitnessDirectQuestion, value);
         }
 
-        [Src(nameof(TestifyingWitnessDirectQuestion))]
+        [SourceProperty(nameof(TestifyingWitnessDirectQuestion))]
         public virtual Link TestifyingWitnessDirectQuestionLink { get; set; }
 
         private ICollection<ChargedEntityViolationElementViewModel> chargedEntityViolationElements;
         /// <summary>Gets or sets the ChargedEntityViolationElement of the Testifying Witness Question.</summary>
         /// <value>The ChargedEntityViolationElement of the Testifying Witness Question.</value>
-        [Assoc("ChargedEntityViolationElement", null, null)]
+        [Association("ChargedEntityViolationElement", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementDescription))]
@@ -226,20 +226,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementLabel), Description = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionChargedEntityViolationElementWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(ChargedEntityViolationElementLinks))]
+        [LinkProperty(nameof(ChargedEntityViolationElementLinks))]
         public virtual ICollection<ChargedEntityViolationElementViewModel> ChargedEntityViolationElements
         {
             get => chargedEntityViolationElements;
             set => ChangeProperty(ref chargedEntityViolationElements, value);
         }
 
-        [Src(nameof(ChargedEntityViolationElements))]
+        [SourceProperty(nameof(ChargedEntityViolationElements))]
         public virtual Links ChargedEntityViolationElementLinks { get; set; }
 
         private ICollection<CourtActivityAttachmentViewModel> courtActivityAttachments;
         /// <summary>Gets or sets the CourtActivityAttachment of the Testifying Witness Question.</summary>
         /// <value>The CourtActivityAttachment of the Testifying Witness Question.</value>
-        [Assoc("CourtActivityAttachment", null, null)]
+        [Association("CourtActivityAttachment", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentDescription))]
@@ -247,20 +247,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentLabel), Description = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionCourtActivityAttachmentWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(CourtActivityAttachmentLinks))]
+        [LinkProperty(nameof(CourtActivityAttachmentLinks))]
         public virtual ICollection<CourtActivityAttachmentViewModel> CourtActivityAttachments
         {
             get => courtActivityAttachments;
             set => ChangeProperty(ref courtActivityAttachments, value);
         }
 
-        [Src(nameof(CourtActivityAttachments))]
+        [SourceProperty(nameof(CourtActivityAttachments))]
         public virtual Links CourtActivityAttachmentLinks { get; set; }
 
         private ICollection<TrialObjectionViewModel> trialObjections;
         /// <summary>Gets or sets the TrialObjection of the Testifying Witness Question.</summary>
         /// <value>The TrialObjection of the Testifying Witness Question.</value>
-        [Assoc("TrialObjection", null, null)]
+        [Association("TrialObjection", null, null)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTrialObjectionLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTrialObjectionLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionTrialObjectionDescription))]
@@ -268,20 +268,20 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionTrialObjectionLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionTrialObjectionLabel), Description = nameof(Strings.TestifyingWitnessQuestionTrialObjectionDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionTrialObjectionWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(TrialObjectionLinks))]
+        [LinkProperty(nameof(TrialObjectionLinks))]
         public virtual ICollection<TrialObjectionViewModel> TrialObjections
         {
             get => trialObjections;
             set => ChangeProperty(ref trialObjections, value);
         }
 
-        [Src(nameof(TrialObjections))]
+        [SourceProperty(nameof(TrialObjections))]
         public virtual Links TrialObjectionLinks { get; set; }
 
         private TestifyingWitnessViewModel testifyingWitnessRedirectQuestion;
         /// <summary>Gets or sets the RedirectQuestion of the Testifying Witness Question.</summary>
         /// <value>The RedirectQuestion of the Testifying Witness Question.</value>
-        [Assoc("RedirectQuestion", null, null, IsForeignKey = true)]
+        [Association("RedirectQuestion", null, null, IsForeignKey = true)]
         [In8UIPropertyLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionLabel))]
         [In8UIColumnLabel(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionLabel))]
         [In8UIPropertyDescription(ResourceType = typeof(Strings), ResourceName = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionDescription))]
@@ -289,14 +289,14 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
         [Display(Name = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionLabel), ShortName = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionLabel), Description = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionDescription), Prompt = nameof(Strings.TestifyingWitnessQuestionRedirectQuestionWatermark), GroupName = nameof(Strings.GeneralGroup), ResourceType = typeof(Strings))]
         [In8UIVisible]
         [Browsable(false)]
-        [Prop(nameof(TestifyingWitnessRedirectQuestionLink))]
+        [LinkProperty(nameof(TestifyingWitnessRedirectQuestionLink))]
         public virtual TestifyingWitnessViewModel TestifyingWitnessRedirectQuestion
         {
             get => testifyingWitnessRedirectQuestion;
             set => ChangeProperty(ref testifyingWitnessRedirectQuestion, value);
         }
 
-        [Src(nameof(TestifyingWitnessRedirectQuestion))]
+        [SourceProperty(nameof(TestifyingWitnessRedirectQuestion))]
         public virtual Link TestifyingWitnessRedirectQuestionLink { get; set; }
 
         #endregion
