@@ -5,7 +5,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using DataTransferObjectBase = SolreTro.DataTypes.ViewModel.ViewModelBase;
+using ViewModelBase = SolreTro.DataTypes.ViewModel.ViewModelBase;
 
 namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
 {
@@ -20,7 +20,7 @@ namespace SolreTro.ConfigurationPackage.Investigation.ViewModel
   [SolreTro.Annotations.Attributes.In8UIClassCanvasObjectAttribute(ShowOnCanvas = true)]
   [SolreTro.Annotations.Attributes.In8UIUserCreate(CanUserCreate = true)]
   #pragma warning disable 1591
-  public class DocumentProductionRequestViewModel : DataTransferObjectBase, SolreTro.Project.IUserCreatable, SolreTro.DataTypes.IKeyedObjectBase
+  public class DocumentProductionRequestViewModel : ViewModelBase, SolreTro.Project.IUserCreatable, SolreTro.DataTypes.IKeyedObjectBase
   {
     #region Attributes
 
