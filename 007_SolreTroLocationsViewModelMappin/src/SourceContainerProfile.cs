@@ -25,7 +25,7 @@ namespace SolreTro.Locations.ViewModel.Mapping
 					Link = new SolreTro.DataTypes.Link()
 					{
 						Relationship = "self",
-						Href = string.Format("/SourceContainers/{0}/ChildSourceContainerLists", (object)vm.Id),
+						Href = string.Format("/SourceContainers/{0}/ChildSourceContainerLists", vm.Id),
 					},
 				}))
 				.ForPath<SolreTro.DataTypes.Links>(vm => vm.DocumentBaseLinks, dto => dto.MapFrom<SolreTro.DataTypes.Links>(vm => new SolreTro.DataTypes.Links()
@@ -33,7 +33,7 @@ namespace SolreTro.Locations.ViewModel.Mapping
 					Link = new SolreTro.DataTypes.Link()
 					{
 						Relationship = "self",
-						Href = string.Format("/SourceContainers/{0}/DocumentBases", (object)vm.Id),
+						Href = string.Format("/SourceContainers/{0}/DocumentBases", vm.Id),
 					},
 				}))
 				.ForPath<SolreTro.DataTypes.Links>(vm => vm.NoteLinks, dto => dto.MapFrom<SolreTro.DataTypes.Links>(vm => new SolreTro.DataTypes.Links()
@@ -41,45 +41,45 @@ namespace SolreTro.Locations.ViewModel.Mapping
 					Link = new SolreTro.DataTypes.Link()
 					{
 						Relationship = "self",
-						Href = string.Format("/Noteables/{0}/Notes", (object)vm.Id),
+						Href = string.Format("/Noteables/{0}/Notes", vm.Id),
 					},
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.ParentSourceContainerLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/ParentSourceContainer", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/ParentSourceContainer", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.SourceBoxLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/SourceBox", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/SourceBox", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.SourceBuildingLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/SourceBuilding", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/SourceBuilding", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.SourceContainerTypeLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/SourceContainerType", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/SourceContainerType", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.SourceRoomLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/SourceRoom", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/SourceRoom", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Link>(vm => vm.SourceShelfLink, dto => dto.MapFrom<SolreTro.DataTypes.Link>(vm => new SolreTro.DataTypes.Link()
 				{
 					Relationship = "self",
-					Href = string.Format("/SourceContainers/{0}/SourceShelf", (object)vm.Id),
+					Href = string.Format("/SourceContainers/{0}/SourceShelf", vm.Id),
 				}))
 				.ForPath<SolreTro.DataTypes.Links>(vm => vm.TagLinks, dto => dto.MapFrom<SolreTro.DataTypes.Links>(vm => new SolreTro.DataTypes.Links()
 				{
 					Link = new SolreTro.DataTypes.Link()
 					{
 						Relationship = "self",
-						Href = string.Format("/Taggables/{0}/Tags", (object)vm.Id),
+						Href = string.Format("/Taggables/{0}/Tags", vm.Id),
 					},
 				}));
 		}

@@ -16,7 +16,7 @@ namespace SolreTro.Platform.ViewModel.Mapping
                 Link = new DataTypes.Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/ImportFileMapOverrides/{0}/ImportFileContainers", (object)vm.Id)
+                    Href = string.Format("/ImportFileMapOverrides/{0}/ImportFileContainers", vm.Id)
                 }
             }));
         }

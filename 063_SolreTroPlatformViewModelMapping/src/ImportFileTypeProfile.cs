@@ -16,7 +16,7 @@ namespace SolreTro.Platform.ViewModel.Mapping
                 Link = new DataTypes.Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/ImportFileTypes/{0}/FileTypes", (object)vm.Id)
+                    Href = string.Format("/ImportFileTypes/{0}/FileTypes", vm.Id)
                 }
             }))
             .ForPath(vm => vm.ImportFileContainerLinks, d => d.MapFrom(vm => new DataTypes.Links
@@ -24,7 +24,7 @@ namespace SolreTro.Platform.ViewModel.Mapping
                 Link = new DataTypes.Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/ImportFileTypes/{0}/ImportFileContainers", (object)vm.Id)
+                    Href = string.Format("/ImportFileTypes/{0}/ImportFileContainers", vm.Id)
                 }
             }))
             .ForPath(vm => vm.ProjectLinks, d => d.MapFrom(vm => new DataTypes.Links
@@ -32,7 +32,7 @@ namespace SolreTro.Platform.ViewModel.Mapping
                 Link = new DataTypes.Link
                 {
                     Relationship = "self",
-                    Href = string.Format("/ImportFileTypes/{0}/Projects", (object)vm.Id)
+                    Href = string.Format("/ImportFileTypes/{0}/Projects", vm.Id)
                 }
             }));
         }

@@ -12,7 +12,7 @@ namespace SolreTro.Documents.ViewModel.Mapping {
     dto.MapFrom((vm) => new SolreTro.DataTypes.Links(){
 Link =new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExports/{0}/DocumentExportTos", (object)vm.Id)
+Href = string.Format("/DocumentExports/{0}/DocumentExportTos", vm.Id)
 },
 });
 })
@@ -20,14 +20,14 @@ Href = string.Format("/DocumentExports/{0}/DocumentExportTos", (object)vm.Id)
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExports/{0}/DocumentManager", (object)vm.Id)
+Href = string.Format("/DocumentExports/{0}/DocumentManager", vm.Id)
 });
 })
 .ForPath<global::SolreTro.DataTypes.Link>(vm => vm.DocumentManagerLink,
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExports/{0}/DocumentManager", (object)vm.Id)
+Href = string.Format("/DocumentExports/{0}/DocumentManager", vm.Id)
 });
 });
         }

@@ -11,7 +11,7 @@ namespace SolreTro.Documents.ViewModel.Mapping {
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeader", (object)vm.Id)
+Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeader", vm.Id)
 });
 })
 .ForPath<global::SolreTro.DataTypes.Links>(vm => vm.DocumentExportHeaderLinks,
@@ -19,7 +19,7 @@ Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeader", (object)vm.I
     dto.MapFrom((vm) => new SolreTro.DataTypes.Links(){
 Link =new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeaders", (object)vm.Id)
+Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeaders", vm.Id)
 },
 });
 })
@@ -27,7 +27,7 @@ Href = string.Format("/DocumentExportTos/{0}/DocumentExportHeaders", (object)vm.
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentExportTos/{0}/DocumentExport", (object)vm.Id)
+Href = string.Format("/DocumentExportTos/{0}/DocumentExport", vm.Id)
 });
 });
         }

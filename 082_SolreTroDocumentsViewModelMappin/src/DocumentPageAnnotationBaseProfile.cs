@@ -11,14 +11,14 @@ namespace SolreTro.Documents.ViewModel.Mapping {
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id)
+Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", vm.Id)
 });
 })
 .ForPath<global::SolreTro.DataTypes.Link>(vm => vm.DocumentPageLink,
  dto => {
     dto.MapFrom((vm) => new global::SolreTro.DataTypes.Link(){
 Relationship = "self",
-Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id)
+Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", vm.Id)
 });
 });
         }

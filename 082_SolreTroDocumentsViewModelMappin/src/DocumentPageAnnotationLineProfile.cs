@@ -13,12 +13,12 @@ namespace SolreTro.Documents.ViewModel.Mapping {
       public DocumentPageAnnotationLineProfile() {
          this.CreateMap<SolreTro.Documents.Dto.DocumentPageAnnotationLine, DocumentPageAnnotationLineViewModel>()
                .ReverseMap()
-               .ForPath(vm => vm.DashCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/DashCap", (object)vm.Id) }))
-               .ForPath(vm => vm.DashStyleLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/DashStyle", (object)vm.Id) }))
-               .ForPath(vm => vm.DocumentPageFragmentLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id) }))
-               .ForPath(vm => vm.DocumentPageLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id) }))
-               .ForPath(vm => vm.EndCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/EndCap", (object)vm.Id) }))
-               .ForPath(vm => vm.StartCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/StartCap", (object)vm.Id) }));
+               .ForPath(vm => vm.DashCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/DashCap", vm.Id) }))
+               .ForPath(vm => vm.DashStyleLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/DashStyle", vm.Id) }))
+               .ForPath(vm => vm.DocumentPageFragmentLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", vm.Id) }))
+               .ForPath(vm => vm.DocumentPageLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", vm.Id) }))
+               .ForPath(vm => vm.EndCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/EndCap", vm.Id) }))
+               .ForPath(vm => vm.StartCapLink, o => o.MapFrom(vm => new SolreTro.DataTypes.Link { Relationship = "self", Href = System.String.Format("/DocumentPageAnnotationLines/{0}/StartCap", vm.Id) }));
       }
 
    }

@@ -20,16 +20,16 @@ namespace SolreTro.Documents.ViewModel.Mapping {
             .ReverseMap()
             .ForPath(vm => vm.DashCapLink, dto => dto.MapFrom(vm => new DataTypes.Link {
                 Relationship = "self",
-                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashCap", (object)vm.Id),}))
+                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashCap", vm.Id),}))
             .ForPath(vm => vm.DashStyleLink, dto => dto.MapFrom(vm => new DataTypes.Link {
                 Relationship = "self",
-                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashStyle", (object)vm.Id),}))
+                Href = string.Format("/DocumentPageAnnotationRectangles/{0}/DashStyle", vm.Id),}))
             .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new DataTypes.Link {
                 Relationship = "self",
-                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id),}))
+                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPageFragment", vm.Id),}))
             .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new DataTypes.Link {
                 Relationship = "self",
-                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id),}));
+                Href = string.Format("/DocumentPageAnnotationBases/{0}/DocumentPage", vm.Id),}));
         }
     }
 }

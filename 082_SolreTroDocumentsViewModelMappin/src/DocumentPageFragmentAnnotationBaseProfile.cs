@@ -12,8 +12,8 @@ namespace SolreTro.Documents.ViewModel.Mapping
         public DocumentPageFragmentAnnotationBaseProfile()
         {
             CreateMap<DocumentPageFragmentAnnotationBase, DocumentPageFragmentAnnotationBaseViewModel>().ReverseMap()
-                .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPageFragment", (object)vm.Id) }))
-                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPage", (object)vm.Id) }));
+                .ForPath(vm => vm.DocumentPageFragmentLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPageFragment", vm.Id) }))
+                .ForPath(vm => vm.DocumentPageLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = string.Format(@"/DocumentPageAnnotationBases/{0}/DocumentPage", vm.Id) }));
         }
     }
 }

@@ -14,9 +14,9 @@ namespace SolreTro.Documents.ViewModel.Mapping
             CreateMap<DocumentPageFragmentBase, DocumentPageFragmentBaseViewModel>()
                 .ReverseMap()
                 .ForPath(vm => vm.DocumentPageAnnotationLinks, dto =>
-                    dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPageAnnotations", (object) vm.Id) } }))
+                    dto.MapFrom(vm => new Links() { Link = new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPageAnnotations", vm.Id) } }))
                 .ForPath(vm => vm.DocumentPageLink, dto =>
-                    dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPage", (object) vm.Id) }));
+                    dto.MapFrom(vm => new Link() { Relationship = "self", Href = string.Format("/DocumentPageFragmentBases/{0}/DocumentPage", vm.Id) }));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace SolreTro.Documents.ViewModel.Mapping
                     dto =>
                     {
                         dto.MapFrom(
-                            vm => new global::SolreTro.DataTypes.Link { Relationship = @"self", Href = string.Format("/ItemKeys/{0}/ItemKeySettings", (object)vm.Id) }
+                            vm => new global::SolreTro.DataTypes.Link { Relationship = @"self", Href = string.Format("/ItemKeys/{0}/ItemKeySettings", vm.Id) }
                         );
                     }
                 );

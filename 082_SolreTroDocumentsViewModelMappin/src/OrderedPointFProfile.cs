@@ -20,7 +20,7 @@ namespace SolreTro.Documents.ViewModel.Mapping
                     dto =>
                     {
                         dto.MapFrom(
-                            vm => new global::SolreTro.DataTypes.Links { Link = new global::SolreTro.DataTypes.Link { Relationship = @"self", Href = string.Format("/OrderedPointFs/{0}/DocumentPageAnnotationPolygons", (object)vm.Id) } }
+                            vm => new global::SolreTro.DataTypes.Links { Link = new global::SolreTro.DataTypes.Link { Relationship = @"self", Href = string.Format("/OrderedPointFs/{0}/DocumentPageAnnotationPolygons", vm.Id) } }
                         );
                     }
                 );

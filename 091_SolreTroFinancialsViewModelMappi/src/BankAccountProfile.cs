@@ -40,52 +40,52 @@ namespace SolreTro.Financials.ViewModel.Mapping
                 .ForPath
                 (
                     vm => vm.AccountTypeLink,
-                    dto => dto.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/Accounts/{0}/AccountType", (object)vm.Id) })
+                    dto => dto.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/Accounts/{0}/AccountType", vm.Id) })
                 )
                 .ForPath
                 (
                     vm => vm.AccountTypeLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/AccountTypes", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/AccountTypes", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.ActionItemLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/ActionItems", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/ActionItems", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.BankItemLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankItems", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankItems", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.BankStatementLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankStatements", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankStatements", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.BankTransactionLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankTransactions", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/BankTransactions", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.CalculationMethodLink,
-                    dto => dto.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/CalculationMethod", (object)vm.Id) })
+                    dto => dto.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankAccounts/{0}/CalculationMethod", vm.Id) })
                 )
                 .ForPath
                 (
                     vm => vm.EntityIdentifierLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/EntityIdentifiers", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/EntityIdentifiers", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.EntityLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/Entities", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/Entities", vm.Id) } })
                 )
                 .ForPath
                 (
                     vm => vm.RelatedEntityLinks,
-                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/RelatedEntities", (object)vm.Id) } })
+                    dto => dto.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/Entities/{0}/RelatedEntities", vm.Id) } })
                 );
         }
     }

@@ -20,13 +20,13 @@ namespace SolreTro.Financials.ViewModel.Mapping
 				.ForPath(vm => vm.AccountLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = String.Format(@"/AccountTypes/{0}/Accounts", (object)vm.Id)
+						Href = String.Format(@"/AccountTypes/{0}/Accounts", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.BankAccountLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = String.Format(@"/BankAccountTypes/{0}/BankAccounts", (object)vm.Id)
+						Href = String.Format(@"/BankAccountTypes/{0}/BankAccounts", vm.Id)
 					}
 				}));
 

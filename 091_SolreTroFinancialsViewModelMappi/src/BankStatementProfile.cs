@@ -29,17 +29,17 @@ namespace SolreTro.Financials.ViewModel.Mapping
 				.ReverseMap()
 				.ForPath(vm => vm.BankAccountLink, dto => dto.MapFrom(vm => new Link {
 						Relationship = "self",
-						Href = String.Format(@"/BankStatements/{0}/BankAccount", (object)vm.Id)
+						Href = String.Format(@"/BankStatements/{0}/BankAccount", vm.Id)
 					}))
 				.ForPath(vm => vm.BankTransactionLinks, dto => dto.MapFrom(vm => new Links {
 					Link = new Link {
 						Relationship = "self",
-						Href = String.Format(@"/BankStatements/{0}/BankTransactions", (object)vm.Id)
+						Href = String.Format(@"/BankStatements/{0}/BankTransactions", vm.Id)
 					}
 				}))
 				.ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new Link {
 					Relationship = "self",
-					Href = String.Format(@"/BankStatements/{0}/DocumentBase", (object)vm.Id)
+					Href = String.Format(@"/BankStatements/{0}/DocumentBase", vm.Id)
 				}));
 
 		}

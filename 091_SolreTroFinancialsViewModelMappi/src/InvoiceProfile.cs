@@ -16,7 +16,7 @@ namespace SolreTro.Financials.ViewModel.Mapping
             CreateMap<Invoice, InvoiceViewModel>()
                  .ForMember(vm => vm.CiteDate, opt => opt.MapFrom((dto, vm, destMember, context) => dto.CiteDate != null ? context.Mapper.Map<FuzzyDateTimeOffset>(dto.CiteDate) : null))
                 .ReverseMap()
-                .ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Invoices/{0}/DocumentBase", (object)vm.Id) }))
+                .ForPath(vm => vm.DocumentBaseLink, dto => dto.MapFrom(vm => new Link { Relationship = "self", Href = String.Format("/Invoices/{0}/DocumentBase", vm.Id) }))
                 ;
         }
     }

@@ -30,5 +30,5 @@ public class PromissoryNoteProfile : Profile
                                             return null!;
                                         }))
             .ReverseMap()
-                .ForPath(vm => vm.DocumentBaseLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/PromissoryNotes/{0}/DocumentBase", (object)vm.Id) }));
+                .ForPath(vm => vm.DocumentBaseLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/PromissoryNotes/{0}/DocumentBase", vm.Id) }));
 }

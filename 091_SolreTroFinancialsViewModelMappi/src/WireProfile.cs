@@ -21,9 +21,9 @@ public class WireProfile : Profile
                     return null!;
                 }))
             .ReverseMap()
-                .ForPath(vm => vm.BankAccountLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankAccount", (object)vm.Id) }))
-                .ForPath(vm => vm.BankItem1Link, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankItem1", (object)vm.Id) }))
-                .ForPath(vm => vm.BankItem2Links, x => x.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankItem2s", (object)vm.Id) } }))
-                .ForPath(vm => vm.BankTransactionLinks, x => x.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/TransactionDetailItems/{0}/BankTransactions", (object)vm.Id) } }))
-                .ForPath(vm => vm.DocumentBaseLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/Wires/{0}/DocumentBase", (object)vm.Id) }));
+                .ForPath(vm => vm.BankAccountLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankAccount", vm.Id) }))
+                .ForPath(vm => vm.BankItem1Link, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankItem1", vm.Id) }))
+                .ForPath(vm => vm.BankItem2Links, x => x.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/BankItems/{0}/BankItem2s", vm.Id) } }))
+                .ForPath(vm => vm.BankTransactionLinks, x => x.MapFrom(vm => new DataTypes.Links { Link = new DataTypes.Link { Relationship = "self", Href = string.Format("/TransactionDetailItems/{0}/BankTransactions", vm.Id) } }))
+                .ForPath(vm => vm.DocumentBaseLink, x => x.MapFrom(vm => new DataTypes.Link { Relationship = "self", Href = string.Format("/Wires/{0}/DocumentBase", vm.Id) }));
 }

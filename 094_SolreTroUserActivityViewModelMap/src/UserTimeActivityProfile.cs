@@ -12,6 +12,6 @@ public class UserTimeActivityProfile : Profile{
     public UserTimeActivityProfile(){
         CreateMap<global::SolreTro.UserActivity.Dto.UserTimeActivity, UserTimeActivityViewModel>()
             .ReverseMap()
-            .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/UserTimeActivities/{0}/UserTimeHours", (object)vm.Id)}}));
+            .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/UserTimeActivities/{0}/UserTimeHours", vm.Id)}}));
     }
 }

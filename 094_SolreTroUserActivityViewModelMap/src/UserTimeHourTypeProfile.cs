@@ -13,7 +13,7 @@ namespace SolreTro.UserActivity.ViewModel.Mapping
         public UserTimeHourTypeProfile()
         {
             CreateMap<UserTimeHourType, UserTimeHourTypeViewModel>().ReverseMap()
-                .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UserTimeHourTypes/{0}/UserTimeHours", (object)vm.Id)}}));
+                .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links { Link = new Link { Relationship = "self", Href = string.Format("/UserTimeHourTypes/{0}/UserTimeHours", vm.Id)}}));
         }
     }
 }

@@ -10,8 +10,8 @@ public class UserTimeProfile : Profile{
     public UserTimeProfile(){
         CreateMap<global::SolreTro.UserActivity.Dto.UserTime, UserTimeViewModel>()
             .ReverseMap()
-            .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", (object)vm.Id)}}))
-            .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", (object)vm.Id)}}))
-            .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/UserTimes/{0}/UserTimeHours", (object)vm.Id)}}));
+            .ForPath(vm => vm.NoteLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Noteables/{0}/Notes", vm.Id)}}))
+            .ForPath(vm => vm.TagLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/Taggables/{0}/Tags", vm.Id)}}))
+            .ForPath(vm => vm.UserTimeHourLinks, dto => dto.MapFrom(vm => new Links{Link = new Link{Relationship = "self", Href = string.Format("/UserTimes/{0}/UserTimeHours", vm.Id)}}));
     }
 }
