@@ -1254,9 +1254,9 @@ namespace CitationEditor
             }
         }
 
-        private static object ExitFrame(object f)
+        private static object ExitFrame(object frame)
         {
-            ((DispatcherFrame)f).Continue = false;
+            ((DispatcherFrame)frame).Continue = false;
             return null;
         }
 
@@ -1569,8 +1569,8 @@ namespace CitationEditor
             // The early constructor splash may have failed, so it is shown here if none is active.
             if (!IsTestMode && !RadSplashScreenManager.IsSplashScreenActive)
             {
-                var splashSettings2 = (SplashScreenDataContext)RadSplashScreenManager.SplashScreenDataContext;
-                SplashScreenConfigurator.Apply(splashSettings2, CitationEditor.Properties.Resources.SplashScreenContent);
+                var splashSettings = (SplashScreenDataContext)RadSplashScreenManager.SplashScreenDataContext;
+                SplashScreenConfigurator.Apply(splashSettings, CitationEditor.Properties.Resources.SplashScreenContent);
                 RadSplashScreenManager.Show();
                 StartupTracing.TraceSource.TraceEventAsync(
                     TraceEventType.Verbose,

@@ -47,7 +47,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
             RefreshReportsManagerDriftStatus(rewriteLiveLinkDocuments: false);
         }
 
-        if (sender is not ObservableCollection<BibliographicSourceViewModel> c)
+        if (sender is not ObservableCollection<BibliographicSourceViewModel> sources)
         {
             return;
         }
@@ -56,22 +56,22 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
         {
             foreach (BibliographicSourceViewModel item in (System.Collections.IList)e.NewItems)
             {
-                if (item is INotifyPropertyChanged n)
+                if (item is INotifyPropertyChanged notifyingSource)
                 {
-                    n.PropertyChanged += OnReportDataChange;
+                    notifyingSource.PropertyChanged += OnReportDataChange;
                     // Each handler is recorded with the object it is attached to, so it can be
                     // detached again later; the local function is a fresh delegate every time this
                     // event fires.
-                    reportDataChangeSubscriptions.Add((n, OnReportDataChange));
+                    reportDataChangeSubscriptions.Add((notifyingSource, OnReportDataChange));
                 }
 
                 // The linked person or business is watched as well, so editing it also marks the
                 // report dirty. Only the link present when the item was added is subscribed; a
                 // link assigned later is not watched here.
-                if (item?.PersonBusiness is INotifyPropertyChanged pn)
+                if (item?.PersonBusiness is INotifyPropertyChanged notifyingPersonBusiness)
                 {
-                    pn.PropertyChanged += OnReportDataChange;
-                    reportDataChangeSubscriptions.Add((pn, OnReportDataChange));
+                    notifyingPersonBusiness.PropertyChanged += OnReportDataChange;
+                    reportDataChangeSubscriptions.Add((notifyingPersonBusiness, OnReportDataChange));
                 }
             }
         }
@@ -80,7 +80,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
         // collection, because the event's OldItems cannot be relied on (a reset carries none).
         if (e.Action is NotifyCollectionChangedAction.Reset or NotifyCollectionChangedAction.Remove)
         {
-            SubscribeToReportDataChangesForDirtyFlag(c);
+            SubscribeToReportDataChangesForDirtyFlag(sources);
         }
 
         // A remove or reset can drop sources that documents still cite, so the rewriting refresh

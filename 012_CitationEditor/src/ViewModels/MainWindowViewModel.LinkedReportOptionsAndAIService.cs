@@ -141,12 +141,12 @@ namespace CitationEditor.ViewModels
                     case nameof(LinkedReportOptionsViewModel.CitationAddAuthor):
                         this.CitationReportFileData.CitationAddAuthor = viewModel.CitationAddAuthor;
                         // Update the current InvestigationReferenceStyle
-                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle2)
+                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleAuthor)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try
                             {
-                                invStyle2.AddAuthor = viewModel.CitationAddAuthor;
+                                invStyleAuthor.AddAuthor = viewModel.CitationAddAuthor;
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -158,12 +158,12 @@ namespace CitationEditor.ViewModels
                     case nameof(LinkedReportOptionsViewModel.CitationAddTitle):
                         this.CitationReportFileData.CitationAddTitle = viewModel.CitationAddTitle;
                         // Update the current InvestigationReferenceStyle
-                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle3)
+                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleTitle)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try
                             {
-                                invStyle3.AddTitle = viewModel.CitationAddTitle;
+                                invStyleTitle.AddTitle = viewModel.CitationAddTitle;
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -175,12 +175,12 @@ namespace CitationEditor.ViewModels
                     case nameof(LinkedReportOptionsViewModel.CitationAddDate):
                         this.CitationReportFileData.CitationAddDate = viewModel.CitationAddDate;
                         // Update the current InvestigationReferenceStyle
-                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle4)
+                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleDate)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try
                             {
-                                invStyle4.AddDate = viewModel.CitationAddDate;
+                                invStyleDate.AddDate = viewModel.CitationAddDate;
                                 RefreshCitationDisplayAfterLinkedReportChange();
                             }
                             finally
@@ -227,14 +227,14 @@ namespace CitationEditor.ViewModels
                         LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator = {viewModel.CitationUseSeparator}");
                         this.CitationReportFileData.CitationUseSeperator = viewModel.CitationUseSeparator;
                         // Update the current InvestigationReferenceStyle
-                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle5)
+                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleUseSeparator)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try
                             {
                                 // Respect the hidden flag: never allow separators when citations are hidden
                                 bool newUseSeparator = viewModel.CitationUseSeparator && !viewModel.CitationHide;
-                                invStyle5.CitationUseSeparator = newUseSeparator;
+                                invStyleUseSeparator.CitationUseSeparator = newUseSeparator;
                                 // Refresh the document display using the centralized refresh logic
                                 LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationUseSeparator - About to call RefreshInvestigationSeparators()");
                                 RefreshCitationDisplayAfterLinkedReportChange();
@@ -256,12 +256,12 @@ namespace CitationEditor.ViewModels
                         {
                             break;
                         }
-                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyle6)
+                        if (this.MainDocument?.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleSeparator)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try
                             {
-                                invStyle6.CitationSeparator = viewModel.CitationSeparator;
+                                invStyleSeparator.CitationSeparator = viewModel.CitationSeparator;
                                 // Refresh the document display using the centralized refresh logic
                                 LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] PropertyChanged: CitationSeparator - About to call RefreshInvestigationSeparators()");
                                 RefreshCitationDisplayAfterLinkedReportChange();
@@ -415,7 +415,7 @@ namespace CitationEditor.ViewModels
                         this.WordEnvironmentManagerStorage.Save();
                         
                         // Apply to document immediately
-                        if (this.MainDocument.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleApply2)
+                        if (this.MainDocument.SelectedBibliographicStyle is InvestigationReferenceStyle invStyleApplyAttachment)
                         {
                             Mouse.OverrideCursor = Cursors.Wait;
                             try

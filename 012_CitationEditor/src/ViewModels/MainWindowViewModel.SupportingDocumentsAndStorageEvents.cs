@@ -168,7 +168,7 @@ namespace CitationEditor.ViewModels
                 }
             }
 
-            int pgs = 0;
+            int pageCount = 0;
             var citationSource = CitationSource.Unknown;
             if (filePathUse.IsPDFFile())
             {
@@ -192,7 +192,7 @@ namespace CitationEditor.ViewModels
                         // produced it.
                         filePathUse = document.OcredFileName;
                     }
-                    pgs = document.TotalPages;
+                    pageCount = document.TotalPages;
                     citationSource = CitationSource.PdfFile;
                 }
             }
@@ -220,8 +220,8 @@ namespace CitationEditor.ViewModels
             bibloSource.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Misc;
             bibloSource.CitationSource = citationSource;
             bibloSource.URL = filePathUse;
-            bibloSource.Pages = pgs.ToString();
-            bibloSource.PdfPageCt = pgs;
+            bibloSource.Pages = pageCount.ToString();
+            bibloSource.PdfPageCt = pageCount;
             
             
             // The loaded file is saved only for local files and only after the document was
@@ -284,7 +284,7 @@ namespace CitationEditor.ViewModels
                                 }
 
                                 var fileToUse = newfile;
-                                var pgs = 0;
+                                var pageCount = 0;
                                 if (newfile.IsPDFFile())
                                 {
                                     fileHelper.FeedbackWindow = FeedbackWindow.ProgressWindow;
@@ -299,13 +299,13 @@ namespace CitationEditor.ViewModels
                                     {
                                         fileToUse = newfile;
                                     }
-                                    pgs = document?.TotalPages ?? 0;
+                                    pageCount = document?.TotalPages ?? 0;
                                 }                                
                                     var bibloSource = BibliographicSourceViewModel.CreateWithDefaults();
                                     bibloSource.SourceType = SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType.Misc;
                                     bibloSource.URL = fileToUse;                                                               
-                                    bibloSource.Pages = pgs.ToString();
-                                    bibloSource.PdfPageCt = pgs;
+                                    bibloSource.Pages = pageCount.ToString();
+                                    bibloSource.PdfPageCt = pageCount;
                                     supportingDocumentUtility.CreateBibloSourceDocument(bibloSource, false);
                                     // A local file is saved after each imported file, not once
                                     // after the whole folder.

@@ -109,24 +109,24 @@ namespace CitationEditor.Views
 
                 // The window is only reachable after the view is in the tree, which is why host
                 // wiring waits for Loaded.
-                if (Window.GetWindow(this) is RadRibbonWindow ribbonWindow2 &&
-                    ribbonWindow2.DataContext is MainWindowViewModel mainVm2)
+                if (Window.GetWindow(this) is RadRibbonWindow hostWindow &&
+                    hostWindow.DataContext is MainWindowViewModel hostViewModel)
                 {
                     viewModel.TagNameToUseLinkStyleMapProvider =
-                        () => mainVm2.GetTagNameToUseLinkStyleMap();
+                        () => hostViewModel.GetTagNameToUseLinkStyleMap();
                     // Builds fresh statistics on each call; with no main document the options come
                     // back unpopulated rather than null.
                     viewModel.ReportStatisticsProvider = () =>
                     {
                         LinkedReportSaveOptionsViewModel reportOptions = new LinkedReportSaveOptionsViewModel();
-                        if (mainVm2.MainDocument != null)
+                        if (hostViewModel.MainDocument != null)
                         {
                             SolreTro.Windows.Reporting.LinkedReportExportOptionsUtility.PopulateReportStatistics(
                                 reportOptions,
-                                mainVm2.MainDocument,
-                                mainVm2.BibliographicSources,
-                                mainVm2.CitationReportFileData?.CitationHide ?? false,
-                                () => mainVm2.MainDocumentEditor.ReportCiteFieldCount());
+                                hostViewModel.MainDocument,
+                                hostViewModel.BibliographicSources,
+                                hostViewModel.CitationReportFileData?.CitationHide ?? false,
+                                () => hostViewModel.MainDocumentEditor.ReportCiteFieldCount());
                         }
 
                         return reportOptions;
@@ -134,15 +134,15 @@ namespace CitationEditor.Views
                     // The true argument is passed through on every refresh requested from this
                     // view.
                     viewModel.PackageInspectionRefreshAsyncFunc = (progress, cancellationToken) =>
-                        mainVm2.RefreshPackageInspectionSnapshotAsync(true, progress, cancellationToken);
-                    viewModel.PackageInspectionSnapshotProvider = () => mainVm2.CurrentPackageInspectionSnapshot;
+                        hostViewModel.RefreshPackageInspectionSnapshotAsync(true, progress, cancellationToken);
+                    viewModel.PackageInspectionSnapshotProvider = () => hostViewModel.CurrentPackageInspectionSnapshot;
                     // Paired with the removal in Unloaded; since repeated Loaded events add it
                     // again, each Loaded needs a matching Unloaded.
-                    mainVm2.PropertyChanged += MainViewModel_PropertyChanged;
+                    hostViewModel.PropertyChanged += MainViewModel_PropertyChanged;
                     // Applies the current snapshot at once, because the host raises no change for
                     // a snapshot that already exists.
-                    viewModel.ApplyPackageInspectionSnapshot(mainVm2.CurrentPackageInspectionSnapshot);
-                    viewModel.SyncFileInspectionRecoveryFromHost(mainVm2);
+                    viewModel.ApplyPackageInspectionSnapshot(hostViewModel.CurrentPackageInspectionSnapshot);
+                    viewModel.SyncFileInspectionRecoveryFromHost(hostViewModel);
                     SelectFileInspectionTabIfNeeded();
                 }
             }
