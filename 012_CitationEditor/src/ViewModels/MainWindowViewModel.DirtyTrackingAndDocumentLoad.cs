@@ -54,7 +54,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
 
         if (e.NewItems != null)
         {
-            foreach (BibliographicSourceViewModel item in (System.Collections.IList)e.NewItems)
+            foreach (BibliographicSourceViewModel item in e.NewItems)
             {
                 if (item is INotifyPropertyChanged notifyingSource)
                 {
