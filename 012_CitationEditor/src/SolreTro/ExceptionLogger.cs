@@ -55,7 +55,7 @@ namespace SolreTro
             }
             catch (IOException ioexception)
             {
-                UITracing.TraceSource.TraceEvent(TraceEventType.Error, 1, ioexception.ToString());
+                UITracing.TraceSource.TraceEvent(TraceEventType.Error, (int)CitationEditor.EventIds.Exception, ioexception.ToString());
             }
         }
     }

@@ -527,7 +527,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
                 LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] RefreshInvestigationSeparators SKIP: documentEditor or document is null (depth={currentDepth}).");
                 
                 // Retry if document isn't ready yet (but limit retries)
-                if (retryCount < 3)
+                if (retryCount < MaxSeparatorRefreshRetries)
                 {
                     // A null editor or document gets up to 3 deferred attempts at Background
                     // priority. After that the refresh is dropped until the next caller.
@@ -613,7 +613,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
             var shouldRetry = (validationResult?.TotalCitationsChecked == 0 && expectedCitationFields)
                               || (hasIssues && validationResult?.TotalCitationsChecked > 0);
 
-            if (shouldRetry && retryCount < 3)
+            if (shouldRetry && retryCount < MaxSeparatorRefreshRetries)
             {
                 LogSeparatorTrace($"[{DateTime.Now:HH:mm:ss.fff}] RefreshInvestigationSeparators: Scheduling retry {retryCount + 1} (depth={currentDepth})");
                 Application.Current?.Dispatcher?.InvokeAsync(() => this.RefreshInvestigationSeparators(retryCount + 1), DispatcherPriority.Background);
