@@ -659,12 +659,11 @@ namespace CitationEditor.ViewModels
 
         public static string LocalCacheFolder()
         {
-            var localCacheFolder = Path.Combine(
+            return Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
                 "solreTro",
                 StorageApplicationName,
                 CasheFolder);
-            return localCacheFolder;
         }
 
         public static string? GetInstructionFile()
