@@ -23,9 +23,9 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
     public static BibliographicSourceViewModel ToViewModel(this BibliographicSource source)
     {
       if (source == null)
-        return (BibliographicSourceViewModel) null;
+        return null;
       BibliographicSourceViewModel viewModel = new BibliographicSourceViewModel();
-      ((KeyedObjectBase) viewModel).Id = source.Id;
+      viewModel.Id = source.Id;
       viewModel.TagName = source.TagName ?? string.Empty;
       viewModel.Description = source.Description ?? string.Empty;
       viewModel.Author = source.Author ?? string.Empty;
@@ -119,8 +119,8 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       // A null or empty stored list leaves the view model's own collection as constructed;
       // otherwise versions that map to null are dropped, so counts can differ from the stored
       // list.
-      if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersion>((IEnumerable<StoredDocumentFileVersion>) source.StoredDocumentFileVersions))
-        result.StoredDocumentFileVersions = new System.Collections.ObjectModel.ObservableCollection<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Where<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Select<StoredDocumentFileVersion, StoredDocumentFileVersionViewModel>((IEnumerable<StoredDocumentFileVersion>) source.StoredDocumentFileVersions, (Func<StoredDocumentFileVersion, StoredDocumentFileVersionViewModel>) (v => StoredDocumentFileVersionMappingExtensions.ToViewModel(v))), (Func<StoredDocumentFileVersionViewModel, bool>) (v => v != null)));
+      if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersion>(source.StoredDocumentFileVersions))
+        result.StoredDocumentFileVersions = new System.Collections.ObjectModel.ObservableCollection<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Where<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Select<StoredDocumentFileVersion, StoredDocumentFileVersionViewModel>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToViewModel(v)), v => v != null));
       return result;
     }
 
@@ -131,81 +131,81 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
     public static BibliographicSource ToDto(this BibliographicSourceViewModel source)
     {
       if (source == null)
-        return (BibliographicSource) null;
+        return null;
       BibliographicSource dto = new BibliographicSource()
       {
-        Id = ((KeyedObjectBase) source).Id
+        Id = source.Id
       };
-      dto.TagName = string.IsNullOrEmpty(source.TagName) ? (string) null : source.TagName;
-      dto.Description = string.IsNullOrEmpty(source.Description) ? (string) null : source.Description;
-      dto.Author = string.IsNullOrEmpty(source.Author) ? (string) null : source.Author;
-      dto.Title = string.IsNullOrEmpty(source.Title) ? (string) null : source.Title;
-      dto.Year = string.IsNullOrEmpty(source.Year) ? (string) null : source.Year;
-      dto.City = string.IsNullOrEmpty(source.City) ? (string) null : source.City;
-      dto.StateProvince = string.IsNullOrEmpty(source.StateProvince) ? (string) null : source.StateProvince;
-      dto.CountryRegion = string.IsNullOrEmpty(source.CountryRegion) ? (string) null : source.CountryRegion;
-      dto.Publisher = string.IsNullOrEmpty(source.Publisher) ? (string) null : source.Publisher;
-      dto.Month = string.IsNullOrEmpty(source.Month) ? (string) null : source.Month;
-      dto.Volume = string.IsNullOrEmpty(source.Volume) ? (string) null : source.Volume;
-      dto.NumberOfVolumes = string.IsNullOrEmpty(source.NumberOfVolumes) ? (string) null : source.NumberOfVolumes;
-      dto.Editor = string.IsNullOrEmpty(source.Editor) ? (string) null : source.Editor;
-      dto.ShortTitle = string.IsNullOrEmpty(source.ShortTitle) ? (string) null : source.ShortTitle;
-      dto.ChapterNumber = string.IsNullOrEmpty(source.ChapterNumber) ? (string) null : source.ChapterNumber;
-      dto.BookTitle = string.IsNullOrEmpty(source.BookTitle) ? (string) null : source.BookTitle;
-      dto.BookAuthor = string.IsNullOrEmpty(source.BookAuthor) ? (string) null : source.BookAuthor;
-      dto.DOI = string.IsNullOrEmpty(source.DOI) ? (string) null : source.DOI;
-      dto.Translator = string.IsNullOrEmpty(source.Translator) ? (string) null : source.Translator;
-      dto.DayAccessed = string.IsNullOrEmpty(source.DayAccessed) ? (string) null : source.DayAccessed;
-      dto.URL = string.IsNullOrEmpty(source.URL) ? (string) null : source.URL;
-      dto.YearAccessed = string.IsNullOrEmpty(source.YearAccessed) ? (string) null : source.YearAccessed;
-      dto.Medium = string.IsNullOrEmpty(source.Medium) ? (string) null : source.Medium;
-      dto.Comments = string.IsNullOrEmpty(source.Comments) ? (string) null : source.Comments;
-      dto.Edition = string.IsNullOrEmpty(source.Edition) ? (string) null : source.Edition;
-      dto.Pages = string.IsNullOrEmpty(source.Pages) ? (string) null : source.Pages;
-      dto.StandardNumber = string.IsNullOrEmpty(source.StandardNumber) ? (string) null : source.StandardNumber;
-      dto.MonthAccessed = string.IsNullOrEmpty(source.MonthAccessed) ? (string) null : source.MonthAccessed;
-      dto.Day = string.IsNullOrEmpty(source.Day) ? (string) null : source.Day;
-      dto.Issue = string.IsNullOrEmpty(source.Issue) ? (string) null : source.Issue;
-      dto.Institution = string.IsNullOrEmpty(source.Institution) ? (string) null : source.Institution;
-      dto.Department = string.IsNullOrEmpty(source.Department) ? (string) null : source.Department;
-      dto.Type = string.IsNullOrEmpty(source.Type) ? (string) null : source.Type;
-      dto.Performer = string.IsNullOrEmpty(source.Performer) ? (string) null : source.Performer;
-      dto.Conductor = string.IsNullOrEmpty(source.Conductor) ? (string) null : source.Conductor;
-      dto.Composer = string.IsNullOrEmpty(source.Composer) ? (string) null : source.Composer;
-      dto.Artist = string.IsNullOrEmpty(source.Artist) ? (string) null : source.Artist;
-      dto.PublicationTitle = string.IsNullOrEmpty(source.PublicationTitle) ? (string) null : source.PublicationTitle;
-      dto.Version = string.IsNullOrEmpty(source.Version) ? (string) null : source.Version;
-      dto.ProductionCompany = string.IsNullOrEmpty(source.ProductionCompany) ? (string) null : source.ProductionCompany;
-      dto.ProducerName = string.IsNullOrEmpty(source.ProducerName) ? (string) null : source.ProducerName;
-      dto.NameOfWebSite = string.IsNullOrEmpty(source.NameOfWebSite) ? (string) null : source.NameOfWebSite;
-      dto.ReportType = string.IsNullOrEmpty(source.ReportType) ? (string) null : source.ReportType;
-      dto.ConferencePublicationName = string.IsNullOrEmpty(source.ConferencePublicationName) ? (string) null : source.ConferencePublicationName;
-      dto.PeriodicalTitle = string.IsNullOrEmpty(source.PeriodicalTitle) ? (string) null : source.PeriodicalTitle;
-      dto.AlbumTitle = string.IsNullOrEmpty(source.AlbumTitle) ? (string) null : source.AlbumTitle;
-      dto.RecordingNumber = string.IsNullOrEmpty(source.RecordingNumber) ? (string) null : source.RecordingNumber;
-      dto.Director = string.IsNullOrEmpty(source.Director) ? (string) null : source.Director;
-      dto.Counsel = string.IsNullOrEmpty(source.Counsel) ? (string) null : source.Counsel;
-      dto.Court = string.IsNullOrEmpty(source.Court) ? (string) null : source.Court;
-      dto.Reporter = string.IsNullOrEmpty(source.Reporter) ? (string) null : source.Reporter;
-      dto.CaseNumber = string.IsNullOrEmpty(source.CaseNumber) ? (string) null : source.CaseNumber;
-      dto.PatentNumber = string.IsNullOrEmpty(source.PatentNumber) ? (string) null : source.PatentNumber;
-      dto.Compiler = string.IsNullOrEmpty(source.Compiler) ? (string) null : source.Compiler;
-      dto.Inventor = string.IsNullOrEmpty(source.Inventor) ? (string) null : source.Inventor;
-      dto.Station = string.IsNullOrEmpty(source.Station) ? (string) null : source.Station;
-      dto.Broadcaster = string.IsNullOrEmpty(source.Broadcaster) ? (string) null : source.Broadcaster;
-      dto.Interviewer = string.IsNullOrEmpty(source.Interviewer) ? (string) null : source.Interviewer;
-      dto.BroadcastTitle = string.IsNullOrEmpty(source.BroadcastTitle) ? (string) null : source.BroadcastTitle;
-      dto.Interviewee = string.IsNullOrEmpty(source.Interviewee) ? (string) null : source.Interviewee;
-      dto.Distributor = string.IsNullOrEmpty(source.Distributor) ? (string) null : source.Distributor;
-      dto.Theater = string.IsNullOrEmpty(source.Theater) ? (string) null : source.Theater;
-      dto.Writer = string.IsNullOrEmpty(source.Writer) ? (string) null : source.Writer;
-      dto.JournalName = string.IsNullOrEmpty(source.JournalName) ? (string) null : source.JournalName;
-      dto.AbbreviatedCaseNumber = string.IsNullOrEmpty(source.AbbreviatedCaseNumber) ? (string) null : source.AbbreviatedCaseNumber;
-      dto.FileName = string.IsNullOrEmpty(source.FileName) ? (string) null : source.FileName;
-      dto.FileExtension = string.IsNullOrEmpty(source.FileExtension) ? (string) null : source.FileExtension;
-      dto.FileHash = string.IsNullOrEmpty(source.FileHash) ? (string) null : source.FileHash;
-      dto.FileHashAlgorithm = string.IsNullOrEmpty(source.FileHashAlgorithm) ? (string) null : source.FileHashAlgorithm;
-      dto.FileConvertedExtension = string.IsNullOrEmpty(source.FileConvertedExtension) ? (string) null : source.FileConvertedExtension;
+      dto.TagName = string.IsNullOrEmpty(source.TagName) ? null : source.TagName;
+      dto.Description = string.IsNullOrEmpty(source.Description) ? null : source.Description;
+      dto.Author = string.IsNullOrEmpty(source.Author) ? null : source.Author;
+      dto.Title = string.IsNullOrEmpty(source.Title) ? null : source.Title;
+      dto.Year = string.IsNullOrEmpty(source.Year) ? null : source.Year;
+      dto.City = string.IsNullOrEmpty(source.City) ? null : source.City;
+      dto.StateProvince = string.IsNullOrEmpty(source.StateProvince) ? null : source.StateProvince;
+      dto.CountryRegion = string.IsNullOrEmpty(source.CountryRegion) ? null : source.CountryRegion;
+      dto.Publisher = string.IsNullOrEmpty(source.Publisher) ? null : source.Publisher;
+      dto.Month = string.IsNullOrEmpty(source.Month) ? null : source.Month;
+      dto.Volume = string.IsNullOrEmpty(source.Volume) ? null : source.Volume;
+      dto.NumberOfVolumes = string.IsNullOrEmpty(source.NumberOfVolumes) ? null : source.NumberOfVolumes;
+      dto.Editor = string.IsNullOrEmpty(source.Editor) ? null : source.Editor;
+      dto.ShortTitle = string.IsNullOrEmpty(source.ShortTitle) ? null : source.ShortTitle;
+      dto.ChapterNumber = string.IsNullOrEmpty(source.ChapterNumber) ? null : source.ChapterNumber;
+      dto.BookTitle = string.IsNullOrEmpty(source.BookTitle) ? null : source.BookTitle;
+      dto.BookAuthor = string.IsNullOrEmpty(source.BookAuthor) ? null : source.BookAuthor;
+      dto.DOI = string.IsNullOrEmpty(source.DOI) ? null : source.DOI;
+      dto.Translator = string.IsNullOrEmpty(source.Translator) ? null : source.Translator;
+      dto.DayAccessed = string.IsNullOrEmpty(source.DayAccessed) ? null : source.DayAccessed;
+      dto.URL = string.IsNullOrEmpty(source.URL) ? null : source.URL;
+      dto.YearAccessed = string.IsNullOrEmpty(source.YearAccessed) ? null : source.YearAccessed;
+      dto.Medium = string.IsNullOrEmpty(source.Medium) ? null : source.Medium;
+      dto.Comments = string.IsNullOrEmpty(source.Comments) ? null : source.Comments;
+      dto.Edition = string.IsNullOrEmpty(source.Edition) ? null : source.Edition;
+      dto.Pages = string.IsNullOrEmpty(source.Pages) ? null : source.Pages;
+      dto.StandardNumber = string.IsNullOrEmpty(source.StandardNumber) ? null : source.StandardNumber;
+      dto.MonthAccessed = string.IsNullOrEmpty(source.MonthAccessed) ? null : source.MonthAccessed;
+      dto.Day = string.IsNullOrEmpty(source.Day) ? null : source.Day;
+      dto.Issue = string.IsNullOrEmpty(source.Issue) ? null : source.Issue;
+      dto.Institution = string.IsNullOrEmpty(source.Institution) ? null : source.Institution;
+      dto.Department = string.IsNullOrEmpty(source.Department) ? null : source.Department;
+      dto.Type = string.IsNullOrEmpty(source.Type) ? null : source.Type;
+      dto.Performer = string.IsNullOrEmpty(source.Performer) ? null : source.Performer;
+      dto.Conductor = string.IsNullOrEmpty(source.Conductor) ? null : source.Conductor;
+      dto.Composer = string.IsNullOrEmpty(source.Composer) ? null : source.Composer;
+      dto.Artist = string.IsNullOrEmpty(source.Artist) ? null : source.Artist;
+      dto.PublicationTitle = string.IsNullOrEmpty(source.PublicationTitle) ? null : source.PublicationTitle;
+      dto.Version = string.IsNullOrEmpty(source.Version) ? null : source.Version;
+      dto.ProductionCompany = string.IsNullOrEmpty(source.ProductionCompany) ? null : source.ProductionCompany;
+      dto.ProducerName = string.IsNullOrEmpty(source.ProducerName) ? null : source.ProducerName;
+      dto.NameOfWebSite = string.IsNullOrEmpty(source.NameOfWebSite) ? null : source.NameOfWebSite;
+      dto.ReportType = string.IsNullOrEmpty(source.ReportType) ? null : source.ReportType;
+      dto.ConferencePublicationName = string.IsNullOrEmpty(source.ConferencePublicationName) ? null : source.ConferencePublicationName;
+      dto.PeriodicalTitle = string.IsNullOrEmpty(source.PeriodicalTitle) ? null : source.PeriodicalTitle;
+      dto.AlbumTitle = string.IsNullOrEmpty(source.AlbumTitle) ? null : source.AlbumTitle;
+      dto.RecordingNumber = string.IsNullOrEmpty(source.RecordingNumber) ? null : source.RecordingNumber;
+      dto.Director = string.IsNullOrEmpty(source.Director) ? null : source.Director;
+      dto.Counsel = string.IsNullOrEmpty(source.Counsel) ? null : source.Counsel;
+      dto.Court = string.IsNullOrEmpty(source.Court) ? null : source.Court;
+      dto.Reporter = string.IsNullOrEmpty(source.Reporter) ? null : source.Reporter;
+      dto.CaseNumber = string.IsNullOrEmpty(source.CaseNumber) ? null : source.CaseNumber;
+      dto.PatentNumber = string.IsNullOrEmpty(source.PatentNumber) ? null : source.PatentNumber;
+      dto.Compiler = string.IsNullOrEmpty(source.Compiler) ? null : source.Compiler;
+      dto.Inventor = string.IsNullOrEmpty(source.Inventor) ? null : source.Inventor;
+      dto.Station = string.IsNullOrEmpty(source.Station) ? null : source.Station;
+      dto.Broadcaster = string.IsNullOrEmpty(source.Broadcaster) ? null : source.Broadcaster;
+      dto.Interviewer = string.IsNullOrEmpty(source.Interviewer) ? null : source.Interviewer;
+      dto.BroadcastTitle = string.IsNullOrEmpty(source.BroadcastTitle) ? null : source.BroadcastTitle;
+      dto.Interviewee = string.IsNullOrEmpty(source.Interviewee) ? null : source.Interviewee;
+      dto.Distributor = string.IsNullOrEmpty(source.Distributor) ? null : source.Distributor;
+      dto.Theater = string.IsNullOrEmpty(source.Theater) ? null : source.Theater;
+      dto.Writer = string.IsNullOrEmpty(source.Writer) ? null : source.Writer;
+      dto.JournalName = string.IsNullOrEmpty(source.JournalName) ? null : source.JournalName;
+      dto.AbbreviatedCaseNumber = string.IsNullOrEmpty(source.AbbreviatedCaseNumber) ? null : source.AbbreviatedCaseNumber;
+      dto.FileName = string.IsNullOrEmpty(source.FileName) ? null : source.FileName;
+      dto.FileExtension = string.IsNullOrEmpty(source.FileExtension) ? null : source.FileExtension;
+      dto.FileHash = string.IsNullOrEmpty(source.FileHash) ? null : source.FileHash;
+      dto.FileHashAlgorithm = string.IsNullOrEmpty(source.FileHashAlgorithm) ? null : source.FileHashAlgorithm;
+      dto.FileConvertedExtension = string.IsNullOrEmpty(source.FileConvertedExtension) ? null : source.FileConvertedExtension;
       dto.OCRedOnImport = source.OCRedOnImport;
       dto.TimesCited = source.TimesCited;
       dto.ParentTimesCited = source.ParentTimesCited;
@@ -213,15 +213,15 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       dto.PdfPageCt = source.PdfPageCt;
       dto.HasCitations = source.HasCitations;
       dto.Ocred = source.Ocred;
-      dto.Summary = string.IsNullOrEmpty(source.Summary) ? (string) null : source.Summary;
+      dto.Summary = string.IsNullOrEmpty(source.Summary) ? null : source.Summary;
       dto.CitationSource = source.CitationSource;
       dto.StoredFileGuid = source.StoredFileGuid;
       dto.StoredConvertedFileGuid = source.StoredConvertedFileGuid;
-      dto.StoredFileHash = string.IsNullOrEmpty(source.StoredFileHash) ? (string) null : source.StoredFileHash;
-      dto.StoredFileHashAlgorithm = string.IsNullOrEmpty(source.StoredFileHashAlgorithm) ? (string) null : source.StoredFileHashAlgorithm;
+      dto.StoredFileHash = string.IsNullOrEmpty(source.StoredFileHash) ? null : source.StoredFileHash;
+      dto.StoredFileHashAlgorithm = string.IsNullOrEmpty(source.StoredFileHashAlgorithm) ? null : source.StoredFileHashAlgorithm;
       // A linked PersonBusiness object wins: its link is rebuilt from the object, and the existing
       // PersonBusinessLink is kept only when no object is attached.
-      IKeyedObjectBase personBusiness = (IKeyedObjectBase) source.PersonBusiness;
+      IKeyedObjectBase personBusiness = source.PersonBusiness;
       dto.PersonBusinessLink = personBusiness != null ? LinkBuilder.Default.CreateAsRelatedAbsoluteUri(personBusiness) : source.PersonBusinessLink;
       BibliographicSource result = dto;
       result.SourceType = (SolreTro.Windows.Word.SourceType) source.SourceType;
@@ -230,8 +230,8 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
         result.FuzzyDateTimeOffset = SolreTro.DataTypes.ViewModel.Mapping.Extensions.FuzzyDateTimeOffsetMappingExtensions.ToDto(source.FuzzyDateTimeOffset);
       // An empty or null collection leaves the record's list unset rather than storing an empty
       // list; versions that map to null are dropped.
-      if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersionViewModel>((IEnumerable<StoredDocumentFileVersionViewModel>) source.StoredDocumentFileVersions))
-        result.StoredDocumentFileVersions = System.Linq.Enumerable.ToList<StoredDocumentFileVersion>(System.Linq.Enumerable.Where<StoredDocumentFileVersion>(System.Linq.Enumerable.Select<StoredDocumentFileVersionViewModel, StoredDocumentFileVersion>((IEnumerable<StoredDocumentFileVersionViewModel>) source.StoredDocumentFileVersions, (Func<StoredDocumentFileVersionViewModel, StoredDocumentFileVersion>) (v => StoredDocumentFileVersionMappingExtensions.ToDto(v))), (Func<StoredDocumentFileVersion, bool>) (v => v != null)));
+      if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersionViewModel>(source.StoredDocumentFileVersions))
+        result.StoredDocumentFileVersions = System.Linq.Enumerable.ToList<StoredDocumentFileVersion>(System.Linq.Enumerable.Where<StoredDocumentFileVersion>(System.Linq.Enumerable.Select<StoredDocumentFileVersionViewModel, StoredDocumentFileVersion>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToDto(v)), v => v != null));
       return result;
     }
 
@@ -242,7 +242,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
     public static IEnumerable<BibliographicSourceViewModel> ToViewModelList(
       this IEnumerable<BibliographicSource> source)
     {
-      return source == null ? (IEnumerable<BibliographicSourceViewModel>) null : System.Linq.Enumerable.Where<BibliographicSourceViewModel>(System.Linq.Enumerable.Select<BibliographicSource, BibliographicSourceViewModel>(source, (Func<BibliographicSource, BibliographicSourceViewModel>) (s => SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToViewModel(s))), (Func<BibliographicSourceViewModel, bool>) (v => v != null));
+      return source == null ? null : System.Linq.Enumerable.Where<BibliographicSourceViewModel>(System.Linq.Enumerable.Select<BibliographicSource, BibliographicSourceViewModel>(source, s => SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToViewModel(s)), v => v != null);
     }
 
     /// <summary>
@@ -252,7 +252,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
     public static List<BibliographicSource> ToDtoList(
       this IEnumerable<BibliographicSourceViewModel> source)
     {
-      return source == null ? (List<BibliographicSource>) null : System.Linq.Enumerable.ToList<BibliographicSource>(System.Linq.Enumerable.Where<BibliographicSource>(System.Linq.Enumerable.Select<BibliographicSourceViewModel, BibliographicSource>(source, (Func<BibliographicSourceViewModel, BibliographicSource>) (s => SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToDto(s))), (Func<BibliographicSource, bool>) (d => d != null)));
+      return source == null ? null : System.Linq.Enumerable.ToList<BibliographicSource>(System.Linq.Enumerable.Where<BibliographicSource>(System.Linq.Enumerable.Select<BibliographicSourceViewModel, BibliographicSource>(source, s => SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToDto(s)), d => d != null));
     }
 
     /// <summary>
@@ -262,7 +262,7 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
     public static ObservableCollection<BibliographicSourceViewModel> ToViewModelCollection(
       this IEnumerable<BibliographicSource> source)
     {
-      return source == null ? new System.Collections.ObjectModel.ObservableCollection<BibliographicSourceViewModel>() : new System.Collections.ObjectModel.ObservableCollection<BibliographicSourceViewModel>(System.Linq.Enumerable.Where<BibliographicSourceViewModel>(SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToViewModelList(source), (Func<BibliographicSourceViewModel, bool>) (v => v != null)));
+      return source == null ? new System.Collections.ObjectModel.ObservableCollection<BibliographicSourceViewModel>() : new System.Collections.ObjectModel.ObservableCollection<BibliographicSourceViewModel>(System.Linq.Enumerable.Where<BibliographicSourceViewModel>(SolreTro.Windows.Reporting.Mapping.Extensions.BibliographicSourceMappingExtensions.ToViewModelList(source), v => v != null));
     }
   }
 }
