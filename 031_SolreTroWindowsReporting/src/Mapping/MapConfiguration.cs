@@ -13,14 +13,14 @@ namespace SolreTro.Windows.Reporting.Mapping
     /// </summary>
     public static AutoMapper.MapperConfiguration GetMapperConfiguration()
     {
-      return new AutoMapper.MapperConfiguration((System.Action<AutoMapper.IMapperConfigurationExpression>) (mapperConfigurationExpression =>
+      return new AutoMapper.MapperConfiguration(mapperConfigurationExpression =>
       {
         SolreTro.Windows.Reporting.Mapping.MapConfiguration.AddProfiles(mapperConfigurationExpression);
         // The Word and view-model profiles are added here because the folder profile maps
         // FileTemplate and FileTemplateViewModel members that this module does not map itself.
-        SolreTro.Windows.Word.Mapping.MapConfiguration.AddProfiles((AutoMapper.IMapperConfigurationExpression) mapperConfigurationExpression);
-        SolreTro.DataTypes.ViewModel.Mapping.ViewModelMapperConfiguration.AddProfiles((object) mapperConfigurationExpression);
-      }));
+        SolreTro.Windows.Word.Mapping.MapConfiguration.AddProfiles(mapperConfigurationExpression);
+        SolreTro.DataTypes.ViewModel.Mapping.ViewModelMapperConfiguration.AddProfiles(mapperConfigurationExpression);
+      });
     }
 
     public static AutoMapper.Mapper Mapper
@@ -30,7 +30,7 @@ namespace SolreTro.Windows.Reporting.Mapping
         // Lazy creation is not locked, so two threads reading Mapper at once can each build a
         // mapper; the last write wins.
         if (SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper == null)
-          SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = new AutoMapper.Mapper((AutoMapper.IConfigurationProvider) SolreTro.Windows.Reporting.Mapping.MapConfiguration.GetMapperConfiguration());
+          SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = new AutoMapper.Mapper(SolreTro.Windows.Reporting.Mapping.MapConfiguration.GetMapperConfiguration());
         return SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper;
       }
     }
