@@ -111,17 +111,15 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       viewModel.StoredFileHash = source.StoredFileHash ?? string.Empty;
       viewModel.StoredFileHashAlgorithm = source.StoredFileHashAlgorithm ?? string.Empty;
       viewModel.PersonBusinessLink = source.PersonBusinessLink;
-      // The remaining members are set on result, which is the same object as viewModel.
-      BibliographicSourceViewModel result = viewModel;
-      result.SourceType = (SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType) source.SourceType;
+      viewModel.SourceType = (SolreTro.OpenXml.Office.Word.BibliographicReferences.BibliographicSourceType) source.SourceType;
       // A missing stored date still yields a view-model value through ToViewModelOrDefault.
-      result.FuzzyDateTimeOffset = FuzzyDateTimeOffsetMappingExtensions.ToViewModelOrDefault(source.FuzzyDateTimeOffset);
+      viewModel.FuzzyDateTimeOffset = FuzzyDateTimeOffsetMappingExtensions.ToViewModelOrDefault(source.FuzzyDateTimeOffset);
       // A null or empty stored list leaves the view model's own collection as constructed;
       // otherwise versions that map to null are dropped, so counts can differ from the stored
       // list.
       if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersion>(source.StoredDocumentFileVersions))
-        result.StoredDocumentFileVersions = new System.Collections.ObjectModel.ObservableCollection<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Where<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Select<StoredDocumentFileVersion, StoredDocumentFileVersionViewModel>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToViewModel(v)), v => v != null));
-      return result;
+        viewModel.StoredDocumentFileVersions = new System.Collections.ObjectModel.ObservableCollection<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Where<StoredDocumentFileVersionViewModel>(System.Linq.Enumerable.Select<StoredDocumentFileVersion, StoredDocumentFileVersionViewModel>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToViewModel(v)), v => v != null));
+      return viewModel;
     }
 
     /// <summary>
@@ -223,16 +221,15 @@ namespace SolreTro.Windows.Reporting.Mapping.Extensions
       // PersonBusinessLink is kept only when no object is attached.
       IKeyedObjectBase personBusiness = source.PersonBusiness;
       dto.PersonBusinessLink = personBusiness != null ? LinkBuilder.Default.CreateAsRelatedAbsoluteUri(personBusiness) : source.PersonBusinessLink;
-      BibliographicSource result = dto;
-      result.SourceType = (SolreTro.Windows.Word.SourceType) source.SourceType;
+      dto.SourceType = (SolreTro.Windows.Word.SourceType) source.SourceType;
       // A null date leaves the record's date as the constructor set it.
       if (source.FuzzyDateTimeOffset != null)
-        result.FuzzyDateTimeOffset = SolreTro.DataTypes.ViewModel.Mapping.Extensions.FuzzyDateTimeOffsetMappingExtensions.ToDto(source.FuzzyDateTimeOffset);
+        dto.FuzzyDateTimeOffset = SolreTro.DataTypes.ViewModel.Mapping.Extensions.FuzzyDateTimeOffsetMappingExtensions.ToDto(source.FuzzyDateTimeOffset);
       // An empty or null collection leaves the record's list unset rather than storing an empty
       // list; versions that map to null are dropped.
       if (source.StoredDocumentFileVersions != null && System.Linq.Enumerable.Any<StoredDocumentFileVersionViewModel>(source.StoredDocumentFileVersions))
-        result.StoredDocumentFileVersions = System.Linq.Enumerable.ToList<StoredDocumentFileVersion>(System.Linq.Enumerable.Where<StoredDocumentFileVersion>(System.Linq.Enumerable.Select<StoredDocumentFileVersionViewModel, StoredDocumentFileVersion>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToDto(v)), v => v != null));
-      return result;
+        dto.StoredDocumentFileVersions = System.Linq.Enumerable.ToList<StoredDocumentFileVersion>(System.Linq.Enumerable.Where<StoredDocumentFileVersion>(System.Linq.Enumerable.Select<StoredDocumentFileVersionViewModel, StoredDocumentFileVersion>(source.StoredDocumentFileVersions, v => StoredDocumentFileVersionMappingExtensions.ToDto(v)), v => v != null));
+      return dto;
     }
 
     /// <summary>
