@@ -30,7 +30,7 @@ namespace SolreTro.Windows.Reporting.Mapping
         // Lazy creation is not locked, so two threads reading Mapper at once can each build a
         // mapper; the last write wins.
         if (SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper == null)
-          SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = new AutoMapper.Mapper(SolreTro.Windows.Reporting.Mapping.MapConfiguration.GetMapperConfiguration());
+          SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper = new AutoMapper.Mapper(SolreTro.Windows.Reporting.Mapping.MapConfiguration.GetMapperConfiguration());
         return SolreTro.Windows.Reporting.Mapping.MapConfiguration.mapper;
       }
     }
