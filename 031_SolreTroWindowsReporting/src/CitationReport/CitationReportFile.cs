@@ -134,9 +134,9 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
             // Entries ending in a slash become empty folder entries in the zip; the ZipArchive
             // check above created the file at filePath.
-            var someName = citationReportFile.ZipArchive.CreateEntry("Sources/");
-            var someName2 = citationReportFile.ZipArchive.CreateEntry("Data/");
-            var someName3 = citationReportFile.ZipArchive.CreateEntry("Logs/");
+            citationReportFile.ZipArchive.CreateEntry("Sources/");
+            citationReportFile.ZipArchive.CreateEntry("Data/");
+            citationReportFile.ZipArchive.CreateEntry("Logs/");
             
             CitationReportFileExtensions.AddToCitationReportFileUsingExtensions(citationReportFile, mainDocument, citationReportFileData, new List<BibliographicSourceViewModel>(), linkBuilder, jsonTypeInfoResolver, true, null, true);
             return citationReportFile;
