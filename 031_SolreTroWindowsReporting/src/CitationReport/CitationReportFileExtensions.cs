@@ -935,12 +935,12 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 FileHashAlgorithm = bibliographicSourceViewModel.FileHashAlgorithm,
             };
 
-            CitationReportActionResult citationReportActionResultTmp = citationReportFile.AddCitationReportSourceFile(filePath);
+            CitationReportActionResult sourceFileAddResult = citationReportFile.AddCitationReportSourceFile(filePath);
             StoredDocumentFileVersionViewModel storedDocumentFileVersionViewModelOld = null;
 
-            if (!citationReportActionResultTmp.CompletedWithoutError)
+            if (!sourceFileAddResult.CompletedWithoutError)
             {
-                return citationReportActionResultTmp;
+                return sourceFileAddResult;
             }
 
             if (bibliographicSourceViewModel.HasSourceFileConverted())
@@ -971,14 +971,14 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 // conversion finishes.
                 var fileResult = AsyncHelper.RunSync(async () => await ocrFileHelper.ImportFileAsync(fileViewModel));
 
-                CitationReportActionResult citationReportActionResultTmp2 = citationReportFile.AddCitationReportSourceFile(fileResult.ImportedFilePath);
+                CitationReportActionResult convertedFileAddResult = citationReportFile.AddCitationReportSourceFile(fileResult.ImportedFilePath);
 
-                citationReportActionResult.CompletedWithoutError = citationReportActionResultTmp2.CompletedWithoutError;
-                citationReportActionResult.ErrorMessage = citationReportActionResultTmp2.ErrorMessage;
+                citationReportActionResult.CompletedWithoutError = convertedFileAddResult.CompletedWithoutError;
+                citationReportActionResult.ErrorMessage = convertedFileAddResult.ErrorMessage;
                 citationReportActionResult.ConvertedToPdf = true;
-                citationReportActionResult.ConvertedResultGuid = citationReportActionResultTmp2.ResultGuid;
+                citationReportActionResult.ConvertedResultGuid = convertedFileAddResult.ResultGuid;
 
-                if (!citationReportActionResultTmp2.CompletedWithoutError)
+                if (!convertedFileAddResult.CompletedWithoutError)
                 {
                     return citationReportActionResult;
                 }
@@ -986,9 +986,9 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 bibliographicSourceViewModel.StoredConvertedFileGuid = citationReportActionResult.ConvertedResultGuid;
             }
             citationReportActionResult.CompletedWithoutError = true;
-            citationReportActionResultTmp.ResultGuid = citationReportActionResultTmp.ResultGuid;
+            sourceFileAddResult.ResultGuid = sourceFileAddResult.ResultGuid;
 
-            bibliographicSourceViewModel.StoredFileGuid = citationReportActionResultTmp.ResultGuid;
+            bibliographicSourceViewModel.StoredFileGuid = sourceFileAddResult.ResultGuid;
             bibliographicSourceViewModel.URL = filePath;
             bibliographicSourceViewModel.FileName = Path.GetFileNameWithoutExtension(filePath);
             bibliographicSourceViewModel.Description = bibliographicSourceViewModel.FileName;
@@ -1026,7 +1026,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
             foreach (BibliographicSourceViewModel sourceViewModel in bibliographicSourceViewModels)
             {
-                sourceViewModel.StoredFileGuid = citationReportActionResultTmp.ResultGuid;
+                sourceViewModel.StoredFileGuid = sourceFileAddResult.ResultGuid;
                 sourceViewModel.URL = filePath;
             }
 
