@@ -1654,7 +1654,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 // Get File entries
                 foreach (CitationArchiveEntry citationArchiveEntry in citationArchiveEntries.Where(o => !o.FullName.EndsWith("/")))
                 {
-                    ReportTreeItem reportTreeItemTmp = GetReportTreeItemName(citationReportFile, citationArchiveEntry);
+                    ReportTreeItem fileTreeItem = GetReportTreeItemName(citationReportFile, citationArchiveEntry);
                     if (citationArchiveEntry.FullName.Contains("/"))
                     {
                         // The parent folder is the text before the last '/', e.g. "Sources/a.pdf"
@@ -1662,11 +1662,11 @@ namespace SolreTro.Windows.Reporting.CitationReport
                         // that Description exists; otherwise it does not appear in the tree.
                         string folderName = citationArchiveEntry.FullName.Substring(0, citationArchiveEntry.FullName.LastIndexOf("/"));
                         var reportTreeItem = reportTreeItemsFolders.FirstOrDefault(o => o.Description == folderName);
-                        reportTreeItem?.Children.Add(reportTreeItemTmp);
+                        reportTreeItem?.Children.Add(fileTreeItem);
                     }
                     else
                     {
-                        reportTreeItems.Add(reportTreeItemTmp);
+                        reportTreeItems.Add(fileTreeItem);
                     }
                 }
 
