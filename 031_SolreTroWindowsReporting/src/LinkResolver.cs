@@ -49,7 +49,7 @@ namespace SolreTro.Windows.Reporting
             if (linkParts.Length == 2 && Guid.TryParse(linkParts[1], out var idInHref))
             {
                 // check to see if we mapped an item with this id before...
-                if (this.mappedItemCache.TryGetValue(idInHref, out var plan3Entity) && plan3Entity is TTargetType cachedItem)
+                if (this.mappedItemCache.TryGetValue(idInHref, out var cachedObject) && cachedObject is TTargetType cachedItem)
                 {
 					return cachedItem;
                 }
