@@ -2,8 +2,6 @@ using System;
 using SolreTro.Windows.Word.Citation;
 using Telerik.Windows.Documents.Model;
 
-using PdfProgress = System.IProgress<string>;
-
 namespace SolreTro.Windows.Reporting.CitationReport;
 
 /// <summary>
@@ -22,7 +20,7 @@ public interface IReportPackageInspector
     /// Inspection entry point that combines the open document with the
     /// sections read from the report file.
     /// </summary>
-    ReportPackageInspectionSnapshot InspectOpenDocument(string filePath, CitationReportFile citationReportFile, CitationReportFileData citationReportFileData, RadDocument radDocument, CitationFileType citationFileType, string applicationName, PdfProgress progress = null);
+    ReportPackageInspectionSnapshot InspectOpenDocument(string filePath, CitationReportFile citationReportFile, CitationReportFileData citationReportFileData, RadDocument radDocument, CitationFileType citationFileType, string applicationName, IProgress<string> progress = null);
 
     /// <summary>
     /// Inspection entry point that reads only the report file archive,
