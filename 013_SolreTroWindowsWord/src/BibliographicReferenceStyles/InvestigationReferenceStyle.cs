@@ -2800,42 +2800,42 @@ public class InvestigationReferenceStyle : BibliographicReferenceStyleBase, IWor
         var issueIsEmpty = string.IsNullOrEmpty(source.Issue);
         var editionIsEmpty = string.IsNullOrEmpty(source.Edition);
         var pagesIsEmpty = string.IsNullOrEmpty(source.Pages);
-        var tmpSb = new StringBuilder();
+        var italicSb = new StringBuilder();
         var addedSomething = false;
-        tmpSb.Append(" ");
+        italicSb.Append(" ");
         if (!publicationTitleIsEmpty)
         {
-            tmpSb.Append(source.PublicationTitle);
+            italicSb.Append(source.PublicationTitle);
             addedSomething = true;
         }
         if (!volumeIsEmpty)
         {
             if (addedSomething)
             {
-                tmpSb.Append(", ");
+                italicSb.Append(", ");
             }
-            tmpSb.Append(source.Volume);
+            italicSb.Append(source.Volume);
             addedSomething = true;
         }
         if (!issueIsEmpty)
         {
-            tmpSb.Append($"({source.Issue})");
+            italicSb.Append($"({source.Issue})");
             addedSomething = true;
         }
         if (!editionIsEmpty)
         {
             if (addedSomething)
             {
-                tmpSb.Append(", ");
+                italicSb.Append(", ");
             }
-            tmpSb.Append(source.Edition);
+            italicSb.Append(source.Edition);
             addedSomething = true;
         }
         if (addedSomething)
         {
             paragraph.Children.Add(new Span(sb.ToString()));
             sb.Clear();
-            var span = new Span(tmpSb.ToString())
+            var span = new Span(italicSb.ToString())
             {
                 FontStyle = FontStyles.Italic
             };
