@@ -147,17 +147,17 @@ namespace SolreTro.Windows.Word.StatusBar
 
         private void buttonZoomIn_Click(object sender, RoutedEventArgs e)
         {
-            var decimalValue = (int)Math.Round(this.sliderZoom.Value);
+            var roundedPercent = (int)Math.Round(this.sliderZoom.Value);
             // Rounds up to the next multiple of 10: 100 gives 110, 104 gives 110.
-            int percentageToAdjust = decimalValue % 10 == 0 ? 10 : 10 - (decimalValue % 10);
+            int percentageToAdjust = roundedPercent % 10 == 0 ? 10 : 10 - (roundedPercent % 10);
             this.sliderZoom.Value = (int)Math.Round(this.sliderZoom.Value + percentageToAdjust);
         }
 
         private void buttonZoomOut_Click(object sender, RoutedEventArgs e)
         {
-            var decimalValue = (int)Math.Round(this.sliderZoom.Value);
+            var roundedPercent = (int)Math.Round(this.sliderZoom.Value);
             // Rounds down to the previous multiple of 10: 100 gives 90, 104 gives 100.
-            int percentageToAdjust = decimalValue % 10 == 0 ? 10 : decimalValue % 10;
+            int percentageToAdjust = roundedPercent % 10 == 0 ? 10 : roundedPercent % 10;
             this.sliderZoom.Value = (int)Math.Round(this.sliderZoom.Value - percentageToAdjust);
         }
         #endregion
