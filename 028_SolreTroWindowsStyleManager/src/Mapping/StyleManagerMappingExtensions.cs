@@ -42,7 +42,7 @@ namespace SolreTro.Windows.StyleManager.Mapping {
         public static SolreTro.Windows.StyleManager.Dto.StyleManager? ToDto(this StyleManagerViewModel source) {
             if (source is null) return null;
 
-            var target = new SolreTro.Windows.StyleManager.Dto.StyleManager { 
+            return new SolreTro.Windows.StyleManager.Dto.StyleManager { 
                 Id = source.Id, 
                 DisplayDescription = source.DisplayDescription, 
                 DetailDescription = source.DetailDescription, 
@@ -55,8 +55,6 @@ namespace SolreTro.Windows.StyleManager.Mapping {
                 IsTouchDevice = source.IsTouchDevice, 
                 IsHighContrast = source.IsHighContrast
             };
-        
-            return target;
         }
     }
 }
