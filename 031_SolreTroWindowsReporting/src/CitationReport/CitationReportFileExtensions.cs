@@ -774,9 +774,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             var entry = citationReportFile.ZipArchive.GetEntry($"Sources/{guid}{ext}");
             if (entry != null)
             {
-                var stream = entry.Open();
-
-                return stream;
+                return entry.Open();
             }
             return null;
         }
@@ -786,9 +784,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             ZipArchiveEntry entry = citationReportFile.ZipArchive.GetEntry(citationArchiveEntry.FullName);
             if (entry != null)
             {
-                var stream = entry.Open();
-
-                return stream;
+                return entry.Open();
             }
             return null;
         }
@@ -849,8 +845,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             var entry = citationReportFile.ZipArchive?.GetEntry(citationReportFile.GetCitationReportFileDataName());
             if (entry != null)
             {
-                var stream = entry.Open();
-                return stream;
+                return entry.Open();
             }
             return null;
         }
@@ -862,8 +857,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
             var entry = citationReportFile.ZipArchive?.GetEntry(entryName);
             if (entry != null)
             {
-                Stream stream = entry.Open();
-                return stream;
+                return entry.Open();
             }
             return null;
         }
@@ -1422,8 +1416,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
         {
             // Get the citation Report from the ZipArchive, and load it to a Rad Document
             string entryToGet = citationReportFile.GetReportDocumentEntryName(citationFile, citationReportFile.CitationReportFileData);
-            RadDocument radDocument = citationReportFile.GetCitationReportRadDocumentByName(entryToGet, citationFile.ReportDocumentExtension);
-            return radDocument;
+            return citationReportFile.GetCitationReportRadDocumentByName(entryToGet, citationFile.ReportDocumentExtension);
         }
 
         public static RadDocument GetCitationReportRadDocumentByName(this CitationReportFile citationReportFile, string reportName, string reportExtension)

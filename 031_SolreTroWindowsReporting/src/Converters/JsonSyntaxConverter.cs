@@ -24,8 +24,7 @@ namespace SolreTro.Windows.Reporting.Converters
                     {
                         using (StreamReader reader = new StreamReader(entry))
                         {
-                            TextDocument doc = new TextDocument(reader);
-                            return doc;
+                            return new TextDocument(reader);
                         }
                     }
                 }
