@@ -539,7 +539,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     $"This citation report was created by a newer version of the application (package format v{packageVersion}). " +
                     $"This version supports up to v2. Please update the application to open it.",
                     packageVersion,
-                    2,
+                    CitationReportPackageIntegrity.SupportedPackageVersion,
                     true);
             }
 
@@ -569,7 +569,7 @@ namespace SolreTro.Windows.Reporting.CitationReport
                     $"This citation report was created by a newer version of the application (data format v{citationReportFileData.Version}). " +
                     $"This version supports up to v8. Please update the application to open it.",
                     citationReportFileData.Version,
-                    8,
+                    CitationReportPackageIntegrity.SupportedDataVersion,
                     false);
             }
 
