@@ -125,7 +125,7 @@ namespace SolreTro.Windows.Word.StatusBar
             // SetTransform must come before Value is set; otherwise 100 would be written straight
             // into slider space with no conversion.
             this.sliderZoom.SetTransform(ZoomTransform, ReverseZoomTransform);
-            this.sliderZoom.Value = 100;
+            this.sliderZoom.Value = InitialZoomPercent;
         }
         #endregion
 
