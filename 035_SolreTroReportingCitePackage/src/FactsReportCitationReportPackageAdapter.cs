@@ -256,8 +256,8 @@ namespace SolreTro.Reporting.CitePackage
                 return new ItemKeySettingsRecord
                 {
                     Id = Guid.NewGuid(),
-                    NumberOfDigits = 4,
-                    StartingNumber = 1
+                    NumberOfDigits = CitePackageConstants.DefaultItemKeyNumberOfDigits,
+                    StartingNumber = CitePackageConstants.DefaultItemKeyStartingNumber
                 };
             }
 
@@ -266,8 +266,8 @@ namespace SolreTro.Reporting.CitePackage
                 Id = settings.Id == Guid.Empty ? Guid.NewGuid() : settings.Id,
                 Prefix = settings.Prefix,
                 Suffix = settings.Suffix,
-                NumberOfDigits = settings.NumberOfDigits > 0 ? settings.NumberOfDigits : 4,
-                StartingNumber = settings.StartingNumber > 0 ? settings.StartingNumber : 1,
+                NumberOfDigits = settings.NumberOfDigits > 0 ? settings.NumberOfDigits : CitePackageConstants.DefaultItemKeyNumberOfDigits,
+                StartingNumber = settings.StartingNumber > 0 ? settings.StartingNumber : CitePackageConstants.DefaultItemKeyStartingNumber,
                 AllowTemporaryItemKey = settings.AllowTemporaryItemKey,
                 IsLocked = settings.IsLocked,
                 TemporaryPrefix = settings.TemporaryPrefix,
