@@ -224,10 +224,10 @@ namespace SolreTro.Windows.Reporting.ViewModels
             if (this.SelectedReportItem != null)
             {
                 // Restore the selected backup
-                OpenedFileBackupViewModel osj = this.SelectedReportItem.BaseObject as OpenedFileBackupViewModel;
-                if (osj != null)
+                OpenedFileBackupViewModel openedFileBackup = this.SelectedReportItem.BaseObject as OpenedFileBackupViewModel;
+                if (openedFileBackup != null)
                 {
-                    CitationReport.CitationReportFile citationReportFile = osj.CreateCitationReportFile();
+                    CitationReport.CitationReportFile citationReportFile = openedFileBackup.CreateCitationReportFile();
 
 	                // A returned object is not enough; the file must also exist on disk before
 	                // success is reported with its path.
