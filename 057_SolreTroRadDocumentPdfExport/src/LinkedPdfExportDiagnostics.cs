@@ -77,8 +77,8 @@ namespace SolreTro.RadDocumentPdfExport
 				// because overwrite is true.
 				string tempCopy = Path.Combine(Path.GetTempPath(), "LinkedPdfExport_Failed_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".docx");
 				File.Copy(sourceDocxPath, tempCopy, true);
-				string tempMessage = "Failed DOCX preserved at: " + tempCopy;
-				ProgressReporter?.Invoke(tempMessage);
+				string preservedMessage = "Failed DOCX preserved at: " + tempCopy;
+				ProgressReporter?.Invoke(preservedMessage);
 			}
 			catch (IOException)
 			{
