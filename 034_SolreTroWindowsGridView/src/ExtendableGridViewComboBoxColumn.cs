@@ -65,7 +65,7 @@ public class ExtendableGridViewComboBoxColumn : GridViewComboBoxColumn
 		var items = ItemsSource as IList;
 		if (items != null)
 		{
-			// Assume the temp editor is a radcombobox.
+			// Assume the cell's editor is a radcombobox.
 			var comboBoxEditor = e.Cell.ChildrenOfType<RadComboBox>().FirstOrDefault();
 			if (comboBoxEditor != null)
 			{
