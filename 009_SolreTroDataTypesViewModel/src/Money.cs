@@ -598,7 +598,7 @@ namespace SolreTro.DataTypes.ViewModel
             {
                 // This assigns onto a copy of the currency's NumberFormat, so the code symbol
                 // does not persist for later formatting.
-                numberFormatInfo = new NumberFormatInfo((System.Globalization.NumberFormatInfo)((System.Globalization.NumberFormatInfo)numberFormatInfo.GetNumberFormatInfo()).Clone());
+                numberFormatInfo = new NumberFormatInfo((System.Globalization.NumberFormatInfo)numberFormatInfo.GetNumberFormatInfo().Clone());
                 numberFormatInfo.CurrencySymbol = CurrencyCodeString ?? string.Empty;
             }
 
