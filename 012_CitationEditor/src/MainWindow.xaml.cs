@@ -428,7 +428,7 @@ namespace CitationEditor
             // Saves environment storage while the window closes. An exception here is not caught.
             if (this.mainWindowViewModel?.WordEnvironmentManagerStorage != null)
             {
-                ((IStorageManager)this.mainWindowViewModel.WordEnvironmentManagerStorage).Save();
+                this.mainWindowViewModel.WordEnvironmentManagerStorage.Save();
             }
         }
 

@@ -37,7 +37,7 @@ namespace CitationEditor.Helpers
 
                 IDictionary<string, StyleDefinition> styleDictionary =
                     wordEnvironmentManagerStorage != null
-                        ? ((ICitationStyleProvider)wordEnvironmentManagerStorage).LocalStyleDefinitionsDictionary
+                        ? wordEnvironmentManagerStorage.LocalStyleDefinitionsDictionary
                         : null;
 
                 var environmentLinkedDefault = wordEnvironmentManagerStorage?.CiteReportEnvironmentViewModel

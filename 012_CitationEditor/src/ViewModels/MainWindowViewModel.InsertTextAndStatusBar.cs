@@ -118,7 +118,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
     private void ShowThemeSelectorWindow()
     {
         ThemeSelectorWindow themeSelectorWindow = new ThemeSelectorWindow();
-        themeSelectorWindow.Owner = Application.Current?.MainWindow as Window;
+        themeSelectorWindow.Owner = Application.Current?.MainWindow;
         themeSelectorWindow.WindowStartupLocation = WindowStartupLocation.CenterOwner;
         themeSelectorWindow.DataContext = styleManagerStorage.StyleManagerViewModel;
         themeSelectorWindow.ShowDialog();
@@ -286,7 +286,7 @@ public partial class MainWindowViewModel : ViewModelBase, IReportLoadHost, IGlob
             {
                 SelectedTextIssueWindow selectedTextIssueWindow = new SelectedTextIssueWindow();
                 selectedTextIssueWindow.WindowStartupLocation = WindowStartupLocation.CenterOwner;
-                selectedTextIssueWindow.Owner = Application.Current?.MainWindow as Window;
+                selectedTextIssueWindow.Owner = Application.Current?.MainWindow;
                 selectedTextIssueWindow.DataContext = SelectedTextIssuesViewModel;
                 if (selectedTextIssueWindow.ShowDialog() == true)
                 {

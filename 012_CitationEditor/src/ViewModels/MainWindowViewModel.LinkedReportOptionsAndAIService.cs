@@ -83,25 +83,25 @@ namespace CitationEditor.ViewModels
                         // The cast is only valid when the sender is the PDF options subclass.
                         // These property names must not be raised by a plain
                         // LinkedReportOptionsViewModel, or the cast throws.
-                        this.CitationReportFileData.PdfDocumentInfo.Title = ((LinkedReportPdfOptionsViewModel)viewModel).Title;
+                        this.CitationReportFileData.PdfDocumentInfo.Title = viewModel.Title;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.Author):
-                        this.CitationReportFileData.PdfDocumentInfo.Author = ((LinkedReportPdfOptionsViewModel)viewModel).Author;
+                        this.CitationReportFileData.PdfDocumentInfo.Author = viewModel.Author;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.Subject):
-                        this.CitationReportFileData.PdfDocumentInfo.Subject = ((LinkedReportPdfOptionsViewModel)viewModel).Subject;
+                        this.CitationReportFileData.PdfDocumentInfo.Subject = viewModel.Subject;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.Keywords):
-                        this.CitationReportFileData.PdfDocumentInfo.Keywords = ((LinkedReportPdfOptionsViewModel)viewModel).Keywords;
+                        this.CitationReportFileData.PdfDocumentInfo.Keywords = viewModel.Keywords;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.Creator):
-                        this.CitationReportFileData.PdfDocumentInfo.Creator = ((LinkedReportPdfOptionsViewModel)viewModel).Creator;
+                        this.CitationReportFileData.PdfDocumentInfo.Creator = viewModel.Creator;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.Producer):
-                        this.CitationReportFileData.PdfDocumentInfo.Producer = ((LinkedReportPdfOptionsViewModel)viewModel).Producer;
+                        this.CitationReportFileData.PdfDocumentInfo.Producer = viewModel.Producer;
                         break;
                     case nameof(LinkedReportPdfOptionsViewModel.IncludeCreationDate):
-                        this.CitationReportFileData.PdfDocumentInfo.IncludeCreationDate = ((LinkedReportPdfOptionsViewModel)viewModel).IncludeCreationDate;
+                        this.CitationReportFileData.PdfDocumentInfo.IncludeCreationDate = viewModel.IncludeCreationDate;
                         break;
                     case nameof(LinkedReportOptionsViewModel.ShowWordIndex):
                         this.CitationReportFileData.CitationReportEnvironment.ShowWordIndex = viewModel.ShowWordIndex;

@@ -172,7 +172,7 @@ namespace CitationEditor.ViewModels
                 // Permission flags are recomputed before saving and before the providers refresh,
                 // so anything reading them during the refresh sees the new key set.
                 SetApiKeyCalls();
-                ((IStorageManager)WordEnvironmentManagerStorage).Save();
+                WordEnvironmentManagerStorage.Save();
                 WordEnvironmentManagerStorage.CiteReportEnvironmentViewModel.UpdateAvailableAIProviders();
                 DependencyContainerBootstrapper.DependencyContainer.Resolve<AIRequestHandlerService>()?.RefreshAIAvailabilityStatus();
             }
@@ -253,12 +253,12 @@ namespace CitationEditor.ViewModels
             {
                 // Ordinal comparison, so a change in case alone counts as a rename. When there is
                 // no project, the value is dropped.
-                if (InvestigationProjectViewModel == null || string.Equals(((ProjectViewModel)InvestigationProjectViewModel).Name, value, StringComparison.Ordinal))
+                if (InvestigationProjectViewModel == null || string.Equals(InvestigationProjectViewModel.Name, value, StringComparison.Ordinal))
                 {
                     return;
                 }
 
-                ((ProjectViewModel)InvestigationProjectViewModel).Name = value;
+                InvestigationProjectViewModel.Name = value;
                 RaisePropertyChanged(nameof(InvestigationName));
             }
         }

@@ -546,8 +546,8 @@ namespace CitationEditor.ViewModels
                             // or no link is made.
                             if (file is FileViewModel fileViewModel && fileViewModel.IsExtractedPdfEmbeddedFile)
                             {
-                                BibliographicSourceViewModel parentSourceViewModel = (BibliographicSourceViewModel)bibliographicSourcesViewModel.BibliographicSources.FirstOrDefault(o => o.TagName == fileViewModel.ParentFileDisplayName);
-                                BibliographicSourceViewModel embeddedSourceViewModel = (BibliographicSourceViewModel)bibliographicSourcesViewModel.BibliographicSources.FirstOrDefault(o => o.TagName == fileViewModel.DisplayName);
+                                BibliographicSourceViewModel parentSourceViewModel = bibliographicSourcesViewModel.BibliographicSources.FirstOrDefault(o => o.TagName == fileViewModel.ParentFileDisplayName);
+                                BibliographicSourceViewModel embeddedSourceViewModel = bibliographicSourcesViewModel.BibliographicSources.FirstOrDefault(o => o.TagName == fileViewModel.DisplayName);
                                 if (parentSourceViewModel != null && embeddedSourceViewModel != null)
                                 {
                                     embeddedSourceViewModel.ParentBibliographicSourceId = parentSourceViewModel.Id;
