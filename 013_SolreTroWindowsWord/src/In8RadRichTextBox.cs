@@ -68,7 +68,7 @@ public class In8RadRichTextBox : RadRichTextBox
                 // pasted in that case.
                 e.Cancel = true;
 
-                System.Windows.Media.Imaging.BitmapSource bmpSource = System.Windows.Clipboard.GetImage() as System.Windows.Media.Imaging.BitmapSource;
+                System.Windows.Media.Imaging.BitmapSource bmpSource = System.Windows.Clipboard.GetImage();
 
                 if (bmpSource == null)
                 {
