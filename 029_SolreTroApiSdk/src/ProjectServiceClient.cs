@@ -95,7 +95,7 @@ public class ProjectServiceClient : IProjectService, IEventSourcingService
     /// </summary>
     public EventSourcingResponse SubmitChanges(
         EventSourcingRequest request)
-        => ((IEventSourcingService)channelProvider.Create().CreateGrpcService<IProjectService>()).SubmitChanges(request);
+        => channelProvider.Create().CreateGrpcService<IProjectService>().SubmitChanges(request);
 
     #endregion
 }
