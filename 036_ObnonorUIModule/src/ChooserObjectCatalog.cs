@@ -451,7 +451,7 @@ namespace Obnonor.UIModule
                 {
                     // This cast throws when a view model does not implement IObjectDescription;
                     // the catch below turns that into an empty key.
-                    var text = ((IObjectDescription)viewModel).DisplayDescription;
+                    var text = viewModel.DisplayDescription;
                     if (!string.IsNullOrWhiteSpace(text))
                     {
                         return text.Trim();

@@ -70,7 +70,7 @@ namespace Obnonor.UIModule.ViewModels
             linkVm.IsVisible = true;
             linkControlVm.WrappedObject = linkVm;
             linkControlVm.IsVisible = true;
-            linkControlVm.Canvas = (ICanvas)canvas;
+            linkControlVm.Canvas = canvas;
             linkControlVm.Object1 = sourceItem;
             linkControlVm.Object2 = targetItem;
 
@@ -104,7 +104,7 @@ namespace Obnonor.UIModule.ViewModels
             linkVm.IsVisible = true;
             linkControlVm.WrappedObject = linkVm;
             linkControlVm.IsVisible = true;
-            linkControlVm.Canvas = (ICanvas)canvas;
+            linkControlVm.Canvas = canvas;
             // The link attaches to the target link's center anchor when it has one, and otherwise
             // to the link itself.
             linkControlVm.Object1 = (CanvasItemControlViewModelBase)targetItem.CenterAnchor ?? targetItem;

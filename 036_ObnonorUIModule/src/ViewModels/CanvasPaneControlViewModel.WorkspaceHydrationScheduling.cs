@@ -194,7 +194,7 @@ namespace Obnonor.UIModule.ViewModels
             if (dispatcher == null || dispatcher.CheckAccess())
                 action();
             else
-                dispatcher.BeginInvoke((Delegate)action, DispatcherPriority.DataBind, new object[0]);
+                dispatcher.BeginInvoke(action, DispatcherPriority.DataBind, new object[0]);
         }
 
         private void ScheduleWorkspaceLinksHydration(

@@ -558,7 +558,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             System.Windows.Controls.Canvas canvas = (sender as System.Windows.Controls.ListBox).FindDescendant(typeof(System.Windows.Controls.Canvas)) as System.Windows.Controls.Canvas;
             System.Windows.Controls.Primitives.Selector itemsControl = canvas.FindParent(typeof(System.Windows.Controls.Primitives.Selector)) as System.Windows.Controls.Primitives.Selector;
 
-            Point dropPosition = e.GetPosition(canvas as IInputElement);
+            Point dropPosition = e.GetPosition(canvas);
             // A string payload is excluded even though it is enumerable, so it is not iterated
             // character by character.
             if (uiDragDropSourceContext.Data is IEnumerable enumerable && !(uiDragDropSourceContext.Data is string))
@@ -584,7 +584,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
                     // which is made visible and moved clear of overlaps.
                     if (keyedObject != null && viewModel == null)
                     {
-                        viewModel = GetCanvasItemFromModelItem(keyedObject as SolreTro.DataTypes.IKeyedObjectBase) as CanvasItemControlViewModel;
+                        viewModel = GetCanvasItemFromModelItem(keyedObject) as CanvasItemControlViewModel;
                         if (!viewModel.IsVisible)
                         {
                             viewModel.IsVisible = true;
@@ -687,7 +687,7 @@ public partial class CanvasPaneControlViewModel : WrappedUIViewModel, ICanvas, I
             System.Windows.Controls.ScrollViewer scrollViewer = (sender as DependencyObject).FindDescendant(typeof(System.Windows.Controls.ScrollViewer)) as System.Windows.Controls.ScrollViewer;
             if (scrollViewer != null)
             {
-                Point pointerPosition = e.GetPosition(scrollViewer as IInputElement);
+                Point pointerPosition = e.GetPosition(scrollViewer);
                 HandleScroll(scrollViewer, pointerPosition);
             }
         }

@@ -256,7 +256,7 @@ public abstract class ObjectViewModelBase : ViewModelBase
             }
         }
 
-        this.IsImageSelected = !string.IsNullOrWhiteSpace(((KeyedObjectBase)this.TargetInstance).CustomIconUri);
+        this.IsImageSelected = !string.IsNullOrWhiteSpace(this.TargetInstance.CustomIconUri);
 
         // Properties with a sequence attribute come first in ascending Sequence order; those
         // without keep no defined order among themselves and sort last.
@@ -404,7 +404,7 @@ public abstract class ObjectViewModelBase : ViewModelBase
                 {
                     await this.blobService.UploadBlobAsync(blobUri, true, ms);
                 }
-                ((KeyedObjectBase)this.TargetInstance).CustomIconUri = blobUri;
+                this.TargetInstance.CustomIconUri = blobUri;
                 this.IsImageSelected = true;
 
                 saveInDatabase = true;
@@ -420,10 +420,10 @@ public abstract class ObjectViewModelBase : ViewModelBase
         // Deletes whatever uri is stored, even when none is set, then clears it before submitting.
         this.blobService.DeleteBlob(new DeleteBlobRequest
         {
-            BlobUri = ((KeyedObjectBase)this.TargetInstance).CustomIconUri,
+            BlobUri = this.TargetInstance.CustomIconUri,
         });
 
-        ((KeyedObjectBase)this.TargetInstance).CustomIconUri = null;
+        this.TargetInstance.CustomIconUri = null;
         this.IsImageSelected = false;
 
         this.UpdateTargetInstance();
@@ -447,7 +447,7 @@ public abstract class ObjectViewModelBase : ViewModelBase
         if (good == true)
         {
             EventSourcingRequestManager manager = new EventSourcingRequestManager(this.mapperGenericProvider);
-            manager.AddUpdateModel((IKeyedObjectBase)this.TargetInstance);
+            manager.AddUpdateModel(this.TargetInstance);
 
             // Stamps the workspace's last-modified time into the same request before it is
             // submitted.

@@ -30,7 +30,7 @@ public static class DtoMapperConfiguration
     
     public static void AddProfiles(IMapperConfigurationExpression mapperConfiguration)
     {
-        mapperConfiguration.AddProfiles((IEnumerable<Profile>)Profiles);
+        mapperConfiguration.AddProfiles(Profiles);
     }
 
     /// <summary>
