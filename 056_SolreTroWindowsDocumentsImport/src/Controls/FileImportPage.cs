@@ -577,7 +577,7 @@ namespace SolreTro.Windows.Documents.Import.Controls
 
       // Excluded files also go into the main list as rows that will not import, so they stay
       // visible with their reason and AllFilesCount includes them.
-      selectedFiles.Add((IFile)newFile);
+      selectedFiles.Add(newFile);
       excludedFiles.Add(newFile);
     }
 

@@ -187,13 +187,13 @@ namespace SolreTro.Windows.Documents.Import.Controls
             bool hasError = false;
             foreach (IImportResult fileItem in filesList)
             {
-                if (!((IFile)fileItem).Exists())
+                if (!fileItem.Exists())
                 {                    
                     hasError = true;
                     fileItem.ImportStatus = SolreTro.Windows.Documents.Import.Resources.Resources.FileDoesNotExistMessage;
                 }
                 // check file isn't locked
-                else if (((IFile)fileItem).IsFileLocked())
+                else if (fileItem.IsFileLocked())
                 {
                     hasError = true;
                     fileItem.ImportStatus = SolreTro.Windows.Documents.Import.Resources.Resources.ErrorFileOpenText;
