@@ -362,7 +362,7 @@ public class WorkspaceFolderTree : Control {
         if (DragDropPayloadManager.GetDataFromObject(e.Data, TreeViewDragDropOptions.Key) is
                 TreeViewDragDropOptions options &&
             options.DraggedItems?.FirstOrDefault() is WorkspaceFolderViewModel movingFolder) {
-            var target = (GetTreeViewItemUnderMouse(e.OriginalSource) as RadTreeViewItem)
+            var target = GetTreeViewItemUnderMouse(e.OriginalSource)
                 ?.DataContext as WorkspaceFolderViewModel;
 
             if (target == null) {
@@ -387,7 +387,7 @@ public class WorkspaceFolderTree : Control {
         // Only an effect that includes Move relocates a workspace. A Copy or Scroll effect
         // without Move finishes the drop without changing anything.
         if ((e.Effects & DragDropEffects.Move) == DragDropEffects.Move) {
-            var target = (GetTreeViewItemUnderMouse(e.OriginalSource) as RadTreeViewItem)
+            var target = GetTreeViewItemUnderMouse(e.OriginalSource)
                 ?.DataContext as WorkspaceFolderViewModel;
 
             if (target != null) {

@@ -270,7 +270,7 @@ namespace SolreTro.Windows.Controls.ViewModels
             // Detaching first keeps at most one subscription even if this is called twice.
             DetachCanvasItemModelHandlers();
 
-            INotifyPropertyChanged model = TypedWrappedObject as INotifyPropertyChanged;
+            INotifyPropertyChanged model = TypedWrappedObject;
             if (model != null)
             {
                 canvasItemModel = model;
