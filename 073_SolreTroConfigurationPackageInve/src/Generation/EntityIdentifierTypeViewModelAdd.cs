@@ -16,21 +16,21 @@ public static class EntityIdentifierTypeViewModelAdd
 		_ = metadata.CreateList<EntityIdentifierTypeViewModel>("EntityIdentifierType", entityidentifiertypesViewModel);
 
 		EntityIdentifierTypeViewModel entityidentifiertypeViewModel = EntityIdentifierTypeViewModel.CreateWithDefaults();
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).ProgrammaticId = "BusinessHistory";
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).Description = Properties.Strings.BusinessHistoryResource;
+		entityidentifiertypeViewModel.ProgrammaticId = "BusinessHistory";
+		entityidentifiertypeViewModel.Description = Properties.Strings.BusinessHistoryResource;
 		// "Subject" has to match a ProgrammaticId in the entity role list, which defines Subject.
 		entityidentifiertypeViewModel.EntityRole = "Subject";
 		entityidentifiertypesViewModel.Add(entityidentifiertypeViewModel);
 
 		entityidentifiertypeViewModel = EntityIdentifierTypeViewModel.CreateWithDefaults();
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).ProgrammaticId = "CriminalHistory";
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).Description = Properties.Strings.CriminalHistoryResource;
+		entityidentifiertypeViewModel.ProgrammaticId = "CriminalHistory";
+		entityidentifiertypeViewModel.Description = Properties.Strings.CriminalHistoryResource;
 		entityidentifiertypeViewModel.EntityRole = "Subject";
 		entityidentifiertypesViewModel.Add(entityidentifiertypeViewModel);
 
 		entityidentifiertypeViewModel = EntityIdentifierTypeViewModel.CreateWithDefaults();
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).ProgrammaticId = "TaxHistory";
-		((SolreTro.Platform.ViewModel.MetadataItemViewModel)entityidentifiertypeViewModel).Description = Properties.Strings.TaxHistoryResource;
+		entityidentifiertypeViewModel.ProgrammaticId = "TaxHistory";
+		entityidentifiertypeViewModel.Description = Properties.Strings.TaxHistoryResource;
 		entityidentifiertypeViewModel.EntityRole = "Subject";
 		entityidentifiertypesViewModel.Add(entityidentifiertypeViewModel);
 
