@@ -82,7 +82,7 @@ namespace SolreTro.Data.Neo4jProvider.Infrastructure
             if (result.MoveNext())
                 throw new InvalidOperationException("More than one element existed for that key");
 
-            return (TEntity)entity;
+            return entity;
         }
 
         /// <summary>
