@@ -268,7 +268,7 @@ namespace SolreTro.DocumentProcessing
                 // The OCR result is treated as a FileObject so it can take over the source's name,
                 // folder and extension; only OcredFileName differs, which keeps the source file
                 // unchanged while the recognised text goes to a separate file.
-                FileObject fo = pdfDoc as FileObject;
+                FileObject fo = pdfDoc;
                 fo.FileName = fileObject.FileName;
                 fo.FolderLocation = fileObject.FolderLocation;
                 fo.FileExtension = fileObject.FileExtension;
