@@ -23,7 +23,7 @@ public static class ConvertedCurrencyMappingExtensions
         // Handle nested Currency property
         if( source.Currency != null )
         {
-            viewModel.Currency = (ICurrency)CurrencyMappingExtensions.ToViewModel( source.Currency );
+            viewModel.Currency = CurrencyMappingExtensions.ToViewModel( source.Currency );
         }
 
         return viewModel;
