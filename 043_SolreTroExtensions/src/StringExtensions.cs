@@ -584,7 +584,7 @@ public static class StringExtensions
     /// Make a value as one in SQL so that it doesn't violate SQL event to prevent SQL injection
     /// </summary>
     /// <param name="theValue">value to correct</param>
-    /// <param name="theLevel">the security level to use: 1 for little security moderate filters applied, 2 for moderate restrictions, and 3 for a high level of restrictions</param>
+    /// <param name="theLevel">the security level to use: at every level, 0 included, single quotes are doubled; 1 for little security moderate filters applied, 2 for moderate restrictions, and 3 for a high level of restrictions</param>
     /// <returns>fix value</returns>
     public static string? SafeSqlLiteral(string? theValue, int theLevel)
     {
@@ -593,9 +593,9 @@ public static class StringExtensions
 
         if (textToWorkWith is not null)
         {
+            textToWorkWith = textToWorkWith.Replace("'", "''");
             if (level > 0)
             {
-                textToWorkWith = textToWorkWith.Replace("'", "''");
                 textToWorkWith = textToWorkWith.Replace("--", "");
                 textToWorkWith = textToWorkWith.Replace("[", "[[]");
                 textToWorkWith = textToWorkWith.Replace("%", "[%]");

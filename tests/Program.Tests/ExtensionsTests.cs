@@ -23,6 +23,14 @@ namespace Program.Tests
             Assert.Equal(plural, singular.ConvertToPlural());
         }
 
+        // A value put inside a SQL string literal has its single quotes doubled at every level.
+        [Fact]
+        public void String_SafeSqlLiteralDoublesQuotesAtEveryLevel()
+        {
+            Assert.Equal("O''Brien", StringExtensions.SafeSqlLiteral("O'Brien", 0));
+            Assert.Equal("O''Brien", StringExtensions.SafeSqlLiteral("O'Brien", 1));
+        }
+
         // Editor parameters and relationship properties are merged without repeats.
         [Fact]
         public void Enumerable_AddRangeIfNotPresentAddsOnlyMissingItems()
