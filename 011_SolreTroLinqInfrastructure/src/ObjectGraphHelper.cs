@@ -576,10 +576,14 @@ public class ObjectGraphHelper
                 var enumerableValue     = value as System.Collections.IEnumerable;
                 if (enumerableValue != null)
                 {
-                    // Flatten dictionary graphs
-                    if (enumerableValue is System.Collections.IDictionary)
+                    // Flatten dictionary graphs: the values are copied into a list in the order of
+                    // the keys, so an item replaced below is written back under its key.
+                    System.Collections.IDictionary? dictionaryValue = enumerableValue as System.Collections.IDictionary;
+                    System.Collections.IList? dictionaryKeys        = null;
+                    if (dictionaryValue != null)
                     {
-                        enumerableValue = ((System.Collections.IDictionary) enumerableValue).Values;
+                        dictionaryKeys  = new System.Collections.ArrayList(dictionaryValue.Keys);
+                        enumerableValue = new System.Collections.ArrayList(dictionaryValue.Values);
                     }
 
                     System.Collections.IList? valueCollection   = enumerableValue as System.Collections.IList;
@@ -615,6 +619,10 @@ public class ObjectGraphHelper
                                 // Changes the collection in place, which fails for read-only
                                 // lists.
                                 valueCollection[index] = cachedCollectionValue;
+                                if (dictionaryValue != null)
+                                {
+                                    dictionaryValue[dictionaryKeys[index]] = cachedCollectionValue;
+                                }
                             }
                         }
                     }

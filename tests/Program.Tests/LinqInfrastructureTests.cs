@@ -51,7 +51,27 @@ namespace Program.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => ((IQueryProvider)provider).CreateQuery(Expression.Constant(new[] { 1 })));
         }
 
+        // A dictionary property is walked through its values, and a duplicate value is replaced
+        // under its key by the instance already cached.
+        [Fact]
+        public void GraphWalk_FlattensADictionaryAndWritesBackUnderItsKey()
+        {
+            var id = Guid.NewGuid();
+            var holder = new CurrencyHolder { Currency = Currency(id), Currencies = new() { ["converted"] = Currency(id) } };
+
+            new ObjectGraphHelper(holder).VisitPersistable(null, null);
+
+            Assert.Same(holder.Currency, holder.Currencies["converted"]);
+        }
+
         private static Model.Currency Currency(Guid id) => new() { Id = id, Code = "EUR", ProgrammaticId = "EUR" };
+
+        private sealed class CurrencyHolder
+        {
+            public Model.Currency Currency { get; set; }
+
+            public Dictionary<string, Model.Currency> Currencies { get; set; }
+        }
 
         private sealed class RecordingVisitor : IExtendedObjectVisitor
         {
