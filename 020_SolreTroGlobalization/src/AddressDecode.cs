@@ -344,7 +344,7 @@ namespace SolreTro.Globalization
 									}
 									else
 									{
-										Line1 = strCSZ;
+										Line1 ??= strCSZ;
 										break;
 									}
 								}
@@ -380,10 +380,11 @@ namespace SolreTro.Globalization
 								}
 
 								// A postal code found alone is not enough: without a state or
-								// country, the whole text becomes Line1.
+								// country, the whole text becomes Line1, unless a street line is
+								// already there.
 								if (String.IsNullOrEmpty(foundState) && String.IsNullOrEmpty(foundCountryID))
 								{
-									Line1 = strCSZ;
+									Line1 ??= strCSZ;
 									break;
 								}
 

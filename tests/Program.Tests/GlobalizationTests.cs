@@ -49,6 +49,18 @@ namespace Program.Tests
             Assert.Equal("United States of America", address.CountryName);
         }
 
+        // A last line with no state or country stays a street line below the first one.
+        [Theory]
+        [InlineData("1 main st\nSpringfield 62701", "Springfield 62701")]
+        [InlineData("1 main st\nSpringfield", "Springfield")]
+        public void AddressDecode_KeepsTheStreetWhenTheLastLineHasNoState(string text, string line2)
+        {
+            var address = new AddressDecode(text);
+
+            Assert.Equal("1 Main St", address.Line1);
+            Assert.Equal(line2, address.Line2);
+        }
+
         // AL stands first in the state list (index 0); it is a state, not Albania's code.
         [Theory]
         [InlineData("AL 36104")]
