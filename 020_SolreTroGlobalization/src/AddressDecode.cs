@@ -287,7 +287,7 @@ namespace SolreTro.Globalization
 				{
 					strCSZ = strCSZ.Trim();
 					// Without a comma, the shape is guessed from the trimmed length. Length 2 is a
-					// state, 5 is a ZIP, and 8 is "ST 12345".
+					// state, 5 with a digit is a ZIP, and 8 is "ST 12345".
 					switch (strCSZ.Length)
 					{
 						case 2: //this is a street name but value too small
@@ -297,8 +297,9 @@ namespace SolreTro.Globalization
 								CountryID = GlobalizationUtility.DefaultCountry.Key;
 							}
 							break;
-						// Any 5-character text, digits or not, is taken as a postal code.
-						case 5:
+						// A 5-character text with a digit is taken as a postal code; any other,
+						// such as "Italy", goes on to the default below.
+						case 5 when strCSZ.AnyNumbers():
 							//this is a zip code only, no street name and state or country
 							PostalCode = strCSZ;
 							CountryID = GlobalizationUtility.DefaultCountry.Key;

@@ -61,6 +61,16 @@ namespace Program.Tests
             Assert.Equal(line2, address.Line2);
         }
 
+        // A five-letter country on the last line is the country, not a ZIP code.
+        [Fact]
+        public void AddressDecode_ReadsAFiveLetterCountry()
+        {
+            var address = new AddressDecode("Via Roma 1\nItaly");
+
+            Assert.Equal("Italy", address.CountryName);
+            Assert.Null(address.PostalCode);
+        }
+
         // AL stands first in the state list (index 0); it is a state, not Albania's code.
         [Theory]
         [InlineData("AL 36104")]
