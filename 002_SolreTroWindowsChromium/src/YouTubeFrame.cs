@@ -95,12 +95,9 @@ namespace SolreTro.Windows.Chromium
                 // control able to retry on the next Loaded.
                 isInitialized = true;
 
-                // With no address at this point, no first load is scheduled; a later URI change
-                // loads only if the browser has already initialized.
-                if (!string.IsNullOrEmpty(YouTubeUri))
-                {
-                    videoPlayer.IsBrowserInitializedChanged += VideoPlayer_IsBrowserInitializedChanged;
-                }
+                // The first load waits for the browser to initialize, even with no address yet, so
+                // an address set before then is loaded when it is ready.
+                videoPlayer.IsBrowserInitializedChanged += VideoPlayer_IsBrowserInitializedChanged;
             }
             catch (Exception)
             {
