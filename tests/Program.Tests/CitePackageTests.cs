@@ -96,6 +96,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Package_KeepsAnItemForEachSourceSharingATag()
+        {
+            string packagePath = Path.Combine(Path.GetTempPath(), "CitePackageTests-" + Guid.NewGuid().ToString("N"), "Report.cit");
+            CitationReportPackageRequest request = new CitationReportPackageRequest
+            {
+                BibliographicSources = new List<BibliographicSourceRecord>
+                {
+                    new BibliographicSourceRecord { TagName = "K-0001", Title = "Bank" },
+                    new BibliographicSourceRecord { TagName = "K-0001", Title = "Memo" }
+                }
+            };
+
+            ModularCitationReportPackageWriter.Write(request, packagePath);
+
+            using ZipArchive archive = ZipFile.OpenRead(packagePath);
+            string[] titles = ReadJson(archive, "metadata/bibliography/index.json").EnumerateArray()
+                .Select(row => ReadJson(archive, row.GetProperty("item").GetString()).GetProperty("Title").GetString())
+                .ToArray();
+            Assert.Equal(new[] { "Bank", "Memo" }, titles);
+        }
+
+        [Fact]
         public void FactsReport_WithoutSpec_WritesNothing()
         {
             string folder = Path.Combine(Path.GetTempPath(), "CitePackageTests-" + Guid.NewGuid().ToString("N"));

@@ -182,6 +182,7 @@ namespace SolreTro.Reporting.CitePackage.Packaging
             Dictionary<string, string> files)
         {
             var index = new List<object>();
+            var itemPaths = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (var source in sources ?? Array.Empty<BibliographicSourceRecord>())
             {
                 if (string.IsNullOrWhiteSpace(source.TagName))
@@ -189,16 +190,24 @@ namespace SolreTro.Reporting.CitePackage.Packaging
                     continue;
                 }
 
+                // The tag name goes into the entry path unchanged; a tag already used by an earlier
+                // source gets this source's Id added, so each source keeps its own entry, and the
+                // index row records which entry holds it.
+                var itemPath = CitePackageConstants.BibliographyItemsFolder + "/" + source.TagName + ".json";
+                if (!itemPaths.Add(itemPath))
+                {
+                    itemPath = CitePackageConstants.BibliographyItemsFolder + "/" + source.TagName + "-" + source.Id.ToString("N") + ".json";
+                    itemPaths.Add(itemPath);
+                }
+
                 index.Add(new
                 {
                     tag = source.TagName,
                     sourceFileGuid = source.StoredFileGuid,
-                    pageNumber = source.PageNumber
+                    pageNumber = source.PageNumber,
+                    item = itemPath
                 });
 
-                // The tag name goes into the entry path unchanged, so two sources with the same
-                // tag produce two entries with the same name.
-                var itemPath = CitePackageConstants.BibliographyItemsFolder + "/" + source.TagName + ".json";
                 WriteJson(zipArchive, itemPath, source);
             }
 
