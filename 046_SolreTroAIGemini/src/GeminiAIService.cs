@@ -78,6 +78,20 @@ public class GeminiAIService : IAIService, IDisposable
         }
     }
 
+    /// <summary>
+    /// Initializes a new instance of the GeminiAIService class that sends its requests through the given client.
+    /// </summary>
+    /// <param name="apiKey">The API key for Gemini service.</param>
+    /// <param name="logger">Optional logger for logging AI interactions.</param>
+    /// <param name="auditTrail">Optional audit trail service for logging AI interactions.</param>
+    /// <param name="model">Optional model name to use.</param>
+    /// <param name="httpClient">The client, with its timeout, that the model's requests go through.</param>
+    public GeminiAIService(string apiKey, ILogger<GeminiAIService>? logger, IAIAuditTrail? auditTrail, string? model, HttpClient httpClient)
+        : this(apiKey, logger, auditTrail, model)
+    {
+        this.generativeModel = new GenerativeModel(apiKey, this.model, httpClient: httpClient);
+    }
+
     #endregion
 
     #region Public Methods

@@ -46,8 +46,9 @@ public static class ServiceCollectionExtensions
             var auditTrail = provider.GetService<IAIAuditTrail>();
             
             // The singleton keeps this key and model for the life of the container; logger and
-            // audit trail may be null when not registered.
-            return new GeminiAIService(apiKey, logger, auditTrail, model);
+            // audit trail may be null when not registered. The client is the one set up above.
+            var httpClient = provider.GetRequiredService<IHttpClientFactory>().CreateClient(nameof(GeminiAIService));
+            return new GeminiAIService(apiKey, logger, auditTrail, model, httpClient);
         });
 
         // Resolves the same singleton instance, so IAIService and GeminiAIService share one
@@ -73,8 +74,8 @@ public static class ServiceCollectionExtensions
             throw new ArgumentNullException(nameof(configure));
 
         var options = new GeminiAIServiceOptions();
-        // The options are read once here, so later changes to this object still reach the factory
-        // below but not the timeout already captured.
+        // Configured once here; the client setup and the factory below read this object when the
+        // service is first resolved, so later changes to it still reach both.
         configure(options);
 
         // Thrown as ArgumentException against configure, since the key comes from the callback
@@ -93,8 +94,9 @@ public static class ServiceCollectionExtensions
         {
             var logger = provider.GetService<ILogger<GeminiAIService>>();
             var auditTrail = provider.GetService<IAIAuditTrail>();
+            var httpClient = provider.GetRequiredService<IHttpClientFactory>().CreateClient(nameof(GeminiAIService));
             
-            return new GeminiAIService(options.ApiKey, logger, auditTrail, options.Model);
+            return new GeminiAIService(options.ApiKey, logger, auditTrail, options.Model, httpClient);
         });
 
         services.AddSingleton<IAIService>(provider => provider.GetRequiredService<GeminiAIService>());

@@ -16,7 +16,7 @@ namespace GenerativeAI
     /// </summary>
     public class GenerativeModel
     {
-        public GenerativeModel(string apiKey, string model)
+        public GenerativeModel(string apiKey, string model, HttpClient httpClient = null)
         {
             ApiKey = apiKey;
             Model = model;
