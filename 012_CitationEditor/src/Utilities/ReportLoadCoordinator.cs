@@ -60,13 +60,14 @@ namespace CitationEditor.Utilities
                     Application.Current?.Dispatcher ?? 
                     Dispatcher.CurrentDispatcher;
 
-                // Background priority lets pending input and rendering run before the load;
-                // ConfigureAwait(false) means the rest of this method may continue off the UI
+                // Background priority lets pending input and rendering run before the load; the
+                // context's token aborts the load while it is still queued, which ends as canceled
+                // below. ConfigureAwait(false) means the rest of this method may continue off the UI
                 // thread.
                 var loadResult = await dispatcher.InvokeAsync(() =>
                 {
                     return context.Host.LoadReport(context.FilePath);
-                }, DispatcherPriority.Background).Task.ConfigureAwait(false);
+                }, DispatcherPriority.Background, context.CancellationToken).Task.ConfigureAwait(false);
 
                 // Synchronize final report GUID if available
                 if (loadResult?.IsSuccess == true)
