@@ -643,8 +643,8 @@ namespace CitationEditor.ViewModels
                 return;
             }
 
-            // A different viewer is only stored here. Initialization runs when the viewer already
-            // held is attached again, so a new viewer needs a second call to be initialized.
+            // A different viewer is stored through the property, whose change notification
+            // initializes it; the viewer already held is initialized again here.
             if (!ReferenceEquals(this.documentViewer, documentViewer))
             {
                 DocumentViewer = documentViewer;
