@@ -109,6 +109,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RangeXmlImport_Range_NamesTheSheetSetOnTheImport()
+        {
+            var import = new RangeXmlImport { SheetXml = new SheetXmlImport { SheetName = "Data" }, TopLeftCell = new CellXml { Column = "A", Row = 1 }, BottomRightCell = new CellXml { Column = "B", Row = 2 } };
+
+            Assert.Equal("'Data'!A1:B2", import.Range);
+        }
+
+        [Fact]
         public void ImportExcelFile_RowWiderThanTheHeader_KeepsTheCellsUnderColumns()
         {
             var table = Import(new ExtractExcelFile { FileData = Workbook(null, ["Name"], ["Alice", "extra"]) });

@@ -6,8 +6,8 @@ namespace SolreTro.OpenXml.Office.Excel;
     public class RangeXmlImport : RangeXml
     {
         /// <summary>
-        /// Hides the base property rather than overriding it, so code holding a RangeXml reference
-        /// reads the base SheetXml, not this one.
+        /// The import sheet, kept in the base SheetXml, so the inherited Range and SpecificRange
+        /// name it too.
         /// </summary>
-        public new SheetXmlImport? SheetXml { get; set; }
+        public new SheetXmlImport? SheetXml { get => base.SheetXml as SheetXmlImport; set => base.SheetXml = value; }
     }
