@@ -8,6 +8,7 @@ using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using SolreTro.OpenXml.Office;
 using SolreTro.OpenXml.Office.Excel;
+using SolreTro.OpenXml.Office.Word.TelerikExtension;
 using SolreTro.OpenXml.Properties;
 using SolreTro.RadDocumentPdfExport;
 using Xunit;
@@ -254,6 +255,16 @@ namespace Program.Tests
 
             Assert.False(results.NoExcelFilesFound);
             Assert.Single(results.ProcessedExcelFiles);
+        }
+
+        [Fact]
+        public void UpdateReportCiteFields_LeavesTheEditorRespectingReadOnlyRanges()
+        {
+            var editor = new Telerik.Windows.Documents.Model.RadDocumentEditor(new Telerik.Windows.Documents.Model.RadDocument());
+
+            editor.UpdateReportCiteFields("Smi01");
+
+            Assert.True(editor.RespectReadOnlyRanges);
         }
 
         private static string Docx(string? footnotesXml, string? documentXml, string entryPrefix = "")

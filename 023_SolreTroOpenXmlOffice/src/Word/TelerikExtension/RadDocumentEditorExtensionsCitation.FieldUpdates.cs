@@ -511,37 +511,49 @@ namespace SolreTro.OpenXml.Office.Word.TelerikExtension
             if (radDocumentEditor != null)
             {
                 var docEditor = radDocumentEditor as RadDocumentEditor;
+                bool previousRespectReadOnlyRanges = false;
                 if (docEditor != null)
                 {
+                    previousRespectReadOnlyRanges = docEditor.RespectReadOnlyRanges;
                     // Read-only ranges are switched off here so fields in protected content can be
-                    // updated.
+                    // updated; the previous value is restored in the finally block.
                     docEditor.RespectReadOnlyRanges = false;
                 }
 
-                // Get style definitions for freshly encoded citations (no REPORTCITE; we have tag names)
-                var linkedStyleDefinition = radDocumentEditor.Document?.StyleRepository
-                    ?.FirstOrDefault(sd => sd.Name == "LinkedCitationStyleDefault");
-                var attachedStyleDefinition = radDocumentEditor.Document?.StyleRepository
-                    ?.FirstOrDefault(sd => sd.Name == "AttachedCitationStyleDefault");
-
-                // Combine SEQ and REPORTCITE fields to ensure proper citation ordering
-                var allFields = GetFields(radDocumentEditor);
-                // Update SEQ fields first
-                foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsSeqCitationField(fieldStart)))
+                try
                 {
-                    radDocumentEditor.UpdateField(fieldRangeStart);
-                    // The style is enforced only when the flag is true; false and null both leave
-                    // UpdateField's result in place.
-                    if (useLinkStyleForTag == true && (linkedStyleDefinition != null || attachedStyleDefinition != null))
-                        EnsureCitationSpanStyleAfterUpdateField(radDocumentEditor, fieldRangeStart, linkedStyleDefinition, attachedStyleDefinition, useLinkStyleForTag);
+                    // Get style definitions for freshly encoded citations (no REPORTCITE; we have tag names)
+                    var linkedStyleDefinition = radDocumentEditor.Document?.StyleRepository
+                        ?.FirstOrDefault(sd => sd.Name == "LinkedCitationStyleDefault");
+                    var attachedStyleDefinition = radDocumentEditor.Document?.StyleRepository
+                        ?.FirstOrDefault(sd => sd.Name == "AttachedCitationStyleDefault");
+
+                    // Combine SEQ and REPORTCITE fields to ensure proper citation ordering
+                    var allFields = GetFields(radDocumentEditor);
+                    // Update SEQ fields first
+                    foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsSeqCitationField(fieldStart)))
+                    {
+                        radDocumentEditor.UpdateField(fieldRangeStart);
+                        // The style is enforced only when the flag is true; false and null both leave
+                        // UpdateField's result in place.
+                        if (useLinkStyleForTag == true && (linkedStyleDefinition != null || attachedStyleDefinition != null))
+                            EnsureCitationSpanStyleAfterUpdateField(radDocumentEditor, fieldRangeStart, linkedStyleDefinition, attachedStyleDefinition, useLinkStyleForTag);
+                    }
+
+                    // Update REPORTCITE fields
+                    foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsReportCitationField(fieldStart) && GetTagNameForReportCitationField(fieldStart) == tagName))
+                    {
+                        radDocumentEditor.UpdateField(fieldRangeStart);
+                        if (useLinkStyleForTag == true && (linkedStyleDefinition != null || attachedStyleDefinition != null))
+                            EnsureCitationSpanStyleAfterUpdateField(radDocumentEditor, fieldRangeStart, linkedStyleDefinition, attachedStyleDefinition, useLinkStyleForTag);
+                    }
                 }
-
-                // Update REPORTCITE fields
-                foreach (var fieldRangeStart in allFields.Where(fieldStart => fieldStart != null && IsReportCitationField(fieldStart) && GetTagNameForReportCitationField(fieldStart) == tagName))
+                finally
                 {
-                    radDocumentEditor.UpdateField(fieldRangeStart);
-                    if (useLinkStyleForTag == true && (linkedStyleDefinition != null || attachedStyleDefinition != null))
-                        EnsureCitationSpanStyleAfterUpdateField(radDocumentEditor, fieldRangeStart, linkedStyleDefinition, attachedStyleDefinition, useLinkStyleForTag);
+                    if (docEditor != null)
+                    {
+                        docEditor.RespectReadOnlyRanges = previousRespectReadOnlyRanges;
+                    }
                 }
             }
         }
