@@ -3,9 +3,12 @@ using System.Reflection;
 using System.Threading.Tasks;
 using AutoMapper;
 using Obnonor.UIModule;
+using WorkflowViewModel = Obnonor.UIModule.ViewModels.WorkflowViewModel;
 using SolreTro.Api.Dto.Workspace;
 using SolreTro.Api.ServiceDefinitions;
 using SolreTro.DependencyInjection;
+using SolreTro.Platform.ViewModel.Workflow;
+using SolreTro.Platform.Workflow;
 using Xunit;
 
 namespace Program.Tests;
@@ -28,6 +31,21 @@ public class ObnonorUIModuleTests
 
         Assert.NotNull(response);
         Assert.Equal(2, ((FailingOnce)(object)service).Calls);
+    }
+
+    [Fact]
+    public async Task WorkflowViewModel_RaisesCompletionOnceWhenAnAutomaticStepCompletes()
+    {
+        var processor = DataTypesTests.Fake<IWorkflowProcessor>.Create(
+            ("StartAsync", Task.FromResult<IWorkflowState>(new WorkflowStateViewModel())),
+            ("SubmitAsync", Task.FromResult<IWorkflowState>(new WorkflowStateViewModel { IsComplete = true })));
+        var workflow = new WorkflowViewModel("Automatic", processor, DataTypesTests.Fake<IGenericProvider<IMapper>>.Create());
+        var completions = 0;
+        workflow.CompletedSuccessfully += (_, _) => completions++;
+
+        await workflow.InitializeAsync();
+
+        Assert.Equal(1, completions);
     }
 
     /// <summary>

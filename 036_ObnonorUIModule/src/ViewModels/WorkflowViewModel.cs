@@ -70,11 +70,16 @@ namespace Obnonor.UIModule.ViewModels
             }
 
             // Non-interactive steps are submitted automatically, so the first state the user sees
-            // needs input or is final.
+            // needs input or is final. A submit raises completion itself, so it is raised here only
+            // for a start state that is already complete.
+            var startedComplete = CurrentState is { IsComplete: true };
             await ProcessUntilActionableStateAsync();
             // Completion is raised before base initialization, so handlers may fire while the view
             // model is still initializing.
-            RaiseIfCompleted();
+            if (startedComplete)
+            {
+                RaiseIfCompleted();
+            }
             await base.InitializeAsync();
         }
 
