@@ -10,8 +10,8 @@ namespace Obnonor.UIModule
         public const string UIPropertyPanePropertyFilterName = "Obnonor.UIModule.UIPropertyPanePropertyFilter";
 
         /// <summary>
-        /// Each value is the full type name of a workflow context creator, so a rename must change
-        /// it too.
+        /// Registration names of the workflow parameters creators, not type names: workflow
+        /// parameters name a creator by them, so renaming a creator class must not change them.
         /// </summary>
         public const string NewObjectWorkflowContextCreatorName = "Obnonor.UIModule.Workflows.Creators.NewObjectWorkflowContextCreator";
         public const string WorkflowSelectorWorkflowContextCreatorName = "Obnonor.UIModule.Workflows.Creators.WorkflowSelectorWorkflowContextCreator";
