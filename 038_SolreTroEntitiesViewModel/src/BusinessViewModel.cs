@@ -175,7 +175,7 @@ namespace SolreTro.Entities.ViewModel
 					IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>,
 					IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(
 					RelatedEntities,
-					item => item is BusinessViewModel);
+					item => item.Object2 is BusinessViewModel);
 			}
 		}
 
