@@ -156,7 +156,7 @@ namespace SolreTro.Entities.ViewModel
         [Display(Name = @"resourceB339DB4778ECA171B794439AB344551C4CE6743B7AD9881EBDC8DFA29D80C94C", ShortName = @"resourceB339DB4778ECA171B794439AB344551C4CE6743B7AD9881EBDC8DFA29D80C94C", Description = @"resourceB339DB4778ECA171B794439AB344551C4CE6743B7AD9881EBDC8DFA29D80C94C", Prompt = @"resourceB339DB4778ECA171B794439AB344551C4CE6743B7AD9881EBDC8DFA29D80C94C", GroupName = @"resourceF97E9DA0E3B879F0A9DF979AE260A5F7E1371EDB127C1862D4F861981166CDC1", ResourceType = typeof(Strings))]
         [LinkProperty(@"DeviceIDLinks")]
         [System.ComponentModel.Browsable(false)]
-        public override ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> DeviceIDs => new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item is DeviceIDViewModel);
+        public override ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> DeviceIDs => new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item.Object2 is DeviceIDViewModel);
 
         /// <summary>
         ///   Provides a link to the <see cref="P:SolreTro.Entities.ViewModel.DeviceIDViewModel.DeviceIDs"/> property.
