@@ -136,7 +136,7 @@ namespace SolreTro.Entities.ViewModel
         {
             get
             {
-                return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>>(this.RelatedEntities, item => item is EmailViewModel);
+                return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>>(this.RelatedEntities, item => item.Object2 is EmailViewModel);
             }
         }
 
