@@ -117,7 +117,7 @@ public class IMEIViewModel : EntityViewModel, IIMEI
 	{
 		get
 		{
-			return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(RelatedEntities, item => item is IMEIViewModel);
+			return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(RelatedEntities, item => item.Object2 is IMEIViewModel);
 		}
 	}
 
