@@ -183,7 +183,7 @@ public override ICollection<IQualifiedRelationship<IEntity,IEntity,ICollection<I
 {
 get
 {
-return new FilteredCollection<IQualifiedRelationship<IEntity,IEntity,ICollection<IQualifier>>, IQualifiedRelationship<IEntity,IEntity,ICollection<IQualifier>>>(RelatedEntities, item => item is IPAddressViewModel);
+return new FilteredCollection<IQualifiedRelationship<IEntity,IEntity,ICollection<IQualifier>>, IQualifiedRelationship<IEntity,IEntity,ICollection<IQualifier>>>(RelatedEntities, item => item.Object2 is IPAddressViewModel);
 }
 }
 /// <summary>
