@@ -103,7 +103,7 @@ namespace SolreTro.Entities.ViewModel
         [In8UIVisible]
         public override System.Collections.Generic.ICollection<IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>> PGPKeyIDs
         {
-            get { return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>>(RelatedEntities, x=>x is PGPKeyIDViewModel); }
+            get { return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<IQualifier>>>(RelatedEntities, x=>x.Object2 is PGPKeyIDViewModel); }
         }
         [SourceProperty("PGPKeyIDs")]
         public override Links PGPKeyIDLinks { get; set; }
