@@ -284,12 +284,12 @@ namespace SolreTro.Entities.ViewModel
             {
                 // A new filtered view over RelatedEntities is built on every read, so callers
                 // should not hold onto it across a replacement of RelatedEntities. The filter
-                // keeps only the relationship objects that are themselves PersonViewModel
-                // instances. If RelatedEntities is still null, for example before SetDefaults has
+                // keeps only the relationships whose related entity, Object2, is a
+                // PersonViewModel. If RelatedEntities is still null, for example before SetDefaults has
                 // run, the view wraps null.
                 return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(
                     this.RelatedEntities,
-                    item => item is PersonViewModel);
+                    item => item.Object2 is PersonViewModel);
             }
         }
 
