@@ -166,7 +166,7 @@ public class PhoneNumberViewModel : EntityViewModel, IPhoneNumber, IKeyedObjectB
     {
       get
       {
-        return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, x => x is PhoneNumberViewModel);
+        return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, x => x.Object2 is PhoneNumberViewModel);
       }
     }
 
