@@ -193,7 +193,7 @@ namespace SolreTro.Entities.ViewModel
 		public override System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection<SolreTro.DataTypes.IQualifier>>> Planes
 		{
 			get { return new SolreTro.Collections.FilteredCollection<SolreTro.DataTypes.IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection< SolreTro.DataTypes.IQualifier>>, 
-			        SolreTro.DataTypes.IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection< SolreTro.DataTypes.IQualifier>>>(RelatedEntities, item => (item is PlaneViewModel)); }
+			        SolreTro.DataTypes.IQualifiedRelationship<IEntity, IEntity, System.Collections.Generic.ICollection< SolreTro.DataTypes.IQualifier>>>(RelatedEntities, item => (item.Object2 is PlaneViewModel)); }
 		}
 		
 		/// <summary>
