@@ -258,7 +258,7 @@ namespace SolreTro.Entities.ViewModel
 		[LinkProperty("VirtualCurrencyAddressLinks")]
 		public override ICollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>> VirtualCurrencyAddresses
 		{
-			get { return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item is VirtualCurrencyAddressViewModel); }
+			get { return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item.Object2 is VirtualCurrencyAddressViewModel); }
 		}
 
 		
