@@ -123,7 +123,7 @@ namespace SolreTro.Entities.ViewModel
         {
             return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(
                 this.RelatedEntities,
-                item => item is TEntity);
+                item => item.Object2 is TEntity);
         }
     }
 }

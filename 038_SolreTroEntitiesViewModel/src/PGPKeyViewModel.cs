@@ -140,7 +140,7 @@ namespace SolreTro.Entities.ViewModel
     {
       get
       {
-        return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item is PGPKeyViewModel);
+        return new FilteredCollection<IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>, IQualifiedRelationship<IEntity, IEntity, ICollection<IQualifier>>>(this.RelatedEntities, item => item.Object2 is PGPKeyViewModel);
       }
     }
 

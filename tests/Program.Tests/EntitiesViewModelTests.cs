@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using SolreTro.DataTypes;
+using SolreTro.DataTypes.ViewModel;
+using SolreTro.Entities;
 using SolreTro.Entities.ViewModel;
 using SolreTro.Platform.ViewModel;
 using Xunit;
@@ -56,6 +58,21 @@ namespace Program.Tests
             {
                 Assert.All(lists[name].Items, item => Assert.False(string.IsNullOrEmpty(item.Description) || item.Description.StartsWith("resource"), item.ProgrammaticId));
             }
+        }
+
+        // The related entity is the second end of each relationship in RelatedEntities.
+        [Fact]
+        public void Person_RelatedEntitiesAreListedByTheTypeOfTheRelatedEntity()
+        {
+            var person = PersonViewModel.CreateWithDefaults();
+            var toPerson = new QualifiedRelationshipViewModel<IEntity, IEntity, ICollection<IQualifier>> { Object1 = person, Object2 = PersonViewModel.CreateWithDefaults() };
+            var toBusiness = new QualifiedRelationshipViewModel<IEntity, IEntity, ICollection<IQualifier>> { Object1 = person, Object2 = BusinessViewModel.CreateWithDefaults() };
+
+            person.RelatedEntities.Add(toPerson);
+            person.RelatedEntities.Add(toBusiness);
+
+            Assert.Equal(new[] { toPerson }, person.Persons);
+            Assert.Equal(new[] { toBusiness }, person.Businesses);
         }
 
         // ---- Validation ----
