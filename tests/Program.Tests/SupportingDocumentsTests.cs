@@ -202,4 +202,16 @@ public class SupportingDocumentsTests
         dialog.OkCommand.Execute(null);
         Assert.Equal(("XYZ", true), (settings.Prefix, settings.IsLocked));
     }
+
+    // OK writes the edited settings back also into a settings object that is not the dialog's view model type.
+    [Fact]
+    public void ItemKeyDialog_ModelSettings_GetTheEditedValuesOnOk()
+    {
+        var settings = new SolreTro.Documents.Model.ItemKeySettings { Prefix = "ABC", NumberOfDigits = 4, StartingNumber = 1 };
+        var dialog = new ItemKeySettingsDialogViewModel { ItemSource = settings };
+
+        dialog.EditItemKeySettings.Prefix = "XYZ";
+        dialog.OkCommand.Execute(null);
+        Assert.Equal(("XYZ", true), (settings.Prefix, settings.IsLocked));
+    }
 }

@@ -156,9 +156,7 @@ public class ItemKeySettingsDialogViewModel : ViewModelBase, ICustomizeEditor
 		if (itemKeySettings.Prefix != EditItemKeySettings.Prefix)
 			EditItemKeySettings.IsLocked = true;
 
-		// The target is cast to the view model type, so a settings object of another type is
-		// passed on as null.
-		ItemKeySettingsViewModel.CopyValues(EditItemKeySettings, itemKeySettings as ItemKeySettingsViewModel);
+		ItemKeySettingsViewModel.CopyValues(EditItemKeySettings, itemKeySettings);
 	}
 
 	private object? itemSource;
