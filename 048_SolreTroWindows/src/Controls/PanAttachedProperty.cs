@@ -223,9 +223,9 @@ namespace SolreTro.Windows.Controls
 
                     /*Проверяем, надо ли нам рисовать картинку с учетом сдвига*/
                     DependencyObject dependencyObject = sender as DependencyObject;
-                    // Both bounds are read from the dragged element itself. From the bounds check
-                    // on, the inner element is dereferenced, so it must be set whenever either
-                    // bound is set.
+                    // Both bounds are read from the dragged element itself. The picture must keep
+                    // covering the inner element and stay within the outer element; a bound that
+                    // is not set does not limit the move.
                     FrameworkElement boundedByInnerElement = GetBoundedByInnerElement(dependencyObject);
                     FrameworkElement boundedByOuterElement = GetBoundedByOuterElement(dependencyObject);
 
@@ -275,13 +275,22 @@ namespace SolreTro.Windows.Controls
                                                                      Math.Abs(rectPointRightBottom.X), Math.Abs(rectPointRightBottom.Y));   
 
                     //Координаты прямоугольника - РАМКИ элемента
-                    Point frameRectPoint = boundedByInnerElement.PointToScreen(new Point(0, 0));                                            
-                    // Unlike the dragged element, no Math.Abs is applied here, and Rect rejects a
-                    // negative width or height. The inner element must therefore not be mirrored
-                    // on screen.
-                    Vector frameRectPointRightBottom = boundedByInnerElement.PointToScreen(new Point(boundedByInnerElement.ActualWidth, boundedByInnerElement.ActualHeight)) - frameRectPoint;
+                    Rect frameRect = Rect.Empty;
+                    if (boundedByInnerElement is not null)
+                    {
+                        Point frameRectPoint = boundedByInnerElement.PointToScreen(new Point(0, 0));                                            
+                        // Unlike the dragged element, no Math.Abs is applied here, and Rect rejects a
+                        // negative width or height. The inner element must therefore not be mirrored
+                        // on screen.
+                        Vector frameRectPointRightBottom = boundedByInnerElement.PointToScreen(new Point(boundedByInnerElement.ActualWidth, boundedByInnerElement.ActualHeight)) - frameRectPoint;
 
-                    Rect frameRect = new Rect(frameRectPoint.X, frameRectPoint.Y, frameRectPointRightBottom.X, frameRectPointRightBottom.Y);
+                        frameRect = new Rect(frameRectPoint.X, frameRectPoint.Y, frameRectPointRightBottom.X, frameRectPointRightBottom.Y);
+                    }
+
+                    // The outer element on screen, spanned by its two opposite corners.
+                    Rect outerRect = boundedByOuterElement is null ? Rect.Empty
+                                     : new Rect(boundedByOuterElement.PointToScreen(new Point(0, 0)),
+                                                boundedByOuterElement.PointToScreen(new Point(boundedByOuterElement.ActualWidth, boundedByOuterElement.ActualHeight)));
 
 
 
@@ -291,15 +300,18 @@ namespace SolreTro.Windows.Controls
 
                     //Проверяем, пересекается ли позиция (адрес) внутреннего двигаемого элемента со штриховкой. Если это так, то останавливаем его, 
                     //если же нет, то разрешаем свободно двигать элемент во все стороны.
-                    if (crossRectByX.Contains(frameRect))
+                    if ((boundedByInnerElement is null || crossRectByX.Contains(frameRect))
+                        && (boundedByOuterElement is null || outerRect.Contains(crossRectByX)))
                     {
                         // Each axis is tested separately, so the picture can still slide along one
                         // axis when the other is blocked. A move is allowed only while the shifted
-                        // picture still fully covers the frame. Example: a 500 wide picture over a
-                        // 300 wide frame can slide at most 200 in total.
+                        // picture still fully covers the frame and lies within the outer element.
+                        // Example: a 500 wide picture over a 300 wide frame can slide at most 200
+                        // in total.
                         translateTransform.X -= difference.X;
                     }
-                    if (crossRectByY.Contains(frameRect))
+                    if ((boundedByInnerElement is null || crossRectByY.Contains(frameRect))
+                        && (boundedByOuterElement is null || outerRect.Contains(crossRectByY)))
                     {
                         translateTransform.Y -= difference.Y;
                     }  
