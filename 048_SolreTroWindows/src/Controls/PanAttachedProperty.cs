@@ -218,6 +218,9 @@ namespace SolreTro.Windows.Controls
                     //Запоминаем новые координаты
                     previousMousePoint = outerPoint;
 
+                    // The difference is in screen pixels, the translation in device-independent
+                    // units, so the shift applied is the difference divided by the display scale.
+                    DpiScale dpiScale = VisualTreeHelper.GetDpi(frameworkElement);
 
 
 
@@ -234,9 +237,10 @@ namespace SolreTro.Windows.Controls
                     {
                         // Difference is previous minus current, so subtracting it moves the
                         // element with the mouse. Example: previous (100, 50), now (110, 45),
-                        // difference (-10, 5), so X grows by 10 and Y shrinks by 5.
-                        translateTransform.X -= difference.X;
-                        translateTransform.Y -= difference.Y;
+                        // difference (-10, 5), so at 100 percent scaling X grows by 10 and Y
+                        // shrinks by 5, and at 200 percent by 5 and 2.5.
+                        translateTransform.X -= difference.X / dpiScale.DpiScaleX;
+                        translateTransform.Y -= difference.Y / dpiScale.DpiScaleY;
 
                         return;
                     }
@@ -308,12 +312,12 @@ namespace SolreTro.Windows.Controls
                         // picture still fully covers the frame and lies within the outer element.
                         // Example: a 500 wide picture over a 300 wide frame can slide at most 200
                         // in total.
-                        translateTransform.X -= difference.X;
+                        translateTransform.X -= difference.X / dpiScale.DpiScaleX;
                     }
                     if ((boundedByInnerElement is null || crossRectByY.Contains(frameRect))
                         && (boundedByOuterElement is null || outerRect.Contains(crossRectByY)))
                     {
-                        translateTransform.Y -= difference.Y;
+                        translateTransform.Y -= difference.Y / dpiScale.DpiScaleY;
                     }  
                 }
             }
