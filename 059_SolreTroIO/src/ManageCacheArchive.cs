@@ -27,7 +27,8 @@ namespace SolreTro.IO
             var result = new CacheFileResult()
             {
                 CacheFileSettings = cacheFileSettings,
-                DirectoryPresent = Directory.Exists(cacheFileSettings.Directory)
+                DirectoryPresent = Directory.Exists(cacheFileSettings.Directory),
+                CacheSettingsPresent = true
             };
 
             if (result.DirectoryPresent == false)

@@ -31,7 +31,8 @@ namespace SolreTro.IO
 
             var manageArchiveResult = new ManageArchiveResult()
             {
-                BackupFileSettings = backupSettings
+                BackupFileSettings = backupSettings,
+                BackupProcessSettingsPresent = true
             };
 
             CurrentDate = DateTime.Now;

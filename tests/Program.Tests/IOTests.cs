@@ -138,5 +138,15 @@ namespace Program.Tests
                 result.BackupProcessResults.Single().FilesDeleted.OrderBy(path => path));
             Assert.All(new[] { keptRecent, dayLast, weekLast }, path => Assert.True(File.Exists(path)));
         }
+
+        [Fact]
+        public void ManageArchive_ReportsGivenSettingsAsPresent()
+        {
+            var archive = new ManageFileArchive().Manage(new ArchiveFileSettings { DirectoryPath = folder });
+            var cache = new ManageCacheArchive().Manage(new CacheFileSettings { Directory = folder });
+
+            Assert.True(archive.BackupProcessSettingsPresent);
+            Assert.True(cache.CacheSettingsPresent);
+        }
     }
 }
