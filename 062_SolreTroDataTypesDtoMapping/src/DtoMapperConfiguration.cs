@@ -63,7 +63,7 @@ namespace SolreTro.DataTypes.Dto.Mapping
         /// Compatibility wrapper that mimics IMapper interface.
         /// Provides Map<T>() and Map() methods to support existing code.
         /// </summary>
-        private class MapperCompatibilityWrapper
+        public class MapperCompatibilityWrapper
         {
             /// <summary>
             /// Only a target of exactly IEnumerable&lt;T&gt; takes the collection path; lists and

@@ -113,7 +113,7 @@ public static class ViewModelMapperConfiguration
     /// <summary>
     /// Simple wrapper to provide compatibility with existing code that expects a Mapper object.
     /// </summary>
-    private class MapperCompatibilityWrapper
+    public class MapperCompatibilityWrapper
     {
         public T Map<T>( object source ) => source.MapTo<T>();
 

@@ -68,6 +68,21 @@ namespace Program.Tests
             Assert.Equal(sent.ConversionDate, viewModel.ConversionDate);
         }
 
+        // Legacy code calls Map on the obsolete Mapper objects through dynamic binding.
+        [Fact]
+        public void LegacyMapper_MapsThroughDynamicBinding()
+        {
+#pragma warning disable CS0618
+            dynamic dtoMapper = SolreTro.DataTypes.Dto.Mapping.DtoMapperConfiguration.Mapper;
+            dynamic viewModelMapper = SolreTro.DataTypes.ViewModel.Mapping.ViewModelMapperConfiguration.Mapper;
+#pragma warning restore CS0618
+
+            Dto.ApiKeyName wire = dtoMapper.Map<Dto.ApiKeyName>(new Model.ApiKeyName { ProgrammaticId = "OpenAI" });
+            ViewModel.ApiKeyNameViewModel shown = viewModelMapper.Map<ViewModel.ApiKeyNameViewModel>(wire);
+
+            Assert.Equal(("OpenAI", "OpenAI"), (wire.ProgrammaticId, shown.ProgrammaticId));
+        }
+
         [Fact]
         public void FuzzyDate_CarriesItsTextAndInstantOverTheWire()
         {
