@@ -232,6 +232,16 @@ public static class StringOcrExtensions
         // Spaces are removed before mapping, so separated groups join into one number.
         currencyText = currencyText.Replace(" ", string.Empty);
 
+        // A currency symbol in front of the digits is removed before the look-alike mapping, the
+        // longest match first, so the letters of a symbol such as "Rs" are not read as digits.
+        var leadingSymbol = CurrencySymbols.Where(symbol => currencyText.StartsWith(symbol, StringComparison.Ordinal))
+            .OrderByDescending(symbol => symbol.Length)
+            .FirstOrDefault();
+        if (leadingSymbol != null)
+        {
+            currencyText = currencyText.Substring(leadingSymbol.Length);
+        }
+
         var result = string.Empty;
 
         for (var i = 0; i < currencyText.Length; i++)
@@ -275,8 +285,8 @@ public static class StringOcrExtensions
         // Problems with double decimel
         result = result.Replace(",.", ".");
 
-        // Currency symbols are stripped after the look-alike mapping and decimal handling have
-        // run.
+        // Any other currency symbols are stripped after the look-alike mapping and decimal
+        // handling have run.
         foreach (var symbol in CurrencySymbols)
         {
             result = result.Replace(symbol, string.Empty);

@@ -58,6 +58,7 @@ namespace Program.Tests
         [InlineData("$l2.3O", "0.00", "12.30")]
         [InlineData("1234", "0.00", "12.34")]
         [InlineData("1.234.56", "0.00", "1,234.56")]
+        [InlineData("Rs 1250", "0.00", "12.50")]
         public void Ocr_FormatCurrencyReadsLookAlikesAndDecimals(string text, string format, string expected)
         {
             Assert.Equal(expected, text.FormatCurrency(format));
