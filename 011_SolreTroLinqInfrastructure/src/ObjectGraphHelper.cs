@@ -553,7 +553,7 @@ public class ObjectGraphHelper
 
                 // Contains with a null value is false unless null is itself in the exclusion list,
                 // so null properties reach Find.
-                if (objectsToExclude.Contains(value))
+                if (objectsToExclude.Contains(value) || (value != null && ShouldExcludeByType(typesToExclude, value)))
                 {
                     TraceSource.TraceInformation("{0}Skipping property {1} - excluded instance", indent, item.Name);
                     continue;
@@ -600,7 +600,7 @@ public class ObjectGraphHelper
 
                         if (innerValue != null)
                         {
-                            if (objectsToExclude.Contains(innerValue))
+                            if (objectsToExclude.Contains(innerValue) || ShouldExcludeByType(typesToExclude, innerValue))
                             {
                                 TraceSource.TraceInformation("{0}Skipping collection item {1} - excluded instance", indent, item.Name);
                                 continue;

@@ -64,6 +64,21 @@ namespace Program.Tests
             Assert.Same(holder.Currency, holder.Currencies["converted"]);
         }
 
+        // Excluded types are skipped by the instance's own type, in a collection or behind an
+        // interface-typed property.
+        [Fact]
+        public void GraphWalk_SkipsInstancesOfAnExcludedType()
+        {
+            var money = Model.Money.CreateWithDefaults();
+            money.Currency = Currency(Guid.NewGuid());
+            money.ConvertedCurrencies.ConvertedCurrencyList.Add(new Model.ConvertedCurrency { Id = Guid.NewGuid(), Currency = Currency(Guid.NewGuid()) });
+            var visitor = new RecordingVisitor();
+
+            new ObjectGraphHelper(money, visitor).VisitPersistable(null, new[] { typeof(Model.Currency), typeof(Model.ConvertedCurrency) });
+
+            Assert.Equal(new object[] { money.ConvertedCurrencies, money }, visitor.Visited);
+        }
+
         private static Model.Currency Currency(Guid id) => new() { Id = id, Code = "EUR", ProgrammaticId = "EUR" };
 
         private sealed class CurrencyHolder
