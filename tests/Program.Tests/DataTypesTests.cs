@@ -335,6 +335,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Money_WithoutConvertedCurrencies_IsStillConverted()
+        {
+            var money = Fake<IMoney>.Create(("Amount", 10m), ("InternalAmount", 10m), ("Currency", Currency("EUR", "€")));
+
+            Assert.Equal(10m, money.StoreConvertedCurrency(Currency("EUR", "€")).Amount);
+        }
+
+        [Fact]
         public void Currency_ConversionBetweenDifferentCodesHasNoRate()
         {
             var converter = new CurrencyConverter(Currency("EUR", "€"), Currency("USD", "$"));

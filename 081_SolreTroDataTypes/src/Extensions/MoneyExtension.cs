@@ -12,14 +12,14 @@ namespace SolreTro.DataTypes.Extensions
         /// </summary>
         public static IConvertedCurrency StoreConvertedCurrency(this IMoney money, ICurrency toCurrency)
         {
-            // When ConvertedCurrencies itself is null, the assignment that follows throws a null
-            // reference exception; only a null list is created here.
-            if (money.ConvertedCurrencies?.ConvertedCurrencyList == null)
+            // Only a null list is created here; with no ConvertedCurrencies at all the conversion
+            // is returned without being kept.
+            if (money.ConvertedCurrencies != null && money.ConvertedCurrencies.ConvertedCurrencyList == null)
             {
                 money.ConvertedCurrencies.ConvertedCurrencyList = new List<IConvertedCurrency>();
             }
 
-            IConvertedCurrency convertedCurrency = money.ConvertedCurrencies.ConvertedCurrencyList.FirstOrDefault(o => o.Currency.Code == toCurrency.Code);
+            IConvertedCurrency convertedCurrency = money.ConvertedCurrencies?.ConvertedCurrencyList.FirstOrDefault(o => o.Currency.Code == toCurrency.Code);
             if (convertedCurrency != null)
             {
                 return convertedCurrency;
@@ -29,7 +29,7 @@ namespace SolreTro.DataTypes.Extensions
             ICurrencyConverter converter = new CurrencyConverter(money.Currency, toCurrency);
             converter.GetRate(money.ConversionDate);
             convertedCurrency = converter.Convert(money.ConversionDate, money.Amount);
-            money.ConvertedCurrencies.ConvertedCurrencyList.Add(convertedCurrency);
+            money.ConvertedCurrencies?.ConvertedCurrencyList.Add(convertedCurrency);
             return convertedCurrency;
         }
     }
