@@ -69,7 +69,7 @@ namespace Program.Tests
         public void Money_IsFormattedInTheVisibleCurrencyAndConvertedOncePerCurrency()
         {
             var euro = Currency("EUR", "€");
-            var money = Fake<IMoney>.Create(("Amount", 1234.5m), ("Currency", euro), ("CurrencyCodeString", "EUR"),
+            var money = Fake<IMoney>.Create(("Amount", 1234.5m), ("InternalAmount", 1234.5m), ("Currency", euro), ("CurrencyCodeString", "EUR"),
                 ("ConversionDate", DateTimeOffset.Now), ("ConvertedCurrencies", Fake<IConvertedCurrencies>.Create()));
 
             Assert.Equal("€1,234.50", new MoneyFormatter(money).Format());
@@ -332,6 +332,15 @@ namespace Program.Tests
             Assert.Equal("$2.00", new MoneyFormatter(money).Format());
             Assert.Equal("EUR2.00", new MoneyFormatter(money).Format(true));
             Assert.Equal("$", dollar.NumberFormat.GetNumberFormatInfo().CurrencySymbol);
+        }
+
+        [Fact]
+        public void Money_DecreaseIsConvertedFromItsStoredAmount()
+        {
+            var money = Fake<IMoney>.Create(("Amount", -10m), ("InternalAmount", 10m), ("CalculateAsDecrease", true), ("Currency", Currency("EUR", "€")),
+                ("ConvertedCurrencies", Fake<IConvertedCurrencies>.Create()));
+
+            Assert.Equal(10m, money.StoreConvertedCurrency(Currency("EUR", "€")).Amount);
         }
 
         [Fact]

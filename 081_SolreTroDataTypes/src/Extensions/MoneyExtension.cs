@@ -28,7 +28,7 @@ namespace SolreTro.DataTypes.Extensions
             // Generate the cached value if it doesn't exist in the list
             ICurrencyConverter converter = new CurrencyConverter(money.Currency, toCurrency);
             converter.GetRate(money.ConversionDate);
-            convertedCurrency = converter.Convert(money.ConversionDate, money.Amount);
+            convertedCurrency = converter.Convert(money.ConversionDate, money.InternalAmount);
             money.ConvertedCurrencies?.ConvertedCurrencyList.Add(convertedCurrency);
             return convertedCurrency;
         }
