@@ -141,6 +141,8 @@ namespace Program.Tests
             { (p, w) => w.Workspaces.OrderByDescending(x => x.LastAccessDate).ToList(), "MATCH (`x`:Workspace) RETURN `x` ORDER BY TOLOWER(`x`.`LastAccessDate`) DESC" },
             { (p, w) => w.Workspaces.Count(), "MATCH (`n0`:Workspace) RETURN count(*)" },
             { (p, w) => w.Workspaces.Count(x => x.Order > 2), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) RETURN count(*)" },
+            { (p, w) => w.Workspaces.Where(x => x.Order > 2).Where(x => x.Title == "A").ToList(), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) AND (`x`.`Title` = 'A') RETURN `x`" },
+            { (p, w) => w.Workspaces.Where(x => x.Order > 2).Count(x => x.Title == "A"), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) AND (`x`.`Title` = 'A') RETURN count(*)" },
         };
 
         [Theory]

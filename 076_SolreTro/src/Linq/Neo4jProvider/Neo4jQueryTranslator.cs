@@ -474,7 +474,9 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 			{
 				case "Where":
 				{
-					AppendStatement(" WHERE ");
+					// A filter already written by an earlier Where is joined with AND, since a
+					// query takes one WHERE.
+					AppendStatement(filterBuilder.Length == 0 ? " WHERE " : " AND ");
 
 					LambdaExpression lambda = (LambdaExpression)StripQuotes(inputExpression.Arguments[1]);
 					Visit(lambda.Body);
@@ -505,8 +507,8 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 					if (inputExpression.Arguments.Count > 1)
 					{
 						// Count with a predicate writes straight to the filter, because no return
-						// or modifier mode is active at this point.
-						filterBuilder.Append(" WHERE ");
+						// or modifier mode is active at this point; after a Where it joins with AND.
+						filterBuilder.Append(filterBuilder.Length == 0 ? " WHERE " : " AND ");
 
 						LambdaExpression lambda = (LambdaExpression)StripQuotes(inputExpression.Arguments[1]);
 						Visit(lambda.Body);
@@ -524,7 +526,7 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 					if (inputExpression.Arguments.Count > 1)
 					{
 						// As for Count, the predicate overload filters the rows.
-						filterBuilder.Append(" WHERE ");
+						filterBuilder.Append(filterBuilder.Length == 0 ? " WHERE " : " AND ");
 
 						LambdaExpression lambda = (LambdaExpression)StripQuotes(inputExpression.Arguments[1]);
 						Visit(lambda.Body);
