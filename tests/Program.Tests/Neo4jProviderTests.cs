@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Neo4j.Driver;
 using SolreTro.Data;
+using SolreTro.Data.Neo4jProvider.Infrastructure;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Model;
 using SolreTro.DependencyInjection;
@@ -93,6 +94,22 @@ namespace Program.Tests
             Assert.Contains("{`Id`: $p0})-[r1:Project ]->(n0Sibling:Project:", query.Text);
             Assert.EndsWith("RETURN n0Sibling", query.Text);
             Assert.Equal(Key.ConvertToNeo4jValue_Raw(), query.Parameters["p0"]);
+        }
+
+        [Fact]
+        public void SaveChanges_LinksAnItemAddedToALazilyLoadedCollection()
+        {
+            var driver = new RecordingDriver();
+            using var context = new WorkspaceContext(driver, null);
+            var workspace = context.Workspaces.Create();
+            workspace.Id = Key;
+            // Attached as a read node is, before its containers are loaded.
+            ((NodeSet<Workspace>)context.Workspaces).AddUnmodified(workspace);
+
+            workspace.UIContainers.Add(UIContainer.CreateWithDefaults());
+            context.SaveChanges();
+
+            Assert.EndsWith("MERGE (n0)-[r1:UIContainer ]->(n1)", driver.Queries.Last().Text);
         }
 
         // ---- Statements the generator builds ----

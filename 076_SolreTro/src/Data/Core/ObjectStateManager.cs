@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SolreTro.Data.Core
 {
@@ -126,7 +128,9 @@ namespace SolreTro.Data.Core
             {
                 if (instanceState.OriginalValues.ContainsKey(propertyName))
                 {
-                    instanceState.OriginalValues[propertyName] = lazyInstance;
+                    // A loaded collection is stored as a copy, as the cached originals are, so later
+                    // adds and removes on the live collection still count as changes.
+                    instanceState.OriginalValues[propertyName] = lazyInstance is IEnumerable items ? items.Cast<object>().ToArray() : lazyInstance;
                 }
             }
         }
