@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using SolreTro.Threading;
 
@@ -165,6 +166,7 @@ namespace SolreTro.Messaging
                 {
                     //fetch current target of the filter delegate
                     Target = new WeakReference<object>(selectionFilter.Target),
+                    Closure = DelegatePair.ClosureOf(selectionFilter),
 
                     //fetch method on the target object that was bound by the delegate
                     //from this point on we can call target.MethodInfo.Invoke(target, args) to run this method
@@ -182,6 +184,7 @@ namespace SolreTro.Messaging
                 {
                     //fetch current target of the delegate
                     Target = new WeakReference<object>(action.Target),
+                    Closure = DelegatePair.ClosureOf(action),
 
                     //fetch method on the target object that was bound by the delegate
                     //from this point on we can call target.MethodInfo.Invoke(target, args) to run this method
@@ -355,6 +358,7 @@ namespace SolreTro.Messaging
                 {
                     //fetch current target of the filter delegate
                     Target = new WeakReference<object>(selectionFilter.Target),
+                    Closure = DelegatePair.ClosureOf(selectionFilter),
 
                     //fetch method on the target object that was bound by the delegate
                     //from this point on we can call target.MethodInfo.Invoke(target, args) to run this method
@@ -372,6 +376,7 @@ namespace SolreTro.Messaging
                 {
                     //fetch current target of the delegate
                     Target = new WeakReference<object>(action.Target),
+                    Closure = DelegatePair.ClosureOf(action),
 
                     //fetch method on the target object that was bound by the delegate
                     //from this point on we can call target.MethodInfo.Invoke(target, args) to run this method
@@ -438,12 +443,18 @@ namespace SolreTro.Messaging
 
         /// <summary>
         /// Only the MethodInfo and a weak reference to the target are kept, never the delegate
-        /// itself. Holding the delegate would keep the subscriber alive.
+        /// itself. Holding the delegate would keep the subscriber alive. A lambda that captures
+        /// local variables is the one exception: its target is a compiler-made closure that
+        /// nothing else references, so that closure is held strongly.
         /// </summary>
         private class DelegatePair
         {
             public MethodInfo MethodInfo { get; set; }
             public WeakReference<object> Target { get; set; }
+            public object Closure { get; set; }
+
+            // Without this strong reference the closure is collected and the subscription dropped.
+            public static object ClosureOf(Delegate handler) => handler.Target?.GetType().IsDefined(typeof(CompilerGeneratedAttribute), false) == true ? handler.Target : null;
 
             // A static method has no target, so it is alive with a null one.
             public bool TryGetTarget(out object target) => Target.TryGetTarget(out target) || MethodInfo.IsStatic;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using SolreTro.Messaging;
 using Xunit;
@@ -70,6 +71,23 @@ namespace Program.Tests
 
             Assert.Equal(2, StaticReceived.Count);
         }
+
+        [Fact]
+        public void Publish_ReachesALambdaThatCapturesLocalsAfterACollection()
+        {
+            IEventAggregator eventAggregator = new EventAggregator();
+            var received = new List<EventData>();
+            SubscribeCapturing(eventAggregator, received);
+
+            GC.Collect();
+            eventAggregator.Publish(Event("Item.Added"));
+
+            Assert.Single(received);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void SubscribeCapturing(IEventAggregator eventAggregator, List<EventData> received) =>
+            eventAggregator.Subscribe("Item.Added", eventData => received.Add(eventData));
 
         [Fact]
         public void Publish_RejectsEventsWithoutSenderOrId()
