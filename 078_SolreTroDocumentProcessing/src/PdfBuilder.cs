@@ -92,14 +92,17 @@ namespace SolreTro.DocumentProcessing
       
       if (!string.IsNullOrEmpty(tocReferences))
       {
-        // Splitting on '\r' alone leaves the '\n' of "\r\n" at the start of the next description,
-        // so it matches only a description beginning with that character.
+        // Splitting on '\r' alone leaves the '\n' of "\r\n" at the start of the next line, so it is
+        // trimmed from the description.
         foreach (var reference in tocReferences.Split('\r'))
         {
           var entry = reference.Split('\t');
-          // The list passed here starts empty and gains no entries, so this call never sets a page
-          // and the method returns an empty list.
-          UpdateTocEntry(bookmarkEntries, entry, false);
+          // Each line of a title and a page number, e.g. "Intro\t5", adds a bookmark to that page;
+          // other lines are skipped.
+          if (entry.Length == 2 && Int32.TryParse(entry[1], out int page))
+          {
+            bookmarkEntries.Add(new BookmarkEntry { Description = entry[0].TrimStart('\n'), PageNumber = page });
+          }
         }
       }
 

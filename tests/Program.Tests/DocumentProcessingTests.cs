@@ -169,6 +169,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BuildBookmarksFromTocReferences_MakesOneBookmarkPerTitleAndPageLine()
+        {
+            var entries = PdfBuilder.BuildBookmarksFromTocReferences("Intro\t3\r\nFindings\t7\r\n");
+
+            Assert.Equal(new[] { "Intro 3", "Findings 7" }, entries.Select(entry => $"{entry.Description} {entry.PageNumber}"));
+        }
+
+        [Fact]
         public void AddAdditionalExports_ValueWithAComma_IsQuotedAsOneCsvField()
         {
             var export = new TableTextExport { Array2D = new[,] { { "1,250.00", "Rent" } } };
