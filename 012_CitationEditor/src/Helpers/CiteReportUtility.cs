@@ -2941,11 +2941,15 @@ namespace CitationEditor.Helpers
 		{
 			mainWindowViewModel.IsBusyMainWindow = false;
 			mainWindowViewModel.IsBusyCitationEditor = false;
+			// Result throws when the worker failed; the error is then completed as a failed save.
+			var result = e.Error == null
+				? e.Result
+				: new EventData { EventId = "CitationEditor.CompleteSaveFile", Sender = this, EventArguments = new CitationEditor.EventArguments.CompleteSaveFileEventArgs(e.Error.Message, false) };
 
 			void CompleteUi()
 			{
 				var isSuccess = false;
-				if (e.Result is EventData eventResult &&
+				if (result is EventData eventResult &&
 					eventResult.EventArguments is CitationEditor.EventArguments.CompleteSaveFileEventArgs completeSaveFileEventArgs)
 				{
 					isSuccess = completeSaveFileEventArgs.IsSuccess;
@@ -2996,7 +3000,7 @@ namespace CitationEditor.Helpers
 				// Cleared in every case, so the next export starts without stale options.
 				activeLinkedReportSaveOptions = null;
 				mainWindowViewModel.SetRibbonTitleToFileName();
-				if (e.Result is EventData eventData)
+				if (result is EventData eventData)
 				{
 					eventAggregator?.Publish(eventData);
 				}
@@ -3014,7 +3018,7 @@ namespace CitationEditor.Helpers
 
 		private void BackgroundWorkerBackupFile_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			if (e.Result is EventData eventData)
+			if (e.Error == null && e.Result is EventData eventData)
 			{
 				this.eventAggregator?.Publish(eventData);
 			}
