@@ -333,8 +333,8 @@ namespace CitationEditor.Helpers
                 }
                 else
                 {
-                    // linkContent is still empty in this branch, so the cancel check never matches
-                    // and the URL is cleared to empty.
+                    // Only a report file stores the source's file, so the source keeps its own link.
+                    linkContent = bibliographicSourceViewModel.URL;
                     if (linkContent == "{Canceled}")
                         return false;
 
