@@ -460,11 +460,12 @@ namespace CitationEditor.ViewModels {
 
         private void ExecuteDuplicateReport(object parameter) {
             var duplicateTitle = Resources.DuplicateReportDefaultTitle;
+            var activeReportRow = ReportRows.FirstOrDefault(row => row.IsActive);
 
-            if (SelectedReportRow != null) {
-                // The duplicate title is the selected row's title plus the suffix; the default
-                // title is used when no row is selected.
-                duplicateTitle = SelectedReportRow.Title + " " + Resources.DuplicateReportSuffix;
+            if (activeReportRow != null) {
+                // The active report is the one duplicated, so the title is its title plus the
+                // suffix; the default title is used when no row is active.
+                duplicateTitle = activeReportRow.Title + " " + Resources.DuplicateReportSuffix;
             }
 
             if (!TryCreateReport(duplicateTitle, duplicateActive: true, templatePath: null, autoSavePendingChanges: false)) {
