@@ -840,6 +840,12 @@ namespace CitationEditor
 
         public void Load()
         {
+            // As when a loaded model is applied: the current model's handlers are detached, and the
+            // style document and list are dropped, because LoadStyleDefinitions adds the linked and
+            // attached defaults with Add, which throws on a duplicate key.
+            UnsubscribeFromViewModel(CiteReportEnvironmentViewModel);
+            radDocumentStyles = null;
+            localStyleDefinitionsDictionary.Clear();
             Initialize();
         }
 
