@@ -89,11 +89,17 @@ internal static class InputDialogOptionList
 
         if (inputDialog.ShowDialog().GetValueOrDefault())
         {
+            // A number typed into the box is read first; a key press shows the description in the
+            // box, so its number is kept.
+            if (int.TryParse(inputDialog.InputValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out var inputNumber))
+            {
+                optionSelected = inputNumber;
+            }
+
             // Match the value to the description
             if (optionSelected.HasValue)
             {
-                // The result comes only from a key press, not from text typed into the box. If no
-                // option has that number, null is returned.
+                // If no option has that number, null is returned.
                 return inputDialogOptions.FirstOrDefault(o => o.Number == optionSelected.Value);
             }
         }
