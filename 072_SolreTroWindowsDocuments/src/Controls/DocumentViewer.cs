@@ -642,7 +642,11 @@ public partial class DocumentViewer : ContentControl, IDisposable, IDocumentView
         Rect rectToExtract = gdViewer.GetCurrentAreaRectInInches();
         if (rectToExtract != Rect.Empty)
         {
-            pdf.CopyImageToClipboard(gdViewer.CurrentPage, rectToExtract);
+            var saveFileDialog = new Microsoft.Win32.SaveFileDialog { Filter = Properties.Resources.PdfSaveAsFileFilter };
+            if (saveFileDialog.ShowDialog().GetValueOrDefault())
+            {
+                File.Move(pdf.ExportAreaToPdf(gdViewer.CurrentPage, rectToExtract.ToRectangleF()), saveFileDialog.FileName, true);
+            }
         }
     }
 
