@@ -505,7 +505,7 @@ public static class FileGenerator
                 // is used when found.
                 matchedName = nameValues.FirstOrDefault(o => o.Key == rangeXmlImport.NamedRange);
 
-                if (spreadsheetDocument.WorkbookPart.Workbook.Descendants<Sheet>().Any())
+                if (matchedName != null && spreadsheetDocument.WorkbookPart.Workbook.Descendants<Sheet>().Any())
                 {
                   //Get the Sheet Object
                   var theSheet = spreadsheetDocument.WorkbookPart.Workbook.Descendants<Sheet>().Where(s => matchedName.SheetName.Equals((string)s.Name)).FirstOrDefault();
@@ -522,8 +522,8 @@ public static class FileGenerator
                 
               }
 
-              // Falls back to the requested sheet when no named range is given or its sheet was
-              // not found.
+              // Falls back to the requested sheet when no named range is given, the name is not
+              // defined or its sheet was not found.
               if (worksheetPart == null)
                 worksheetPart = (WorksheetPart)spreadsheetDocument.WorkbookPart.GetPartById(sheet.Id);
 

@@ -110,6 +110,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ImportExcelFile_UndefinedNamedRange_ReadsTheRequestedSheet()
+        {
+            var file = new ExtractExcelFile { FileData = Workbook(null, ["Name"], ["Alice"]) };
+            file.RangeXmlImports.Add(new RangeXmlImport { SheetXml = new SheetXmlImport { SheetName = "Data" }, NamedRange = "Amounts" });
+
+            var table = Import(file);
+
+            Assert.Equal(new object[] { "Alice" }, table.Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void RangeXmlImport_Range_NamesTheSheetSetOnTheImport()
         {
             var import = new RangeXmlImport { SheetXml = new SheetXmlImport { SheetName = "Data" }, TopLeftCell = new CellXml { Column = "A", Row = 1 }, BottomRightCell = new CellXml { Column = "B", Row = 2 } };
