@@ -187,7 +187,7 @@ public static class FileGenerator
                              docBase.DocumentFooters.Any(o => o.HeaderFooterType == HeaderFooterValues.First);
 
 
-              var sectionProperties = docBase.DocumentBody.Body.Elements<SectionProperties>();
+              var sectionProperties = docBase.DocumentBody.Body.Descendants<SectionProperties>();
 
               if (sectionProperties.Count() > 0)
               {
@@ -202,13 +202,14 @@ public static class FileGenerator
                   {
                     // PrependChild puts each reference at the front, so references end up ahead of
                     // the other section settings. Footers, prepended last, come before headers,
-                    // and each group is in reverse list order.
-                    properties.PrependChild(header.HeaderReference);
+                    // and each group is in reverse list order. Each section gets its own copy, as
+                    // an element can sit in one place only.
+                    properties.PrependChild(header.HeaderReference.CloneNode(true));
                   }
 
                   foreach (var footer in docBase.DocumentFooters)
                   {
-                    properties.PrependChild(footer.FooterReference);
+                    properties.PrependChild(footer.FooterReference.CloneNode(true));
 
                   }
 

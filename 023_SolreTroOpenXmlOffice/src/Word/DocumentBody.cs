@@ -191,8 +191,9 @@ namespace SolreTro.OpenXml.Office.Word
             }
 
             // Section properties end a section at this point in the body. Content appended
-            // afterwards belongs to the next section.
-            Body.Append(section);
+            // afterwards belongs to the next section. The body takes them only as its last child,
+            // so they are carried by an empty paragraph, which ends the section here.
+            Body.Append(new Paragraph(new ParagraphProperties(section)));
         }
 
         public void AppendTable(DocumentTable documentTable)
