@@ -232,9 +232,10 @@ public static class StringOcrExtensions
         // Spaces are removed before mapping, so separated groups join into one number.
         currencyText = currencyText.Replace(" ", string.Empty);
 
-        // A currency symbol in front of the digits is removed before the look-alike mapping, the
-        // longest match first, so the letters of a symbol such as "Rs" are not read as digits.
-        var leadingSymbol = CurrencySymbols.Where(symbol => currencyText.StartsWith(symbol, StringComparison.Ordinal))
+        // A currency symbol of two or more characters in front of the digits is removed before the
+        // look-alike mapping, the longest match first, so the letters of a symbol such as "Rs" are
+        // not read as digits. A single letter such as "S" stays, as it may be a misread digit.
+        var leadingSymbol = CurrencySymbols.Where(symbol => symbol.Length > 1 && currencyText.StartsWith(symbol, StringComparison.Ordinal))
             .OrderByDescending(symbol => symbol.Length)
             .FirstOrDefault();
         if (leadingSymbol != null)
