@@ -2317,7 +2317,7 @@ namespace CitationEditor.Helpers
 								alreadyError = true;
 							}
 							// The mutex taken by RegisterFileOpen is still held after this early
-							// return.
+							// return; LegacyOpenFile releases it when it does not keep the file.
 							citationDocumentFormatProvider.CitationReportFile?.Dispose();
 							return null;
 						}

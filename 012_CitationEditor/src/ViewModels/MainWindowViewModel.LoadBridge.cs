@@ -341,6 +341,10 @@ public partial class MainWindowViewModel
                 }
                 else
                 {
+                    // The mutex OpenRadDocument took for the failed file is released, unless that
+                    // file is the one put back.
+                    if (!string.Equals(previousLoadedFileName, filePath, StringComparison.OrdinalIgnoreCase))
+                        CiteReportUtility?.CloseOpenedFile();
                     openedFile = previousOpenedFile;
                     loadedFileName = previousLoadedFileName;
                     selectedRecentFile = previousSelectedRecentFile;
