@@ -1919,9 +1919,7 @@ namespace CitationEditor.Helpers
 		{
 			ClearReportDocumentCache();
 			citationReportFileData = null;
-			// The file data is cleared before Dispose; this throws when no file is open because
-			// CitationReportFile is null.
-			CitationReportFile.Dispose();
+			CitationReportFile?.Dispose();
 		}
 
 		public void CloseOpenedFile()
