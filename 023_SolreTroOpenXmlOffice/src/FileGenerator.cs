@@ -618,7 +618,7 @@ public static class FileGenerator
               }
               break;
             case Type i when i == typeof(byte):
-              if (Byte.TryParse(cellValue, out byte byteCellValueEmpty))
+              if (Byte.TryParse(cellValue, CultureInfo.InvariantCulture, out byte byteCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToByte(cellValue, CultureInfo.InvariantCulture);
               }
@@ -630,38 +630,38 @@ public static class FileGenerator
               }
               break;
             case Type i when i == typeof(DateTime):
-              if (DateTime.TryParse(cellValue, out DateTime dateTimeCellValueEmpty))
+              if (DateTime.TryParse(cellValue, CultureInfo.InvariantCulture, out DateTime dateTimeCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToDateTime(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(Decimal):
-              if (Decimal.TryParse(cellValue, out decimal decimalCellValueEmpty))
+              if (Decimal.TryParse(cellValue, CultureInfo.InvariantCulture, out decimal decimalCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToDecimal(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(Int16):
-              if (Int16.TryParse(cellValue, out short shortCellValueEmpty))
+              if (Int16.TryParse(cellValue, CultureInfo.InvariantCulture, out short shortCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToInt16(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(Int32):
-              if (Int32.TryParse(cellValue, out int intCellValueEmpty))
+              if (Int32.TryParse(cellValue, CultureInfo.InvariantCulture, out int intCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToInt32(cellValue, CultureInfo.InvariantCulture);
               }
               break;
 
             case Type i when i == typeof(Int64):
-              if (Int64.TryParse(cellValue, out long longCellValueEmpty))
+              if (Int64.TryParse(cellValue, CultureInfo.InvariantCulture, out long longCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToInt64(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(SByte):
-              if (SByte.TryParse(cellValue, out sbyte sByteCellValueEmpty))
+              if (SByte.TryParse(cellValue, CultureInfo.InvariantCulture, out sbyte sByteCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToSByte(cellValue, CultureInfo.InvariantCulture);
               }
@@ -670,31 +670,31 @@ public static class FileGenerator
               dataRow[columnIndex] = cellValue;
               break;
             case Type i when i == typeof(Single):
-              if (Single.TryParse(cellValue, out float floatCellValueEmpty))
+              if (Single.TryParse(cellValue, CultureInfo.InvariantCulture, out float floatCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToSingle(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(UInt16):
-              if (UInt16.TryParse(cellValue, out ushort uShortCellValueEmpty))
+              if (UInt16.TryParse(cellValue, CultureInfo.InvariantCulture, out ushort uShortCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToUInt16(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(Double):
-              if (Double.TryParse(cellValue, out double doubleCellValueEmpty))
+              if (Double.TryParse(cellValue, CultureInfo.InvariantCulture, out double doubleCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToDouble(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(UInt32):
-              if (UInt32.TryParse(cellValue, out uint uIntCellValueEmpty))
+              if (UInt32.TryParse(cellValue, CultureInfo.InvariantCulture, out uint uIntCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToUInt32(cellValue, CultureInfo.InvariantCulture);
               }
               break;
             case Type i when i == typeof(UInt64):
-              if (UInt64.TryParse(cellValue, out ulong uLongCellValueEmpty))
+              if (UInt64.TryParse(cellValue, CultureInfo.InvariantCulture, out ulong uLongCellValueEmpty))
               {
                 dataRow[columnIndex] = Convert.ToUInt64(cellValue, CultureInfo.InvariantCulture);
               }

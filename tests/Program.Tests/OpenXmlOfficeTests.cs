@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -95,6 +96,29 @@ namespace Program.Tests
             Assert.Equal(typeof(int), table.Columns["Amount"].DataType);
             Assert.Equal(42, table.Rows[0]["Amount"]);
             Assert.Equal(DBNull.Value, table.Rows[1]["Amount"]);
+        }
+
+        [Theory]
+        [InlineData("fr-FR", TypeCode.Double, "1.5", 1.5)]
+        [InlineData("en-GB", TypeCode.DateTime, "13/01/2024", null)]
+        public void ImportExcelFile_TypedHeaders_ParseTheInvariantFormUnderAnyCulture(string cultureName, TypeCode typeCode, string text, object expected)
+        {
+            var import = new RangeXmlImport { SheetXml = new SheetXmlImport { SheetName = "Data" } };
+            var header = new CellXml { ColumnIndex = 0, Value = "Value" };
+            header.TypeCode = typeCode;
+            import.SheetXml.ColumnHeaders.Add(header);
+            var file = new ExtractExcelFile { FileData = Workbook(null, ["Value"], [text]) };
+            file.RangeXmlImports.Add(import);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(cultureName);
+            try
+            {
+                Assert.Equal(expected ?? DBNull.Value, Import(file).Rows[0][0]);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
