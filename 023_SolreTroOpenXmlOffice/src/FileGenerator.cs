@@ -565,6 +565,10 @@ public static class FileGenerator
                         {
                           foreach (var cell in row.Elements<Cell>())
                           {
+                            // A header cell missing from the row still gets an unnamed column, so
+                            // each column keeps the index of its sheet column.
+                            while (newDataTable.Columns.Count < Excel.SpreadsheetUtility.GetColumnIndex((string)cell.CellReference))
+                              newDataTable.Columns.Add();
                             // Header columns are typeless here, so values under them are kept as
                             // strings.
                             newDataTable.Columns.Add(Excel.SpreadsheetUtility.GetCellValue(sharedStringItems, cell));

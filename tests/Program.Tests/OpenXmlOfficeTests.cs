@@ -35,6 +35,7 @@ namespace Program.Tests
                     var row = new Row { RowIndex = (uint)(r + 1) };
                     for (int c = 0; c < rows[r].Length; c++)
                     {
+                        if (rows[r][c] == null) continue;
                         var cell = new Cell { CellReference = SpreadsheetUtility.GetColumnName(c) + (r + 1) };
                         if (decimal.TryParse(rows[r][c], out _))
                         {
@@ -158,6 +159,15 @@ namespace Program.Tests
             var table = Import(new ExtractExcelFile { FileData = Workbook(null, ["Name"], ["Alice", "extra"]) });
 
             Assert.Equal(new object[] { "Alice" }, table.Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void ImportExcelFile_HeaderWithAMissingCell_KeepsLaterValuesUnderTheirColumns()
+        {
+            var table = Import(new ExtractExcelFile { FileData = Workbook(null, ["Name", null, "Amount"], ["Alice", "x", "42"]) });
+
+            Assert.Equal(new object[] { "Alice", "x", "42" }, table.Rows[0].ItemArray);
+            Assert.Equal("Amount", table.Columns[2].ColumnName);
         }
 
         [Fact]
