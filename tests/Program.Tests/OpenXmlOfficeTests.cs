@@ -303,6 +303,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ProcessFiles_ExportedLine_QuotesACommaOrQuote()
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            using (var file = File.Create(Path.Combine(folder, "Book.xlsx")))
+            using (var workbook = Workbook(null, ["Name", "City"], ["Alice", "Paris, \"FR\""]))
+            {
+                workbook.CopyTo(file);
+            }
+            var table = new SolreTro.OpenXml.Office.Excel.Table { HasHeaderRow = true, IncludeHeaders = true, HeaderRowStart = 1, AddRowIDGUID = false };
+            var settings = new ConvertXlsxToCsv { AddFileGUIDToTableRecords = false, CreateFileIDTable = false, ExportCsvFolderLocation = Directory.CreateTempSubdirectory().FullName };
+            settings.ConvertSheets.Add(new ConvertSheet { Name = "Data", Table = table });
+
+            ProcessXlsxFile.ProcessFiles(folder, settings, false);
+
+            Assert.EndsWith(",Alice,\"Paris, \"\"FR\"\"\"\n", table.ExportedData.ReplaceLineEndings("\n"));
+        }
+
+        [Fact]
         public void UpdateReportCiteFields_LeavesTheEditorRespectingReadOnlyRanges()
         {
             var editor = new Telerik.Windows.Documents.Model.RadDocumentEditor(new Telerik.Windows.Documents.Model.RadDocument());

@@ -921,6 +921,9 @@ namespace SolreTro.OpenXml.Office.Excel
                                 CheckEmptyCell(ref rowValue, ref nextColumnIndex, columnIndex);
                             }
                             var columnValue = ProcessCellValue(wbPart, worksheetPart, c);
+                            // The CSV lines take the quoted form, so a comma or quote in the text stays in
+                            // its own column; the data rows and names keep the plain text.
+                            var csvValue = ProcessCellValue(wbPart, worksheetPart, c, true);
                             if (!string.IsNullOrWhiteSpace(columnValue))
                             {
                                 recordKVPRow = true;
@@ -928,7 +931,7 @@ namespace SolreTro.OpenXml.Office.Excel
 
                             if (isLastRow)
                             {
-                                kvpRowValue = kvpRowValue + ',' + columnValue;
+                                kvpRowValue = kvpRowValue + ',' + csvValue;
                                 counter++;
                                 // The first extra cell is taken as the key and the second as the
                                 // value. Any further cells are only added to the CSV line.
@@ -958,7 +961,7 @@ namespace SolreTro.OpenXml.Office.Excel
                                         formFieldName = columnValue;
                                         if (!table.HeaderRowApplied)
                                         {
-                                            var value = CleanCellValue(columnValue);
+                                            var value = CleanCellValue(csvValue);
                                             tableValue = tableValue + ',' + value;
                                         }
                                         // A field with no value cell still gets an empty slot, so
@@ -975,14 +978,14 @@ namespace SolreTro.OpenXml.Office.Excel
                                         {
                                             addDataRows = true;
                                         }
-                                        dataRow = dataRow + ',' + columnValue;
+                                        dataRow = dataRow + ',' + csvValue;
                                         parseTableRow.Add(new Tuple<string, string>(formFieldName, columnValue));
                                     }
                                 }
                                 else
                                 {
 
-                                    rowValue = rowValue + ',' + columnValue;
+                                    rowValue = rowValue + ',' + csvValue;
                                     if (isHeaderRow)
                                     {
                                         // A blank header cell ends the header, so columns to its
