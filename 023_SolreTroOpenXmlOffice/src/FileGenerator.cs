@@ -410,8 +410,8 @@ public static class FileGenerator
         }
 
         /// <summary>
-        /// Only values containing a comma are wrapped in quotes. Quotes already inside the value
-        /// are left as they are.
+        /// Only values containing a comma are wrapped in quotes, and quotes inside such a value are
+        /// doubled so the value stays one field.
         /// </summary>
         public static String ConvertValueToCsv(String value, bool add_Comma)
         {
@@ -423,7 +423,7 @@ public static class FileGenerator
 
           if (value.Contains(","))
           {
-            return "\"" + value + "\""+valueAddon;
+            return "\"" + value.Replace("\"", "\"\"") + "\""+valueAddon;
           }
           return $"{value}{valueAddon}";         
         }

@@ -256,6 +256,12 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConvertValueToCsv_ValueWithACommaAndAQuote_DoublesTheQuote()
+        {
+            Assert.Equal("\"5\"\" pipe, steel\",", FileGenerator.ConvertValueToCsv("5\" pipe, steel"));
+        }
+
+        [Fact]
         public void ResolveSharedStringIndex_ReusesAnIndex_AndMapsNullToTheEmptyItem()
         {
             var table = new SharedStringTable();
