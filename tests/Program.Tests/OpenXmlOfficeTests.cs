@@ -219,6 +219,7 @@ namespace Program.Tests
                 var row = document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<Row>().Single();
                 row.Append(new Cell { CellReference = "B1", DataType = CellValues.Boolean, CellValue = new CellValue("0") });
                 row.Append(new Cell { CellReference = "C1", DataType = CellValues.Boolean, CellValue = new CellValue("1") });
+                row.Append(new Cell { CellReference = "E1", CellFormula = new CellFormula("1+2"), CellValue = new CellValue("3") });
                 document.Save();
                 document.Clone(path).Dispose();
             }
@@ -226,6 +227,7 @@ namespace Program.Tests
             Assert.Equal("FALSE", SpreadsheetUtility.GetCellValue(path, "Data", "B1"));
             Assert.Equal("TRUE", SpreadsheetUtility.GetCellValue(path, "Data", "C1"));
             Assert.Null(SpreadsheetUtility.GetCellValue(path, "Data", "D1"));
+            Assert.Equal("3", SpreadsheetUtility.GetCellValue(path, "Data", "E1"));
             Assert.Throws<ArgumentException>(() => SpreadsheetUtility.GetCellValue(path, "Missing", "A1"));
         }
 
@@ -309,12 +311,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ProcessFiles_ExportedLine_QuotesACommaOrQuote()
+        public void ProcessFiles_ExportedLine_QuotesACommaOrQuote_AndTakesAFormulasResult()
         {
             var folder = Directory.CreateTempSubdirectory().FullName;
             using (var file = File.Create(Path.Combine(folder, "Book.xlsx")))
-            using (var workbook = Workbook(null, ["Name", "City"], ["Alice", "Paris, \"FR\""]))
+            using (var workbook = Workbook(null, ["Name", "City", "Sum"], ["Alice", "Paris, \"FR\"", "3"]))
             {
+                using (var document = SpreadsheetDocument.Open(workbook, true))
+                {
+                    document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<Cell>().Last().CellFormula = new CellFormula("1+2");
+                }
+                workbook.Position = 0;
                 workbook.CopyTo(file);
             }
             var table = new SolreTro.OpenXml.Office.Excel.Table { HasHeaderRow = true, IncludeHeaders = true, HeaderRowStart = 1, AddRowIDGUID = false };
@@ -323,7 +330,7 @@ namespace Program.Tests
 
             ProcessXlsxFile.ProcessFiles(folder, settings, false);
 
-            Assert.EndsWith(",Alice,\"Paris, \"\"FR\"\"\"\n", table.ExportedData.ReplaceLineEndings("\n"));
+            Assert.EndsWith(",Alice,\"Paris, \"\"FR\"\"\",3\n", table.ExportedData.ReplaceLineEndings("\n"));
         }
 
         [Fact]

@@ -1169,7 +1169,8 @@ namespace SolreTro.OpenXml.Office.Excel
             var hasValue = false;
             if (theCell.InnerText.Length > 0)
             {
-                value = theCell.InnerText;
+                // A formula cell holds its formula beside its result, so the stored result is read.
+                value = theCell.CellValue?.Text ?? theCell.InnerText;
                 hasValue = true;
             }
 

@@ -246,8 +246,9 @@ namespace SolreTro.OpenXml.Office.Excel;
                 // If the cell exists and has content, read its value.
                 if (theCell != null && theCell.InnerText.Length > 0)
                 {
-                    // Starts with the raw text, which stays as is for numbers and untyped cells.
-                    value = theCell.InnerText;
+                    // Starts with the stored value, a formula cell's result rather than its formula,
+                    // which stays as is for numbers and untyped cells.
+                    value = theCell.CellValue?.Text ?? theCell.InnerText;
 
                     if (theCell.DataType != null)
                     {
