@@ -669,6 +669,14 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 				return inputExpression;
 			}
 
+			// A static property, such as DateTime.Now, has no owner and is read as a value.
+			if (inputExpression.Member is PropertyInfo staticProperty && inputExpression.Expression == null)
+			{
+				AppendStatement(TypeSystem.ConvertToNeo4jValue(staticProperty.GetValue(null)));
+
+				return inputExpression;
+			}
+
 			if (IsConstantAnchor(inputExpression))
 			{
 				// Captured values are inlined as literals rather than sent as parameters.
