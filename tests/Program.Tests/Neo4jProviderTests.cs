@@ -160,8 +160,9 @@ namespace Program.Tests
             { (p, w) => w.Workspaces.Count(x => x.Order > 2), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) RETURN count(*)" },
             { (p, w) => w.Workspaces.Where(x => x.Order > 2).Where(x => x.Title == "A").ToList(), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) AND (`x`.`Title` = 'A') RETURN `x`" },
             { (p, w) => w.Workspaces.Where(x => x.Order > 2).Count(x => x.Title == "A"), "MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) AND (`x`.`Title` = 'A') RETURN count(*)" },
-            // A static property is read as a value.
+            // A static property and a public field of a captured object are read as values.
             { (p, w) => w.Workspaces.Where(x => x.Id == KeyProperty).ToList(), "MATCH (`x`:Workspace) WHERE (`x`.`Id` = '{6f1c2a3b-0000-4000-8000-000000000001}') RETURN `x`" },
+            { (p, w) => { var filter = (Title: "A", Order: 2); return w.Workspaces.Where(x => x.Title == filter.Title).ToList(); }, "MATCH (`x`:Workspace) WHERE (`x`.`Title` = 'A') RETURN `x`" },
         };
 
         private static Guid KeyProperty => Key;

@@ -196,12 +196,15 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 			ConstantExpression constantExpression = (ConstantExpression)rootMemberExpression.Expression;
 
 			// The first step off a closure constant is read as a field, which is how captured
-			// locals are stored; deeper steps are read as properties.
+			// locals are stored; deeper steps are read as properties, or as public fields.
 			object value = constantExpression.Type.GetField(fieldOrPropertyNames.Pop(), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(constantExpression.Value);
 
 			while (fieldOrPropertyNames.Count != 0)
 			{
-				value = value.GetType().GetProperty(fieldOrPropertyNames.Pop()).GetValue(value);
+				string name = fieldOrPropertyNames.Pop();
+				PropertyInfo property = value.GetType().GetProperty(name);
+
+				value = property != null ? property.GetValue(value) : value.GetType().GetField(name).GetValue(value);
 			}
 
 			return value;
