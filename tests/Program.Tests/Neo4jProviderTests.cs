@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Neo4j.Driver;
 using SolreTro.Data;
@@ -8,7 +9,9 @@ using SolreTro.Data.Neo4jProvider.Infrastructure;
 using SolreTro.DataTypes;
 using SolreTro.DataTypes.Model;
 using SolreTro.DependencyInjection;
+using SolreTro.Documents.Model;
 using SolreTro.Linq.Infrastructure;
+using SolreTro.Linq.Neo4jProvider;
 using SolreTro.Linq.Neo4jProvider.Infrastructure;
 using SolreTro.Platform.Data;
 using SolreTro.Project.UI.Data;
@@ -182,6 +185,16 @@ namespace Program.Tests
             Assert.Empty(query.Parameters);
             // The stand-in answers with no records: nothing is found and counts are zero.
             Assert.True(result is null || Equals(result, 0) || !((System.Collections.IEnumerable)result).Cast<object>().Any());
+        }
+
+        [Fact]
+        public void Include_KeepsASiblingPathWhoseNameStartsAnother()
+        {
+            var cypher = new Neo4jQueryTranslator(new[] { "Document", "DocumentPageFragments" })
+                .Translate(Expression.Constant(new DocumentPage[0].AsQueryable()));
+
+            Assert.Contains("(`Document`:", cypher);
+            Assert.Contains("(`DocumentPageFragments`:", cypher);
         }
 
         // ---- Error paths ----

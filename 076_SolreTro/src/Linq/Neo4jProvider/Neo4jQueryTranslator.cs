@@ -214,8 +214,7 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 	}
 
 	/// <summary>
-	/// Duplicates are removed before the prefix check; otherwise two equal paths would each count
-	/// as a prefix of the other and both would be removed.
+	/// Duplicates are removed before the prefix check, so each equal path is resolved once.
 	/// </summary>
 	private static string[] ReduceIncludePaths(IEnumerable<string> includePaths)
 	{
@@ -226,9 +225,10 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 		{
 			for (int j = 0; j < includePathList.Count; j++)
 			{
-				// A path that is a prefix of another is dropped because resolving the longer one
-				// also matches every step of it, e.g. "A" is removed when "A.B" is present.
-				if (j != i && includePathList[j].StartsWith(includePathList[i]))
+				// A path that leads another up to a dot is dropped because resolving the longer one
+				// also matches every step of it, e.g. "A" is removed when "A.B" is present but kept
+				// beside "AB".
+				if (j != i && includePathList[j].StartsWith(includePathList[i] + "."))
 				{
 					indexes.Add(i);
 
