@@ -197,6 +197,19 @@ namespace Program.Tests
             Assert.Contains("(`DocumentPageFragments`:", cypher);
         }
 
+        private int MinimumOrder => 2;
+
+        [Fact]
+        public void Query_ReadsAPropertyOfTheQueryingObject()
+        {
+            var driver = new RecordingDriver();
+            using var context = new WorkspaceContext(driver, null);
+
+            context.Workspaces.Where(x => x.Order > MinimumOrder).ToList();
+
+            Assert.Equal("MATCH (`x`:Workspace) WHERE (`x`.`Order` > 2) RETURN `x`", Assert.Single(driver.Queries).Text);
+        }
+
         // ---- Error paths ----
 
         [Fact]

@@ -196,8 +196,11 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 			ConstantExpression constantExpression = (ConstantExpression)rootMemberExpression.Expression;
 
 			// The first step off a closure constant is read as a field, which is how captured
-			// locals are stored; deeper steps are read as properties, or as public fields.
-			object value = constantExpression.Type.GetField(fieldOrPropertyNames.Pop(), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(constantExpression.Value);
+			// locals are stored, or as a property of a captured this; deeper steps are read as
+			// properties, or as public fields.
+			string firstName = fieldOrPropertyNames.Pop();
+			FieldInfo firstField = constantExpression.Type.GetField(firstName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+			object value = firstField != null ? firstField.GetValue(constantExpression.Value) : constantExpression.Type.GetProperty(firstName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(constantExpression.Value);
 
 			while (fieldOrPropertyNames.Count != 0)
 			{
