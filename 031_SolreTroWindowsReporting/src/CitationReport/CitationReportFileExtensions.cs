@@ -1843,13 +1843,15 @@ namespace SolreTro.Windows.Reporting.CitationReport
 
         /// <summary>
         /// Zip entries cannot be renamed. This copies the whole entry into memory, deletes it, and
-        /// recreates it under the new name. Nothing happens when the old name is absent.
+        /// recreates it under the new name, in place of any entry already under that name. Nothing
+        /// happens when the old name is absent.
         /// </summary>
         private static void RenameZipEntry(this CitationReportFile citationReportFile, string newName, string nameToReplace)
         {
             var entry = citationReportFile.ZipArchive.GetEntry(nameToReplace);
             if (entry != null)
             {
+                citationReportFile.ZipArchive.GetEntry(newName)?.Delete();
                 byte[] buffer;
                 using (Stream stream = entry.Open())
                 using (MemoryStream memoryStream = new MemoryStream())
