@@ -98,6 +98,23 @@ public class ReportFilesTests
         Assert.True(File.Exists(path));
     }
 
+    [Fact]
+    public void FileContents_GivesNoTreeItemForAnEmptyEntry()
+    {
+        var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "report.cit");
+        using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+        {
+            foreach (var name in new[] { "Sources/", $"Sources/{Guid.NewGuid()}.pdf", "notes.txt" })
+            {
+                zip.CreateEntry(name);
+            }
+        }
+
+        CitationReportFileExtensions.StorageApplicationName = CitationEditor.ViewModels.MainWindowViewModel.StorageApplicationName;
+        using var file = new CitationReportFile(path, Links, Mappers, Resolver);
+        Assert.Empty(Assert.Single(file.GetReportTreeItemsFileContents()).Children);
+    }
+
     private static CitationReportInspection Inspection(CitationReportFile file) => new(Links, Mappers, Resolver)
     {
         CitationFileType = CitationFileType.Reports,

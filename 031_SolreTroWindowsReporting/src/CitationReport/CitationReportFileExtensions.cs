@@ -1648,6 +1648,10 @@ namespace SolreTro.Windows.Reporting.CitationReport
                 foreach (CitationArchiveEntry citationArchiveEntry in citationArchiveEntries.Where(o => !o.FullName.EndsWith("/")))
                 {
                     ReportTreeItem fileTreeItem = GetReportTreeItemName(citationReportFile, citationArchiveEntry);
+                    if (fileTreeItem == null)
+                    {
+                        continue;
+                    }
                     if (citationArchiveEntry.FullName.Contains("/"))
                     {
                         // The parent folder is the text before the last '/', e.g. "Sources/a.pdf"
