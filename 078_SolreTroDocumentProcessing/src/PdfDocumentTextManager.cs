@@ -842,9 +842,9 @@ public class PdfDocumentTextManager
         ITextLocationDetailRect nextCoord = null;
         if (textLocationDetailRect.Column == 1)
         {
-            // Max throws when the previous row has no items, so column 1 of the first row needs a
-            // row before it.
-            int lastColumn = this.TextLocationDetailRects.Where(o => o.Row == textLocationDetailRect.Row - 1).Max(o => o.Column);
+            // The nullable Max is null when the previous row has no items, so column 1 of the
+            // first row has no previous text.
+            int? lastColumn = this.TextLocationDetailRects.Where(o => o.Row == textLocationDetailRect.Row - 1).Max(o => (int?)o.Column);
             nextCoord = this.TextLocationDetailRects.FirstOrDefault(o => o.Row == textLocationDetailRect.Row - 1 && o.Column == lastColumn);
         }
         else

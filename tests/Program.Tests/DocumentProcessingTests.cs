@@ -197,6 +197,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GetPreviousText_OfTheFirstWord_IsNull_AndOfAFirstColumn_IsTheLastWordOfTheRowBefore()
+        {
+            var words = new[] { (1, 1), (1, 2), (2, 1) }.Select(at => (ITextLocationDetailRect)new TextLocationDetailRect { Row = at.Item1, Column = at.Item2 }).ToList();
+            var manager = new PdfDocumentTextManager(new GdPicture14.GdPicturePDF(), new SolreTro.Spelling.Spellchecker(), new PdfDocumentText { TextLocationDetailRects = words });
+
+            Assert.Null(manager.GetPreviousText(words[0]));
+            Assert.Same(words[1], manager.GetPreviousText(words[2]));
+        }
+
+        [Fact]
         public void StoredPolygon_IsAddedToItsOwnPage()
         {
             var (annotationManager, manager) = Annotations(2);
