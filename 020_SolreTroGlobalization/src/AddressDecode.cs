@@ -57,15 +57,15 @@ namespace SolreTro.Globalization
 		public string City { get; set; }
 		public string State { get; set; }
 		public string PostalCode { get; set; }
-		public string CountryID { get; set; }
+		private string countryID;
+		public string CountryID { get { return countryID; } set { countryID = value; country = null; } }
 
 		private Country country;
 		public Country Country
 		{
 			get
 			{
-				// The lookup result is cached and is not cleared when CountryID changes
-				// afterwards, so Country can go stale against CountryID.
+				// The lookup result is cached until CountryID changes.
 				if (country == null)
 				{
 					country = GlobalizationUtility.CountryLookup(CountryID);
@@ -74,8 +74,7 @@ namespace SolreTro.Globalization
 				return country;
 			}
 
-			// The setter writes only CountryID and leaves the cached field as it is, so a getter
-			// that has already run keeps returning the old country.
+			// The setter writes only CountryID, which clears the cached field.
 			set
 			{
 				if (value == null)

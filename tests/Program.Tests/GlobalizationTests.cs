@@ -49,6 +49,19 @@ namespace Program.Tests
             Assert.Equal("United States of America", address.CountryName);
         }
 
+        // Country follows a later CountryID or Country, after it was read once.
+        [Fact]
+        public void AddressDecode_CountryFollowsANewCountryIDOrCountry()
+        {
+            var address = new AddressDecode("Via Roma 1\nItaly");
+            Assert.Equal("Italy", address.CountryName);
+
+            address.CountryID = "N276";
+            Assert.Equal("Germany", address.CountryName);
+            address.Country = GlobalizationUtility.CountryLookup("France");
+            Assert.Equal("France", address.CountryName);
+        }
+
         // A last line with no state or country stays a street line below the first one.
         [Theory]
         [InlineData("1 main st\nSpringfield 62701", "Springfield 62701")]
