@@ -163,6 +163,30 @@ namespace Program.Tests
             Assert.Equal(expected, found);
         }
 
+        [Fact]
+        public void Money_MixedCurrencyArithmeticIsLabelledWithTheLeftCurrency()
+        {
+            var (modelFirst, modelSecond) = (Model.Money.CreateWithDefaults(), Model.Money.CreateWithDefaults());
+            (modelFirst.InternalAmount, modelFirst.Currency, modelFirst.DecimalDigits, modelSecond.InternalAmount, modelSecond.Currency) = (6m, Euro(), 3, 2m, Euro());
+            var (viewFirst, viewSecond) = (ViewModel.Money.CreateWithDefaults(), ViewModel.Money.CreateWithDefaults());
+            (viewFirst.InternalAmount, viewFirst.Currency, viewFirst.DecimalDigits) = (6m, ViewModel.Currency.CreateCurrency(new CultureInfo("de-DE")), 3);
+            (viewSecond.InternalAmount, viewSecond.Currency) = (2m, ViewModel.Currency.CreateCurrency(new CultureInfo("de-DE")));
+            // Same code, but the right operand's currency has no id, so it is converted.
+            modelSecond.Currency.ProgrammaticId = viewSecond.Currency.ProgrammaticId = null;
+            Model.Money.AllowImplicitConversion = ViewModel.Money.AllowImplicitConversion = true;
+            try
+            {
+                var labels = new[] { modelFirst - modelSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits))
+                    .Concat(new[] { viewFirst - viewSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits)));
+
+                Assert.All(labels, label => Assert.Equal(("EUR", 3), label));
+            }
+            finally
+            {
+                Model.Money.AllowImplicitConversion = ViewModel.Money.AllowImplicitConversion = false;
+            }
+        }
+
         public class PlainCode { public string Code { get; set; } }
 
         public class NestedCode { public PlainCode Inner { get; set; } }
