@@ -384,13 +384,13 @@ namespace SolreTro.DataTypes.ViewModel
             var result = Money.CreateWithDefaults();
             result.InternalAmount = first.InternalAmount / second.ConvertOrCheck(first.Currency).InternalAmount;
 
-            result.Currency = second.Currency;
+            result.Currency = first.Currency;
             if (second.ConvertedCurrencies is not null)
             {
                 result.ConvertedCurrencies = SolreTro.DataTypes.ViewModel.ConvertedCurrencies.CreateWithDefaults();
-                result.ConvertedCurrencies.CurrencyVisible = second.Currency;
+                result.ConvertedCurrencies.CurrencyVisible = first.Currency;
             }
-            result.DecimalDigits = second.DecimalDigits;
+            result.DecimalDigits = first.DecimalDigits;
             return result;
         }
 

@@ -349,14 +349,14 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
         {
             // Throws DivideByZeroException when the converted divisor is zero.
             s.InternalAmount = first.InternalAmount / second.ConvertOrCheck(first.Currency).InternalAmount;
-            s.Currency = second.Currency;
+            s.Currency = first.Currency;
             if (second.ConvertedCurrencies != null)
             {
                 s.ConvertedCurrencies = SolreTro.DataTypes.Model.ConvertedCurrencies.CreateWithDefaults();
-                s.ConvertedCurrencies.CurrencyVisible = second.Currency;
+                s.ConvertedCurrencies.CurrencyVisible = first.Currency;
             }
 
-            s.DecimalDigits = second.DecimalDigits;
+            s.DecimalDigits = first.DecimalDigits;
         });
     }
     #endregion

@@ -176,8 +176,8 @@ namespace Program.Tests
             Model.Money.AllowImplicitConversion = ViewModel.Money.AllowImplicitConversion = true;
             try
             {
-                var labels = new[] { modelFirst - modelSecond, modelFirst * modelSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits))
-                    .Concat(new[] { viewFirst - viewSecond, viewFirst * viewSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits)));
+                var labels = new[] { modelFirst - modelSecond, modelFirst * modelSecond, modelFirst / modelSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits))
+                    .Concat(new[] { viewFirst - viewSecond, viewFirst * viewSecond, viewFirst / viewSecond }.Select(result => (result.Currency?.ProgrammaticId, result.DecimalDigits)));
 
                 Assert.All(labels, label => Assert.Equal(("EUR", 3), label));
             }
