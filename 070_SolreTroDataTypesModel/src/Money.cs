@@ -523,10 +523,10 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
     {
         double pow = Math.Pow(10, DecimalDigits);
         double floored = System.Convert.ToInt64(Math.Truncate(System.Convert.ToDouble(InternalAmount) / n * pow)) / pow;
-        double ceiled = floored + 1 / pow;
+        double ceiled = floored + Math.Sign(InternalAmount) / pow;
         var distribution = new List<Money>(n);
         // Remainder in smallest units, which is how many shares receive the extra unit.
-        int count = System.Convert.ToInt32(System.Convert.ToDouble(InternalAmount) * pow % n);
+        int count = Math.Abs(System.Convert.ToInt32(System.Convert.ToDouble(InternalAmount) * pow % n));
         for (int i = 0; i < count; i++)
         {
             distribution.Add(CreateWithDefaults());

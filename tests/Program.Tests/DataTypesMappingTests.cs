@@ -187,6 +187,20 @@ namespace Program.Tests
             }
         }
 
+        [Theory]
+        [InlineData(-10.0, -3.34, -3.33)]
+        public void Money_AllocateSplitsTheWholeAmount(double amount, double first, double rest)
+        {
+            var model = Model.Money.CreateWithDefaults();
+            model.InternalAmount = (decimal)amount;
+            var viewModel = ViewModel.Money.CreateWithDefaults();
+            (viewModel.InternalAmount, viewModel.DecimalDigits) = ((decimal)amount, 2);
+            var expected = new[] { (decimal)first, (decimal)rest, (decimal)rest };
+
+            Assert.Equal(expected, model.Allocate(3).Select(share => share.InternalAmount));
+            Assert.Equal(expected, viewModel.Allocate(3).Select(share => share.InternalAmount));
+        }
+
         public class PlainCode { public string Code { get; set; } }
 
         public class NestedCode { public PlainCode Inner { get; set; } }
