@@ -610,16 +610,15 @@ namespace SolreTro.DataTypes.ViewModel
         /// </summary>
         public Money[] Allocate(int n)
         {
-            var pow = Math.Pow(10, DecimalDigits);
+            var pow = (decimal)Math.Pow(10, DecimalDigits);
 
-            double low = System.Convert.ToInt64(Math.Truncate(System.Convert.ToDouble(InternalAmount) / n * pow)) / pow;
-            double high = low + Math.Sign(InternalAmount) / pow;
+            decimal low = System.Convert.ToInt64(Math.Truncate(InternalAmount / n * pow)) / pow;
+            decimal high = low + Math.Sign(InternalAmount) / pow;
 
             Money[] results = new Money[n];
 
-            // The remainder is the number of smallest units left over. The math runs in double, so
-            // amounts with no exact binary form can shift it by one.
-            var remainder = Math.Abs(System.Convert.ToInt32(System.Convert.ToDouble(InternalAmount) * pow % n));
+            // The remainder is the number of smallest units left over.
+            var remainder = Math.Abs(System.Convert.ToInt32(InternalAmount * pow % n));
 
             for (int i = 0; i < remainder; i++)
             {

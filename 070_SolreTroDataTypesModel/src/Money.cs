@@ -516,17 +516,16 @@ public class Money : KeyedObjectBase, IComparable<IMoney>, IComparable, IMoney, 
 
     /// <summary>
     /// Splits the stored amount into n shares that differ by at most one smallest unit and add up
-    /// to the total. With 2 digits, 10.00 over 3 gives 3.34, 3.33, 3.33. Throws or misbehaves when
-    /// n is zero; runs through double, so large amounts can lose precision.
+    /// to the total. With 2 digits, 10.00 over 3 gives 3.34, 3.33, 3.33. Throws when n is zero.
     /// </summary>
     public Money[] Allocate(int n)
     {
-        double pow = Math.Pow(10, DecimalDigits);
-        double floored = System.Convert.ToInt64(Math.Truncate(System.Convert.ToDouble(InternalAmount) / n * pow)) / pow;
-        double ceiled = floored + Math.Sign(InternalAmount) / pow;
+        decimal pow = (decimal) Math.Pow(10, DecimalDigits);
+        decimal floored = System.Convert.ToInt64(Math.Truncate(InternalAmount / n * pow)) / pow;
+        decimal ceiled = floored + Math.Sign(InternalAmount) / pow;
         var distribution = new List<Money>(n);
         // Remainder in smallest units, which is how many shares receive the extra unit.
-        int count = Math.Abs(System.Convert.ToInt32(System.Convert.ToDouble(InternalAmount) * pow % n));
+        int count = Math.Abs(System.Convert.ToInt32(InternalAmount * pow % n));
         for (int i = 0; i < count; i++)
         {
             distribution.Add(CreateWithDefaults());

@@ -189,6 +189,7 @@ namespace Program.Tests
 
         [Theory]
         [InlineData(-10.0, -3.34, -3.33)]
+        [InlineData(0.21, 0.07, 0.07)]
         public void Money_AllocateSplitsTheWholeAmount(double amount, double first, double rest)
         {
             var model = Model.Money.CreateWithDefaults();
