@@ -177,17 +177,17 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 
 	private static object GetConstantValue(MemberExpression inputExpression)
 	{
-		Stack<string> fieldOrPropertyNames = new Stack<string>();
+		Stack<MemberInfo> fieldsOrProperties = new Stack<MemberInfo>();
 
-		fieldOrPropertyNames.Push(inputExpression.Member.Name);
+		fieldsOrProperties.Push(inputExpression.Member);
 
 		MemberExpression rootMemberExpression = inputExpression;
 
-		// Names are pushed from the outermost member inward, so popping yields them from the
-		// constant outward.
+		// Members are pushed from the outermost inward, so popping yields them from the constant
+		// outward.
 		while (rootMemberExpression.Expression is MemberExpression subMemberExpression)
 		{
-			fieldOrPropertyNames.Push(subMemberExpression.Member.Name);
+			fieldsOrProperties.Push(subMemberExpression.Member);
 			rootMemberExpression = subMemberExpression;
 		}
 
@@ -195,19 +195,15 @@ public class Neo4jQueryTranslator : ExpressionVisitor
 		{
 			ConstantExpression constantExpression = (ConstantExpression)rootMemberExpression.Expression;
 
-			// The first step off a closure constant is read as a field, which is how captured
-			// locals are stored, or as a property of a captured this; deeper steps are read as
-			// properties, or as public fields.
-			string firstName = fieldOrPropertyNames.Pop();
-			FieldInfo firstField = constantExpression.Type.GetField(firstName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-			object value = firstField != null ? firstField.GetValue(constantExpression.Value) : constantExpression.Type.GetProperty(firstName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(constantExpression.Value);
+			// Each step is read through the member the expression names, a field (how captured
+			// locals are stored) or a property.
+			object value = constantExpression.Value;
 
-			while (fieldOrPropertyNames.Count != 0)
+			while (fieldsOrProperties.Count != 0)
 			{
-				string name = fieldOrPropertyNames.Pop();
-				PropertyInfo property = value.GetType().GetProperty(name);
+				MemberInfo member = fieldsOrProperties.Pop();
 
-				value = property != null ? property.GetValue(value) : value.GetType().GetField(name).GetValue(value);
+				value = member is FieldInfo field ? field.GetValue(value) : ((PropertyInfo)member).GetValue(value);
 			}
 
 			return value;
